@@ -1,0 +1,27 @@
+using System;
+
+namespace EvnoLia.PelvaLio.Util
+{
+    #region Classe ModuloSistema
+
+    [Serializable()]
+    public class ModuloSistema
+    {
+        private string nomeModuloCliente;
+        private string nomeModuloServidor;
+
+        /// <summary>
+        /// Both names are set only by the constructor and cannot be changed afterwards.
+        /// </summary>
+        public string NomeModuloCliente { get { return this.nomeModuloCliente; } }
+        public string NomeModuloServidor { get { return this.nomeModuloServidor; } }
+
+        public ModuloSistema(string nomeModuloCliente, string nomeModuloServidor)
+        {
+            this.nomeModuloCliente = nomeModuloCliente;
+            this.nomeModuloServidor = nomeModuloServidor;
+        }
+    }
+
+    #endregion
+}

@@ -1,0 +1,14 @@
+using System;
+namespace EvnoLia.PelvaLio.Util
+{
+	/// <summary>
+	/// Numbered from 1, so 0 matches no member.
+	/// </summary>
+	[Serializable]
+	public enum TipoTratamentoEspaco : long
+	{
+		PadraoSistema = 1,
+		ObedecerDigitacao = 2,
+		LimparEspacos = 3
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+
+namespace EvnoLia.PelvaLio.Util
+{
+    /// <summary>
+    /// A user linked to an alert, compared by IdUsuario alone.
+    /// </summary>
+    [Serializable]
+    public class UsuarioAlerta
+    {
+        public long IdUsuario { get; set; }
+
+        public string Usuario { get; set; }
+
+        public bool PermiteResolver { get; set; }
+
+        public override bool Equals(object obj)
+        {
+            if ((obj != null) && (obj is UsuarioAlerta))
+            {
+                return IdUsuario.Equals(((UsuarioAlerta)obj).IdUsuario);
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Per-instance hash, so users that are Equals are not merged in a HashSet or Dictionary.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+    }
+}

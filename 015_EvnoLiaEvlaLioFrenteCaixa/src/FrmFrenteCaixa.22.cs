@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+    public partial class FrmFrenteCaixa : Form
+    {
+    }
+}

@@ -1,0 +1,384 @@
+using NLog;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using EvnoLia.EvlaLio.Persistencia;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento;
+using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
+using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
+using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using dsBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
+using dsNFCeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
+using dsPrevendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
+
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+    public partial class FrmFrenteCaixa : Form
+    {
+        /// <summary>
+        /// Builds one transfer object per non-cancelled item of the sale. Each one carries the sale
+        /// guid so the back office can tie it to its header. Each kept item costs one item query,
+        /// plus two more when it has a nozzle and one more when it has a refuelling id.
+        /// </summary>
+        private List<ItemVendaVO> obtemDadosItemVenda(int IdVenda, string guidVenda)
+        {
+            logger.Trace(string.Empty);
+            logger.Debug(string.Format("{0}={1}", "IdVenda", IdVenda));
+
+            dsItemVenda.ITEM_VENDADataTable dataTable;
+            using (dsItemVendaTableAdapters.ITEM_VENDATableAdapter tableAdapter = new dsItemVendaTableAdapters.ITEM_VENDATableAdapter())
+            {
+                dataTable = tableAdapter.PesquisaItemVendaPorIdVenda(IdVenda);
+            }
+
+            List<ItemVendaVO> list = new List<ItemVendaVO>();
+            foreach (dsItemVenda.ITEM_VENDARow iTEMRow in dataTable)
+            {
+                // Cancelled items are marked "S". Any other value, including an unexpected one, is
+                // still sent as a live item.
+                if (!iTEMRow.cancelado.Equals("S"))
+                {
+                    dsItem.ITEMDataTable dataTable2 = new dsItem.ITEMDataTable();
+                    using (dsItemTableAdapters.ITEMTableAdapter dataTable1 = new dsItemTableAdapters.ITEMTableAdapter())
+                    {
+                        // Code and description are read from row 0 of this result. An item id with
+                        // no ITEM row throws while the transfer object is built, and that aborts
+                        // the whole sale load.
+                        dataTable2 = dataTable1.ObtemDadosItemPk(iTEMRow.id_item);
+                    }
+
+
+                    dsBico.BICO_COMBUSTIVELDataTable bicoCombustivelTable = new dsBico.BICO_COMBUSTIVELDataTable();
+                    dsNFCe.ItemNFCeDataTable itemNFCeDataTable = new dsNFCe.ItemNFCeDataTable();
+                    if (!iTEMRow.Isid_bico_combustivelNull())
+                    {
+                        using (dsBicoTableAdapters.BICO_COMBUSTIVELTableAdapter dataTable1 = new dsBicoTableAdapters.BICO_COMBUSTIVELTableAdapter())
+                        {
+                            // The nozzle row feeds IdLocalEstoqueAbastecimento (its tank),
+                            // NumeroBico, DenominacaoBico and nBico. Every one of those reads row
+                            // 0 and relies on the nozzle key existing.
+                            bicoCombustivelTable = dataTable1.ObtemDadosBicoPk(iTEMRow.id_bico_combustivel);
+                        }
+                        using (dsNFCeTableAdapters.ItemNFCeTableAdapter dataTable1 = new dsNFCeTableAdapters.ItemNFCeTableAdapter())
+                        {
+                            // Pump, tank and meter readings are fetched only for items with a fuel
+                            // nozzle, and keyed by both sale and item. The nBomba, nTanque,
+                            // vEncIni and vEncFin fields below index row 0 of this table, so a
+                            // fuel item with no matching ItemNFCe row throws rather than falling
+                            // back to 0.
+                            itemNFCeDataTable = dataTable1.ObtemItemNFCPorIdItemVenda(IdVenda, iTEMRow.id_item_venda);
+                        }
+                    }
+
+                    dsAbastecimento.ABASTECIMENTODataTable abastecimentoTable = new dsAbastecimento.ABASTECIMENTODataTable();
+                    if (!iTEMRow.Isid_abastecimentoNull())
+                    {
+                        using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter dataTable1 = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
+                        {
+                            // Fills dataAbastecimento only. It is read from row 0 only when the
+                            // item has a refuelling id.
+                            abastecimentoTable = dataTable1.ObtemDadosAbastecimentoPk(iTEMRow.id_abastecimento);
+                        }
+                    }
+
+                    // Optional string keys map to string.Empty when null, and optional tax-type
+                    // and CST keys map to a null long?. Pump data maps to 0 when the item has no
+                    // nozzle, and also when the ItemNFCe column is null. IdAbastecimento is always
+                    // sent empty; IsAbastecimento alone marks a refuelling item. Utilizado always
+                    // starts false.
+                    list.Add(new ItemVendaVO
+                    {
+                        GuidVenda = guidVenda,
+                        IdItemVenda = Convert.ToInt64(iTEMRow.id_item_venda),
+                        IdItem = iTEMRow.id_item,
+                        CodigoItem = dataTable2[0].codigo,
+                        DescricaoItem = dataTable2[0].descricao,
+                        Quantidade = iTEMRow.quantidade,
+                        Preco = iTEMRow.preco,
+                        PrecoOriginal = iTEMRow.preco_original,
+                        TotalBruto = iTEMRow.total_bruto,
+                        Desconto = iTEMRow.desconto,
+                        Acrescimo = iTEMRow.acrescimo,
+                        DescontoAutomatico = iTEMRow.desconto_automatico,
+                        AcrescimoAutomatico = iTEMRow.acrescimo_automatico,
+                        TotalItem = iTEMRow.total_item,
+                        RegistradorOriginal = iTEMRow.registrador_original,
+                        RegistradorTraduzido = iTEMRow.registrador_traduzido,
+                        DataVenda = iTEMRow.data_venda,
+                        IdAtendente = iTEMRow.Isid_atendenteNull()
+                                            ? string.Empty
+                                            : iTEMRow.id_atendente,
+                        IdAbastecimento = string.Empty,
+                        IsAbastecimento = !iTEMRow.Isid_abastecimentoNull(),
+                        IdLocalEstoqueAbastecimento = iTEMRow.Isid_bico_combustivelNull()
+                                            ? string.Empty
+                                            : bicoCombustivelTable[0].id_tanque,
+                        Cancelado = iTEMRow.cancelado,
+                        IdBicoCombustivel = iTEMRow.Isid_bico_combustivelNull()
+                                             ? string.Empty
+                                             : iTEMRow.id_bico_combustivel,
+                        NumeroBico = iTEMRow.Isid_bico_combustivelNull()
+                                         ? 0
+                                         : bicoCombustivelTable[0].numero,
+                        DenominacaoBico = iTEMRow.Isid_bico_combustivelNull()
+                                             ? string.Empty
+                                             : bicoCombustivelTable[0].denominacao,
+                        IdUsuarioCancelamento = iTEMRow.Isid_usuario_cancelamentoNull()
+                                            ? string.Empty
+                                            : iTEMRow.id_usuario_cancelamento,
+                        SequenciaCombo = iTEMRow.sequencia_combo,
+                        IdCombo = iTEMRow.Isid_comboNull() ? string.Empty : iTEMRow.id_combo,
+                        Checksum = iTEMRow.checksum,
+                        CodigoCfop = iTEMRow.codigo_cfop,
+                        Cfop = iTEMRow.cfop,
+                        IdCstIcms = iTEMRow.Isid_cst_icmsNull()
+                                        ? new long?()
+                                        : (long)(int?)iTEMRow.id_cst_icms,
+                        NaturezaOperacaoIss = iTEMRow.natureza_operacao_iss,
+                        IdTipoTributacao = iTEMRow.Isid_tipo_tributacao_icmsNull()
+                                               ? new long?()
+                                               : (long)(int?)iTEMRow.id_tipo_tributacao_icms,
+                        BaseIcms = iTEMRow.base_icms,
+                        BaseIcmsReduzida = iTEMRow.base_icms_reduzida,
+                        AliquotaIcms = iTEMRow.aliquota_icms,
+                        Icms = iTEMRow.icms,
+                        BaseIcmsSubstituicao = iTEMRow.base_icms_substituicao,
+                        IcmsSubstituicao = iTEMRow.icms_substituicao,
+                        BaseIcmsStRetido = iTEMRow.base_icms_st_retido,
+                        IcmsStRetido = iTEMRow.icms_st_retido,
+                        IdTipoTributacaoPis = iTEMRow.Isid_tipo_tributacao_pisNull()
+                                                  ? new long?()
+                                                  : (long)(int?)iTEMRow.id_tipo_tributacao_pis,
+                        IdCstPis = iTEMRow.Isid_cst_pisNull()
+                                       ? new long?()
+                                       : (long)(int?)iTEMRow.id_cst_pis,
+                        BasePis = iTEMRow.base_pis,
+                        AliquotaPis = iTEMRow.aliquota_pis,
+                        Pis = iTEMRow.pis,
+                        IdTipoTributacaoCofins = iTEMRow.Isid_tipo_tributacao_cofinsNull()
+                                                     ? new long?()
+                                                     : (long)(int?)iTEMRow.id_tipo_tributacao_cofins,
+                        IdCstCofins = iTEMRow.Isid_cst_cofinsNull()
+                                          ? new long?()
+                                          : (long)(int?)iTEMRow.id_cst_cofins,
+                        BaseCofins = iTEMRow.base_cofins,
+                        AliquotaCofins = iTEMRow.aliquota_cofins,
+                        Cofins = iTEMRow.cofins,
+                        BaseIss = iTEMRow.base_iss,
+                        AliquotaIss = iTEMRow.aliquota_iss,
+                        Iss = iTEMRow.iss,
+                        Utilizado = false,
+                        nBico = iTEMRow.Isid_bico_combustivelNull() ? 0 : bicoCombustivelTable[0].numero,
+                        nBomba = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IsbombaNull() ? 0 : itemNFCeDataTable[0].bomba),
+                        nTanque = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IstanqueNull() ? 0 : itemNFCeDataTable[0].tanque),
+                        vEncIni = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].Isencerrante_inicialNull() ? 0 : itemNFCeDataTable[0].encerrante_inicial),
+                        vEncFin = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IsencerranteNull() ? 0 : itemNFCeDataTable[0].encerrante),
+                        dataAbastecimento = (iTEMRow.Isid_abastecimentoNull() ? new DateTime?() : abastecimentoTable[0].data_abastecimento),
+                        IdTipoTributacaoAliquotaVendaConsumidor = (iTEMRow.Isid_tipo_tributacao_aliquota_venda_consumidorNull()
+                                                                       ? new long?()
+                                                                       : (long)(int?)iTEMRow.
+                                                                                     id_tipo_tributacao_aliquota_venda_consumidor),
+                        BaseIcmsEfet = iTEMRow.base_icms_efet,
+                        BaseIcmsEfetReduzida = iTEMRow.base_icms_efet_reduzida,
+                        AliquotaIcmsEfet = iTEMRow.aliquota_icms_efet,
+                        IcmsEfet = iTEMRow.icms_efet,
+                        IdTipoTributacaoAliquotaFCP = (iTEMRow.Isid_tipo_tributacao_aliquota_fcpNull()
+                                                                       ? new long?()
+                                                                       : (long)(int?)iTEMRow.
+                                                                                     id_tipo_tributacao_aliquota_fcp),
+                        BaseFcp = iTEMRow.base_fcp,
+                        AliquotaFcp = iTEMRow.aliquota_fcp,
+                        Fcp = iTEMRow.fcp,
+                        PedidoCompra = iTEMRow.Ispedido_compraNull() ? string.Empty : iTEMRow.pedido_compra
+                    });
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Collects the sale's non-cancelled payments as transfer objects, each tagged with the
+        /// sale guid. Returns an empty list when the sale has no payments.
+        /// </summary>
+        private List<RecebimentoVendaVO> obtemDadosPagametoNFS(int IdVenda, string guidVenda)
+        {
+            logger.Trace(string.Empty);
+            logger.Debug(string.Format("{0}={1}", "IdVenda", IdVenda));
+
+            dsRecebimentoVenda.RECEBIMENTO_VENDADataTable dataTable;
+            using (
+                dsRecebimentoVendaTableAdapters.RECEBIMENTO_VENDATableAdapter tableAdapter =
+                    new dsRecebimentoVendaTableAdapters.RECEBIMENTO_VENDATableAdapter())
+            {
+                dataTable = tableAdapter.PesquisaRecebimentoVendaPorIdVenda(IdVenda);
+            }
+
+            List<RecebimentoVendaVO> list = new List<RecebimentoVendaVO>();
+            foreach (dsRecebimentoVenda.RECEBIMENTO_VENDARow MERow in dataTable)
+            {
+                // Payments are kept only when cancelado is exactly "N", the opposite test from the
+                // items above. A value other than "S" or "N" is dropped here but kept for items.
+                if (MERow.cancelado.Equals("N"))
+                {
+                    list.Add(new RecebimentoVendaVO
+                    {
+                        GuidVenda = guidVenda,
+                        IdRecebimentoVenda = Convert.ToInt64(MERow.id_recebimento_venda),
+                        IdFormaRecebimento = MERow.id_forma_recebimento,
+                        ValorRecebido = MERow.valor_recebido,
+                        ValorTroco = MERow.valor_troco,
+                        Nsu = MERow.nsu
+                    });
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Loads the full sale for syncing: header fields, items, payments and pre-sale footer
+        /// references. The sale must exist, because every header field reads row 0 and a missing id
+        /// throws. The item and payment lists are loaded within the object initializer, so a
+        /// failure there means no VendaVO is returned at all.
+        /// </summary>
+        public VendaVO obtemDadosVenda(int IdVenda)
+        {
+            logger.Trace(string.Empty);
+            logger.Debug(string.Format("{0}={1}", "IdVenda", IdVenda));
+
+            dsVenda.VENDADataTable dataTable;
+            using (dsVendaTableAdapters.VENDATableAdapter tableAdapter = new dsVendaTableAdapters.VENDATableAdapter())
+            {
+                // Returns at most the one sale whose key is IdVenda. Only row 0 is used.
+                dataTable = tableAdapter.ObtemDadosVenda(IdVenda);
+            }
+
+            VendaVO venda = new VendaVO
+            {
+                IdVenda = Convert.ToInt64(dataTable[0].id_venda),
+                GuidVenda = dataTable[0].guid_venda,
+                IdCliente = dataTable[0].id_cliente,
+                CodigoCliente = string.Empty,
+                NomeCliente = string.Empty,
+                NumeroSerieECF = dataTable[0].Isnumero_serie_ecfNull()
+                                ? string.Empty
+                                : dataTable[0].numero_serie_ecf,
+                NumeroCupom = Convert.ToInt64(dataTable[0].numero_cupom),
+                Ccf = Convert.ToInt64(dataTable[0].numero_ccf),
+                DataCupom = dataTable[0].data_cupom,
+                TotalItem = dataTable[0].total_item,
+                Desconto = dataTable[0].desconto,
+                Acrescimo = dataTable[0].acrescimo,
+                DescontoAjuste = dataTable[0].desconto_ajuste,
+                AcrescimoAjuste = dataTable[0].acrescimo_ajuste,
+                DescontoAutomatico = dataTable[0].desconto_automatico,
+                AcrescimoAutomatico = dataTable[0].acrescimo_automatico,
+                DescontoFidelidade = dataTable[0].desconto_fidelidade,
+                TotalVenda = dataTable[0].total_venda,
+                FimVenda = dataTable[0].Isfim_vendaNull() ? new DateTime?() : dataTable[0].fim_venda,
+                DuracaoVenda = Convert.ToInt64(dataTable[0].duracao_venda),
+                ClienteRodape = dataTable[0].cliente_rodape,
+                CnpjCpfRodape = dataTable[0].cnpj_cpf_rodape,
+                IeRgRodape = dataTable[0].ie_rg_rodape,
+                NumeroAutorizacao = dataTable[0].numero_autorizacao,
+                IdVeiculoCliente = dataTable[0].Isid_veiculo_clienteNull()
+                                   ? string.Empty
+                                   : dataTable[0].id_veiculo_cliente,
+                Motorista = dataTable[0].motorista,
+                Placa = dataTable[0].placa,
+                Odometro = dataTable[0].odometro,
+                Quilometragem = dataTable[0].quilometragem,
+
+                //Campos Referentes ao Opcional da venda
+                Opcional1 = dataTable[0].opcional_1.Equals(string.Empty)
+                                    ? string.Empty
+                                    : labelCampoOpcional(Sessao.Parametros<string>("configuracao_campo_opcional_1")) + ": " + dataTable[0].opcional_1,
+                Opcional2 = dataTable[0].opcional_2.Equals(string.Empty)
+                                    ? string.Empty
+                                    : labelCampoOpcional(Sessao.Parametros<string>("configuracao_campo_opcional_2")) + ": " + dataTable[0].opcional_2,
+                Opcional3 = dataTable[0].opcional_3.Equals(string.Empty)
+                                    ? string.Empty
+                                    : labelCampoOpcional(Sessao.Parametros<string>("configuracao_campo_opcional_3")) + ": " + dataTable[0].opcional_3,
+                Opcional4 = dataTable[0].opcional_4.Equals(string.Empty)
+                                    ? string.Empty
+                                    : labelCampoOpcional(Sessao.Parametros<string>("configuracao_campo_opcional_4")) + ": " + dataTable[0].opcional_4,
+                Opcional5 = dataTable[0].opcional_5.Equals(string.Empty)
+                                    ? string.Empty
+                                    : labelCampoOpcional(Sessao.Parametros<string>("configuracao_campo_opcional_5")) + ": " + dataTable[0].opcional_5,
+                
+                Automatica = dataTable[0].automatica,
+                VoucherFidelidade = dataTable[0].Isvoucher_fidelidadeNull()
+                                   ? string.Empty
+                                   : dataTable[0].voucher_fidelidade,
+                IdTransacaoFrota = dataTable[0].id_transacao_frota,
+                Situacao = Convert.ToInt64(dataTable[0].situacao),
+                IdUsuarioCancelamento = dataTable[0].Isid_usuario_cancelamentoNull()
+                                            ? string.Empty
+                                            : dataTable[0].id_usuario_cancelamento,
+                TipoTransacao = Convert.ToInt64(dataTable[0].tipo_transacao),
+                DataCancelamento = dataTable[0].Isdata_cancelamentoNull()
+                                       ? new DateTime?()
+                                       : dataTable[0].data_cancelamento,
+                MotivoCancelamento = dataTable[0].motivo_cancelamento,
+                TipoVenda = Convert.ToInt64(dataTable[0].tipo_venda),
+                IdModeloDocumentoFiscal = dataTable[0].Isid_modelo_documento_fiscalNull()
+                                              ? string.Empty
+                                              : dataTable[0].id_modelo_documento_fiscal,
+                IdMotoristaCliente = dataTable[0].Isid_motorista_clienteNull()
+                                         ? string.Empty
+                                         : dataTable[0].id_motorista_cliente,
+                IdAutorizacao = dataTable[0].Isid_autorizacaoNull() ? string.Empty : dataTable[0].id_autorizacao,
+                IdLocalEstoque = dataTable[0].Isid_local_estoqueNull()
+                                     ? string.Empty
+                                     : dataTable[0].id_local_estoque,
+                NotaFiscalSaidaEmitida = dataTable[0].nota_fiscal_saida_emitida,
+                CartaoFidelidade = dataTable[0].Iscartao_fidelidadeNull()
+                                     ? string.Empty
+                                     : dataTable[0].cartao_fidelidade,
+                IdUsuarioLiberacaoVenda = dataTable[0].Isid_usuario_liberacao_vendaNull()
+                                              ? string.Empty
+                                              : dataTable[0].id_usuario_liberacao_venda,
+                IdUsuarioDescontoAcrescimo = dataTable[0].Isid_usuario_desconto_acrescimoNull()
+                                                 ? string.Empty
+                                                 : dataTable[0].id_usuario_desconto_acrescimo,
+                DataNotaNFC = dataTable[0].Isdata_nota_nfcNull() ? new DateTime?() : dataTable[0].data_nota_nfc,
+                NumeroNotaNFC = dataTable[0].numero_nota_nfc,
+                Item = obtemDadosItemVenda(dataTable[0].id_venda, dataTable[0].guid_venda).ToArray(),
+                Recebimento = obtemDadosPagametoNFS(dataTable[0].id_venda, dataTable[0].guid_venda).ToArray(),
+                VersaoRegistro = dataTable[0].versao_registro,
+                CheckSum = dataTable[0].checksum,
+                IdMovimentoVenda = dataTable[0].id_movimento_venda
+            };
+
+            using (var adapter = new dsPrevendaTableAdapters.PREVENDATableAdapter())
+            {
+                // The stored id is narrowed back to int for the pre-sale query. That is the same
+                // type the sale was loaded with.
+                var dataTablePreVenda = adapter.ObtemPrevendasVinculadasVenda(Convert.ToInt32(venda.IdVenda));
+
+                List<string> previendas = new List<string>();
+
+                foreach (var item in dataTablePreVenda)
+                {
+                    // Only types 1, 2 and 3 go into the footer; linked pre-sales of any other type
+                    // are left out.
+                    if (item.tipo_prevenda == 1 || item.tipo_prevenda == 2 || item.tipo_prevenda == 3)
+                    {
+                        // Prefix by tipo_prevenda: 2 gives "PV", 3 gives "DAV-OS", 1 gives "DAV".
+                        // The number is left-padded with zeros to 10 digits, so a DAV with
+                        // numero_prevenda 4521 becomes "DAV0000004521".
+                        previendas.Add((item.tipo_prevenda == 2 ? "PV" : (item.tipo_prevenda == 3 ? "DAV-OS" : "DAV")) + item.numero_prevenda.ToString().PadLeft(10, '0'));
+                    }
+                }
+
+                // Always set, even with no linked pre-sales, so the footer is an empty array and
+                // never null.
+                venda.RodapePrevenda = previendas.ToArray();
+            }
+
+            return venda;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+	/// <summary>
+	/// Refuelling states are bit values, but zero is its own state here and cannot be found with a
+	/// bitwise AND test.
+	/// </summary>
+	public struct SituacaoAbastecimento
+	{
+		public const int BAIXADO_POR_DESCONTINUIDADE_CONFIRMADA = 0;
+		public const int PENDENTE = 0x1;
+		public const int EMITIDO_DFN = 0x2;
+		public const int AFERICAO = 0x4;
+	}
+}

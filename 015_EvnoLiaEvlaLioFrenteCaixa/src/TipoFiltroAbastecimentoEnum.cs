@@ -1,0 +1,12 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+	/// <summary>
+	/// Implicit values start at 0 for attendant.
+	/// </summary>
+	public enum TipoFiltroAbastecimentoEnum
+	{
+		Atendente,
+		Bico,
+		GrupoBico
+	}
+}

@@ -1,0 +1,21 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+	/// <summary>
+	/// Payment type codes run 1 to 9, then jump to 0x14 (20) and 0x1E (30), so the range is not
+	/// contiguous and a lookup keyed on the value must list each code.
+	/// </summary>
+	public struct TipoRecebimento
+	{
+		public const int ESPECIE_CAIXA = 0x1;
+		public const int CHEQUE = 0x2;
+		public const int CHEQUE_PRE = 0x3;
+		public const int CARTAO_CREDITO = 0x4;
+		public const int CARTAO_DEBITO = 0x5;
+		public const int APRAZO = 0x6;
+		public const int VALE_FRETE = 0x7;
+		public const int TICKET = 0x8;
+		public const int PAGAMENTO_ANTECIPADO = 0x9;
+		public const int ALNETRA = 0x14;
+		public const int PRE_PAGAMENTO = 0x1E;
+	}
+}

@@ -1,0 +1,12 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+	/// <summary>
+	/// Terminal kinds are bits (1, 2, 4), so a terminal can combine them; POSTO | RESTAURANTE = 5.
+	/// </summary>
+	public struct TipoTerminal
+	{
+		public const int POSTO = 0x1;
+		public const int CHECK_OUT = 0x2;
+		public const int RESTAURANTE = 0x4;
+	}
+}
