@@ -35,7 +35,7 @@ namespace Adaptive.EvlaLio.EscPos
         private const byte NO_HRI = 0x00;
         private const byte SET_LINE_FEED = 0x33;
 
-        public enum Alinhamento : byte { LEFT = 0, CENTER = 1, RIGHT = 2 }
+        public enum Alinhamento : byte { LEFT = 0, CENTER = 1, RIGHT = 2, Esquerda = LEFT, Centralizado = CENTER }
 
         private static Logger logger = LogManager.GetCurrentClassLogger();
 
@@ -259,6 +259,14 @@ namespace Adaptive.EvlaLio.EscPos
         {
             // This overload always turns on condensed and bold.
             return ImprimeTexto(texto, true, true, alturaDupla, larguraDupla, CRLF);
+        }
+
+        /// <summary>
+        /// Imprime uma string com parâmetros de condensado, negrito, altura e largura, pulando uma linha no fim.
+        /// </summary>
+        public static bool ImprimeTexto(string texto, bool condensado, bool negrito = false, bool alturaDupla = false, bool larguraDupla = false)
+        {
+            return ImprimeTexto(texto, condensado, negrito, alturaDupla, larguraDupla, true);
         }
 
         /// <summary>

@@ -683,7 +683,7 @@ namespace EvnoLia.IntegracaoSiTef
 
         #endregion
         #region Iniciar Transacao
-        public static bool IniciaTransacaoCheque(decimal Valor, int NumeroCupom, DateTime dataHoraCupom, string Operador, out string mensagemErro, bool temServico)
+        public static bool IniciaTransacaoCheque(decimal Valor, int NumeroCupom, DateTime dataHoraCupom, string Operador, out string mensagemErro, bool temServico = false)
         {
             logger.Trace(String.Empty);
             try
@@ -702,7 +702,7 @@ namespace EvnoLia.IntegracaoSiTef
             }
         }
 
-        public static bool IniciaTransacaoDebito(decimal Valor, int NumeroCupom, DateTime dataHoraCupom, string Operador, string Config, out string mensagemErro, bool temServico)
+        public static bool IniciaTransacaoDebito(decimal Valor, int NumeroCupom, DateTime dataHoraCupom, string Operador, string Config, out string mensagemErro, bool temServico = false)
         {
             logger.Trace(String.Empty);
             try
@@ -733,7 +733,7 @@ namespace EvnoLia.IntegracaoSiTef
             }
         }
 
-        public static bool IniciaTransacaoCredito(decimal Valor, int NumeroCupom, DateTime dataHoraCupom, string Operador, string Config, out string mensagemErro, bool temServico)
+        public static bool IniciaTransacaoCredito(decimal Valor, int NumeroCupom, DateTime dataHoraCupom, string Operador, string Config, out string mensagemErro, bool temServico = false)
         {
             logger.Trace(String.Empty);
             try

@@ -80,5 +80,18 @@ namespace FcmMasterX {
         public virtual extern int FcmCmdEspecial([In] byte sl, [In] byte bo, [In] byte bi, [In] int codigo, [In] int param1, [In] int param2, [In] int param3);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030015)]
         public virtual extern int FcmConfigConcentradorFcm([In] byte Slave, [In] byte NumeroDeBombas, [In] byte ModoOperacao, [In] byte TipoMsgAbastecimento);
+
+        // Events
+        public virtual extern event __FcmMaster_OnMudancaDeEstadoEventHandler OnMudancaDeEstado;
+        public virtual extern event __FcmMaster_OnTotalizadorEventHandler OnTotalizador;
+        public virtual extern event __FcmMaster_OnVolumeEventHandler OnVolume;
+        public virtual extern event __FcmMaster_OnPrecoPorLitroEventHandler OnPrecoPorLitro;
+        public virtual extern event __FcmMaster_OnAbasteceuEventHandler OnAbasteceu;
+        public virtual extern event __FcmMaster_OnAbasteceuOffEventHandler OnAbasteceuOff;
+        public virtual extern event __FcmMaster_OnVersaoFcmSlaveEventHandler OnVersaoFcmSlave;
+        public virtual extern event __FcmMaster_OnErroDLLEventHandler OnErroDLL;
+        public virtual extern event __FcmMaster_OnEventoFcmSlaveEventHandler OnEventoFcmSlave;
+        public virtual extern event __FcmMaster_OnRetornoEspecialEventHandler OnRetornoEspecial;
+        public virtual extern event __FcmMaster_OnAbasteceu2EventHandler OnAbasteceu2;
     }
 }

@@ -581,6 +581,36 @@ namespace FcmMasterX
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        /// <summary>
+        /// Unadvises every helper still connected and releases the connection point. Errors are
+        /// ignored, since this also runs on the finalizer thread.
+        /// </summary>
+        ~__FcmMaster_EventProvider()
+        {
+            global::System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int helperIndex = 0; helperIndex < count; helperIndex++)
+                    {
+                        global::FcmMasterX.__FcmMaster_SinkHelper helper = (global::FcmMasterX.__FcmMaster_SinkHelper)m_aEventSinkHelpers[helperIndex];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    m_aEventSinkHelpers.Clear();
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (global::System.Exception)
+            {
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             // Cleanup is done by invoking the Finalize resolved for this type through reflection,
