@@ -1864,7 +1864,7 @@ namespace EvnoLia.DordaRix.Util
         /// </summary>
         public static string EncodingUTF8GetStringEncodeLegacy(byte[] textoByte)
         {
-            return Text.UTF8.Legacy.Encoding.UTF8.GetString(textoByte);
+            return System.Text.Encoding.UTF8.GetString(textoByte);
         }
 
         #region Log

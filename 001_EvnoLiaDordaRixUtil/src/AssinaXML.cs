@@ -13,7 +13,7 @@ namespace EvnoLia.DordaRix.Util
     {
         private static Logger logger = new Func<Logger>(() => { try { return LogManager.GetLogger("BackOfficeServer"); } catch (Exception) { return LogManager.GetCurrentClassLogger(); } }).Invoke();
 
-        public enum TipoAssinatura { infCanc, infNFe, infInut, infCons, infEvento, InfDeclaracaoPrestacaoServico, LoteRps, Mensagem, Lote, InfRps, infCte, infMDFe, Rps, arquivo }
+        public enum TipoAssinatura { infCanc, infNFe, infInut, infCons, infEvento, InfDeclaracaoPrestacaoServico, LoteRps, Mensagem, Lote, InfRps, infCte, infMDFe, Rps, arquivo, Menu_Fiscal }
 
         public static string SerializaXml<T>(T objeto)
         {
@@ -58,7 +58,7 @@ namespace EvnoLia.DordaRix.Util
 
             xmlAssinado = String.Empty;
             AssinaturaDigital ass = new AssinaturaDigital();
-            if (ass.Assinar(xml, raiz, tipo.ToString(), cert, out erro) == 0)
+            if (ass.Assinar(xml, raiz, tipo == TipoAssinatura.Menu_Fiscal ? "menuFiscal" : tipo.ToString(), cert, out erro) == 0)
             {
                 xmlAssinado = ass.XMLStringAssinado;
                 return true;

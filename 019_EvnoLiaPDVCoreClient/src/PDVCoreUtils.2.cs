@@ -1,9 +1,7 @@
 namespace EvnoLia.PDVCoreClient
 {
     using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
-    using EvnoLia.PDVCoreClient.Controller;
     using EvnoLia.PDVCoreClient.Model;
-    using EvnoLia.PDVCoreClient.Model.Vitimiles;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Serialization;
     using NLog;
@@ -12,7 +10,6 @@ namespace EvnoLia.PDVCoreClient
     using System.Net.Http;
     using System.ServiceProcess;
     using System.Threading.Tasks;
-    using static SincronizadorUtil.SincronizadorUtils;
 
     /// <summary>
     /// Classe responsável por realizar a comunicação com o PDV-Core.

@@ -1,10 +1,5 @@
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.PDVCoreClient.Model.Endpoint;
-using EvnoLia.PDVCoreClient.Model.Endpoint.Cobranca;
-using EvnoLia.PDVCoreClient.Model.Endpoint.Consulta;
-using EvnoLia.PDVCoreClient.Model.Endpoint.Estorno;
-using EvnoLia.PDVCoreClient.Model.Enum;
 using Newtonsoft.Json;
 using NLog;
 using System;
@@ -14,7 +9,6 @@ using System.IdentityModel.Tokens.Jwt;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
-using RetornoVerificaAcessoTaxIdTodosModulos = EvnoLia.PDVCoreClient.Model.RetornoVerificaAcessoTaxIdTodosModulos;
 
 namespace EvnoLia.PDVCoreClient
 {

@@ -1,5 +1,4 @@
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.Sincronizador.Util;
 using System;
 using System.Collections.Generic;
 using System.Net;

@@ -17,7 +17,7 @@ namespace EvnoLia.PDVCoreClient
 
     public static partial class PDVCoreUtils
     {
-        public async static Task<TalredorPDVCoreRetorno> AbasteceAiCancel(int idVenda, bool pix, string session, string motivoCancelamento)
+        public async static Task<IpirangaPDVCoreRetorno> AbasteceAiCancel(int idVenda, bool pix, string session, string motivoCancelamento)
         {
 
             logger.Trace(string.Empty);
@@ -41,7 +41,7 @@ namespace EvnoLia.PDVCoreClient
 
                 string parametros = string.Format("{0};{1};{2}", session, idVenda, pix ? "" : motivoCancelamento);
                 var response = await _get(ApiV1("ipp", "abasteceaicancel", parametros), token);
-                return new TalredorPDVCoreRetorno()
+                return new IpirangaPDVCoreRetorno()
                 {
                     Result = response.IsSuccessStatusCode,
                     Retorno = response.Content.ReadAsStringAsync().Result
@@ -50,7 +50,7 @@ namespace EvnoLia.PDVCoreClient
             catch (Exception ex)
             {
                 logger.Error(ex.ToString());
-                return new TalredorPDVCoreRetorno()
+                return new IpirangaPDVCoreRetorno()
                 {
                     Result = false,
                     Retorno = ex.Message
@@ -59,7 +59,7 @@ namespace EvnoLia.PDVCoreClient
             }
         }
 
-        public static async Task<TalredorPDVCoreRetorno> AbasteceAiObtainConfirm(string acao, bool pix, int idVenda, string session)
+        public static async Task<IpirangaPDVCoreRetorno> AbasteceAiObtainConfirm(string acao, bool pix, int idVenda, string session)
         {
             logger.Trace(string.Empty);
             logger.Debug("IdVenda=" + idVenda);
@@ -80,7 +80,7 @@ namespace EvnoLia.PDVCoreClient
                 string parametros = acao + ";" + session + ";" + idVenda.ToString() + ";" + (pix ? "pix" : "abasteceai");
 
                 var response = await _get(ApiV1("ipp", "abasteceaiobtainconfirm", parametros), token);
-                return new TalredorPDVCoreRetorno()
+                return new IpirangaPDVCoreRetorno()
                 {
                     Result = response.IsSuccessStatusCode,
                     Retorno = response.Content.ReadAsStringAsync().Result
@@ -89,7 +89,7 @@ namespace EvnoLia.PDVCoreClient
             catch (Exception ex)
             {
                 logger.Error(ex.ToString());
-                return new TalredorPDVCoreRetorno()
+                return new IpirangaPDVCoreRetorno()
                 {
                     Result = false,
                     Retorno = ex.Message
@@ -156,7 +156,7 @@ namespace EvnoLia.PDVCoreClient
 
         }
 
-        public static async Task<TalredorPDVCoreRetorno> AbasteceAiUndoCancel(string idTransacao, string motivo)
+        public static async Task<IpirangaPDVCoreRetorno> AbasteceAiUndoCancel(string idTransacao, string motivo)
         {
             logger.Trace(string.Empty);
             logger.Debug("idTransacao=" + idTransacao);
@@ -175,7 +175,7 @@ namespace EvnoLia.PDVCoreClient
                     throw new Exception(token.MensagemErro);
 
                 var response = await _get(ApiV1("ipp", "desfazertransacao", idTransacao, motivo), token);
-                return new TalredorPDVCoreRetorno()
+                return new IpirangaPDVCoreRetorno()
                 {
                     Result = response.IsSuccessStatusCode,
                     Retorno = response.Content.ReadAsStringAsync().Result
@@ -184,7 +184,7 @@ namespace EvnoLia.PDVCoreClient
             catch (Exception ex)
             {
                 logger.Error(ex.ToString());
-                return new TalredorPDVCoreRetorno()
+                return new IpirangaPDVCoreRetorno()
                 {
                     Result = false,
                     Retorno = ex.Message

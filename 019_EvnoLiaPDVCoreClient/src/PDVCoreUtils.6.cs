@@ -1,4 +1,3 @@
-using AdaptiveFW.Utils;
 using EvnoLia.PDVCoreClient.Model;
 using Newtonsoft.Json;
 using System;

@@ -1,6 +1,4 @@
-using AdaptiveFWUtil;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.PDVCoreClient.Model.DAO;
 using Microsoft.IdentityModel.Tokens;
 using Newtonsoft.Json;
 using NLog;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using EvnoLia.PelvaLio.Util.ADOHelpers;
 
 namespace EvnoLia.PelvaLio.Util
 {

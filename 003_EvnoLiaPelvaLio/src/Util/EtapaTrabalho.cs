@@ -113,9 +113,9 @@ namespace EvnoLia.PelvaLio.Util
                 {
                     case TipoControleTransacaoEnum.SemControle:
                         return "Sem Controle";
-                    case TipoControleTransacaoEnum.Individual:
+                    case TipoControleTransacaoEnum.ControleIndividual:
                         return "Controle Individual";
-                    case TipoControleTransacaoEnum.Global:
+                    case TipoControleTransacaoEnum.ControleGlobal:
                         return "Controle Global";
                     default:
                         return string.Empty;

@@ -76,9 +76,9 @@ namespace EvnoLia.PelvaLio.Util
             {
                 switch (tipoListaValor)
                 {
-                    case TipoListaValor.Combo:
+                    case TipoListaValor.Tabela:
                         return "Combo";
-                    case TipoListaValor.Pesquisa:
+                    case TipoListaValor.Consulta:
                         return "Pesquisa";
                     case TipoListaValor.Fixa:
                         return "Fixa";

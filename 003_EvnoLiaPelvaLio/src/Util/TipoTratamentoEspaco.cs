@@ -2,11 +2,12 @@ using System;
 namespace EvnoLia.PelvaLio.Util
 {
 	/// <summary>
-	/// Numbered from 1, so 0 matches no member.
+	/// NENHUM is 0 (the default); the others are numbered from 1.
 	/// </summary>
 	[Serializable]
 	public enum TipoTratamentoEspaco : long
 	{
+		NENHUM = 0,
 		PadraoSistema = 1,
 		ObedecerDigitacao = 2,
 		LimparEspacos = 3

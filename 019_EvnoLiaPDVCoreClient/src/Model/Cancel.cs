@@ -1,4 +1,3 @@
-using EvnoLia.PDVCoreClient.API;
 using Newtonsoft.Json;
 
 namespace EvnoLia.PDVCoreClient.Model

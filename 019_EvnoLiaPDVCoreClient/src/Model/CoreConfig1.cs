@@ -1,4 +1,3 @@
-using EvnoLia.AdaptiveFWUtil;
 using System;
 
 namespace EvnoLia.PDVCoreClient.Model

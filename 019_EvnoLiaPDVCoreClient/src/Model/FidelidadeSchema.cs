@@ -1,4 +1,3 @@
-using EvnoLia.AdaptiveFWUtil.Util;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

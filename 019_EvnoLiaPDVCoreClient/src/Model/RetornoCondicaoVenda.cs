@@ -1,4 +1,3 @@
-using EvnoLia.Sincronizador;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -61,14 +61,14 @@ namespace EvnoLia.DordaRix.Fiscal.PafEcf
 
         public string ValorTotalICMSST { get; set; }
 
-        public BlocoXSituacaoTributaria SituacaoTributaria { get; set; } = null;
+        public BlocoXSituacaoTributaria? SituacaoTributaria { get; set; } = null;
 
         public string Aliquota { get; set; }
 
         public bool IsArredondado { get; set; } = false;
 
-        public BlocoXIppt Ippt { get; set; } = null;
+        public BlocoXIppt? Ippt { get; set; } = null;
 
-        public BlocoXSituacaoEstoque SituacaoEstoque { get; set; } = null;
+        public BlocoXSituacaoEstoque? SituacaoEstoque { get; set; } = null;
     }
 }

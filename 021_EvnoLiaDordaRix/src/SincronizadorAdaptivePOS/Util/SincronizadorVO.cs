@@ -1,4 +1,5 @@
 using System;
+using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 
 namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
 {

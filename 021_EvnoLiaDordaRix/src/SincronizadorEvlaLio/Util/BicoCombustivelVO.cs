@@ -3,6 +3,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
     #region [USINGS]
 
     using System;
+    using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 
     #endregion
 

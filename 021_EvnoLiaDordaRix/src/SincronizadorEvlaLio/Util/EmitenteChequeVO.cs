@@ -1,4 +1,5 @@
 using System;
+using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 
 namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 {

@@ -1,7 +1,7 @@
 using System;
 using Newtonsoft.Json;
 
-namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
+namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
 {
     /// <summary>
     /// Pre-sale line exchanged as JSON; the JsonProperty names are the wire contract and must not

@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 
-namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
+namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
 {
     /// <summary>
     /// Pre-sale record exchanged with the back office, with snake_case JSON names. The

@@ -1,0 +1,52 @@
+using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
+using Xunit;
+
+namespace Tests
+{
+    // L06: value objects of the sale that travel to the back office (021).
+    public class DordaRixVOTests
+    {
+        static ItemVendaVO Item(long id, decimal total, string cancelado = "N")
+        {
+            return new ItemVendaVO { IdItemVenda = id, TotalItem = total, Cancelado = cancelado };
+        }
+
+        [Fact]
+        public void RateioEspalhaDescontoEAcrescimoEDaOrestoAoMaiorItem()
+        {
+            var venda = new VendaVO
+            {
+                TotalItem = 90m, Desconto = 10m, Acrescimo = 1m,
+                Item = new[] { Item(1, 20m), Item(2, 40m), Item(3, 30m), Item(4, 50m, "S") }
+            };
+
+            venda.calculaRateiosItemVenda();
+
+            // 10 * 20/90 = 2.22, 10 * 40/90 = 4.44 (+0.01 remainder), 10 * 30/90 = 3.33
+            Assert.Equal(new[] { 2.22m, 4.45m, 3.33m, 0m }, System.Array.ConvertAll(venda.Item, i => i.DescontoRateado));
+            Assert.Equal(new[] { 0.22m, 0.45m, 0.33m, 0m }, System.Array.ConvertAll(venda.Item, i => i.AcrescimoRateado));
+        }
+
+        [Theory]
+        [InlineData(0, 60, 0, false)]    // payments above the items
+        [InlineData(0, 60, 10, true)]    // change taken off the payment
+        [InlineData(4, 1, 0, true)]      // cancelled sale (situacao 4): no checks
+        public void ConsistenciaComparaItensComRecebimentosMenosTroco(long situacao, decimal recebido, decimal troco, bool esperado)
+        {
+            var venda = new VendaVO
+            {
+                Situacao = situacao,
+                Item = new[] { Item(1, 30m), Item(2, 20m), Item(3, 99m, "S") },
+                Recebimento = new[] { new RecebimentoVendaVO { ValorRecebido = recebido, ValorTroco = troco } }
+            };
+            Assert.Equal(esperado, venda.verificaConsistenciaVenda());
+        }
+
+        [Fact]
+        public void VendaSemRecebimentoNaoEConsistente()
+        {
+            var venda = new VendaVO { Item = new[] { Item(1, 10m) }, Recebimento = new RecebimentoVendaVO[0] };
+            Assert.False(venda.verificaConsistenciaVenda());
+        }
+    }
+}
