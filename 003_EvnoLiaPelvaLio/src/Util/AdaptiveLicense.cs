@@ -17,6 +17,14 @@ namespace EvnoLia.PelvaLio.Util
             validar();
         }
 
+        /// <summary>
+        /// Runs the validation with the key already set (no new key).
+        /// </summary>
+        public static void SetKey()
+        {
+            validar();
+        }
+
         public static string GetFactoredKey(string key)
         {
             return key + _licKey;

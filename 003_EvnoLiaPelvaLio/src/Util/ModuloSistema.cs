@@ -7,6 +7,11 @@ namespace EvnoLia.PelvaLio.Util
     [Serializable()]
     public class ModuloSistema
     {
+        /// <summary>
+        /// Module code of the checkout (FrenteCaixa), as the code passes it where the other calls pass 2.
+        /// </summary>
+        public const int FrenteCaixa = 2;
+
         private string nomeModuloCliente;
         private string nomeModuloServidor;
 

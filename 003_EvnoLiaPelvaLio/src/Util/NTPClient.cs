@@ -14,6 +14,7 @@ namespace EvnoLia.PelvaLio.Util
 		private const int PortaNTP = 123;
 		private const int TamanhoPacote = 48;
 		private const int VersaoNTP = 3;
+		private const int ModoCliente = 3;
 		private const int TimeoutMs = 5000;
 
 		private static readonly DateTime EpocaNTP = new DateTime(1900, 1, 1, 0, 0, 0, DateTimeKind.Utc);
@@ -32,7 +33,9 @@ namespace EvnoLia.PelvaLio.Util
 		public void Connect()
 		{
 			dados = new byte[TamanhoPacote];
-			dados[0] = (byte)(((int)_LeapIndicator.NoWarning << 6) | (VersaoNTP << 3) | (int)_Mode.Client);
+			// LI 0 (sem aviso), versão 3, modo 3 (cliente) no protocolo; o enum _Mode numera os modos
+			// a partir de 0 (Client = 2), um a menos que o valor transmitido.
+			dados[0] = (byte)(((int)_LeapIndicator.NoWarning << 6) | (VersaoNTP << 3) | ModoCliente);
 
 			IPEndPoint destino = new IPEndPoint(Dns.GetHostAddresses(servidor)[0], PortaNTP);
 			using (UdpClient udp = new UdpClient(destino.AddressFamily))
