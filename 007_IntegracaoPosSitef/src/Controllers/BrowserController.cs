@@ -1,4 +1,3 @@
-using EvnoLia.EvlaLio.IntegracaoPosSitef.Business;
 using IntegracaoPosSitef.Models;
 using NLog;
 using System;

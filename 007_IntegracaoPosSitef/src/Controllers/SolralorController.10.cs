@@ -1,10 +1,5 @@
-using EvnoLia.EvlaLio.Common;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.Business;
 using EvnoLia.EvlaLio.IntegracaoPosSitef.DAO;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.Entity;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.Models;
 using Devart.Data.PostgreSql;
-using IntegracaoPosSitef.Business;
 using IntegracaoPosSitef.Models;
 using NLog;
 using System;

@@ -6,8 +6,6 @@ using System.Web.Mvc;
 using Devart.Data.PostgreSql;
 using System.Data;
 using EvnoLia.EvlaLio.IntegracaoPosSitef.DAO;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.Util;
-using EvnoLia.EvlaLio.FrontEnd.Dance;
 using IntegracaoPosSitef.Models;
 using System.Xml;
 using ICSharpCode.SharpZipLib.Zip;
@@ -16,10 +14,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using EvnoLia.EvlaLio.Util;
-using EvnoLia.EvlaLio.FrontEnd.Util;
 using NLog;
-using EvnoLia.EvlaLio.FrontEnd;
 
 namespace IntegracaoPosSitef.Controllers
 {

@@ -1,15 +1,5 @@
-using AdaptiveLauncherUtil;
 using EvnoLia.EvlaLio.IntegracaoPosSitef.DAO;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.HistoricoService;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.Models;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.Properties;
 using Devart.Data.PostgreSql;
-using IntegracaoPosSitef.Ciot;
-using IntegracaoPosSitef.Controllers.OTP;
-using IntegracaoPosSitef.DataBase;
-using IntegracaoPosSitef.Entidades;
-using IntegracaoPosSitef.Entidades.Telif;
-using IntegracaoPosSitef.Utils;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NLog;
@@ -17,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Web.Mvc;
-using TelifApiCliente;
 
 namespace IntegracaoPosSitef.Controllers
 {

@@ -6,27 +6,21 @@ using System.Data.Common;
 using System.Security.Cryptography;
 using System.Text;
 using System.Web.Mvc;
-using EvnoLia.translation;
 using System.IO;
 using System.Linq;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.funcoes;
 using System.Web;
 using EvnoLia.EvlaLio.IntegracaoPosSitef.DAO;
-using EvnoLia.ModelosDados;
 using Devart.Data.PostgreSql;
 using ICSharpCode.SharpZipLib.Zip;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvnoLia.bycodes;
 using System.Collections;
 using System.Net.Http;
 using IntegracaoPosSitef.Models;
 using System.Xml.Serialization;
 using System.Web.Razor.Parser.SyntaxTree;
-using EvnoLia.PelvaLio.Seguranca;
 using System.Web.UI;
 using System.Web.Hosting;
-using static IntegracaoPosSitef.Controllers.ControladoraIntegracaoPOS;
 
 namespace IntegracaoPosSitef.Controllers
 {

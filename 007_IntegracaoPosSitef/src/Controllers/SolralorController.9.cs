@@ -1,27 +1,8 @@
 #pragma warning disable IDE0060
 
-using AdaptiveAutomacao.Base;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.APIs.Petrobras;
 using EvnoLia.EvlaLio.IntegracaoPosSitef.DAO;
-using EvnoLia.EvlaLio.IntegracaoPosSitef.Services;
-using EvnoLia.EvlaLio.UtilAutomacao;
-using EvnoLia.EvlaLio.UtilAutomacao.Classes;
-using CrossCutting;
-using CrossCutting.Pix.Inter;
-using CrossCutting.Pix.Stone;
-using CrossCutting.Services.Ame;
 using Devart.Data.PostgreSql;
-using IntegracaoPosSitef.API.Obdarex.Sboff;
-using IntegracaoPosSitef.Controllers.Sitef;
 using IntegracaoPosSitef.Models;
-using IntegracaoPosSitef.Models.Payment;
-using IntegracaoPosSitef.Repositorio.Broker;
-using IntegracaoPosSitef.Repositorio.Zenvatia.Models;
-using IntegracaoPosSitef.Repositorio.PC1.API.Pagamento.Solicitacao.Request;
-using IntegracaoPosSitef.Repositorio.PC1.API.Pagamento.Solicitacao.Response;
-using IntegracaoPosSitef.Repositorio.PC1.API.Pagamento.Status.Response;
-using IntegracaoPosSitef.Repositorio.PC1.Models.Requests;
-using IntegracaoPosSitef.Repositorio.RenviTia.Models;
 using IntegracaoPosSitef.Util;
 using NLog;
 using System;
