@@ -752,7 +752,7 @@ WHERE	p.proname = 'f_atualiza_sis_objeto_customizado';";
                         {
                             incluir = true;
                         }
-                        if ((((tipoScript == TipoArquivoSQL.ForeignKey) || (tipoScript == TipoArquivoSQL.Index)) && incluir) || (linha.Equals("##FIM##") || reader.EndOfStream))
+                        if ((((tipoScript == TipoArquivoSQL.FK) || (tipoScript == TipoArquivoSQL.Index)) && incluir) || (linha.Equals("##FIM##") || reader.EndOfStream))
                         {
                             coleccaoComandos.Add(sb.ToString());
                             incluir = false;
@@ -934,7 +934,7 @@ WHERE	p.proname = 'f_atualiza_sis_objeto_customizado';";
                 }
 
                 Dictionary<TipoArquivoSQL, Dictionary<string, Dictionary<string, string>>> definicoesExistentes = new Dictionary<TipoArquivoSQL, Dictionary<string, Dictionary<string, string>>>();
-                definicoesExistentes.Add(TipoArquivoSQL.ForeignKey, new Dictionary<string, Dictionary<string, string>>());
+                definicoesExistentes.Add(TipoArquivoSQL.FK, new Dictionary<string, Dictionary<string, string>>());
                 definicoesExistentes.Add(TipoArquivoSQL.Index, new Dictionary<string, Dictionary<string, string>>());
                 if (software.Equals(softwareRetaguarda) && (releaseAtual >= 137) || software.Equals(softwarePista) && (releaseAtual >= 76))
                 {
@@ -974,17 +974,17 @@ WHERE	p.proname = 'f_atualiza_sis_objeto_customizado';";
                         });
                         string tabela = partes[0];
                         string chave = partes[1];
-                        if (!definicoesExistentes[TipoArquivoSQL.ForeignKey].ContainsKey(tabela))
+                        if (!definicoesExistentes[TipoArquivoSQL.FK].ContainsKey(tabela))
                         {
-                            definicoesExistentes[TipoArquivoSQL.ForeignKey].Add(tabela, new Dictionary<string, string>());
+                            definicoesExistentes[TipoArquivoSQL.FK].Add(tabela, new Dictionary<string, string>());
                         }
-                        if (!definicoesExistentes[TipoArquivoSQL.ForeignKey][tabela].ContainsKey(chave))
+                        if (!definicoesExistentes[TipoArquivoSQL.FK][tabela].ContainsKey(chave))
                         {
-                            definicoesExistentes[TipoArquivoSQL.ForeignKey][tabela].Add(chave, definicao);
+                            definicoesExistentes[TipoArquivoSQL.FK][tabela].Add(chave, definicao);
                         }
                         else
                         {
-                            definicoesExistentes[TipoArquivoSQL.ForeignKey][tabela][chave] = definicao;
+                            definicoesExistentes[TipoArquivoSQL.FK][tabela][chave] = definicao;
                         }
                     }
                     while (readerIndex.Read())
@@ -1239,7 +1239,7 @@ WHERE	p.proname = 'f_atualiza_sis_objeto_customizado';";
                         {
                             incluir = true;
                         }
-                        if ((((tipoScript == TipoArquivoSQL.ForeignKey) || (tipoScript == TipoArquivoSQL.Index)) && incluir) || (linha.Equals("##FIM##") || reader.EndOfStream))
+                        if ((((tipoScript == TipoArquivoSQL.FK) || (tipoScript == TipoArquivoSQL.Index)) && incluir) || (linha.Equals("##FIM##") || reader.EndOfStream))
                         {
                             coleccaoComandos.Add(sb.ToString());
                             incluir = false;
@@ -1264,7 +1264,7 @@ WHERE	p.proname = 'f_atualiza_sis_objeto_customizado';";
                     {
                         TipoObjetoCustomizado tipo = (TipoObjetoCustomizado)((int)readerObjetos["tipo"]);
                         string script = (string)readerObjetos["script"];
-                        if ((tipo == TipoObjetoCustomizado.ForeignKey) || (tipo == TipoObjetoCustomizado.Index))
+                        if ((tipo == TipoObjetoCustomizado.foreign_key) || (tipo == TipoObjetoCustomizado.index))
                         {
                             if (!objetosCustomizados.ContainsKey(tipo))
                             {
@@ -1277,7 +1277,7 @@ WHERE	p.proname = 'f_atualiza_sis_objeto_customizado';";
                         }
                     }
                     readerObjetos.Close();
-                    if (((software.Equals(softwareRetaguarda) && (releaseAtual >= 137)) || (software.Equals(softwarePista) && (releaseAtual >= 0x4c))) && ((tipoScript == TipoArquivoSQL.ForeignKey) || (tipoScript == TipoArquivoSQL.Index)))
+                    if (((software.Equals(softwareRetaguarda) && (releaseAtual >= 137)) || (software.Equals(softwarePista) && (releaseAtual >= 0x4c))) && ((tipoScript == TipoArquivoSQL.FK) || (tipoScript == TipoArquivoSQL.Index)))
                     {
                         Dictionary<long, List<string>> indicesDinamicos = new Dictionary<long, List<string>>();
                         if (software.Equals(softwareRetaguarda) && (tipoScript == TipoArquivoSQL.Index))
@@ -1330,7 +1330,7 @@ ORDER BY
                         foreach (string comando in coleccaoComandos)
                         {
                             string info;
-                            if (tipoScript == TipoArquivoSQL.ForeignKey)
+                            if (tipoScript == TipoArquivoSQL.FK)
                             {
                                 info = getInfosFromComandoFK(comando);
                             }
@@ -1346,14 +1346,14 @@ ORDER BY
                         List<string> definicoesCustomizadas = new List<string>();
                         foreach (TipoObjetoCustomizado customizado in objetosCustomizados.Keys)
                         {
-                            if (((customizado != TipoObjetoCustomizado.ForeignKey) || (tipoScript != TipoArquivoSQL.ForeignKey)) && ((customizado != TipoObjetoCustomizado.Index) || (tipoScript != TipoArquivoSQL.Index)))
+                            if (((customizado != TipoObjetoCustomizado.foreign_key) || (tipoScript != TipoArquivoSQL.FK)) && ((customizado != TipoObjetoCustomizado.index) || (tipoScript != TipoArquivoSQL.Index)))
                             {
                                 continue;
                             }
                             foreach (string comando in objetosCustomizados[customizado])
                             {
                                 string info;
-                                if (tipoScript == TipoArquivoSQL.ForeignKey)
+                                if (tipoScript == TipoArquivoSQL.FK)
                                 {
                                     info = getInfosFromComandoFK(comando);
                                 }
@@ -1377,7 +1377,7 @@ ORDER BY
                                 '|'
                             });
                             definicoesExistentes[tipoScript][partes[0]].Remove(partes[1]);
-                            cmd.CommandText = ((tipoScript == TipoArquivoSQL.ForeignKey) ? ("ALTER TABLE " + partes[0] + " DROP CONSTRAINT " + partes[1] + ";") : ("DROP INDEX " + partes[1] + ";"));
+                            cmd.CommandText = ((tipoScript == TipoArquivoSQL.FK) ? ("ALTER TABLE " + partes[0] + " DROP CONSTRAINT " + partes[1] + ";") : ("DROP INDEX " + partes[1] + ";"));
                             ultimoComando = cmd.CommandText;
                             cmd.ExecuteNonQuery();
                         }
@@ -1385,7 +1385,7 @@ ORDER BY
                         foreach (string comando in coleccaoComandos)
                         {
                             string info;
-                            if (tipoScript == TipoArquivoSQL.ForeignKey)
+                            if (tipoScript == TipoArquivoSQL.FK)
                             {
                                 info = getInfosFromComandoFK(comando);
                             }
@@ -1409,7 +1409,7 @@ ORDER BY
                                 }
                                 else if (definicoesExistentes[tipoScript].ContainsKey(partes[0]) && definicoesExistentes[tipoScript][partes[0]].ContainsKey(partes[1]))
                                 {
-                                    cmd.CommandText = ((tipoScript == TipoArquivoSQL.ForeignKey) ? ("ALTER TABLE " + partes[0] + " DROP CONSTRAINT " + partes[1] + ";") : ("DROP INDEX " + partes[1] + ";"));
+                                    cmd.CommandText = ((tipoScript == TipoArquivoSQL.FK) ? ("ALTER TABLE " + partes[0] + " DROP CONSTRAINT " + partes[1] + ";") : ("DROP INDEX " + partes[1] + ";"));
                                     ultimoComando = cmd.CommandText;
                                     cmd.ExecuteNonQuery();
                                 }
@@ -1420,7 +1420,7 @@ ORDER BY
                             foreach (string comando in objetosCustomizados[customizado])
                             {
                                 string info;
-                                if (customizado == TipoObjetoCustomizado.ForeignKey)
+                                if (customizado == TipoObjetoCustomizado.foreign_key)
                                 {
                                     info = getInfosFromComandoFK(comando);
                                 }
@@ -1439,7 +1439,7 @@ ORDER BY
                                 }
                                 else if (definicoesExistentes[tipoScript].ContainsKey(partes[0]) && definicoesExistentes[tipoScript][partes[0]].ContainsKey(partes[1]))
                                 {
-                                    cmd.CommandText = ((tipoScript == TipoArquivoSQL.ForeignKey) ? ("ALTER TABLE " + partes[0] + " DROP CONSTRAINT " + partes[1] + ";") : ("DROP INDEX " + partes[1] + ";"));
+                                    cmd.CommandText = ((tipoScript == TipoArquivoSQL.FK) ? ("ALTER TABLE " + partes[0] + " DROP CONSTRAINT " + partes[1] + ";") : ("DROP INDEX " + partes[1] + ";"));
                                     ultimoComando = cmd.CommandText;
                                     cmd.ExecuteNonQuery();
                                 }
@@ -1497,7 +1497,7 @@ ORDER BY
                             cmd.CommandText = "UPDATE sis_controle_versao SET trigger_eliminado = 'N'";
                             break;
 
-                        case TipoArquivoSQL.ForeignKey:
+                        case TipoArquivoSQL.FK:
                             cmd.CommandText = "UPDATE sis_controle_versao SET foreign_key_eliminado = 'N'";
                             break;
 
@@ -1580,7 +1580,7 @@ ORDER BY
                             cmd.CommandText = (string)dr["script"];
                             if (!cmd.CommandText.Trim().Equals(string.Empty))
                             {
-                                if (((TipoObjetoCustomizado)dr["tipo"] == TipoObjetoCustomizado.ForeignKey) || ((TipoObjetoCustomizado)dr["tipo"] == TipoObjetoCustomizado.Index))
+                                if (((TipoObjetoCustomizado)dr["tipo"] == TipoObjetoCustomizado.foreign_key) || ((TipoObjetoCustomizado)dr["tipo"] == TipoObjetoCustomizado.index))
                                 {
                                     cmd.CommandText = $@"SELECT f_executa_comando_dinamico('{cmd.CommandText}')WHERE	NOT EXISTS (
 				SELECT

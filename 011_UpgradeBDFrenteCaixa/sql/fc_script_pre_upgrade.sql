@@ -1,0 +1,1 @@
+-- fc_script_pre_upgrade.sql: comandos aplicados antes dos releases, a cada upgrade (blocos separados por ##FIM##).

@@ -1,0 +1,1 @@
+-- fc_views.sql: views recriadas pelo AtualizadorVersao a cada upgrade (blocos separados por ##FIM##).

@@ -1,0 +1,366 @@
+-- Stand-in for the back office (retaguarda), which is not part of this repository: the master data that the
+-- back office sends to a new terminal of the station. Load it into a database created by UpgradeBD_FrenteCaixa:
+--   psql -h 127.0.0.1 -U postgres -d <db> -v ON_ERROR_STOP=1 -v terminal=$(hostname) -f stubs/BackOffice/dados.sql
+-- The terminal row is named after the machine given in :terminal (FrenteCaixa looks it up by
+-- Environment.MachineName in upper case). Keys are char(32) GUIDs (upper md5 of a fixed text, as
+-- Sequence.ObtemProximoId makes them); users' passwords use the project's hash (AdaptiveFWHelper.GeraHashSenha:
+-- md5 of the md5 of the password followed by id_usuario, twice more md5, upper hex). Passwords: admin 1234, operador 1111.
+
+\set id_municipio `printf %s MUNICIPIO4106902 | md5sum | cut -c1-32 | tr a-f A-F`
+\set id_terminal `printf %s TERMINAL001 | md5sum | cut -c1-32 | tr a-f A-F`
+\set id_forma_dinheiro `printf %s FORMADINHEIRO | md5sum | cut -c1-32 | tr a-f A-F`
+\set id_consumidor `printf %s CLIENTECONSUMIDOR | md5sum | cut -c1-32 | tr a-f A-F`
+
+BEGIN;
+
+-- Empresa: municipio (os dados da empresa sao parametros: nome_empresa, cnpj_empresa, id_municipio_empresa)
+INSERT INTO municipio (id_municipio, codigo_ibge, nome, sigla_uf, registro_excluido) VALUES
+(:'id_municipio', '4106902', 'CURITIBA', 'PR', 'N');
+
+-- Terminal deste computador (driver fiscal NFC-e)
+INSERT INTO terminal (id_terminal, denominacao, nome_computador, numero_terminal, driver_ecf, modelo_ecf, registro_excluido, tef_ativado,
+	gaveta_instalada, impressao_automatica, timeout_impressao, tipo_impressao, tipo_leitor_identificacao, tipo_terminal_tef,
+	habilita_recarga_celular, imprimir_abastecimento_sem_pagamento, tratamento_marcador_modo_aut,
+	registrador_sangria, registrador_suprimento, registrador_vale_motorista, registrador_recebimento_titulo, registrador_adiantamento_recebi, registrador_pagamento_despesa,
+	porta_leitor_identificacao, porta_serial_pinpad)
+VALUES (:'id_terminal', 'CAIXA 01', upper(:'terminal'), 1, 'AdaptiveNFCe', 'NFC-e', 'N', 'S',
+	'N', 'N', 0, 1, 0, 0,
+	'N', 'N', 0,
+	'SANGRIA', 'SUPRIMENTO', 'VALE MOTORISTA', 'RECEBIMENTO', 'ADIANTAMENTO', 'DESPESA',
+	'', '');
+
+INSERT INTO ecf (id_ecf, numero_serie_ecf, numero_sequencial_ecf, modelo, configuracao, indicador_mf_adicional, id_modelo_documento_nfce, id_modelo_doc_contingencia_nfce) VALUES
+(upper(md5('ECF001')), substring(:'id_terminal' from 0 for 23), 1, 'NFC-e', '', 'N', upper(md5('MODELO65')), upper(md5('MODELO65')));
+
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, tipo) VALUES
+(upper(md5('MODELO65')), 65), (upper(md5('MODELO55')), 55);
+
+-- Atendentes e seus cartoes de identificacao na automacao
+INSERT INTO atendente (id_atendente, codigo, nome, cpf, hora_inicio, hora_fim, hora_inicio_intervalo, hora_fim_intervalo,
+	maximo_abastecimento_pendente, maximo_valor_pendente, maximo_litragem_pendente, maximo_tempo_pendente, registro_excluido, tipo_validacao_login) VALUES
+(upper(md5('ATENDENTE1')), '1', 'ATENDENTE UM', '52998224725', '00:00', '23:59', '00:00', '00:00', 0, 0, 0, 0, 'N', 0),
+(upper(md5('ATENDENTE2')), '2', 'ATENDENTE DOIS', '11144477735', '00:00', '23:59', '00:00', '00:00', 0, 0, 0, 0, 'N', 0);
+
+INSERT INTO identificador_atendente (id_identificador_atendente, id_atendente, identificador_automacao) VALUES
+(upper(md5('IDATENDENTE1')), upper(md5('ATENDENTE1')), '0000000001'),
+(upper(md5('IDATENDENTE2')), upper(md5('ATENDENTE2')), '0000000002');
+
+-- Usuarios (senha e senha numerica com o hash do projeto; o login do POS compara senha_numerica) e direitos (funcionalidades): o administrador tem todas, o operador as de venda
+INSERT INTO usuario (id_usuario, conta, nome, id_atendente, registro_excluido, senha, senha_numerica)
+SELECT	u.id_usuario, u.conta, u.nome, u.id_atendente, 'N',
+	upper(md5(upper(md5(upper(md5(upper(md5(u.senha)) || u.id_usuario)))))),
+	upper(md5(upper(md5(upper(md5(upper(md5(u.senha)) || u.id_usuario))))))
+FROM	(VALUES (upper(md5('USUARIOADMIN')), 'ADMIN', 'ADMINISTRADOR', upper(md5('ATENDENTE1')), '1234'),
+		(upper(md5('USUARIOOPERADOR')), 'OPERADOR', 'OPERADOR DE CAIXA', upper(md5('ATENDENTE2')), '1111')) AS u (id_usuario, conta, nome, id_atendente, senha);
+
+INSERT INTO acesso_usuario (id_acesso_usuario, id_usuario, id_funcionalidade)
+SELECT	upper(md5('ACESSOADMIN' || f)), upper(md5('USUARIOADMIN')), f FROM generate_series(1, 9999) AS f;
+INSERT INTO acesso_usuario (id_acesso_usuario, id_usuario, id_funcionalidade)
+SELECT	upper(md5('ACESSOOPERADOR' || f)), upper(md5('USUARIOOPERADOR')), f FROM generate_series(5000, 5099) AS f;
+
+-- Cliente consumidor padrao
+-- (sem classe, sem desconto/acrescimo padrao, sem restricao de tipos de recebimento: como as regras de condicao de venda o leem)
+INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_padrao, id_municipio, registro_excluido, situacao, data_cadastro,
+	id_classe_cliente, desconto_padrao, acrescimo_padrao, restringir_tipo_recebimento)
+VALUES (:'id_consumidor', '1', 'CONSUMIDOR', 1, '', 'S', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
+	'', 0, 0, 'N');
+
+-- Categoria (as regras de condicao de venda leem a categoria de cada item), itens (combustiveis e loja) e precos
+INSERT INTO categoria_item (id_categoria_item, id_categoria_item_pai) VALUES (upper(md5('CATEGORIAGERAL')), NULL);
+
+INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
+	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
+(upper(md5('ITEMGASOLINA')), upper(md5('CATEGORIAGERAL')), '1', '', 'GASOLINA COMUM', 'L', 1, '27101259', '320102001', 'GASOLINA C COMUM', '0', '3', 5.990, 5.990, 5.990, 5.990, 5.990, 'N'),
+(upper(md5('ITEMDIESEL')), upper(md5('CATEGORIAGERAL')), '2', '', 'OLEO DIESEL S10', 'L', 1, '27101921', '820101034', 'OLEO DIESEL B S10 - COMUM', '0', '3', 6.190, 6.190, 6.190, 6.190, 6.190, 'N'),
+(upper(md5('ITEMAGUA')), upper(md5('CATEGORIAGERAL')), '100', '7891234567895', 'AGUA MINERAL 500ML', 'UN', 0, '22011000', '', '', '0', '0', 3.50, 3.50, 3.50, 3.50, 3.50, 'N');
+
+-- Tanques (locais de estoque), bombas, automacao e bicos
+INSERT INTO local_estoque (id_local_estoque, denominacao, numero_tanque, capacidade_tanque, id_item_tanque, tipo_combustivel, registro_excluido, autorizado, fornecimento_sob_demanda) VALUES
+(upper(md5('TANQUE1')), 'TANQUE 1 GASOLINA', 1, 15000, upper(md5('ITEMGASOLINA')), 1, 'N', 'S', 'N'),
+(upper(md5('TANQUE2')), 'TANQUE 2 DIESEL', 2, 15000, upper(md5('ITEMDIESEL')), 2, 'N', 'S', 'N');
+
+INSERT INTO automacao_bomba (id_automacao_bomba) VALUES (upper(md5('AUTOMACAO1')));
+
+INSERT INTO bomba_combustivel (id_bomba_combustivel, numero, registro_excluido) VALUES
+(upper(md5('BOMBA1')), 1, 'N');
+
+INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba_combustivel, id_tanque, id_automacao_bomba, codigo_bico_automacao, nivel_preco,
+	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
+(upper(md5('BICO1')), 1, 'BICO 1 GASOLINA', upper(md5('BOMBA1')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO1')), '01', 1, 'N', 'N', 'S', 'S', 'S', 'S', '0'),
+(upper(md5('BICO2')), 2, 'BICO 2 DIESEL', upper(md5('BOMBA1')), upper(md5('TANQUE2')), upper(md5('AUTOMACAO1')), '02', 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
+
+-- Tipos de recebimento e formas de recebimento
+INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, recebe_com_restricao, permite_troco, permite_consumidor, permite_adiantamento, permite_pre_pagamento,
+	permite_sangria_deposito, permite_suprimento, recebimento_minimo, recebimento_maximo, troco_maximo, abastecimentos_permitidos, intervalo_abastecimento_venda, tempo_maximo_abastecimento, percentual_venda_minima) VALUES
+(1, 'DINHEIRO', 'N', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 0, 999999, 999999, 0, 0, 0, 0),
+(5, 'CARTAO DE DEBITO', 'N', 'N', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
+(4, 'CARTAO DE CREDITO', 'N', 'N', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
+(6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0);
+
+INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
+	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
+(:'id_forma_dinheiro', '1', 'DINHEIRO', 1, '01', 'Dinheiro', 0, 1, 'N', 'N', 'S', 'N', 1, 0, 0, 'N'),
+(upper(md5('FORMADEBITO')), '2', 'DEBITO TEF', 5, '04', 'Cartao Debito', 1, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
+(upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
+(upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N');
+
+-- Concentradores TEF do terminal (tipo 3: SiTef dos terminais POS, codigo da loja em LOJA=)
+INSERT INTO concentrador_tef (id_concentrador_tef, id_terminal, id_tipo_concentrador_tef, denominacao, configuracao, registro_excluido) VALUES
+(upper(md5('CONCENTRADORSITEF')), :'id_terminal', 1, 'SITEF', '', 'N'),
+(upper(md5('CONCENTRADORSITEFPOS')), :'id_terminal', 3, 'SITEF POS', 'LOJA=00000000;TERMINAL=POS00001', 'N');
+
+-- Terminal POS de pista do IntegracaoPosSitef (007): o navegador e identificado pelo endereco das requisicoes
+INSERT INTO terminal_pos_wireless (id_terminal_pos_wireless, numero_identificacao, registro_excluido) VALUES
+(upper(md5('POSWIRELESS1')), '127.0.0.1', 'N');
+
+-- Parametros do sistema lidos pelos programas (tipo_valor: 1 texto, 2 decimal, 3 inteiro, 4 data/hora)
+INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_alfanumerico, valor_numerico, valor_data_hora)
+SELECT	p.id_parametro, p.id_parametro, 1, p.tipo_valor,
+	CASE WHEN p.tipo_valor = 1 THEN p.valor::text END,
+	CASE WHEN p.tipo_valor IN (2, 3) THEN p.valor::text::numeric END,
+	CASE WHEN p.tipo_valor = 4 THEN p.valor::text::timestamp END
+FROM	(VALUES
+('acrescimo_maximo_item', 2, '0'),
+('acrescimo_maximo_total', 2, '0'),
+('acrescimo_maximo_venda', 2, '0'),
+('ativar_solicitacao_suprimento_sangria_abertura_fechamento_movimento_venda', 1, 'N'),
+('bloquear_insercao_nsu_duplicado_mesmo_dia', 1, 'N'),
+('bloqueia_venda_produto_e_servico_mesma_venda', 3, '0'),
+('campos_imprimir_relatorio_venda', 3, '0'),
+('casas_decimais_informacao', 3, '0'),
+('chave_acesso_terminal_ipp', 1, ''),
+('chave_secreta_abertura_pinpad', 1, ''),
+('checksum_item_venda', 1, ''),
+('checksum_movimento_numerario', 1, ''),
+('checksum_recebimento_venda', 1, ''),
+('checksum_venda', 1, ''),
+('cnpj_empresa', 1, '11222333000181'),
+('cnpj_empresas_ativas', 1, ''),
+('cnpj_svbr_envio_sitef', 1, ''),
+('codigo_estabelecimento_semparar', 3, '0'),
+('codigo_pdv_integracao', 3, '0'),
+('codigo_posto_br_mania', 1, ''),
+('codigo_rede_tef_totem', 1, ''),
+('codigo_token_nfce', 1, ''),
+('comportamento_quando_nao_tem_preco_no_nivel_definido', 3, '0'),
+('configuracao_campo_opcional_1', 1, ''),
+('configuracao_campo_opcional_2', 1, ''),
+('configuracao_campo_opcional_3', 1, ''),
+('configuracao_campo_opcional_4', 1, ''),
+('configuracao_campo_opcional_5', 1, ''),
+('configuracao_impressao_rodape', 3, '0'),
+('considerar_horario_trabalho_operador_na_validacao_abastecimento_pendente', 1, 'N'),
+('consultar_cliente_retaguarda', 1, 'N'),
+('consultar_cmc7_retaguarda', 1, 'N'),
+('consultar_emitente_retaguarda', 1, 'N'),
+('consultar_ticket_retaguarda', 1, 'N'),
+('contrato_br_mania', 1,'N'),
+('controlar_responsavel_cheque_tr', 1, 'N'),
+('converter_pontos_em_multiplo', 1,'N'),
+('converter_pontos_em_valor', 1,'N'),
+('cor_abastecimento_marcado_pdv', 3, '0'),
+('data_ultimo_envio_soma_vendas', 4, NULL::text),
+('define_comprovante_reconhecimento_divida_impresso', 3, '0'),
+('define_tipo_impressao_padrao_danfe', 3, '0'),
+('desconto_maximo_item', 2, '0'),
+('desconto_maximo_total', 2, '0'),
+('desconto_maximo_venda', 2, '0'),
+('detalhar_tributo_lei_12741_nfce', 1, ''),
+('dias_aviso_validade_certificado_digital', 3, '0'),
+('espacamento_entre_linhas_spooler', 3, '0'),
+('espaco_entre_vias_tef', 3, '0'),
+('exibir_atendente_grid_abastecimento', 1, 'N'),
+('exibir_data_grid_abastecimento', 1, 'N'),
+('exibir_placa_grid_abastecimento', 1, 'N'),
+('exige_login_abertura_gaveta', 1, 'N'),
+('exigir_endereco_emitente_cheque', 1, 'N'),
+('eztech.configuracao', 1, ''),
+('eztech.guid_automacao', 1, ''),
+('eztech.ip_concentrador', 1, ''),
+('eztech.porta', 3, '0'),
+('eztech.restaurar_preco', 1,'N'),
+('eztech.tipo_identificacao_online', 3, '0'),
+('frentecaixa.balanca_conectada', 1,'N'),
+('frentecaixa.configuracao_sitef', 1, ''),
+('frentecaixa.configuracao_tef_discado', 1, ''),
+('frentecaixa.data_ultima_verificacao_json', 4, NULL::text),
+('frentecaixa.data_ultima_verificacao_xml', 4, NULL::text),
+('frentecaixa.data_ultimo_json_abastecimento_salvo', 4, NULL::text),
+('frentecaixa.data_ultimo_json_venda_salvo', 4, NULL::text),
+('frentecaixa.fidelityclub_private_key', 1, ''),
+('frentecaixa.fidelityclub_public_key', 1, ''),
+('frentecaixa.habilita_captura_cartao_nao_identificado', 1, 'N'),
+('frentecaixa.habilitar_calculo_volume_medicao_tanque', 1, 'N'),
+('frentecaixa.id_ultimo_xml_nfc_cancelada_salvo', 3, '0'),
+('frentecaixa.id_ultimo_xml_nfc_salvo', 3, '0'),
+('frentecaixa.id_ultimo_xml_sat_salvo', 3, '0'),
+('frentecaixa.identificacao_terminal_semparar', 1, ''),
+('frentecaixa.impressao_automatica_vias_danfe', 3, '0'),
+('frentecaixa.imprimir_qrcode_carteira_digital', 1, 'N'),
+('frentecaixa.leitor_codigo_barras_serial_ativo', 1, 'N'),
+('frentecaixa.pasta_salvar_backup_pista', 1, ''),
+('frentecaixa.porta_serial_impressora_termica', 1, '127.0.0.1:9100'),
+('frentecaixa.porta_serial_impressora_termica_gaveta', 1, ''),
+('frentecaixa.porta_serial_leitor_codigo_barras', 1, ''),
+('frentecaixa.tamanho_fonte_danfe_spooler', 1, ''),
+('frentecaixa.velocidade_comunicacao_impressora_termica', 3, '9600'),
+('frentecaixa.velocidade_comunicacao_leitor_codigobarras', 3, '0'),
+('garagem_integracao_estacionamento', 1, ''),
+('habilita_comanda_eletronica_posto', 1, 'N'),
+('habilita_integracao_totvs', 1, 'N'),
+('habilita_recebimento_adiantamen', 1, 'N'),
+('habilita_vender_item_codigo_barras_somente_por_codigo_barras', 1, 'N'),
+('habilitar_dav', 1, 'N'),
+('habilitar_emissao_nota_nfe_vend', 1, 'N'),
+('habilitar_impressao_carga_tribu', 1, 'N'),
+('habilitar_nota_fiscal_servico', 1, 'N'),
+('habilitar_pesquisa_incremental_frente_caixa', 1, 'N'),
+('habilitar_processo_salvar_backup_pista', 1, 'N'),
+('habilitar_validacao_abastecimento_pendente_abrir_movimento', 1, 'N'),
+('id_consumidor_padrao', 1, :'id_consumidor'),
+('id_forma_recebimento_padrao', 1, :'id_forma_dinheiro'),
+('id_forma_recebimento_premmia', 1, ''),
+('id_forma_recebimento_profrotas', 1, ''),
+('id_forma_vale_motorista', 1, ''),
+('id_integracao_estacionamento', 3, '0'),
+('id_item_taxa_servico', 1, ''),
+('id_local_estoque', 1, ''),
+('id_municipio_empresa', 1, :'id_municipio'),
+('identificacao_servidor', 1, :'terminal'),
+('identificador_codigo_balanca', 3, '0'),
+('ignorar_zeros_esquerda_balanca', 1,'N'),
+('imprime_lista_item_comprovante_venda', 1, 'N'),
+('imprime_qrcode_comprovante_venda', 1, 'N'),
+('imprimir_informacoes_posto_pre_venda_em_qualquer_terminal', 1, 'N'),
+('informa_cartao_fide_final_venda', 1, 'N'),
+('inscricao_estadual_empresa', 1, 'ISENTO'),
+('item_desconto_integracao_estacionamento', 1, ''),
+('item_servico_integracao_estacionamento', 1, ''),
+('lanbefen.guid_automacao', 1, ''),
+('lanbefen.habilitar_log_comandos', 1,'N'),
+('lanbefen.porta_serial', 1, ''),
+('lanbefen.restaurar_preco', 1,'N'),
+('lanbefen.tipo_identificacao_online', 3, '0'),
+('lanbefen.tratamento_diferenca_casa_decimal_alteracao_preco', 3, '0'),
+('limite_vale_credito_diario', 2, '0'),
+('limite_vale_credito_venda', 2, '0'),
+('liquida_fatura_np', 1,'N'),
+('liquida_fatura_vm', 1,'N'),
+('liquida_titulo_np_avulso', 1,'N'),
+('liquida_titulo_vm_avulso', 1,'N'),
+('litragem_maxima_afericao', 2, '0'),
+('litragem_minima_afericao', 2, '0'),
+('login_br_mania', 1, ''),
+('maximo_dias_cheque_pre', 3, '0'),
+('mensagem_comprovante_pontuacao', 1, ''),
+('motivo_cancelamento_obrigatorio', 1,'N'),
+('nao_gera_pontuacao_desconto_manual', 1,'N'),
+('natureza_operacao_iss', 1, ''),
+('nome_empresa', 1, 'Posto Local de Testes'),
+('numero_linhas_espaco_nota_prazo', 3, '0'),
+('numero_maximo_digitos_nsu', 3, '0'),
+('numero_maximo_item_venda', 3, '0'),
+('numero_token_nfce', 3, '0'),
+('password_br_mania', 1, ''),
+('permite_abrir_movimento_com_intervalo_de_dias_sem_movimento', 1, 'N'),
+('permite_alterar_data_cheque', 1, 'N'),
+('permite_cadastro_cidade', 1, 'N'),
+('permite_cadastro_emitente', 1, 'N'),
+('permite_cheque_emitente_outro', 1, 'N'),
+('permite_emitir_venda_tef_wifi', 1, 'S'),
+('permite_informar_dados_cliente_inicio_venda_cliente_sem_cnpj_cpf', 1, 'N'),
+('permite_informar_maquina_equipamento_venda', 1, 'N'),
+('permite_informar_nsu_alfanumerico', 1, 'N'),
+('permite_login_usando_identifica', 1, 'N'),
+('permite_multiplos_atendentes', 1, 'N'),
+('permite_multiplos_vale_credito', 1, 'N'),
+('permite_pagamento_dinheiro_tef_wifi', 1, 'S'),
+('permite_parcelamento_tef_wifi', 1, 'N'),
+('permite_selecionar_cheque_troco', 1, 'N'),
+('permite_troca_numerario', 1, 'N'),
+('permite_troco_negociacao_boleto', 1, 'N'),
+('permite_troco_negociacao_pix', 1, 'N'),
+('permite_troco_pix', 1, 'N'),
+('permite_vale_credito', 1, 'N'),
+('permitir_fechar_caixa_dia_seguinte', 1, 'N'),
+('permitir_informar_cnpj_cpf_abastecimento_identificado_tefwifi', 1, 'N'),
+('permitir_vender_servico_cf_nfce_cfesat', 1, 'N'),
+('posicao_inicial_codigo_item', 3, '0'),
+('posicao_inicial_informacao', 3, '0'),
+('quantidade_dias_retroativos_pesquisa_relatorio_venda', 3, '0'),
+('quantidade_maxima_item', 2, '9999'),
+('quantidade_ponto_multiplo', 3, '0'),
+('quantidade_vias_cpvt_adiantamen', 3, '0'),
+('quantidade_vias_cpvt_conferencia', 3, '0'),
+('quantidade_vias_cpvt_sangria', 3, '0'),
+('quantidade_vias_cpvt_suprimento', 3, '0'),
+('quantidade_vias_cpvt_vale_motor', 3, '0'),
+('saldo_aviso_sangria', 2, '0'),
+('saldo_exige_sangria', 2, '0'),
+('semparar_habilitado', 1, 'N'),
+('senha_certificado_digital_nfce', 1, ''),
+('senha_integracao_estacionamento', 1, ''),
+('situacao_oferta_sua', 3, '0'),
+('solicita_atendente_venda', 3, '0'),
+('solicita_cliente_inicio_venda', 1, 'N'),
+('solicita_nsu', 1, 'N'),
+('solicita_pre_selecao_forma_recebimento', 1, 'N'),
+('solicitar_motivo_cancelamento', 1, 'N'),
+('solicitar_motorista_placa_terminal_checkout', 1, 'N'),
+('solicitar_motorista_placa_terminal_restaurante', 1, 'N'),
+('solicitar_vale_brinde_cancelamento', 1, 'N'),
+('tamanho_codigo_balanca', 3, '0'),
+('tamanho_codigo_item', 3, '0'),
+('tamanho_informacao', 3, '0'),
+('tempo_bloqueio_por_ociosidade_frente_caixa', 3, '0'),
+('texto_rodape_linha_1', 1, ''),
+('texto_rodape_linha_2', 1, ''),
+('texto_rodape_linha_3', 1, ''),
+('texto_rodape_linha_4', 1, ''),
+('texto_rodape_linha_5', 1, ''),
+('tipo_certificado_digital', 3, '0'),
+('tipo_emissao_documento_fiscal_pessoa_fisica', 3, '0'),
+('tipo_emissao_nfe_uso_consumo', 3, '0'),
+('tipo_filtro_abastecimento', 3, '0'),
+('tipo_filtro_pesquisa_cliente', 3, '0'),
+('tipo_filtro_pesquisa_item', 3, '0'),
+('tipo_geracao_ponto', 3, '0'),
+('tipo_informacao', 3, '0'),
+('tipo_movimento_venda', 3, '0'),
+('tipo_preco_nfe_uso_consumo', 1, ''),
+('tipo_tela_login', 3, '0'),
+('tipo_terminal', 3, '1'),
+('tolerancia_maxima_diferenca_recalculo_encerrante', 2, '0'),
+('trata_codigo_balanca', 1,'N'),
+('tratamento_local_estoque', 3, '0'),
+('ultima_exportacao', 4, NULL::text),
+('ultima_importacao', 4, NULL::text),
+('ultimo_codigo_pessoa_utilizado', 3, '0'),
+('url_autorizador_saf', 1, ''),
+('url_conexao_br_mania', 1, ''),
+('url_conexao_serasa', 1, ''),
+('url_consulta_danfe_nfce_homolog', 1, ''),
+('url_consulta_danfe_nfce_produca', 1, ''),
+('url_consulta_nfce_homologacao', 1, ''),
+('url_consulta_nfce_producao', 1, ''),
+('url_integracao_estacionamento', 1, ''),
+('url_recolha_automatica', 1, ''),
+('url_servidor_semparar', 1, ''),
+('usuario_integracao_estacionamento', 1, ''),
+('validade_certificado_digital_nf', 4, NULL::text),
+('validade_informacoes_credito', 3, '0'),
+('validade_pontuacao', 3, '0'),
+('validar_dados_bancarios_emitent', 1, 'N'),
+('validar_saldo_sangria', 1, 'N'),
+('valor_maximo_troca_numerario', 2, '0'),
+('valor_maximo_troca_numerario_dia', 2, '0'),
+('valor_maximo_troco_pix', 2, '0'),
+('valor_maximo_venda_nfc_sat_com_consumidor_identificado', 2, '0'),
+('valor_maximo_venda_nfc_sat_sem_consumidor_identificado', 2, '0'),
+('valor_unitario_ponto', 2, '0'),
+('verificar_estoque_combustivel', 1, 'N'),
+('verificar_estoque_produto', 1, 'N'),
+('verificar_papel_impressora', 1, 'N')
+	) AS p (id_parametro, tipo_valor, valor);
+
+COMMIT;
