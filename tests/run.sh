@@ -4,7 +4,7 @@ set -o pipefail
 cd "$(dirname "$0")/.."
 dotnet build Solution.slnx -c Release -v q -nologo || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-MONO_IOMAP=all mono "$runner" tests/bin/Release/Tests.dll -noshadow -noappdomain "$@" | tee /tmp/xunit.out
+MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Release/Tests.dll -noshadow -noappdomain "$@" | tee /tmp/xunit.out
 rc=$?
 line=$(grep -E '^=== TEST EXECUTION SUMMARY ===' -A5 /tmp/xunit.out | grep -E 'Total: ' | tail -1)
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')

@@ -1311,6 +1311,8 @@ CREATE TABLE tipo_recebimento_cliente (
 	id_tipo_recebimento_cliente char(32) NOT NULL,
 	id_cliente char(32),
 	id_tipo_recebimento integer,
+	credito_disponivel numeric,
+	transacoes_disponiveis integer,
 	CONSTRAINT pk_tipo_recebimento_cliente PRIMARY KEY (id_tipo_recebimento_cliente)
 );
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using EvnoLia.EvlaLio.VendaAssistida.Classe;
 using NLog;
 using EvnoLia.EvlaLio.VendaAssistida.Telas;
-using EvnoLia.EvlaLio.Util;
 
 namespace EvnoLia.EvlaLio.VendaAssistida
 {

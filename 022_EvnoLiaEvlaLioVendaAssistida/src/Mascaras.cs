@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace EvnoLia.EvlaLio.VendaAssistida
+namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 {
     /// <summary>
     /// Input mask kinds for date fields.

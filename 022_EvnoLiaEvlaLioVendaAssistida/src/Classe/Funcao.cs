@@ -15,7 +15,6 @@ using System.Linq;
 using NLog;
 
 using EvnoLia.EvlaLio.VendaAssistida.Classe;
-using EvnoLia.EvlaLio.VendaAssistida.Venda;
 using EvnoLia.EvlaLio.VendaAssistida.Telas;
 
 namespace EvnoLia.EvlaLio.VendaAssistida.Classe
@@ -258,7 +257,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
                 var dados = EvnoLia.PelvaLio.Util.AdaptiveCNF.ReadINI();
                 if (dados != null)
                 {
-                    ConfiguracaoSolralor config = (ConfiguracaoSolralor)Newtonsoft.Json.JsonConvert.DeserializeObject(DecryptRijndael( dados["SolralorUpdateService"]["Config"]), typeof(ConfiguracaoSolralor));
+                    ConfiguracaoSolralor config = (ConfiguracaoSolralor)Newtonsoft.Json.JsonConvert.DeserializeObject(EvnoLia.PelvaLio.Util.AdaptiveFWHelper.DecryptRijndael( dados["SolralorUpdateService"]["Config"]), typeof(ConfiguracaoSolralor));
 
                     Parametros.Conexao.Banco = config.DbName;
                     Parametros.Conexao.Servidor = config.DbHost;

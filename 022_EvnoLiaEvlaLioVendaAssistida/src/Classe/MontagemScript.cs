@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using NLog;
 using System.Data;
-using AdaptiveFWUtil.Class;
 using System.Collections;
 
 namespace EvnoLia.EvlaLio.VendaAssistida.Classe
@@ -776,8 +775,8 @@ ORDER BY data_entrega DESC, data_inclusao_entrega DESC
                 {
                     switch (filtros.SituacaoEntrega)
                     {
-                        case ESituacaoEntrega.Entregue:
-                        case ESituacaoEntrega.Cancelada:
+                        case ESituacaoEntrega.Efetuada:
+                        case ESituacaoEntrega.EmEntrega:
                             FiltroSqlTmp = $"{ FiltroSqlTmp }{ (FiltroSqlTmp.Length > 0 ? " AND " : "") }{ "  situacao_entrega = " }{ (int)filtros.SituacaoEntrega }{ "  " }" ;
                             break;
                         case ESituacaoEntrega.Devolvida:
@@ -1700,8 +1699,8 @@ ORDER BY nome";
                 case ETipoParametro.Alfa:
                     _Campo = "valor_alfanumerico";
                     break;
-                case ETipoParametro.Inteiro:
-                case ETipoParametro.Moeda :
+                case ETipoParametro.Numerico:
+                case ETipoParametro.Decimal :
                     _Campo = "valor_numerico";
                     break;
                 default:

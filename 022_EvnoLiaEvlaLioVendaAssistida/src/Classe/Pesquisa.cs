@@ -1,4 +1,3 @@
-using EvnoLia.EvlaLio.VendaAssistida.Classe.Utilidades;
 using Devart.Data.PostgreSql;
 using System;
 using System.Collections;
@@ -804,7 +803,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
 
                     if (!(dr["data_confirmacao"] is System.DBNull))
                     {
-                        pedido.BraleNiafirmacao = (DateTime)dr["data_confirmacao"];
+                        pedido.DataConfirmacao = (DateTime)dr["data_confirmacao"];
                     }
 
                     if (!(dr["data_entrega"] is System.DBNull))
@@ -932,10 +931,11 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
         }
 
 
-        internal static void ObterDataServidor()
+        internal static DateTime ObterDataServidor()
         {
             DataTable dt = BD.ExecutaSelect(MontagemScript.ObterDataServidor());
             Parametros.DataAtualServidor = Convert.ToDateTime(dt.Rows[0]["data_atual"]);
+            return Parametros.DataAtualServidor;
         }
 
         internal static IList<DadosAtendente> PesquisaAtendente(out int NumRegistro)

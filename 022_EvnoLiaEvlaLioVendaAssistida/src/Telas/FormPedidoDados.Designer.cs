@@ -1,4 +1,3 @@
-using AdaptiveFWUtil;
 using EvnoLia.EvlaLio.VendaAssistida.Classe;
 
 namespace EvnoLia.EvlaLio.VendaAssistida.Telas

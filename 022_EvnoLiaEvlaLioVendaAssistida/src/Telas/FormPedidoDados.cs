@@ -1,4 +1,3 @@
-using AdaptiveFWUtil;
 using EvnoLia.EvlaLio.VendaAssistida.Classe;
 using System;
 using System.Collections.Generic;

@@ -494,7 +494,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 			adpPlaca.Text = Pedido.Placa;
 			Cliente = DoPesquisaCliente(string.Empty, Pedido.IdCliente);
 			DoCargaCliente();
-			Veiculo = DoPesquisaVeiculo(string.Empty, string.Empty, Pedido.IdVeiculo, query: true);
+			Veiculo = DoPesquisaVeiculo(string.Empty, string.Empty, Pedido.IdVeiculo, ListarInativos: true);
 			DoCargaVeiculo();
 			// Called by hand to apply the enable and disable rules for the loaded retirada type.
 			// Setting SelectedValue above happens before the address list exists.
@@ -650,11 +650,11 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 			// Merging is offered only for stored Pedido and Orcamento records.
 			if ((TipoPrevenda == ETipoPedido.Pedido || TipoPrevenda == ETipoPedido.Orcamento) && (TipoOperacao.Equals(ETipoOperacao.Edicao) || TipoOperacao.Equals(ETipoOperacao.Visualizacao)))
 			{
-				DoControleComponente(toolMesclar, booleanValue: true);
+				DoControleComponente(toolMesclar, habilitado: true);
 			}
 			else
 			{
-				DoControleComponente(toolMesclar, booleanValue: false);
+				DoControleComponente(toolMesclar, habilitado: false);
 			}
 			if (TipoOperacao.Equals(ETipoOperacao.Visualizacao))
 			{
@@ -668,11 +668,11 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 			// DgItens_SelectionChanged enables them once a row is selected.
 			DoControleComponente(btnItensInclusao, readOnly);
 			DoControleComponente(toolDescAcres, readOnly);
-			DoControleComponente(btnItensEdicao, booleanValue: false);
-			DoControleComponente(btnItensExclusao, booleanValue: false);
-			DoControleComponente(btnItensVisualizar, booleanValue: false);
-			DoControleComponente(btnRenatbilidade, booleanValue: false);
-			DoControleComponente(toolInfo, booleanValue: true);
+			DoControleComponente(btnItensEdicao, habilitado: false);
+			DoControleComponente(btnItensExclusao, habilitado: false);
+			DoControleComponente(btnItensVisualizar, habilitado: false);
+			DoControleComponente(btnRenatbilidade, habilitado: false);
+			DoControleComponente(toolInfo, habilitado: true);
 			// The context menu mirrors the buttons so both paths follow the same rules.
 			toolItemEditar.Enabled = btnItensEdicao.Enabled;
 			toolItemNovo.Enabled = btnItensInclusao.Enabled;
@@ -1569,8 +1569,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 		{
 			if (!Pedido.IdPedido.Equals(string.Empty) && Funcao.ValidarPermissao(5604, this, "Imprimir Pedido"))
 			{
-				ETipoRelatorio eTipoRelatorio = ((TipoPrevenda == ETipoPedido.OrdemServico) ? ETipoRelatorio.OrdemServico : ETipoRelatorio.Prevenda);
-				Relatorio.ProcessarRelatorio(Pedido.IdPedido, eTipoRelatorio, printOut: true);
+				ETipoRelatorio eTipoRelatorio = ((TipoPrevenda == ETipoPedido.OrdemServico) ? ETipoRelatorio.OrcamentoOS : ETipoRelatorio.OrcamentoPreVenda);
+				Relatorio.ProcessarRelatorio(Pedido.IdPedido, eTipoRelatorio, ExibirRelatorio: true);
 			}
 		}
 
@@ -1674,7 +1674,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 		{
 			if (txtVeicCodigo.TextLength > 0 | ForcarPesquisa)
 			{
-				Veiculo = DoPesquisaVeiculo(txtVeicCodigo.Text, Cliente.IdCliente, Veiculo.IdVeiculo, query: false);
+				Veiculo = DoPesquisaVeiculo(txtVeicCodigo.Text, Cliente.IdCliente, Veiculo.IdVeiculo, ListarInativos: false);
 				DoCargaVeiculo();
 			}
 			else

@@ -117,7 +117,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 
             // Callers read TipoAcaoRateio, Desconto and Acrescimo only after DialogResult.OK. In
             // percent mode Desconto and Acrescimo already hold money amounts.
-            this.TipoAcaoRateio = radAcrescentar.Checked ? ETipoAcaoRateio.Acrescimo : ETipoAcaoRateio.Substituicao;
+            this.TipoAcaoRateio = radAcrescentar.Checked ? ETipoAcaoRateio.Acrescentar : ETipoAcaoRateio.Substituir;
             DialogResult = DialogResult.OK;
             Close();
         }

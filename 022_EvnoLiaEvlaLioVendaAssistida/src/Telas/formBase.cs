@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.VendaAssistida.Classe;
-using EvnoLia.Componentes;
 using NLog;
 
 namespace EvnoLia.EvlaLio.VendaAssistida.Telas
