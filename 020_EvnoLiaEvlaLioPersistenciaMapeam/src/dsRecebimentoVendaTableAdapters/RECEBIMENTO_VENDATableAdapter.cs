@@ -10,7 +10,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapter
     [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
         ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    public class RECEBIMENTO_VENDATableAdapter : global::System.ComponentModel.Component {
+    public partial class RECEBIMENTO_VENDATableAdapter : global::System.ComponentModel.Component {
         
         /// <summary>
         /// Adapter, connection and command collection are all created lazily on first use and then

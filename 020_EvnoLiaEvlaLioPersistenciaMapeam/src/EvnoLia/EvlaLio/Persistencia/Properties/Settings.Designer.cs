@@ -25,7 +25,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Properties {
                 if (!StringConexao.Equals(string.Empty)) {
                     return StringConexao;
                 }
-                Dictionary<string, Dictionary<string, string>> dicConfig = AdaptiveFW.Util.AdaptiveCNF.ReadINI();
+                Dictionary<string, Dictionary<string, string>> dicConfig = EvnoLia.PelvaLio.Util.AdaptiveCNF.ReadINI();
                 if (!dicConfig.ContainsKey("SolralorUpdateService")
                     || !dicConfig["SolralorUpdateService"].ContainsKey("Config")) {
                     throw new Exception("Conexão não configurada pelo Solralor Update Service.");
