@@ -40,8 +40,8 @@ namespace Tests
         {
             return int.Parse(Sql(@"WITH n AS (INSERT INTO abastecimento (id_abastecimento, id_bico_combustivel, data_abastecimento, quantidade, preco, preco_original,
                 total, acrescimo, desconto, situacao, marcador, emitir_venda, cnpj_cpf, guid_abastecimento, encerrante_inicial, encerrante, retorno_automacao, odometro)
-                SELECT COALESCE(MAX(id_abastecimento), 0) + 1, upper(md5('BICO1')), clock_timestamp(), 5, 5.99, 5.99, 29.95, 0, 0, 1, 'N', 'N', '',
-                md5(clock_timestamp()::text), 100, 105, '', 0 FROM abastecimento RETURNING id_abastecimento) SELECT id_abastecimento FROM n"));
+                SELECT nextval('seq_chave_primaria'), upper(md5('BICO1')), clock_timestamp(), 5, 5.99, 5.99, 29.95, 0, 0, 1, 'N', 'N', '',
+                md5(clock_timestamp()::text), 100, 105, '', 0 RETURNING id_abastecimento) SELECT id_abastecimento FROM n"));
         }
 
         private static T Posta<T>(string formulario)
