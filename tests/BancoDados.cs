@@ -13,7 +13,8 @@ namespace Tests
     /// </summary>
     public static class BancoDados
     {
-        public const string Nome = "frentecaixa_teste";
+        /// <summary>BANCO_TESTE escolhe outro nome, para execuções em paralelo.</summary>
+        public static readonly string Nome = Environment.GetEnvironmentVariable("BANCO_TESTE") ?? "frentecaixa_teste";
         public const string Host = "127.0.0.1";
         public const string Usuario = "postgres";
         public const string Senha = "postgres";
