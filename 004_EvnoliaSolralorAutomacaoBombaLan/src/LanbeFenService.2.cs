@@ -1,5 +1,4 @@
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Util;
 using NLog;
 using System;
 using System.Collections.Generic;
@@ -338,7 +337,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                         {
                                             identEstaAtivo = true;
                                         }
-                                        else if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.Nenhum)
+                                        else if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada)
                                         {
                                             using (dsAtendenteTableAdapters.ATENDENTETableAdapter tableAdp2 = new dsAtendenteTableAdapters.ATENDENTETableAdapter())
                                             {
@@ -636,7 +635,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                     //
                     //<<<<<<<<<<<<<<<<<<<<<<<<AUTORIZAÇÃO DE COMANDO PLENO>>>>>>>>>>>>>>>>>>>>>>>>
                     //
-                    if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.Nenhum || tipoIdentificacaoOnline == TipoIdentificacaoOnline.Atendente)
+                    if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada || tipoIdentificacaoOnline == TipoIdentificacaoOnline.Atendente)
                     {
                         if (dtAutomacao[0].altera_preco_programado_remoto.Equals("S") ||
                             dtAutomacao[0].altera_preco_programado_local.Equals("S"))
@@ -1065,7 +1064,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                     //<<<<<<<<<<<<<<<<<<<<<<<<<<ATUALIZAÇÃO DE PREÇOS>>>>>>>>>>>>>>>>>>>>>>>>
                     //
                     logger.Trace("<ATUALIZAÇÃO DE PREÇOS>");
-                    if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.Nenhum || tipoIdentificacaoOnline == TipoIdentificacaoOnline.Atendente)
+                    if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada || tipoIdentificacaoOnline == TipoIdentificacaoOnline.Atendente)
                     {
                         if (LanbeFen.ObtemSituacaoPista(true, out array))
                         {
@@ -1269,7 +1268,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                         {
                             // Card limits only apply with no online identification, and never to
                             // contingency cards.
-                            if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.Nenhum && !drIdentificador.contigencia.Equals("S"))
+                            if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada && !drIdentificador.contigencia.Equals("S"))
                             {
                                 dsAtendente.ATENDENTEDataTable dtAtendente = new dsAtendente.ATENDENTEDataTable();
                                 using (dsAtendenteTableAdapters.ATENDENTETableAdapter tableAdp2 = new dsAtendenteTableAdapters.ATENDENTETableAdapter())

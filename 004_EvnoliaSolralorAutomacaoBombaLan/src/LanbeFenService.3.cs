@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ServiceProcess;
 using System.Globalization;
 
-using Evnolia.Business;
 
 namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 {
@@ -20,7 +19,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
         /// </summary>
         /// <param name="bico">Bico a consultar o status.</param>
         /// <returns>O status do bico informado.</returns>
-        private Business.Plataforma.TipoStatusBico obtemStatusBico(BicoLanbeFen bico)
+        private TipoStatusBico obtemStatusBico(BicoLanbeFen bico)
         {
             logger.Trace(String.Empty);
 
@@ -35,7 +34,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                 return statusBicos[idxSensor].Status;
             }
 
-            return Business.Plataforma.TipoStatusBico.Erro;
+            return TipoStatusBico.Erro;
         }
 
         /// <summary>
@@ -131,7 +130,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
                 // A wrong layout is only fatal when online identification is on and is neither
                 // Nenhum nor Atendente; the exception is caught below and only logged.
-                if (possuiAlteracaoPreco && (tipoIdentificacaoOnline != TipoIdentificacaoOnline.Nenhum && tipoIdentificacaoOnline != TipoIdentificacaoOnline.Atendente))
+                if (possuiAlteracaoPreco && (tipoIdentificacaoOnline != TipoIdentificacaoOnline.NaoHabilitada && tipoIdentificacaoOnline != TipoIdentificacaoOnline.Atendente))
                 {
                     throw new Exception("Identificação Online com alteração de preço não permite que a configuração dos Lados da bomba esteja incorreta.");
                 }

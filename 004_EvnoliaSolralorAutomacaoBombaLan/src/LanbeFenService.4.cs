@@ -6,6 +6,13 @@ using System.ServiceProcess; // ServiceBase
 using System.Threading; // Thread
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using NLog;
+using dsBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsIdentificadorAtendenteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsIdentificadorAtendenteTableAdapters;
+using dsIdentificadorClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsIdentificadorClienteTableAdapters;
+using dsLocalEstoqueTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters;
+using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
+using dsVeiculoClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVeiculoClienteTableAdapters;
 
 namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 {
@@ -45,7 +52,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                     // With no online identification and no capture of unknown cards there is
                     // nothing to do, so the loop idles for 2 s and skips the forecourt read
                     // entirely.
-                    if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoUsa && !HabilitaCapturaCartaoNaoIdentificado)
+                    if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada && !HabilitaCapturaCartaoNaoIdentificado)
                     {
                         Thread.Sleep(2000);
                         continue;
@@ -229,7 +236,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
                         // In NaoUsa mode this point is reached only for capture. Known cards are
                         // never authorized.
-                        if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoUsa)
+                        if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada)
                             continue;
 
                         logger.Debug("SituacaoBico=" + SituacaoBico.ToString());

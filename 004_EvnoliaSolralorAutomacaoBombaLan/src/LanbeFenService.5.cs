@@ -9,6 +9,14 @@ using System.IO.Ports;
 using Devart.Data.PostgreSql;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using System.Diagnostics;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsAtendenteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters;
+using dsCapturaCartaoNaoIdentificadoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCapturaCartaoNaoIdentificadoTableAdapters;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsHistoricoComunicacaoBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsHistoricoComunicacaoBicoTableAdapters;
+using dsIdentificadorAtendenteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsIdentificadorAtendenteTableAdapters;
+using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using dsMensagemPistaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMensagemPistaTableAdapters;
 
 namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 {

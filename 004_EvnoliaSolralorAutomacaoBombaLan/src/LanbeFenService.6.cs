@@ -1,5 +1,6 @@
 using System;
 using System.ServiceProcess;
+using static Evnolia.Solralor.AutomacaoBomba.LanbeFen.LanbeFen;
 
 namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 {
@@ -75,7 +76,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                     // While the last discontinuity for this nozzle is still pending a decision, no
                     // history is written at all.
                     var dtDecontinuidadeEncerrante = tbDescontinuidadeEncerrante.ObtemUltimaDescontinuidadeEncerrante(IdBicoCombustivel);
-                    if (dtDecontinuidadeEncerrante.Count > 0 && dtDecontinuidadeEncerrante[0].tipo_decisao == (int)EvnoLia.EvlaLio.Persistencia.Rns.RegistroDescontinuidadeEncerrante.TipoDecisaoDescontinuidadeEncerrante.Pendente)
+                    if (dtDecontinuidadeEncerrante.Count > 0 && dtDecontinuidadeEncerrante[0].tipo_decisao == (int)EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerrante.tipoDescontinuidade.Nova)
                     {
                         var msg = "Não foi possível inserir o Histório de Comunicação pois existe uma Descontinuidade de Encerrante Pendente para este Bico.";
                         // InsereMensagemPista opens its own connection and transaction, so this
@@ -124,7 +125,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                     Convert.ToDecimal(Encerrante) > EncerranteReferencia + valorMaximoAbastecimento ||
                                     ((Convert.ToDecimal(Encerrante) - EncerranteReferencia > toleranciaMaximaDiferencaEncerrante) &&
                                       // passar a descontinuidade somente nesta condição (encerrantes maiores que a tolerância) somente para a situação em que houver um abastecimento de escoamento com quantidade fora da tolerância, para evitar circunstâncias onde haja apenas um reestabelecimento de comunicação e não um escoamento.
-                                      (dtUltimoAbastecimento[0].tipo_abastecimento == (int)EvnoLia.EvlaLio.Persistencia.ServicosDominio.AbastecimentoST.TipoAbastecimento.ESCOAMENTO)
+                                      (dtUltimoAbastecimento[0].tipo_abastecimento == (int)TipoAbastecimento.Descontinuidade)
                                    )
                                 )
 
@@ -151,7 +152,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
                                     dAbastecimento.guid_abastecimento = System.Guid.NewGuid().ToString().Replace("-", "").ToUpper();
 
-                                    dAbastecimento.tipo_abastecimento = (int)EvnoLia.EvlaLio.Persistencia.ServicosDominio.AbastecimentoST.TipoAbastecimento.ESCOAMENTO;
+                                    dAbastecimento.tipo_abastecimento = (int)TipoAbastecimento.Descontinuidade;
                                     dAbastecimento.data_abastecimento = DataHistorico;
                                     dAbastecimento.data_captura = DataHistorico;
                                     dAbastecimento.id_bico_combustivel = dtBico[0].id_bico_combustivel;
@@ -172,9 +173,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                     dAbastecimento.encerrante_inicial = EncerranteReferencia;
                                     dAbastecimento.duracao_abastecimento = 0;
                                     dAbastecimento.retorno_automacao = string.Empty;
-                                    dAbastecimento.situacao = (int)EvnoLia.EvlaLio.Persistencia.ServicosDominio.AbastecimentoST.SituacaoAbastecimento.Confirmado;
+                                    dAbastecimento.situacao = (int)SituacaoAbastecimento.Pendente;
                                     dAbastecimento.quebra_continuidade_verificada = "S";
-                                    dAbastecimento.situacao_transacao_semparar = (int)EvnoLia.EvlaLio.Persistencia.ServicosDominio.AbastecimentoST.SituacaoTransacaoTag.ConfirmadaTransacao;
+                                    dAbastecimento.situacao_transacao_semparar = (int)StatusIntegracaoSemParar.NaoIntegrado;
                                     dAbastecimento.ordem = 0;
                                     dAbastecimento.marcador = "N";
                                     dAbastecimento.sincronizacao = "N";
@@ -213,7 +214,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
                                     _DescontinuidadeEncerrante.guid_descontinuidade_encerrante = System.Guid.NewGuid().ToString().Replace("-", "").ToUpper();
                                     _DescontinuidadeEncerrante.id_bico_combustivel = IdBicoCombustivel;
-                                    _DescontinuidadeEncerrante.tipo_decisao = (int)EvnoLia.EvlaLio.Persistencia.Rns.RegistroDescontinuidadeEncerrante.TipoDecisaoDescontinuidadeEncerrante.Pendente;
+                                    _DescontinuidadeEncerrante.tipo_decisao = (int)EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerrante.tipoDescontinuidade.Nova;
                                     _DescontinuidadeEncerrante.sincronizacao = "N";
                                     _DescontinuidadeEncerrante.numero_lacre_aplicado = "";
                                     _DescontinuidadeEncerrante.numero_lacre_removido = "";
@@ -300,12 +301,12 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                 dAbastecimento.duracao_abastecimento = 0;
                                 // Situacao is written as a raw 1 here rather than an enum member.
                                 dAbastecimento.situacao = 1;
-                                dAbastecimento.tipo_abastecimento = (int)EvnoLia.EvlaLio.Persistencia.ServicosDominio.AbastecimentoST.TipoAbastecimento.AUTOMATICO;
+                                dAbastecimento.tipo_abastecimento = (int)TipoAbastecimento.Automatico;
                                 dAbastecimento.data_captura = DataHistorico;
                                 // Unlike the drain sale, this recovered sale is left as not
                                 // checked for continuity.
                                 dAbastecimento.quebra_continuidade_verificada = "N";
-                                dAbastecimento.situacao_transacao_semparar = (int)EvnoLia.EvlaLio.Persistencia.ServicosDominio.AbastecimentoST.SituacaoTransacaoTag.ConfirmadaTransacao;
+                                dAbastecimento.situacao_transacao_semparar = (int)StatusIntegracaoSemParar.NaoIntegrado;
                                 dAbastecimento.ordem = 0;
                                 dAbastecimento.Setid_terminalNull();
                                 dAbastecimento.Setid_movimento_vendaNull();
@@ -608,7 +609,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                     novaMensagemPista.sugestao = sugestao;
                     novaMensagemPista.horario = dataHora;
                     novaMensagemPista.tipo_mensagem = (int)tipo;
-                    novaMensagemPista.origem_mensagem = (int)(EvnoLia.EvlaLio.Persistencia.Rns.RegistroMensagemPista.OrigemMensagemPista.AUTOMACAO_BOMBA);
+                    novaMensagemPista.origem_mensagem = (int)(EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMensagemPista.OrigemMensagem.Concentrador);
                     mensagemPista.AddMENSAGEM_PISTARow(novaMensagemPista);
                     tbMensagemPista.Update(mensagemPista);
 

@@ -6,10 +6,10 @@ using Devart.Data.PostgreSql;
 using System.IO.Ports;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLiaServices.Util;
 using System.Net.Sockets;
 using Newtonsoft.Json;
 using System.Dynamic;
+using static Evnolia.Solralor.AutomacaoBomba.LanbeFen.LanbeFen;
 
 namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 {
@@ -381,7 +381,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
 
                         //Validar se o abastecimento já não existe
-                        g<string, decimal, string>[] midAbastecimento = { new g<string, decimal, string>(LanbeFen.ListaBicos[numeroBico].IdBicoCombustivel, litragem, retornoAutomacao) };
+                        var midAbastecimento = new[] { new { CampoBico = LanbeFen.ListaBicos[numeroBico].IdBicoCombustivel, Lit = litragem, RetornoAutomacao = retornoAutomacao } };
                         // A delivery counts as already recorded when a row with the same delivery
                         // date, the same JSON of nozzle id, volume and raw automation return, and
                         // the same meter reading exists. In that case it is discarded as handled

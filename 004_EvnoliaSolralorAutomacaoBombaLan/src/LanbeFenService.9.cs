@@ -5,34 +5,18 @@ using System.Timers;
 using System.Net.Sockets;
 using System.Security;
 using System.Security.Cryptography;
-using EvnoLia.DordaRix.Persistencia.Configuracoes;
-using EvnoLia.PelvaLio.Base;
-using EvnoLia.DordaRix.Persistencia;
-using EvnoLia.PelvaLio.Seguranca;
-using EvnoLia.EvlaLio.Seguranca;
 using EvnoLia.DordaRix.Util;
 
 
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.Servico;
-using BLL;
-using EvnoLia.EvlaLio.FrenteCaixa;
-using Adaptive.Log;
 using Newtonsoft.Json;
-using EvnoLia.EvlaLio.Persistencia.Objetos;
-using EvnoLia.DordaRix.Servico;
 using Adaptive.Services.Util;
-using EvnoLia.EvlaLio.LayoutTermica;
 using Evnolia.Solralor.AutomacaoBomba;
-using EvnoLia.AdaptiveDesignerRelatorios.Bibliotecas;
 using NLog;
 using System.Linq;
-using Adaptive.Exceptions;
 using System.Data;
-using Adaptive.Utilitarios;
-using EvnoLia.EvlaLio.ContratoWS.Recebimento;
 
 namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 {

@@ -1,10 +1,6 @@
-using AdaptiveERPUtil;
-using EvnoliaPersistencia;
-using EvnoLia.DordaRix.Exceptions;
 using EvnoLia.DordaRix.Util;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
-using EvnoliaPersistencia.Modelo;
 using NLog;
 using NLog.Config;
 using NLog.Targets;

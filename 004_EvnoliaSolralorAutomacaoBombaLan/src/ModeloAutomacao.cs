@@ -13,6 +13,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
         CBC06 = 5,
         CBC06IF = 6,
         CBC06M6 = 7,
-        CBC06M6IF = 8
+        CBC06M6IF = 8,
+        Random = 9
     }
 }

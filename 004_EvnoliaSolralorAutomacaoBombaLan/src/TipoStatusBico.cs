@@ -12,7 +12,8 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
         Liberado,
         AbastecimentoConcluido,
         ProntaAbastecer,
-        BombaOffLine
+        BombaOffLine,
+        Inicializacao
     }
 
 }

@@ -135,6 +135,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
             INVALID_CLIENT_TYPE = -22,
             INTERNAL_SERVER_ERROR = -23,
             CALL_SOCKET_CLOSED_RESULT = -24,
+            // Codes the service tests for: the server not running (no link to the controller) and a failure with no code of its own.
+            SERVER_NOT_STARTED = -25,
+            ERROR_NOT_SPECIFIED = -26,
             /// <summary>
             /// The only success value. OBJECT_EXISTS_RESULT directly after it is still a failure
             /// code.
@@ -1127,8 +1130,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
             [System.Runtime.InteropServices.DllImportAttribute("\\EZForecourt\\EZClient.dll", EntryPoint = "GetCardReadByOrdinal", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
             internal static extern int GetCardReadByOrdinal(int Index, ref int ID);
 
+            // out, not ref: Mono 6.8 marshals a ref DateTime wrongly (the call throws); the date is only read back.
             [System.Runtime.InteropServices.DllImportAttribute("\\EZForecourt\\EZClient.dll", EntryPoint = "GetCardReadProperties", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
-            internal static extern int GetCardReadProperties(int ID, ref int Number, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Name, ref int PumpID, ref short Type, ref int ParentID, ref long Tag, ref System.DateTime TimeStamp);
+            internal static extern int GetCardReadProperties(int ID, ref int Number, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Name, ref int PumpID, ref short Type, ref int ParentID, ref long Tag, out System.DateTime TimeStamp);
 
             [System.Runtime.InteropServices.DllImportAttribute("\\EZForecourt\\EZClient.dll", EntryPoint = "SetCardReadProperties", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
             internal static extern int SetCardReadProperties(int ID, int Number, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, int PumpID, short Type, int ParentID, long Tag, System.DateTime TimeStamp);
@@ -1171,8 +1175,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
             [System.Runtime.InteropServices.DllImportAttribute("\\EZForecourt\\EZClient.dll", EntryPoint = "SetDeliveryPropertiesEx3", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
             internal static extern int SetDeliveryPropertiesEx3(int ID, int HoseID, short State, short Type, double Volume, short PriceLevel, double Price, double Value, double Volume2, System.DateTime CompletedDT, int LockedBy, int ReservedBy, int AttendantID, int Age, System.DateTime ClearedDT, double OldVolumeETot, double OldVolume2ETot, double OldValueETot, double NewVolumeETot, double NewVolume2ETot, double NewValueETot, long Tag, int Duration, int CardClientID);
 
+            // out, not ref: Mono 6.8 marshals a ref DateTime wrongly (the call throws); the date is only read back.
             [System.Runtime.InteropServices.DllImportAttribute("\\EZForecourt\\EZClient.dll", EntryPoint = "GetDeliveryPropertiesEx3", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
-            internal static extern int GetDeliveryPropertiesEx3(int ID, ref int HoseID, ref short State, ref short Type, ref double Volume, ref short PriceLevel, ref double Price, ref double Value, ref double Volume2, ref System.DateTime CompletedDT, ref int LockedBy, ref int ReservedBy, ref int AttendantID, ref int Age, ref System.DateTime ClearedDT, ref double OldVolumeETot, ref double OldVolume2ETot, ref double OldValueETot, ref double NewVolumeETot, ref double NewVolume2ETot, ref double NewValueETot, ref long Tag, ref int Duration, ref int CardClientID);
+            internal static extern int GetDeliveryPropertiesEx3(int ID, ref int HoseID, ref short State, ref short Type, ref double Volume, ref short PriceLevel, ref double Price, ref double Value, ref double Volume2, out System.DateTime CompletedDT, ref int LockedBy, ref int ReservedBy, ref int AttendantID, ref int Age, out System.DateTime ClearedDT, ref double OldVolumeETot, ref double OldVolume2ETot, ref double OldValueETot, ref double NewVolumeETot, ref double NewVolume2ETot, ref double NewValueETot, ref long Tag, ref int Duration, ref int CardClientID);
 
             [System.Runtime.InteropServices.DllImportAttribute("\\EZForecourt\\EZClient.dll", EntryPoint = "GetAttendantPropertiesEx", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
             internal static extern int GetAttendantPropertiesEx(int ID, ref int Number, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Name, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string ShortName, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Password, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Tag, ref short ShiftAStart, ref short ShiftAEnd, ref short ShiftBStart, ref short ShiftBEnd, ref short Enabled);

@@ -25,7 +25,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
     /// </summary>
     private void executa()
     {
-      this.logger.Trace(string.Empty);
+      logger.Trace(string.Empty);
 
       DateTime dtUltimaConexao = DateTime.MinValue;
       DateTime dtUltimaVerificacaoBicos = DateTime.MinValue;
@@ -87,11 +87,11 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
           InsereMensagemPista("102", msgErro, string.Empty, DateTime.Now, EztechService.TipoMensagemPista.Erro);
           throw new Exception(msgErro);
         }
-        this.logger.Debug("Modelo:" + dtAutomacao[0].modelo);
+        logger.Debug("Modelo:" + dtAutomacao[0].modelo);
         if (!IsParametroNull("tolerancia_maxima_diferenca_recalculo_encerrante"))
           toleranciaMaximaDiferencaEncerrante = Parametros<decimal>("tolerancia_maxima_diferenca_recalculo_encerrante");
         EztechService.TipoIdentificacaoOnline tipoIdentificacaoOnline = (EztechService.TipoIdentificacaoOnline)Parametros<int>("eztech.tipo_identificacao_online");
-        this.logger.Info("tipoIdentificacaoOnline=" + tipoIdentificacaoOnline.ToString());
+        logger.Info("tipoIdentificacaoOnline=" + tipoIdentificacaoOnline.ToString());
 
         try
         {
@@ -173,7 +173,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
 
               if (!listaBicosCarregada)
               {
-                this.logger.Debug("Lendo configuração dos bicos.");
+                logger.Debug("Lendo configuração dos bicos.");
                 // The blocked list is rebuilt together with ListaBicos, so it only ever holds
                 // nozzles present in the current load. Clearing bicosDefinidos afterwards forces
                 // the hose, pump and side mapping to be read from the controller again.
@@ -228,17 +228,17 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                 listaBicosCarregada = true;
                 bicosDefinidos = false;
               }
-              this.logger.Info("Pesquisa dos Identificadores de Frentistas na Base");
+              logger.Info("Pesquisa dos Identificadores de Frentistas na Base");
               this.obtemDataHoraBanco();
               dsIdentificadorAtendente.IDENTIFICADOR_ATENDENTEDataTable dtIdentificadores;
               using (dsIdentificadorAtendenteTableAdapters.IDENTIFICADOR_ATENDENTETableAdapter adapter = new dsIdentificadorAtendenteTableAdapters.IDENTIFICADOR_ATENDENTETableAdapter())
               {
-                this.logger.Info("Obtendo identificadores de Atendentes...");
+                logger.Info("Obtendo identificadores de Atendentes...");
                 dtIdentificadores = adapter.GetData();
               }
               foreach (dsIdentificadorAtendente.IDENTIFICADOR_ATENDENTERow row in dtIdentificadores)
               {
-                this.logger.Debug("Validando o atendente " + row.id_atendente);
+                logger.Debug("Validando o atendente " + row.id_atendente);
                 dsAtendente.ATENDENTEDataTable atendenteDataTable = new dsAtendente.ATENDENTEDataTable();
                 using (dsAtendenteTableAdapters.ATENDENTETableAdapter adapter = new dsAtendenteTableAdapters.ATENDENTETableAdapter())
                   atendenteDataTable = adapter.ObtemDadosAtendentePk(row.id_atendente);
@@ -259,9 +259,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                   gravacaoListaIdentificadoresPendente = true;
                 atendentes[row.identificador_automacao].Ativo = ativo;
               }
-              this.logger.Debug("gravacaoListaIdentificadoresPendente=" + gravacaoListaIdentificadoresPendente.ToString());
-              this.logger.Debug("Identificadores ATIVOS Encontrados:" + atendentes.Values.Where(x => x.Ativo).Count().ToString());
-              this.logger.Info("Lendo preços do sistema.");
+              logger.Debug("gravacaoListaIdentificadoresPendente=" + gravacaoListaIdentificadoresPendente.ToString());
+              logger.Debug("Identificadores ATIVOS Encontrados:" + atendentes.Values.Where(x => x.Ativo).Count().ToString());
+              logger.Info("Lendo preços do sistema.");
               dsItem.ITEMDataTable dtItem = new dsItem.ITEMDataTable();
               foreach (BicoEZTech bico in ListaBicos.Values)
               {
@@ -439,11 +439,11 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
           {
             if (dtAutomacao[0].altera_preco_programado_remoto.Equals("S") || dtAutomacao[0].altera_preco_programado_local.Equals("S"))
             {
-              this.logger.Debug("Obtendo Comandos Pendentes.");
+              logger.Debug("Obtendo Comandos Pendentes.");
               dsAlteracaoPrecoProgramado.ALTERACAO_PRECO_PROGRAMADO_EXECUCAODataTable automacaoExecucaoDataTable = new dsAlteracaoPrecoProgramado.ALTERACAO_PRECO_PROGRAMADO_EXECUCAODataTable();
               using (dsAlteracaoPrecoProgramadoTableAdapters.ALTERACAO_PRECO_PROGRAMADO_EXECUCAOTableAdapter adapter = new dsAlteracaoPrecoProgramadoTableAdapters.ALTERACAO_PRECO_PROGRAMADO_EXECUCAOTableAdapter())
                 automacaoExecucaoDataTable = adapter.ObtemComandosAutomacaoExecucao(dtAutomacao[0].id_automacao_bomba);
-              this.logger.Debug("[" + automacaoExecucaoDataTable.Count.ToString() + "] Comandos Obtidos.");
+              logger.Debug("[" + automacaoExecucaoDataTable.Count.ToString() + "] Comandos Obtidos.");
               foreach (dsAlteracaoPrecoProgramado.ALTERACAO_PRECO_PROGRAMADO_EXECUCAORow row in automacaoExecucaoDataTable)
               {
                 int HoseID = 0;
@@ -477,7 +477,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                     if (errosExecucaoPrecoProgramado.ContainsKey(row.id_alteracao_preco_programado) && (System.DateTime.Now.Subtract(
 errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)).TotalSeconds < 60.0)
                       continue;
-                    this.logger.Debug("Executando Comando [" + row.id_alteracao_preco_programado + "]");
+                    logger.Debug("Executando Comando [" + row.id_alteracao_preco_programado + "]");
                     bool OK = false;
                     // If no HoseID has been mapped (zero), the command is treated as failed
                     // without calling the controller. It then enters the same retry and removal
@@ -502,7 +502,7 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
                       // the command is confirmed with remover set. A success drops its error entry
                       // and records the requesting user, so the later price-change record carries
                       // that user.
-                      if (errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].Tentativas >= this.MINUTOS_PERDA_COMUNICACAO_BICO)
+                      if (errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].Tentativas >= MINUTOS_PERDA_COMUNICACAO_BICO)
                         remover = true;
                     }
                     else
@@ -516,7 +516,7 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
               }
             }
           }
-          this.logger.Debug("Capturando abastecimentos.");
+          logger.Debug("Capturando abastecimentos.");
 
           double Volume = 0.0;
           double Valor = 0.0;
@@ -535,7 +535,7 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
           this.verificaRetorno(this.GetDeliveriesCount(ref quantidadeAbastecimento));
           if (quantidadeAbastecimento == 0)
           {
-            this.logger.Debug("Não há abastecimentos a serem lidos.");
+            logger.Debug("Não há abastecimentos a serem lidos.");
           }
           else
           {
@@ -594,10 +594,10 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
                   short ClientCodeType = 0;
                   if (!this.verificaRetorno(this.GetCardClientProperties(CardClientID, ref ClientID, ref CardIDString, ref ClientNumber, ref ClientCodeType)))
                     break;
-                  this.logger.Debug("tagClient=" + ClientNumber);
+                  logger.Debug("tagClient=" + ClientNumber);
                 }
                 DateTime dthora = this.obtemDataHoraBanco();
-                this.logger.Debug("dataHoraCaptura=" + dthora.ToString());
+                logger.Debug("dataHoraCaptura=" + dthora.ToString());
                 // Valor and Encerrante are passed by ref and may be rewritten by the recalculation
                 // before the delivery is recorded.
                 this.recalculaAbastecimento(Volume, ref Valor, ref Encerrante);
@@ -702,7 +702,7 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
                 foreach (string codeAutomation in atendentes.Keys)
                 {
                   int AttendantID = 0;
-                  this.logger.Debug("IdentificadorAutomacao=" + codeAutomation);
+                  logger.Debug("IdentificadorAutomacao=" + codeAutomation);
                   // The new attendant ID is the ID found at the last ordinal plus one.
                   // AttendantsCount is raised after each successful insert, so a second new card
                   // takes the next slot.
@@ -876,11 +876,11 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
 
               if (!this.verificaRetorno(this.GetHosePrices(bico.HoseID, ref Volume_Mask, ref Price_Mask, ref Price1, ref Price2)))
               {
-                this.logger.Error("Erro ao capturar o preço do bico [" + bico.Numero + "]");
+                logger.Error("Erro ao capturar o preço do bico [" + bico.Numero + "]");
               }
               else
               {
-                this.logger.Debug("novoPreco (price1) =" + Price1.ToString());
+                logger.Debug("novoPreco (price1) =" + Price1.ToString());
                 bico.PrecoBomba = Convert.ToDecimal(Price1);
               }
             }
@@ -1033,11 +1033,11 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
               // properties are read first, so the rest are written back unchanged.
               if (listaBicosBloqueados.ContainsKey(bico.Numero) || numBicosBloquear.Contains(bico.Numero))
               {
-                this.logger.Debug("Bloqueando bico [" + bico.Numero + "].");
+                logger.Debug("Bloqueando bico [" + bico.Numero + "].");
               }
               else
               {
-                this.logger.Debug("Desbloqueando bico [" + bico.Numero + "].");
+                logger.Debug("Desbloqueando bico [" + bico.Numero + "].");
                 cmdToExecute = 1;
               }
 
@@ -1047,7 +1047,7 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
             }
             else
             {
-              this.logger.Debug("Erro ao obter as propriedades do bico[" + hoseId_aux.ToString() + "].");
+              logger.Debug("Erro ao obter as propriedades do bico[" + hoseId_aux.ToString() + "].");
             }
           }
           // The wait between passes is taken from NUMERO_MAXIMO_INTERACOES. After any exception
@@ -1056,8 +1056,8 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
         }
         catch (Exception e)
         {
-          this.logger.Error(e.ToString());
-          this.logger.Error(e.StackTrace);
+          logger.Error(e.ToString());
+          logger.Error(e.StackTrace);
           Thread.Sleep(5000);
         }
       }

@@ -1,11 +1,6 @@
-using EvnoLia.ADLicence.AxC;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontoFormaPagamentoCliente;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
-using EvnoLia.AdaptiveSincronizador.Framework.Utils.Persist;
-using EvnoLia.Util;
-using EvnoLia.Util.AdptBase.AxC;
 using Newtonsoft.Json;
 using NLog;
 using System;
@@ -58,13 +53,13 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
 
                     // When there is no online identification and no capture of unidentified cards,
                     // the pass has nothing to do. It waits 2 s and skips the daily purge too.
-                    if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.Nenhum && !habilitaCapturaCartaoNaoIdentificado)
+                    if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada && !habilitaCapturaCartaoNaoIdentificado)
                     {
                         Thread.Sleep(2000);
                         continue;
                     }
 
-                    if (tipoIdentificacaoOnline != TipoIdentificacaoOnline.Nenhum)
+                    if (tipoIdentificacaoOnline != TipoIdentificacaoOnline.NaoHabilitada)
                     {
                         // Defaults to true when the parameter is null. Only the value "S" turns
                         // restoring on; any other value turns it off.
@@ -212,7 +207,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                 }
                             }
 
-                            if (tipoIdentificacaoOnline != TipoIdentificacaoOnline.Nenhum)
+                            if (tipoIdentificacaoOnline != TipoIdentificacaoOnline.NaoHabilitada)
                             {
                                 int idLadoBomba;
                                 EzTech.TPumpState status;

@@ -7,12 +7,14 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
     using System.Linq;
     using System.ServiceProcess;
     using System.Threading;
-    using AdaptiveFWUtil.Diagnostico;
     using EvnoLia.EvlaLio.Persistencia;
     using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-    using EvnoLia.EvlaLio.Util;
     using Devart.Data.PostgreSql;
     using NLog;
+    using dsAlteracaoPrecoProgramadoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAlteracaoPrecoProgramadoTableAdapters;
+    using dsCapturaCartaoNaoIdentificadoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCapturaCartaoNaoIdentificadoTableAdapters;
+    using dsExecucaoAlteracaoPrecoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsExecucaoAlteracaoPrecoTableAdapters;
+    using dsMensagemPistaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMensagemPistaTableAdapters;
 
     #endregion
 
@@ -395,7 +397,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
 
             try
             {
-                var configuracoes = this.Parametros<string>("eztech.configuracao");
+                var configuracoes = Parametros<string>("eztech.configuracao");
 
                 // An empty setting keeps all four flags as they were and returns true. A null
                 // value throws and is caught below.

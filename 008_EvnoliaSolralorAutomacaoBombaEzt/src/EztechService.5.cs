@@ -7,23 +7,15 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMenuTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBombaCombustivelTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEncerranteHistoricoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAutomacaoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters;
 using Newtonsoft.Json;
-using EvnoLia.EvlaLio.Persistencia.BancoDados.Postgres;
-using Evnolia.Solralor.AutomacaoBomba.Eztech.SemParar.BibliotecaCliente.Modelo;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerranteTableAdapters;
 
-using Evnolia.Solralor.AutomacaoBomba.Eztech.AdaptiveSemParar.Transactions;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConfiguracaoSistemaTableAdapters;
-using Evnolia.Solralor.AutomacaoBomba.Eztech.AdaptiveSemParar.Base;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsIdentificadorAtendenteTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsIdentificadorClienteTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoConclusaoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 
 namespace Evnolia.Solralor.AutomacaoBomba.Eztech
@@ -75,7 +67,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
             bool bicoEncontrado = false;
             // This scan compares each entry's Numero. The later ContainsKey check uses the
             // dictionary key, so both must agree for a nozzle to pass.
-            foreach (EztechService.BicoEZTech biEztech in ListaBicos.Values)
+            foreach (BicoEZTech biEztech in ListaBicos.Values)
             {
                 if (biEztech.Numero == numeroBico)
                 {

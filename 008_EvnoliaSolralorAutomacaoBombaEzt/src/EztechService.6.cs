@@ -300,7 +300,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                     ref iCard,
                                     ref iRetVal,
                                     ref iAux,
-                                    ref dDateTimeRead);
+                                    out dDateTimeRead);
 
                                 if (verificaRetorno(tmpRetorno))
                                 {
@@ -429,7 +429,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
             }
 
             // Callers treat every result other than NO_ERROR as failure.
-            return (result == (int)EzTech.Result.NO_ERROR);
+            return (result == (int)EzTech.Result.OK_RESULT);
         }
 
         private void informaConfiguracoes()

@@ -5,6 +5,11 @@ using Newtonsoft.Json;
 using NLog;
 using System;
 using System.ServiceProcess;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
+using dsDescontinuidadeEncerranteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerranteTableAdapters;
+using dsHistoricoComunicacaoBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsHistoricoComunicacaoBicoTableAdapters;
+using dsMensagemPistaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMensagemPistaTableAdapters;
 
 namespace Evnolia.Solralor.AutomacaoBomba.Eztech
 {

@@ -8,14 +8,9 @@ using System.Net.NetworkInformation;
 using NLog;
 using Newtonsoft.Json;
 
-using Persistencia.Mapeamento.Adapter;
-using Persistencia.Mapeamento;
-using Persistencia.Mapeamento.Entidades;
 
-using Adaptive.FW.Utilities.General;
 
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsViewsTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 
@@ -23,7 +18,6 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
 {
     public partial class EztechService : ServiceBase
     {
-        private static NLog.Logger logger = LogManager.GetCurrentClassLogger();
 
         #region Tipos de comunicação
 
@@ -105,8 +99,8 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                 try
                 {
                     return EzTech.NativeMethods.GetDeliveryPropertiesEx3(numeroAbastecimento, ref hoseID, ref state, ref type, ref litragem, ref priceLevel, ref preco,
-                                          ref total, ref volume2, ref dataHoraAbastecimento, ref lockedBy, ref reservedBy, ref attendantId,
-                                          ref age, ref clearedDT, ref encerranteInicial, ref pOldVolume2ETot, ref pOldValueETot, ref encerrante,
+                                          ref total, ref volume2, out dataHoraAbastecimento, ref lockedBy, ref reservedBy, ref attendantId,
+                                          ref age, out clearedDT, ref encerranteInicial, ref pOldVolume2ETot, ref pOldValueETot, ref encerrante,
                                           ref pNewVolume2ETot, ref pNewValueETot, ref tag, ref duracaoAbastecimento, ref cardClientID);
                 }
                 catch (Exception ex)

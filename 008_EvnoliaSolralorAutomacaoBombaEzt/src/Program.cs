@@ -10,7 +10,6 @@ using System.Linq;
 using NLog;
 using Newtonsoft.Json;
 
-using Persistencia.Mapeamento;
 
 using Adaptive.Services.Util;
 

@@ -136,9 +136,8 @@ namespace Evnolia.Solralor.SemParar
                     if (identificacaoTerminal.Equals(String.Empty))
                         throw new Exception("Parâmetro [SEM-PARAR -> Identificação do Terminal] não foi encontrado.");
 
-                    ServicoIntegracaoSTPClient client = new ServicoIntegracaoSTPClient();
-                    // The URL parameter replaces the endpoint address taken from the config file.
-                    client.Endpoint.Address = new System.ServiceModel.EndpointAddress(Parametros<String>("url_servidor_semparar"));
+                    // There is no config file: the binding is given here and the URL parameter is the endpoint address.
+                    ServicoIntegracaoSTPClient client = new ServicoIntegracaoSTPClient(new BasicHttpBinding(), new System.ServiceModel.EndpointAddress(Parametros<String>("url_servidor_semparar")));
 
                     // Pending sales are read again on every pass, so a sale stays here until its
                     // status is set.
