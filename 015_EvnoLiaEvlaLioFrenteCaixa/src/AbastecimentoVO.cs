@@ -8,6 +8,44 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	public class AbastecimentoVO
 	{
 
+        /// <summary>
+        /// Values of abastecimento.tipo_abastecimento (the same codes as TipoAbastecimento).
+        /// </summary>
+        public enum TipoEnumVO
+        {
+            ABASTECIMENTO_AUTOMACAO = TipoAbastecimento.AUTOMACAO,
+            ABASTECIMENTO_RECUPERADO_CONTROLE = TipoAbastecimento.RECUPERADO,
+            ABASTECIMENTO_RECUPERADO_DESCONTINUIDADE_CONFIRMADA = TipoAbastecimento.POR_DESCONTINUIDADE_CONFIRMADA,
+            ABASTECIMENTO_MANUAL = TipoAbastecimento.MANUAL,
+            ABASTECIMENTO_DIVIDIDO = TipoAbastecimento.POR_DESCONTINUIDADE_CONFIRMADA_DESMEMBRADO
+        }
+
+        /// <summary>
+        /// Values of abastecimento.situacao used by the split of a dispense: a complete dispense is
+        /// one still pending sale.
+        /// </summary>
+        public enum SituacaoEnumVO
+        {
+            COMPLETO = SituacaoAbastecimento.PENDENTE
+        }
+
+        /// <summary>
+        /// Values of abastecimento.situacao shown in the pending grid (the queries take 1 and 7).
+        /// </summary>
+        public enum Situacao
+        {
+            Liberado = SituacaoAbastecimento.PENDENTE,
+            BaixaParcial = 7
+        }
+
+        /// <summary>
+        /// Values of abastecimento.situacao_transacao_semparar.
+        /// </summary>
+        public enum SituacaoTransacaoPagamentoAbastecimento
+        {
+            VALIDO = 1
+        }
+
         public AbastecimentoVO()
 		{
 		}

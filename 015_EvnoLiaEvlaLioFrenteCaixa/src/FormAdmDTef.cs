@@ -1,4 +1,3 @@
-using EvnoLia.AdaptiveERPUtil;
 using NLog;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,3 @@
-using EvnoLia.EvlaLio.DriverImpressora;
-using EvnoLia.EvlaLio.DriverImpressora.Comum;
 using System;
 using System.Windows.Forms;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using NLog;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.AdaptiveControls;
 using System.Diagnostics;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa {

@@ -1,5 +1,3 @@
-using EvnoLia.EvlaLio.Core;
-using EvnoLia.DordaRix.Core;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

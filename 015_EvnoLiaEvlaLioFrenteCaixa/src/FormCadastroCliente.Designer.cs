@@ -1,4 +1,3 @@
-using EvnoLia.EvlaLio.FrenteCaixa.View.Componentes;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa {
     partial class FormCadastroCliente
@@ -33,7 +32,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             this.grpBoxDadosCliente = new System.Windows.Forms.GroupBox();
             this.tblLayDadosCliente = new System.Windows.Forms.TableLayoutPanel();
             this.tblLayCpfCnpjBotao = new System.Windows.Forms.TableLayoutPanel();
-            this.btnVerificaCNPJ = new FrenteCaixa.View.Componentes.BtnDialogoBranco();
+            this.btnVerificaCNPJ = new EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco();
             this.tblLayCpfCnpj = new System.Windows.Forms.TableLayoutPanel();
             this.textBoxCnpjCpf = new System.Windows.Forms.TextBox();
             this.labelCnpjCpf = new System.Windows.Forms.Label();
@@ -87,7 +86,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             this.textBoxEmail = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.tblLayHabilitaGerPontos = new System.Windows.Forms.TableLayoutPanel();
-            this.checkBoxHabilitaGeracaoPontos = new EvnoLia.EvlaLio.FrenteCaixa.View.Componentes.CustomCheckBox();
+            this.checkBoxHabilitaGeracaoPontos = new EvnoLia.EvlaLio.FrenteCaixa.CustomCheckBox();
             this.grpBoxEndereco = new System.Windows.Forms.GroupBox();
             this.tblLayEndereco = new System.Windows.Forms.TableLayoutPanel();
             this.tblLayUfMunicipio = new System.Windows.Forms.TableLayoutPanel();
@@ -118,8 +117,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             this.tblLayBairro = new System.Windows.Forms.TableLayoutPanel();
             this.textBoxBairro = new System.Windows.Forms.TextBox();
             this.labelBairro = new System.Windows.Forms.Label();
-            this.btnRetornar = new FrenteCaixa.View.Componentes.BtnDialogoBranco();
-            this.btnOK = new FrenteCaixa.View.Componentes.BtnDialogoAzul();
+            this.btnRetornar = new EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco();
+            this.btnOK = new EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoAzul();
             this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.labelTextError = new System.Windows.Forms.Label();
             this.tblLayErrorMsgBotoes = new System.Windows.Forms.TableLayoutPanel();
@@ -1682,9 +1681,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
         private System.Windows.Forms.ComboBox comboBoxEmissao;
         private System.Windows.Forms.Label labelEmissao;
         private System.Windows.Forms.Label labelTextError;
-        private FrenteCaixa.View.Componentes.BtnDialogoBranco btnVerificaCNPJ;
-        private FrenteCaixa.View.Componentes.BtnDialogoBranco btnRetornar;
-        private FrenteCaixa.View.Componentes.BtnDialogoAzul btnOK;
+        private EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco btnVerificaCNPJ;
+        private EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco btnRetornar;
+        private EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoAzul btnOK;
         private CustomCheckBox checkBoxHabilitaGeracaoPontos;
         private System.Windows.Forms.TableLayoutPanel tblLayDadosCliente;
         private System.Windows.Forms.TableLayoutPanel tblLayCpfCnpjBotao;

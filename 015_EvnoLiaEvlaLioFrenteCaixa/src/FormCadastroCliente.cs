@@ -48,7 +48,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         bool isLoadFormCadastroCliente = false;
 
-        private FormCadastroClienteVO voForm;
+        private FormDadosClienteVO voForm;
 
         #endregion
 
@@ -90,7 +90,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         #region Proprieades
 
-        public FormCadastroClienteVO VoForm
+        public FormDadosClienteVO VoForm
         {
             get
             {
@@ -422,11 +422,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 
             //Inicializa o objeto de valor do formulario
-            var voFormCliente = new FormCadastroClienteVO();
+            var voFormCliente = new FormDadosClienteVO();
 
             //Verifica se o tipo de visualização é alteração e recupera o guid do cliente
             if (tipoVisualizacao == TipoVisualizacao.Alteracao)
-                voFormCliente.IdCliente = ((FormCadastroClienteVO)this.bindingSource.DataSource).IdCliente;
+                voFormCliente.IdCliente = ((FormDadosClienteVO)this.bindingSource.DataSource).IdCliente;
             else
                 voFormCliente.IdCliente = Guid.NewGuid().ToString().Replace("{", "").Replace("}", "").Replace("-", "").ToUpper();
 

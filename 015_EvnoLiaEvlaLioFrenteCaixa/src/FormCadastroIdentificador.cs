@@ -1,4 +1,3 @@
-using EvnoLia.DordaRix.Persistencia.Repository;
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 using System;
 using System.Windows.Forms;

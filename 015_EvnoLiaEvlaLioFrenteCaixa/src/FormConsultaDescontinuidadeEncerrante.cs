@@ -1,15 +1,8 @@
-using EvnoLia.EvlaLio.FrenteCaixa.Resources;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLia.EvlaLio.Persistencia.Controller;
-using EvnoLia.EvlaLio.Persistencia.Controller.DAO;
-using EvnoLia.EvlaLio.Persistencia.Controller.DAO.Exception;
-using EvnoLia.EvlaLio.Persistencia.Controller.Objetos;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerranteTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
-using EvnoLia.EvlaLio.Sincronizacao.ControllerClient.SoapClient.CentralServicos;
-using EvnoLia.EvlaLio.Sincronizacao.ControllerClient.SoapClient.CentralServicosTef;
 using Devart.Data.PostgreSql;
 using System;
 using System.Collections.Generic;

@@ -334,7 +334,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // message.
                     if (dtMovimentoVendaAtual.Count == 0)
                     {
-                        throw new EvlaLioException("Movimento atual não foi encontrado.");
+                        throw new AdaptivePOSException("Movimento atual não foi encontrado.");
                     }
 
                     // Closing a shift opened by another user adds one more required access to the

@@ -607,7 +607,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 Sessao.ExibeMensagemErro(this, "Venda selecionada não é Por NFC-e.");
                 return;            
             }
-            else if (venda[0].situacao == VendaSituacao.CancelamentoPendente)
+            else if (venda[0].situacao == SituacaoVenda.CANCELAMENTO_NFCE_NFE_INICIADO)
             {
                 string observacaoCancelamento = string.Empty;
                 using (FormObservacao form = new FormObservacao(false, "Motivo do Cancelamento", true))
@@ -626,13 +626,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             }
             else if (
                 (venda[0].contingencia_offline.Equals("S") && 
-                    (venda[0].situacao == VendaSituacao.Fechada)) ||
+                    (venda[0].situacao == SituacaoVenda.FINALIZADA)) ||
                 (venda[0].contingencia_offline.Equals("N") && (!venda[0].Isid_contingencia_dfeNull())))
             {
                 Sessao.ExibeMensagemErro(this, "A venda selecionada já foi emitida em contingência.");
                 return;
             }
-            else if (venda[0].situacao == VendaSituacao.Fechada)
+            else if (venda[0].situacao == SituacaoVenda.FINALIZADA)
             {
                 if (string.IsNullOrEmpty(venda[0].numero_protocolo_nfce.Trim()))
                 {
@@ -645,12 +645,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     return;
                 }                
             }
-            else if (venda[0].situacao == VendaSituacao.Cancelada)
+            else if (venda[0].situacao == SituacaoVenda.CANCELADA)
             {
                 Sessao.ExibeMensagemErro(this, "A venda selecionada já foi cancelada.");
                 return;
             }
-            else if (venda[0].situacao == VendaSituacao.Aberta)
+            else if (venda[0].situacao == SituacaoVenda.ABERTA)
             {
                 Sessao.ExibeMensagemErro(this, "A venda selecionada não pode ser processada, pois está aberta. Finalize a venda no terminal de origem.");
                 return;
@@ -740,12 +740,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     (row.numero_protocolo_nfce.Equals(string.Empty)) &&
                     ((row.mensagem_sefaz.StartsWith("RETORNO SEFAZ:")) ||
                      ((row.mensagem_sefaz.StartsWith("Linha:")) && (row.mensagem_sefaz.Contains("Coluna:")) && (row.mensagem_sefaz.Contains("Erro:"))) &&
-                     (row.situacao_original == VendaSituacao.AguardandoEmissao)) &&
+                     (row.situacao_original == SituacaoVenda.PROCESSA_VENDA_TEF_VENDA_REJEITADA)) &&
                     (row.Isid_venda_substituicaoNull()) &&
                     (row.tipo_venda == VendaTipo.VendaNFCe)) ||
                     ((Sessao.IsCFeSAT) &&
                     (row.cancelada.Equals("N")) &&
-                    (row.situacao_original == VendaSituacao.AguardandoEmissao) &&
+                    (row.situacao_original == SituacaoVenda.PROCESSA_VENDA_TEF_VENDA_REJEITADA) &&
                     (row.tipo_venda == VendaTipo.VendaND));
 
             // D6 pads the receipt number to six digits, e.g. 42 shows as "000042", matching the

@@ -9,8 +9,6 @@ using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.Extensions.Forms.Util;
-using Utilitarios;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

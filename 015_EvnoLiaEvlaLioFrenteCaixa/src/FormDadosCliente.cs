@@ -8,7 +8,6 @@ using NLog;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAvisoClienteTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoClienteTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVeiculoClienteTableAdapters;
 using EvnoLia.PDVCoreClient;
 using static EvnoLia.PDVCoreClient.PDVCoreUtils;

@@ -66,6 +66,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private decimal acrescimoPadrao;
         private bool exibeAutorizacaoPDV;
         private bool habilitaGeracaoPonto; 
+        // Fields of the customer registration (FormCadastroCliente) and of the cheque issuer
+        // (FormDadosEmitenteCheque), which use this same record. An empty id marks a new issuer.
+        private string idEmitenteCheque = string.Empty;
+        private string emailNFe;
+        private int tipoEmissao;
+        private int idPerfilFiscal;
 
         public string IdCliente { get => idCliente; set => idCliente = value; }
         public string Codigo { get => codigo; set => codigo = value; }
@@ -172,6 +178,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         public string AcrescimoPadraoFormatado => string.Format("{0:n2}", AcrescimoPadrao);
         public bool ExibeAutorizacaoPDV { get => exibeAutorizacaoPDV;set => exibeAutorizacaoPDV = value; }
         public bool HabilitaGeracaoPonto { get => habilitaGeracaoPonto;set => habilitaGeracaoPonto = value; }
+        public string IdEmitenteCheque { get => idEmitenteCheque; set => idEmitenteCheque = value; }
+        /// <summary>
+        /// The registration form binds the RG under these names; they are the same data as
+        /// NumRg and OrgaoExpedicaoRG.
+        /// </summary>
+        public string NumeroRG { get => numRg; set => numRg = value; }
+        public string OrgaoExpedicao { get => orgaoExpedicaoRG; set => orgaoExpedicaoRG = value; }
+        public string EmailNFe { get => emailNFe; set => emailNFe = value; }
+        public int TipoEmissao { get => tipoEmissao; set => tipoEmissao = value; }
+        public int IdPerfilFiscal { get => idPerfilFiscal; set => idPerfilFiscal = value; }
     }
 
 

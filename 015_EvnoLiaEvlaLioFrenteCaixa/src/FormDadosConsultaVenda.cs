@@ -322,7 +322,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // 1, the terminal's TEF type is not 1, and the sale is not already cancelled.
             // doCancelamentoNFCe reads this visibility as its gate, so changing the condition here
             // also changes whether F2 works.
-            if (global::Sessao.Parametros<int>("tipo_movimento_venda") == 1 && formVo.TipoTerminalTEF != 1 && !formVo.Cancelada)
+            if (Sessao.Parametros<int>("tipo_movimento_venda") == 1 && formVo.TipoTerminalTEF != 1 && !formVo.Cancelada)
             {
                 btnCancelarVenda.Visible = true;
             }
@@ -382,7 +382,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             if (vendas.Count == 0)
             {
-                global::Sessao.ExibeMensagemErro("Erro ao tentar cancelar a venda.");
+                Sessao.ExibeMensagemErro("Erro ao tentar cancelar a venda.");
                 return;
             }
 
@@ -405,7 +405,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // A reason is asked for only when the session is not CFe-SAT and the sale has a
             // non-blank NFC-e protocol number. Otherwise motivo stays empty when it is passed on.
             // If numero_protocolo_nfce is null, the Trim call throws.
-            if (!global::Sessao.IsCFeSAT && !venda.numero_protocolo_nfce.Trim().Equals(string.Empty))
+            if (!Sessao.IsCFeSAT && !venda.numero_protocolo_nfce.Trim().Equals(string.Empty))
             {
                 using (FormObservacao formObservacao = new FormObservacao(false, "Motivo do Cancelamento", true))
                 {
@@ -442,7 +442,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             if (gridRecebimentos.CurrentRow == null)
             {
-                global::Sessao.ExibeMensagemAviso("Selecione um Recebimento.");
+                Sessao.ExibeMensagemAviso("Selecione um Recebimento.");
                 return;
             }
 
@@ -450,7 +450,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // Clipboard.SetText throws on a null or empty string, so a payment row without an NSU
             // causes an exception here.
             Clipboard.SetText(recebimento.Nsu);
-            global::Sessao.ExibeMensagemInformacao("NSU Copiado");
+            Sessao.ExibeMensagemInformacao("NSU Copiado");
         }
 
         private void gridRecebimentos_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -498,7 +498,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
             else
             {
-                global::Sessao.ExibeMensagemAviso("Nenhuma venda encontrada para exibir as condições aplicadas.");
+                Sessao.ExibeMensagemAviso("Nenhuma venda encontrada para exibir as condições aplicadas.");
             }
         }
 

@@ -16,7 +16,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     {
         private static new Logger logger = LogManager.GetCurrentClassLogger();
 
-        private FormDadosEmitenteChequeVO voForm;
+        private FormDadosClienteVO voForm;
         private bool Consulta;
 
         public FormDadosEmitenteCheque(bool Consulta)
@@ -26,7 +26,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.Consulta = Consulta;
         }
 
-        public FormDadosEmitenteChequeVO VoForm
+        public FormDadosClienteVO VoForm
         {
             get { return voForm; }
             set
@@ -125,7 +125,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // filled it.
             AtualizaStatusObjetos();
 
-            btnHistorico.Visible = global::Sessao.Parametros<string>("consultar_emitente_retaguarda").Equals("S");
+            btnHistorico.Visible = Sessao.Parametros<string>("consultar_emitente_retaguarda").Equals("S");
 
             // An editable city combo lets the cashier type a city that is not in the list; doOk
             // then looks it up or registers it.
@@ -165,19 +165,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Only LIBERADO is shown in green. Every other status, including ones not listed here,
             // is shown in red, and any unlisted status reads BLOQUEADO.
-            if (VoForm.Situacao == StatusVO.LIBERADO)
+            if (VoForm.Situacao == SituacaoEmitenteCheque.ATIVO)
             {
                 labelSituacao.BackColor = System.Drawing.Color.FromArgb(6, 157, 107);
                 labelSituacao.ForeColor = System.Drawing.Color.White;
                 labelSituacao.Text = "LIBERADO";
             }
-            else if (VoForm.Situacao == StatusVO.INATIVO)
+            else if (VoForm.Situacao == SituacaoEmitenteCheque.INATIVO)
             {
                 labelSituacao.BackColor = System.Drawing.Color.FromArgb(232, 72, 85);
                 labelSituacao.ForeColor = System.Drawing.Color.White;
                 labelSituacao.Text = "INATIVO";
             }
-            else if (VoForm.Situacao == StatusVO.NAO_APROVADO)
+            else if (VoForm.Situacao == SituacaoEmitenteCheque.PENDENTE_AGUARDANDO_APROVACAO)
             {
                 labelSituacao.BackColor = System.Drawing.Color.FromArgb(232, 72, 85);
                 labelSituacao.ForeColor = System.Drawing.Color.White;
@@ -361,7 +361,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Any status other than LIBERADO blocks confirmation, even in view-only mode, so a
             // blocked issuer can never leave the dialog with OK.
-            if (VoForm.Situacao != StatusVO.LIBERADO)
+            if (VoForm.Situacao != SituacaoEmitenteCheque.ATIVO)
             {
                 Sessao.ExibeMensagemAviso("O Emitente não está ativo.");
                 return;

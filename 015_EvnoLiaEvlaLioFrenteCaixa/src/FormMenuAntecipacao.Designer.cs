@@ -1,4 +1,3 @@
-using EvnoLia.InterfaceUtils;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -1,12 +1,4 @@
-using ADMCore;
-using EvnoLia.EvlaLio.FrenteCaixa.Tools;
-using ADMCore.Scope;
-using EvnoLia.EvlaLio.Persistencia.Bll;
-using EvnoLia.EvlaLio.Persistencia.Tipos;
-using EvnoLia.Util;
-using EvnoLia.InterfaceUtils;
 using System;
-using FrenteCaixa.Properties;
 using System.Windows.Forms;
 using System.Diagnostics;
 

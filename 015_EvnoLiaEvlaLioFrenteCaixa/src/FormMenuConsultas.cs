@@ -1,23 +1,10 @@
-using DriverBalanca;
 using IntegracaoCRMCyrefen;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Persistencia;
 using System.Linq;
-using AdaptiveERPUtil.Data;
-using AdaptiveERPUtil.Utilidades;
-using AdaptiveERPUtil;
-using Persistencia.Generic;
-using DriverIDFe.Utilidades;
-using EvnoLia.EvlaLio.DriverIDFe;
-using IntegracaoDTef.Utilidades;
-using EvnoLia.EvlaLio.IntegracaoDTef;
-using IntegracaoDTef;
 using Devart.Data.PostgreSql;
-using IntegracaoSiTef;
-using EvnoLia.EvlaLio.IntegracaoSiTef;
 using System.Data;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
@@ -47,15 +34,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         private IList<BtnFunc> btnFuncs = new List<BtnFunc>();
 
-        public FormMenuConsultas(Persistencia.FrmFrenteCaixa.delValidaCancelamentoVenda delValidaCancelamentoVenda, Persistencia.FrmFrenteCaixa.delCancelaVenda delCancelaVenda, Persistencia.FrmFrenteCaixa.delCancelaMovimentoNumerario delCancelaMovimentoNumerario,
-            Persistencia.FrmFrenteCaixa.delConverteRegistradoresMovimentoNumerario converteRegistradoresMovimentoNumerario, Persistencia.FrmFrenteCaixa.delRegistrarMovimentoNumerario RegistrarMovimentoNumerario, Persistencia.FrmFrenteCaixa.delReimprimirDANFE delReimprimirDANFE,
-            Persistencia.FrmFrenteCaixa.delValidaTipoRecebimento ValidaTipoRecebimento, Persistencia.FrmFrenteCaixa.delObtemDadosCheque ObtemDadosCheque,
-            Persistencia.FrmFrenteCaixa.delObterComprovanteSangria delObterComprovanteSangria,
-            Persistencia.FrmFrenteCaixa.delObterComprovanteSuprimento delObterComprovanteSuprimento,
-            Persistencia.FrmFrenteCaixa.delObterComprovanteAdiantamentoCliente delObterComprovanteAdiantamentoCliente,
-            Persistencia.FrmFrenteCaixa.delObterComprovantePagamentoDespesa delObterComprovantePagamentoDespesa,
-            Persistencia.FrmFrenteCaixa.delObterComprovantePagamentoAntecipado delObterComprovantePagamentoAntecipado,
-            Persistencia.FrmFrenteCaixa.delObterComprovantePrePagamento delObterComprovantePrePagamento, Persistencia.FrmFrenteCaixa.delTipoRecebimentoPermiteChequeTroco TipoRecebimentoPermiteChequeTroco)
+        public FormMenuConsultas(FrmFrenteCaixa.delValidaCancelamentoVenda delValidaCancelamentoVenda, FrmFrenteCaixa.delCancelaVenda delCancelaVenda, FrmFrenteCaixa.delCancelaMovimentoNumerario delCancelaMovimentoNumerario,
+            FrmFrenteCaixa.delConverteRegistradoresMovimentoNumerario converteRegistradoresMovimentoNumerario, FrmFrenteCaixa.delRegistrarMovimentoNumerario RegistrarMovimentoNumerario, FrmFrenteCaixa.delReimprimirDANFE delReimprimirDANFE,
+            FrmFrenteCaixa.delValidaTipoRecebimento ValidaTipoRecebimento, FrmFrenteCaixa.delObtemDadosCheque ObtemDadosCheque,
+            FrmFrenteCaixa.delObterComprovanteSangria delObterComprovanteSangria,
+            FrmFrenteCaixa.delObterComprovanteSuprimento delObterComprovanteSuprimento,
+            FrmFrenteCaixa.delObterComprovanteAdiantamentoCliente delObterComprovanteAdiantamentoCliente,
+            FrmFrenteCaixa.delObterComprovantePagamentoDespesa delObterComprovantePagamentoDespesa,
+            FrmFrenteCaixa.delObterComprovantePagamentoAntecipado delObterComprovantePagamentoAntecipado,
+            FrmFrenteCaixa.delObterComprovantePrePagamento delObterComprovantePrePagamento, FrmFrenteCaixa.delTipoRecebimentoPermiteChequeTroco TipoRecebimentoPermiteChequeTroco)
         {
             this.delValidaCancelamentoVenda = delValidaCancelamentoVenda;
             this.delCancelaVenda = delCancelaVenda;

@@ -21,7 +21,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       FormMenuFinalizaVenda.logger.Trace(string.Empty);
       // Text is reset on every load, then swapped when CF-e SAT mode is active.
       this.btnEmitirNFCeSAT.Text = "(F2) - Emitir NFC-e";
-      if (!global::Sessao.IsCFeSAT)
+      if (!Sessao.IsCFeSAT)
         return;
       this.btnEmitirNFCeSAT.Text = "(F2) - Emitir CF-e-SAT";
     }
@@ -57,7 +57,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       FormMenuFinalizaVenda.logger.Trace(string.Empty);
       // NF-e needs the access check; on refusal the dialog stays open with no result, so the
       // caller only ever sees Yes after it passes.
-      if (!global::Sessao.ValidaAcessoUsuario(5066, true, true))
+      if (!Sessao.ValidaAcessoUsuario(5066, true, true))
         return;
       this.DialogResult = DialogResult.Yes;
     }

@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
-using EvnoLia.Common;
-using EvnoLia.EvlaLio.Common;
-using EvnoLia.InterfaceUtils;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio;
-using EvnoLia.Common;
-using EvnoLia.EvlaLio.Common;
-using EvnoLia.InterfaceUtils;
 using NLog;
 
 

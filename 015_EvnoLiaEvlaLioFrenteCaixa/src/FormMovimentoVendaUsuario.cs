@@ -1,5 +1,3 @@
-using EvnoLia.EvlaLio.Persistencia.Coletor;
-using EvnoLia.EvlaLio.Sincronizador;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;

@@ -2,7 +2,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     using System.Windows.Forms;
 
-    using EvnoLia.Controles;
 
     partial class FormNsuTef
     {

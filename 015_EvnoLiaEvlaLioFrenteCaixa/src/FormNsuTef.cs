@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
-using EvnoLia.Controles;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

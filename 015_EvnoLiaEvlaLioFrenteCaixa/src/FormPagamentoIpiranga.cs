@@ -1,4 +1,3 @@
-using EvnoLia.EvlaLio.Persistencia.Extensions;
 using Newtonsoft.Json;
 using NLog;
 using System;

@@ -38,7 +38,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.btnRetorna = new EvnoLia.EvlaLio.Controles.BtnDialogoAzul();
+            this.btnRetorna = new EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoAzul();
             this.gridChequeTroco = new System.Windows.Forms.DataGridView();
             this.Selecionado = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.dataemissaoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -58,18 +58,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.mskDataFim = new System.Windows.Forms.MaskedTextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.cbxSituacao = new System.Windows.Forms.ComboBox();
-            this.btnPesquisar = new EvnoLia.EvlaLio.Controles.BtnDialogoBranco();
+            this.btnPesquisar = new EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco();
             this.txtTotalChequeTroco = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.txtNumero = new System.Windows.Forms.TextBox();
-            this.btTrocarResponsavel = new EvnoLia.EvlaLio.Controles.BtnDialogoBranco();
-            this.btSelecionaTodos = new EvnoLia.EvlaLio.Controles.BtnDialogoBranco();
+            this.btTrocarResponsavel = new EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco();
+            this.btSelecionaTodos = new EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco();
             this.cbxAtendente = new System.Windows.Forms.ComboBox();
             this.dsUsuario = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuario();
             this.dsAtendente = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendente();
             this.lblAtendente = new System.Windows.Forms.Label();
-            this.btDesmarcarTodos = new EvnoLia.EvlaLio.Controles.BtnDialogoBranco();
+            this.btDesmarcarTodos = new EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco();
             ((System.ComponentModel.ISupportInitialize)(this.gridChequeTroco)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceChequeTroco)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsChequeTroco1)).BeginInit();
@@ -526,7 +526,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         }
 
         #endregion
-        private EvnoLia.EvlaLio.Controles.BtnDialogoAzul btnRetorna;
+        private EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoAzul btnRetorna;
         private System.Windows.Forms.DataGridView gridChequeTroco;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
@@ -534,15 +534,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private System.Windows.Forms.MaskedTextBox mskDataFim;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ComboBox cbxSituacao;
-        private Controles.BtnDialogoBranco btnPesquisar;
+        private EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco btnPesquisar;
         private System.Windows.Forms.BindingSource bindingSourceChequeTroco;
         private Persistencia.Mapeamento.dsChequeTroco dsChequeTroco1;
         private System.Windows.Forms.TextBox txtTotalChequeTroco;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox txtNumero;
-        private Controles.BtnDialogoBranco btTrocarResponsavel;
-        private Controles.BtnDialogoBranco btSelecionaTodos;
+        private EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco btTrocarResponsavel;
+        private EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco btSelecionaTodos;
         private System.Windows.Forms.ComboBox cbxAtendente;
         private System.Windows.Forms.Label lblAtendente;
         private Persistencia.Mapeamento.dsAtendente dsAtendente;
@@ -558,6 +558,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         DataGridViewTextBoxColumn titulosituacaoDataGridViewTextBoxColumn;
         DataGridViewTextBoxColumn numerocupomDataGridViewTextBoxColumn;
         DataGridViewTextBoxColumn datapredatadoDataGridViewTextBoxColumn;
-        private Controles.BtnDialogoBranco btDesmarcarTodos;
+        private EvnoLia.EvlaLio.FrenteCaixa.BtnDialogoBranco btDesmarcarTodos;
     }
 }

@@ -3,17 +3,12 @@ using NLog;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.FrenteCaixa.Classes;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.Util.Constantes;
-using EvnoLia.EvlaLio.FrenteCaixa.Mensagens;
 using RemObjects.SDK.Types;
 using SincronizadorUtil;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLia.EvlaLio.FrenteCaixa.Integracoes;
 using System.Data.Common;
-using IntegracaoDTef.UI;
 using Devart.Data.PostgreSql;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

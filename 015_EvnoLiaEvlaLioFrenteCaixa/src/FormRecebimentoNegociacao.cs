@@ -1,3 +1,4 @@
+using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PDVCoreClient;
 using System;

@@ -1,8 +1,6 @@
-using EvnoLia.DordaRix.Validacao;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.PDVCoreClient.Model.Request;
 using System;
 using System.Collections.Generic;
 using System.Data;

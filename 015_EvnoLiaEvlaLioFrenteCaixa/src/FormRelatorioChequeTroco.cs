@@ -1,4 +1,3 @@
-using EvnoLia.EvlaLio.Business.PDV;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsChequeTrocoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTransferenciaResponsavelChequeTableAdapters;

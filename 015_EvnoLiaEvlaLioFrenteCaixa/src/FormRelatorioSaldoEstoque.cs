@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters;
-using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItem;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
 using NLog;
 

@@ -1,6 +1,5 @@
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRelatorioVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;

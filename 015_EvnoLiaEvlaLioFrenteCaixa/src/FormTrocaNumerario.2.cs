@@ -17,7 +17,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     public partial class FormTrocaNumerario : FormBase
     {
         private const string ChecksumSalt = "CHECKSUM_SALT_PLACEHOLDER";
-        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
         /// <summary>
         /// Returns false after showing the first error found. Both lists must be non-empty and

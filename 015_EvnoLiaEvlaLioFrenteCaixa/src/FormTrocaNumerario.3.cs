@@ -3,20 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Sincronizador;
 using EvnoLia.IntegracaoDTef;
 using EvnoLia.IntegracaoScope;
 using EvnoLia.IntegracaoSiTef;
-using helloSCOPE;
-using EvnoLia.IntegracaoSiTef.Model;
 using System.Collections.Generic;
-using EvnoLia.Integracao.Sincronizador.Model;
-using static EvnoLia.EvlaLio.FrenteCaixa.frmLiberarTroca;
-using EvnoLia.Integracao.Sincronizador.Util;
 using System.Text;
 using System.Linq;
-using EvnoLia.Integracao.Sincronizador.Model.DTo;
-using EvnoLia.Integracao.Sincronizador.Dao;
 using EvnoLia.PDVCoreClient.Model;
 using EvnoLia.PDVCoreClient;
 
@@ -72,7 +64,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // four branches also require TEF to be enabled on the terminal and the
                     // operator to have chosen TEF for this entry.
                     if (Sessao.Terminal.tef_ativado.Equals("S") && rec.SelecionouTef &&
-                        rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Gerenciador_Tef_Hospedado)
+                        rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.InterfacePadrao)
                     {
                         // Cheques go through the hosted manager only if this TEF is allowed to
                         // query cheques.
@@ -233,7 +225,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     #region gerenciador TEF SiTef
 
                     else if (Sessao.Terminal.tef_ativado.Equals("S") &&
-                        rec.SelecionouTef && rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.SiTef)
+                        rec.SelecionouTef && rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
                     {
                         if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO ||
                             rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO ||
@@ -326,7 +318,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     #region gerenciador TEF DTef
 
-                    else if (Sessao.Terminal.tef_ativado.Equals("S") && rec.SelecionouTef && rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.DTef)
+                    else if (Sessao.Terminal.tef_ativado.Equals("S") && rec.SelecionouTef && rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef)
                     {
                         if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO ||
                             rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO)
@@ -665,7 +657,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 // For the hosted manager, the same slip text is printed twice with
                                 // a 3-second pause. Card slips are linked to the fiscal receipt,
                                 // and other types are printed as management reports.
-                                if (rec.SelecionouTef && rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Gerenciador_Tef_Hospedado)
+                                if (rec.SelecionouTef && rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.InterfacePadrao)
                                 {
                                     Sessao.BloquearInput(true);
                                     Sessao.ExibeMensagemAviso(rec.MensagemOperador, false);
@@ -770,7 +762,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 #region TEF DTef / TEF POS / SiTef
                                 if (rec.SelecionouTef)
                                 {
-                                    if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.DTef || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Gerenciador_Tef_POS_Await || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.SiTef)
+                                    if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Gerenciador_Tef_POS_Await || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
                                     {
                                         // During a SiTef top-up, only card slips are printed.
                                         if (!Sessao.RecargaCelularSitef || (Sessao.RecargaCelularSitef && (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO || rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO)))
@@ -789,7 +781,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             bool impresso = Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.ImprimeComprovanteNaoFiscalVinculado(comprovante));
                                             if (impresso)
                                             {
-                                                if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.SiTef)
+                                                if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
                                                 {
                                                     espacoEntreVias.Clear();
                                                 }
@@ -798,7 +790,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                                 // SiTef and POS print a separate second copy when
                                                 // one exists. DTef prints only the first.
-                                                if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.SiTef ||
+                                                if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef ||
                                                     rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Gerenciador_Tef_POS_Await)
                                                 {
                                                     if (rec.SegundaViaComprovanteTEF != null && !rec.SegundaViaComprovanteTEF.Equals(string.Empty))

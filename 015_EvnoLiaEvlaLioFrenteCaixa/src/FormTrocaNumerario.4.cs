@@ -658,6 +658,5 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			this.atualizaTotal();
 		}
 
-		private static NLog.Logger logger = LogManager.GetCurrentClassLogger();
 	}
 }

@@ -6,14 +6,12 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.PDVCoreClient.Service;
 using NLog;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     public partial class FormTrocaNumerario : FormBase
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
         private void doIncluirValorSaida(int? tipoSaida = null)
         {
             logger.Trace(string.Empty);

@@ -1,21 +1,5 @@
-using AdaptiveERPUtil;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using EvnoLia.EvlaLio.FrenteCaixa.Comum;
-using EvnoLia.EvlaLio.FrenteCaixa.Config;
-using EvnoLia.EvlaLio.FrenteCaixa.Detalhes;
-using EvnoLia.EvlaLio.FrenteCaixa.Impressoras;
-using EvnoLia.EvlaLio.IntegracaoPromocoes;
-using EvnoLia.EvlaLio.Login;
-using EvnoLia.EvlaLio.RegrasNegocios;
-using EvnoLia.EvlaLio.Sangria;
-using EvnoLia.EvlaLio.TrocaNumerario;
-using EvnoLia.OutrasFuncionalidades;
-using EvnoLia.OutrasFuncionalidades.Tabelas;
-using EvnoLia.OutrasFuncionalidades.Vendas;
-using EvnoLia.Persistencia.Loja;
-using EvnoLia.Persistencia.Loja.Movimentos;
-using EvnoLia.PDVUtil;
 using Devart.Data.PostgreSql;
 namespace EvnoLia.EvlaLio.FrenteCaixa {
 	public partial class FormTrocaNumerario : FormBase {

@@ -38,8 +38,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             get;
         }
 
-        private static Logger logger;
-
         private Guid? IdTrocaNumerario;
         private decimal totalEntrada;
         private decimal totalSaida;

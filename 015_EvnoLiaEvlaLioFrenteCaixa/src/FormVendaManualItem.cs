@@ -1,7 +1,5 @@
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
-    using DataSetLoad.Persistence.DataSet;
-    using InterfaceUtils.Uteis;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -1,4 +1,3 @@
-using EvnoLia.EvlaLio.Persistencia.Util;
 using System;
 using System.Windows.Forms;
 

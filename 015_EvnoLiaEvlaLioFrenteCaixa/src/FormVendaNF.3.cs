@@ -1,23 +1,9 @@
-using AdaptiveERPUtil;
-using EvnoLia.EvlaLio.AdaptiveDALC;
-using EvnoLia.EvlaLio.BosCommon;
-using EvnoLia.EvlaLio.BoscommonMobile;
-using EvnoLia.EvlaLio.CommonClassLib;
-using EvnoLia.EvlaLio.DalBosmart;
-using EvnoLia.EvlaLio.ToggleSwitch;
-using FrenteCaixa;
-using InterfaceUtils;
 using Newtonsoft.Json;
 using NLog;
-using RemObjects.DataAbstract.Linq;
-using RestSharp;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net.Http;
 using System.Windows.Forms;
-using TDLL;
-using VoNFE;
-using static EvnoLia.EvlaLio.DalBosmart.Enumeradores;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

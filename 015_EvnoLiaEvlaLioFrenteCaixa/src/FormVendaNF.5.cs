@@ -1,50 +1,17 @@
-using EvnoLia.EvlaLio.DriverBalanca.BalancaToledo;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoParcelaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoMetodoPagtoNFTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPreVendaPagtoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTransacaoBancoTableAdapters;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.IntegracaoDTef.Exception;
 using EvnoLia.IntegracaoSiTef;
-using EvnoLia.IntegracaoSiTef.VO.Exception;
-using EvnoLia.EvlaLio.FrenteCaixa.Security;
-using EvnoLia.EvlaLio.FrenteCaixa.Transferencia;
-using EvnoLia.EvlaLio.FrenteCaixa.VendaManual.DadosAdicionaisVenda;
-using EvnoLia.IntegracaoDTef.VO;
-using EvnoLia.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
-using EvnoLia.EvlaLio.FrenteCaixa.Util;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsProdutoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPosicaoProdutoTableAdapters;
-using EvnoLia.DriverIDFe.VO;
-using EvnoLia.DriverIDFe.Util;
-using EvnoLia.EvlaLio.FrenteCaixa.StringResources;
-using EvnoLia.EvlaLio.FrenteCaixa.RetiradaInfoAdicionaisNFCe;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
-using EvnoLia.EvlaLio.FrenteCaixa.FidelityClubDev;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFSeConfigTableAdapters;
 using static EvnoLia.EvlaLio.FrenteCaixa.FormVendaNF;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClasseClienteTableAdapters;
-using EvnoLia.IntegracaoDTef.Implementation;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsComandaPedidoItemTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDivisaoComandaPedidoItemTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPedidoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteContatoTableAdapters;
-using EvnoLia.EvlaLio.QRCodePagamentos;
-using EvnoLia.EvlaLio.FrenteCaixa.PIX.Sicredi;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEmitenteChequeTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsGeraDAVTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsICMSCSOSNTableAdapters;
 using Devart.Data.PostgreSql;
 
 
@@ -89,7 +56,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// false, so callers must check the result. The connection is closed in the finally block
         /// on both paths.
         /// </summary>
-        private bool InsereAtualizaEmitenteCheque(FormDadosEmitenteChequeVO emitenteChequeVo)
+        private bool InsereAtualizaEmitenteCheque(FormDadosClienteVO emitenteChequeVo)
         {
             logger.Trace(string.Empty);
             dsEmitenteChequeTableAdapters.EMITENTE_CHEQUETableAdapter clEmitenteCheque = new dsEmitenteChequeTableAdapters.EMITENTE_CHEQUETableAdapter();

@@ -1,6 +1,4 @@
-using EvnoLia.PelvaLio.Server.AgenciaImpressao;
 using EvnoLia.PelvaLio.Util;
-using static EvnoLia.PelvaLio.Util.PelvaLioHelper;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
@@ -14,8 +12,6 @@ using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.
 using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
 using dsModeloDocumentoFiscalTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsModeloDocumentoFiscalTableAdapters;
-using dsNaturezaOperacaoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNaturezaOperacaoTableAdapters;
-using dsNaturezaOperacaoUsadaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNaturezaOperacaoUsadaTableAdapters;
 using dsParametroTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using dsPrevendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
 using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
@@ -26,7 +22,6 @@ using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTabl
 using EvnoLia.PDVCoreClient.Model;
 using Devart.Data.PostgreSql;
 using NLog;
-using PontoVenda;
 using System;
 using System.Data;
 using System.Data.Common;

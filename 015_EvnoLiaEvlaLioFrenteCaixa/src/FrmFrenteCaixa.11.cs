@@ -1,16 +1,10 @@
 using EvnoLia.PelvaLio;
-using EvnoLia.EvlaLio.BlCfeSat.StructSAT;
 using EvnoLia.EvlaLio.Controlador;
-using EvnoLia.EvlaLio.IntegracaoDTef.Thread;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.VO;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.PDVCoreClient.TO;
 using Devart.Data.PostgreSql;
-using EscPos.Impressora.EventArgs;
-using EscPos.Impressora.Exception;
 using System;
 using System.Data;
 using System.Data.Common;

@@ -1,23 +1,6 @@
-using EvnoLia.EvlaLio.DriverBalanca;
-using EvnoLia.EvlaLio.DriverIDFe;
 using EvnoLia.EvlaLio.FrenteCaixa.Properties;
-using EvnoLia.EvlaLio.InterfaceUtils;
-using EvnoLia.EvlaLio.IntegracaoCRMCyrefen;
-using EvnoLia.EvlaLio.IntegracaoCRMCyreFen.Enumeradores;
-using EvnoLia.EvlaLio.IntegracaoDTef;
-using EvnoLia.EvlaLio.IntegracaoDTef.Enum;
-using EvnoLia.EvlaLio.IntegracaoScope;
-using EvnoLia.EvlaLio.IntegracaoScope.Enum;
-using EvnoLia.EvlaLio.IntegracaoScope.ExceptionHandler;
-using EvnoLia.EvlaLio.IntegracaoSiTef;
-using EvnoLia.EvlaLio.IntegracaoSiTef.Constantes;
-using EvnoLia.EvlaLio.IntegracaoSiTef.Enum;
-using EvnoLia.EvlaLio.IntegracaoSiTef.Vo;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.PrintLayout2;
-using EvnoLia.EvlaLio.PrintLayout2.Enumeradores;
-using EvnoLia.EvlaLio.SincronizadorUtil;
 using Devart.Data.PostgreSql;
 using NLog;
 using System;
@@ -35,30 +18,30 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private bool SelecionarVeiculo(bool selecaoObrigatorio)
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.VerificaUsuarioLogado(true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return false;
             }
-            global::Sessao.SolicitouSelecaoVeiculo = true;
+            Sessao.SolicitouSelecaoVeiculo = true;
 
             using (FormVeiculoCliente frm = new FormVeiculoCliente())
             {
-                frm.IdCliente = global::Sessao.IdCliente;
+                frm.IdCliente = Sessao.IdCliente;
                 frm.SelecaoObrigatoria = selecaoObrigatorio;
                 frm.PermiteSelecionar = true;
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
-                    global::Sessao.IdVeiculoCliente = frm.IdVeiculoCliente;
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                    Sessao.IdVeiculoCliente = frm.IdVeiculoCliente;
                 }
                 else
                 {
-                    ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
-                    global::Sessao.IdVeiculoCliente = string.Empty;
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                    Sessao.IdVeiculoCliente = string.Empty;
                 }
-                if (selecaoObrigatorio && global::Sessao.IdVeiculoCliente.Equals(string.Empty))
+                if (selecaoObrigatorio && Sessao.IdVeiculoCliente.Equals(string.Empty))
                 {
                     return false;
                 }
@@ -69,32 +52,32 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private bool SelecionarMotorista(bool selecaoObrigatoria, bool exigeSenha, bool exigeToken)
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.VerificaUsuarioLogado(true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return false;
             }
-            global::Sessao.SolicitouSelecaoMotorista = true;
+            Sessao.SolicitouSelecaoMotorista = true;
 
             using (FormMotoristaCliente frm = new FormMotoristaCliente())
             {
-                frm.IdCliente = global::Sessao.IdCliente;
+                frm.IdCliente = Sessao.IdCliente;
                 frm.SelecaoObrigatoria = selecaoObrigatoria;
                 frm.SenhaObrigatoria = exigeSenha;
                 frm.TokenObrigatorio = exigeToken;
                 frm.PermiteSelecionar = true;
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
-                    global::Sessao.IdMotoristaCliente = frm.IdMotoristaCliente;
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                    Sessao.IdMotoristaCliente = frm.IdMotoristaCliente;
                 }
                 else
                 {
-                    ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
-                    global::Sessao.IdMotoristaCliente = string.Empty;
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                    Sessao.IdMotoristaCliente = string.Empty;
                 }
-                if (selecaoObrigatoria && global::Sessao.IdMotoristaCliente.Equals(string.Empty))
+                if (selecaoObrigatoria && Sessao.IdMotoristaCliente.Equals(string.Empty))
                 {
                     return false;
                 }
@@ -102,7 +85,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
         }
 
-        private bool InsereAtualizaEmitenteCheque(FormDadosEmitenteChequeVO emitenteChequeVo)
+        private bool InsereAtualizaEmitenteCheque(FormDadosClienteVO emitenteChequeVo)
         {
             logger.Trace(string.Empty);
             dsEmitenteChequeTableAdapters.EMITENTE_CHEQUETableAdapter emitenteChequeTa = new dsEmitenteChequeTableAdapters.EMITENTE_CHEQUETableAdapter();
@@ -129,7 +112,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         emitenteChequeRow = emitenteChequeDt.NewEMITENTE_CHEQUERow();
                         emitenteChequeRow.id_emitente_cheque = emitenteChequeVo.IdEmitenteCheque;
                         emitenteChequeRow.data_cadastro = emitenteChequeVo.DataCadastro;
-                        emitenteChequeRow.id_usuario_inclusao = global::Sessao.IdUsuarioMaster.Equals(string.Empty) ? global::Sessao.IdUsuarioLogado : global::Sessao.IdUsuarioMaster;
+                        emitenteChequeRow.id_usuario_inclusao = Sessao.IdUsuarioMaster.Equals(string.Empty) ? Sessao.IdUsuarioLogado : Sessao.IdUsuarioMaster;
                         emitenteChequeRow.agencia_cheque = string.Empty;
                         emitenteChequeRow.conta_corrente_cheque = string.Empty;
                     }
@@ -179,7 +162,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     emitenteChequeRow.situacao = emitenteChequeVo.Situacao;
                     emitenteChequeRow.versao_registro = Sequence.ObtemProximoIdVersao();
                     emitenteChequeRow.sincronizacao = "N";
-                    emitenteChequeRow.data_alteracao = global::Sessao.ObtemDataHoraServidor();
+                    emitenteChequeRow.data_alteracao = Sessao.ObtemDataHoraServidor();
                     emitenteChequeRow.registro_excluido = "N";
 
                     if (emitenteChequeDt.Count == 0)
@@ -196,7 +179,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     transacao.Rollback();
                     logger.Debug(ex.ToString());
-                    global::Sessao.ExibeMensagemErro(ex.ToString());
+                    Sessao.ExibeMensagemErro(ex.ToString());
                     return false;
                 }
             }
@@ -209,20 +192,20 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void doOcorrencias()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.VerificaUsuarioLogado(true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return;
             }
-            if (!global::Sessao.ValidaAcessoUsuario(Convert.ToInt32(global::Sessao.Menu.REGISTRO_OCORRENCIAS_TERMINAL), true, true))
+            if (!Sessao.ValidaAcessoUsuario(Convert.ToInt32(Sessao.Menu.REGISTRO_OCORRENCIAS_TERMINAL), true, true))
             {
                 return;
             }
             using (FormRegistroOcorrenciaTerminal frm = new FormRegistroOcorrenciaTerminal())
             {
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 frm.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
 
@@ -230,7 +213,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(string.Empty);
             VoRecebimento voRecebimento = new VoRecebimento();
-            if (!global::Sessao.SelecionaTEF(false, true, voRecebimento))
+            if (!Sessao.SelecionaTEF(false, true, voRecebimento))
             {
                 return;
             }
@@ -238,35 +221,35 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 doFuncoesAdministrativasTEF(voRecebimento.TefSelecionado);
             }
-            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Scope)
+            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope)
             {
                 doFuncoesAdministrativasSCOPE(voRecebimento);
             }
-            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.DTef)
+            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef)
             {
                 doFuncoesAdministrativasDTef(voRecebimento);
             }
-            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.SiTef)
+            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
             {
                 doFuncoesAdministrativasSITEF(voRecebimento);
             }
-            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.CRMCyreFen)
+            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.CRMCyrefen)
             {
                 doFuncoesAdministrativasCRMCyrefen(voRecebimento);
             }
-            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.AME)
+            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.AME)
             {
-                global::Sessao.ExibeMensagemAviso("Funções administrativas da AME Digital devem ser feitas no sistema da mesma.");
+                Sessao.ExibeMensagemAviso("Funções administrativas da AME Digital devem ser feitas no sistema da mesma.");
             }
-            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.MercadoPago)
+            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.MercadoPago)
             {
                 doFuncoesAdministrativasMercadoPago(voRecebimento);
             }
-            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Shipay)
+            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Shipay)
             {
                 doFuncoesAdministrativasShipay(voRecebimento);
             }
-            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Ipiranga)
+            else if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.AbasteceAi)
             {
                 doFuncoesAdministrativasIpiranga();
             }
@@ -281,9 +264,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
             string serieEcf;
-            if (!global::Sessao.VerificaRetornoEcf(global::Sessao.InterfaceDFe.ObtemNumeroSerieECF(out serieEcf)))
+            if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.ObtemNumeroSerieECF(out serieEcf)))
             {
-                global::Sessao.EcfInoperante = true;
+                Sessao.EcfInoperante = true;
                 AtualizaStatusObjetos();
                 return;
             }
@@ -293,56 +276,56 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
 
             string mensagemErro;
-            if (!global::Sessao.VerificaECFCadastrada(serieEcf, out mensagemErro))
+            if (!Sessao.VerificaECFCadastrada(serieEcf, out mensagemErro))
             {
-                global::Sessao.ExibeMensagemErro(mensagemErro);
-                global::Sessao.EcfInoperante = true;
+                Sessao.ExibeMensagemErro(mensagemErro);
+                Sessao.EcfInoperante = true;
                 AtualizaStatusObjetos();
                 return;
             }
 
-            global::Sessao.NumeroSerieEcf = serieEcf;
+            Sessao.NumeroSerieEcf = serieEcf;
 
             bool profissionalHabilitado;
-            if (!global::Sessao.VerificaArquivoAuxiliarPAFNFCe(serieEcf, DateTime.MinValue, out profissionalHabilitado))
+            if (!Sessao.VerificaArquivoAuxiliarPAFNFCe(serieEcf, DateTime.MinValue, out profissionalHabilitado))
             {
-                global::Sessao.EcfInoperante = true;
+                Sessao.EcfInoperante = true;
                 AtualizaStatusObjetos();
                 return;
             }
 
             try
             {
-                global::Sessao.ExibeMensagemInformacao("Aguarde enquanto o sistema obtem dados do ECF...", false, -1);
+                Sessao.ExibeMensagemInformacao("Aguarde enquanto o sistema obtem dados do ECF...", false, -1);
                 DateTime dataHora;
-                if (!global::Sessao.VerificaRetornoEcf(global::Sessao.InterfaceDFe.ObtemDataHora(out dataHora)))
+                if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.ObtemDataHora(out dataHora)))
                 {
                     return;
                 }
                 DateTime dataMovimento;
-                if (!global::Sessao.VerificaRetornoEcf(global::Sessao.InterfaceDFe.ObtemDataMovimento(out dataMovimento)))
+                if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.ObtemDataMovimento(out dataMovimento)))
                 {
                     logger.Error("Não foi possível obter a data do movimento atual do ECF.");
                     return;
                 }
                 if (dataMovimento != DateTime.MinValue && dataMovimento.Date != dataHora.Date)
                 {
-                    global::Sessao.ExibeMensagemErro("Não é permitido realizar vendas com data do movimento diferente da data atual.");
+                    Sessao.ExibeMensagemErro("Não é permitido realizar vendas com data do movimento diferente da data atual.");
                     return;
                 }
             }
             finally
             {
-                global::Sessao.LimpaMensagemRodape();
+                Sessao.LimpaMensagemRodape();
             }
 
-            global::Sessao.InicializaDadosVenda();
+            Sessao.InicializaDadosVenda();
 
             RecuperaVendaAberta(false);
 
-            doOrdenaAbastecimentos(global::Sessao.FiltroSelecionado);
+            doOrdenaAbastecimentos(Sessao.FiltroSelecionado);
 
-            if (global::Sessao.PainelPdv == PainelPDV.ListaPendencias)
+            if (Sessao.PainelPdv == PainelPdv.ListaPendencias)
             {
                 ExibeTelaVenda();
             }
@@ -355,18 +338,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 return;
             }
-            if (!global::Sessao.ValidaAcessoUsuario(Convert.ToInt32(global::Sessao.Menu.REGISTRO_VENDA_MANUAL), true, true))
+            if (!Sessao.ValidaAcessoUsuario(Convert.ToInt32(Sessao.Menu.REGISTRO_VENDA_MANUAL), true, true))
             {
                 return;
             }
 
             bool fechaVendasNoDiaSistemaLogout;
-            if (global::Sessao.VerificaDataMovimentoRetroativa(global::Sessao.ObtemDataHoraServidor(), true, out fechaVendasNoDiaSistemaLogout))
+            if (Sessao.VerificaDataMovimentoRetroativa(Sessao.ObtemDataHoraServidor(), true, out fechaVendasNoDiaSistemaLogout))
             {
                 if (fechaVendasNoDiaSistemaLogout)
                 {
                     bool fechouMovimentoManual = false;
-                    global::Sessao.DoFecharMovimentoAtualAbrirNovoMovimento(converteRegistradoresMovimentoNumerario,
+                    Sessao.DoFecharMovimentoAtualAbrirNovoMovimento(converteRegistradoresMovimentoNumerario,
                                                                             RegistrarMovimentoNumerario,
                                                                             ValidaVendasAguardandoReconhecimento,
                                                                             doFecharMovimento,
@@ -388,12 +371,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 frm.EmitirNotaFiscal = doNFeCupom;
                 frm.CalcularDescontosAcrescimosRecebimento = doCalcularDescontosAcrescimosRecebimento;
                 frm.TrataSelecaoPercentualVenda = TrataSelecaoPercentualVenda;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 frm.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
 
-            global::Sessao.InicializaDadosVenda();
+            Sessao.InicializaDadosVenda();
         }
 
         private void doAlterarSenha()
@@ -401,22 +384,22 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             logger.Trace(string.Empty);
             try
             {
-                if (!global::Sessao.VerificaUsuarioLogado(true))
+                if (!Sessao.VerificaUsuarioLogado(true))
                 {
                     return;
                 }
-                if (!global::Sessao.ValidaAcessoUsuario(Convert.ToInt32(global::Sessao.Menu.ALTERAR_SENHA), true, true))
+                if (!Sessao.ValidaAcessoUsuario(Convert.ToInt32(Sessao.Menu.ALTERAR_SENHA), true, true))
                 {
                     return;
                 }
-                if (global::Sessao.ValidaAcessoUsuario(Convert.ToInt32(global::Sessao.Menu.DEFINE_USUARIO_ADMINISTRADOR), true, true))
+                if (Sessao.ValidaAcessoUsuario(Convert.ToInt32(Sessao.Menu.DEFINE_USUARIO_ADMINISTRADOR), true, true))
                 {
                     using (FormAlterarSenhaUsuario form = new FormAlterarSenhaUsuario())
                     {
                         form.Owner = this;
-                        ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                        ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                         form.ShowDialog();
-                        ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                        ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                     }
                 }
                 else
@@ -424,13 +407,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     using (FormDadosAlteracaoSenha form = new FormDadosAlteracaoSenha())
                     {
                         form.Owner = this;
-                        ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                        ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                         if (form.ShowDialog() == DialogResult.OK)
                         {
-                            ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
-                            if (!global::Sessao.ValidaSenhaUsuario(global::Sessao.IdUsuarioLogado, form.SenhaAtual))
+                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                            if (!Sessao.ValidaSenhaUsuario(Sessao.IdUsuarioLogado, form.SenhaAtual))
                             {
-                                global::Sessao.ExibeMensagemErro("Senha inválida.", true);
+                                Sessao.ExibeMensagemErro("Senha inválida.", true);
                                 return;
                             }
                             try
@@ -438,52 +421,52 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 dsUsuario.USUARIODataTable usuarioDt;
                                 using (dsUsuarioTableAdapters.USUARIOTableAdapter usuarioTa = new dsUsuarioTableAdapters.USUARIOTableAdapter())
                                 {
-                                    usuarioDt = usuarioTa.ObtemDadosUsuario(global::Sessao.IdUsuarioLogado);
+                                    usuarioDt = usuarioTa.ObtemDadosUsuario(Sessao.IdUsuarioLogado);
                                     if (usuarioDt.Count == 0)
                                     {
-                                        global::Sessao.ExibeMensagemErro("Usuário não encontrado.", true);
+                                        Sessao.ExibeMensagemErro("Usuário não encontrado.", true);
                                         return;
                                     }
-                                    usuarioDt[0].senha = global::Sessao.GeraHashSenha(form.NovaSenha, usuarioDt[0].id_usuario, false);
+                                    usuarioDt[0].senha = Sessao.GeraHashSenha(form.NovaSenha, usuarioDt[0].id_usuario, false);
                                     usuarioDt[0].sincronizacao = "N";
                                     usuarioDt[0].versao_registro = Sequence.ObtemProximoIdVersao();
                                     usuarioTa.Update(usuarioDt);
                                 }
-                                global::Sessao.ExibeMensagemInformacao("Senha alterada com sucesso!", true);
+                                Sessao.ExibeMensagemInformacao("Senha alterada com sucesso!", true);
                             }
                             catch (Exception ex)
                             {
                                 logger.Debug(ex.ToString());
-                                global::Sessao.ExibeMensagemErro("Erro ao alterar a senha do usuário. " + ex.Message, true);
+                                Sessao.ExibeMensagemErro("Erro ao alterar a senha do usuário. " + ex.Message, true);
                                 return;
                             }
                         }
                         else
                         {
-                            ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                         }
                     }
                 }
             }
             finally
             {
-                global::Sessao.LimpaIdUsuarioMaster();
+                Sessao.LimpaIdUsuarioMaster();
             }
         }
 
         private void doRelatorios()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.VerificaUsuarioLogado(true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return;
             }
             using (FormMenuRelatorios frm = new FormMenuRelatorios(new delReconciliaAbastecimento(reconciliaAbastecimentos)))
             {
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 frm.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
 
@@ -507,28 +490,28 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                  new delTipoRecebimentoPermiteChequeTroco(tipoRecebimentoPermiteChequeTroco)))
             {
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 frm.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
 
         private void doMenuFiscal()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.UsuarioLogado)
+            if (!Sessao.UsuarioLogado)
             {
-                global::Sessao.ExibeMensagemAviso("É necessário efetuar o Login com qualquer usuário para que seja possível acessar o menu fiscal.");
+                Sessao.ExibeMensagemAviso("É necessário efetuar o Login com qualquer usuário para que seja possível acessar o menu fiscal.");
                 return;
             }
 
-            if (!global::Sessao.EcfInoperante)
+            if (!Sessao.EcfInoperante)
             {
                 bool cupomAberto = true;
-                global::Sessao.InterfaceDFe.VerificaCupomAberto(out cupomAberto);
+                Sessao.InterfaceDFe.VerificaCupomAberto(out cupomAberto);
                 if (cupomAberto)
                 {
-                    global::Sessao.ExibeMensagemErro("Não é possível abrir o Menu Fiscal pois existe uma impressão de documento em andamento.", true);
+                    Sessao.ExibeMensagemErro("Não é possível abrir o Menu Fiscal pois existe uma impressão de documento em andamento.", true);
                     return;
                 }
             }
@@ -547,48 +530,48 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void doConsultarAfericoes()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.ValidaAcessoUsuario(Convert.ToInt32(global::Sessao.Menu.CONSULTA_AFERICAO_MOVIMENTO), true, true))
+            if (!Sessao.ValidaAcessoUsuario(Convert.ToInt32(Sessao.Menu.CONSULTA_AFERICAO_MOVIMENTO), true, true))
             {
                 return;
             }
             using (FormConsultaAfericaoMovimento frm = new FormConsultaAfericaoMovimento())
             {
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 frm.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
 
         private void doBicos()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.VerificaUsuarioLogado(true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return;
             }
             using (FormBicos frm = new FormBicos())
             {
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 frm.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
 
         private void doMonitoramentoPista()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.VerificaUsuarioLogado(true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return;
             }
             using (FormMenuMonitorarPista frm = new FormMenuMonitorarPista())
             {
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 frm.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
 
@@ -605,15 +588,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void doConsultarResumoVenda()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.VerificaUsuarioLogado(true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return;
             }
-            if (!global::Sessao.ValidaAcessoUsuario(Convert.ToInt32(global::Sessao.Menu.CONSULTA_VENDAS), true, true))
+            if (!Sessao.ValidaAcessoUsuario(Convert.ToInt32(Sessao.Menu.CONSULTA_VENDAS), true, true))
             {
                 return;
             }
-            if (!global::Sessao.IdentificaMovimentoAberto(true))
+            if (!Sessao.IdentificaMovimentoAberto(true))
             {
                 return;
             }
@@ -623,29 +606,29 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             {
                 frm.Owner = this;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 frm.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
 
         private void doAbrirGaveta()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.Terminal.gaveta_instalada.Equals("S"))
+            if (!Sessao.Terminal.gaveta_instalada.Equals("S"))
             {
-                global::Sessao.ExibeMensagemAviso("A gaveta de dinheiro não está instalada.");
+                Sessao.ExibeMensagemAviso("A gaveta de dinheiro não está instalada.");
                 return;
             }
-            if (!global::Sessao.VerificaUsuarioLogado(true))
-            {
-                return;
-            }
-            if (!global::Sessao.ValidaAcessoUsuario(Convert.ToInt32(global::Sessao.Menu.ABERTURA_GAVETA), true, true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return;
             }
-            if (!global::Sessao.VerificaEcfConectada(true))
+            if (!Sessao.ValidaAcessoUsuario(Convert.ToInt32(Sessao.Menu.ABERTURA_GAVETA), true, true))
+            {
+                return;
+            }
+            if (!Sessao.VerificaEcfConectada(true))
             {
                 return;
             }
@@ -654,30 +637,30 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            if (global::Sessao.Parametros<string>("exige_login_abertura_gaveta").Equals("S"))
+            if (Sessao.Parametros<string>("exige_login_abertura_gaveta").Equals("S"))
             {
                 using (FormSenhaUsuario form = new FormSenhaUsuario())
                 {
                     form.Owner = this;
-                    ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
-                        if (!global::Sessao.ValidaSenhaUsuario(global::Sessao.IdUsuarioLogado, form.Senha))
+                        ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                        if (!Sessao.ValidaSenhaUsuario(Sessao.IdUsuarioLogado, form.Senha))
                         {
-                            global::Sessao.ExibeMensagemErro("Usuário ou senha inválido.", true);
+                            Sessao.ExibeMensagemErro("Usuário ou senha inválido.", true);
                             return;
                         }
                     }
                     else
                     {
-                        ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                        ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                         return;
                     }
                 }
             }
 
-            global::Sessao.VerificaRetornoEcf(global::Sessao.InterfaceDFe.AbreGaveta(global::Sessao.Terminal.tipo_impressao));
+            Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.AbreGaveta(Sessao.Terminal.tipo_impressao));
         }
 
         private void doSairSistema()
@@ -698,11 +681,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void doPesquisarClientes()
         {
             logger.Trace(string.Empty);
-            if (!global::Sessao.VerificaUsuarioLogado(true))
+            if (!Sessao.VerificaUsuarioLogado(true))
             {
                 return;
             }
-            if (!global::Sessao.ValidaAcessoUsuario(Convert.ToInt32(global::Sessao.Menu.PESQUISA_CLIENTES), true, true))
+            if (!Sessao.ValidaAcessoUsuario(Convert.ToInt32(Sessao.Menu.PESQUISA_CLIENTES), true, true))
             {
                 return;
             }
@@ -711,9 +694,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 form.Owner = this;
                 form.PermiteSelecionar = false;
                 form.PermiteFrota = false;
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa($"{(global::Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa($"{(Sessao.Parametros<string>("nome_empresa"))}\nmenu fiscal inacessível nesta tela");
                 form.ShowDialog();
-                ((FrmFrenteCaixa)global::Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
     }

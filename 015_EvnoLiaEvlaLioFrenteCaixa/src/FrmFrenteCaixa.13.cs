@@ -6,8 +6,6 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.Aplicacao.ClasseVO;
-using EvnoLia.EvlaLio.Aplicacao;
 using Devart.Data.PostgreSql;
 using NLog;
 using Mapeamento = EvnoLia.EvlaLio.Persistencia.Mapeamento;

@@ -25,13 +25,10 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
 
-using static EvnoLia.AdaptiveFWUtil.FuncoesUtilitariasAdapter;
 
 using Newtonsoft.Json;
 using dsVenda = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVenda;
 using dsItem = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItem;
-using dsFormasPagamento = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormasPagamento;
-using dsFormaTransacao = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaTransacao;
 using Devart.Data.PostgreSql;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
@@ -83,7 +80,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     // The && binds tighter than ||, so the contingency checks apply only to
                     // NaoFoiPossivelFinalizarVenda, not to the two finalized states.
-                    if (((_dtVenda[0].situacao == (int)SituacoesVenda.Finalizada) || (_dtVenda[0].situacao == (int)SituacoesVenda.FinalizadaContingencia))
+                    if (((_dtVenda[0].situacao == (int)SituacaoVenda.FINALIZADA) || (_dtVenda[0].situacao == (int)SituacoesVenda.FinalizadaContingencia))
                         || (_dtVenda[0].situacao == (int)SituacoesVenda.NaoFoiPossivelFinalizarVenda) && _dtVenda[0].contingencia_offline.Equals(Sessao.NAO) && _dtVenda[0].Isid_contingencia_dfeNull())
                     {
                         _numeroCupom = _dtVenda[0].numero_cupom;

@@ -1,20 +1,12 @@
-using EvnoLia.PelvaLio.DotNet;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.FrenteCaixa.Properties;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.PDVCoreClient.Client.Ticketlog;
-using EvnoLia.PDVCoreClient.Client;
-using EvnoLia.PDVCoreClient.Impl;
-using EvnoLia.PDVCoreClient.Infra;
 using EvnoLia.PDVCoreClient.Model;
 using Devart.Data.PostgreSql;
-using DriverIDFe;
-using IntegracaoFidelityClub;
 using Microsoft.CSharp.RuntimeBinder;
 using Newtonsoft.Json;
 using NLog;
-using RestSharp;
 using System;
 using System.Data;
 using System.Data.Common;
@@ -74,7 +66,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                            Sessao.NumeroSerieEcf);
                     // A receipt open on the device but with no sale row, or a sale already
                     // finalized, does not block logout.
-                    if (dtVenda.Count != 0 && dtVenda[0].situacao != (int)VendaSituacao.Finalizada)
+                    if (dtVenda.Count != 0 && dtVenda[0].situacao != (int)SituacaoVenda.FINALIZADA)
                     {
                         if (MessageBox.Show(this, "Existe venda em aberto, deseja cancelar essa venda?", "Aviso",
                                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
@@ -98,7 +90,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(String.Empty);
 
-            FormCadastroClienteVO clienteRecolhaAutonoma = new FormCadastroClienteVO
+            FormDadosClienteVO clienteRecolhaAutonoma = new FormDadosClienteVO
             {
                 CnpjCpf = dadosemissao.Cnpj,
                 Nome = dadosemissao.RazaoSocial,

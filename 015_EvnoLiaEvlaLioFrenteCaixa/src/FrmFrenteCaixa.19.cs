@@ -9,22 +9,11 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Schema;
 
-using EvnoLia.EvlaLio.Recursos;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.PDVClient;
-using EvnoLia.EvlaLio.PDVClient.PDVService;
-using EvnoLia.EvlaLio.FrenteCaixa.AbasteceAi;
 using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;
 
-using EvnoLia.Integracao.FidelityClub;
-using EvnoLia.Integracao.FidelityClub.VO;
-using EvnoLia.Integracao.PIXApi;
-using EvnoLia.Integracao.PIXApi.Api;
 
-using EvnoLia.Componentes.EvlaLio;
-using EvnoLia.Integracao.SiTef.Fiscal.dados;
-using static EvnoLia.EvlaLio.PDVClient.PDVService.BicoServiceClient;
 using System.Runtime;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
@@ -143,7 +132,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             if (tbCliente.Count == 0)
             {
                 //montar os dados do cliente se ele não existir
-                FormCadastroClienteVO voCliente = new FormCadastroClienteVO
+                FormDadosClienteVO voCliente = new FormDadosClienteVO
                 {
                     CnpjCpf = dadosemissao.cnpj,
                     Nome = dadosemissao.razaoSocial,

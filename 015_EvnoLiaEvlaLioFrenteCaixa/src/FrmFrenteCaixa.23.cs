@@ -5,27 +5,11 @@ using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia;
 
-using EvnoLia.EvlaLio.Util.Enums;
-using EvnoLia.EvlaLio.FrenteCaixa.Util;
-using EvnoLia.EvlaLio.Util.Json;
-using EvnoLia.EvlaLio.Util;
-using RemObjects.DataAbstract;
-using EvnoLia.EvlaLio.Persistencia.MapeamentoTableAdapters;
-using EvnoLia.EvlaLio.CondicionalEndPoint;
-using EvnoLia.EvlaLio.ImpostoInteligenteEndPoint.Enums;
-using EvnoLia.PDVCoreClient.Model.Consulta;
-using EvnoLia.EvlaLio.Util.FormasPagamentoVoucher;
 using Newtonsoft.Json;
-using Google.Authenticator;
 using System.Threading.Tasks;
-using EvnoLia.ImpostoInteligente.Cupom;
-using EvnoLia.PDVCoreClient.Model.VoucherImp;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
-using FinalizaResponse = EvnoLia.PDVCoreClient.Model.FinalizaResponse;
-using RestSharp.Authenticators;
 using System.Net.Http;
-using EvnoLia.PDVCoreClient.Enums.VoucherImp;
 using MessagingToolkit.QRCode.Codec;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

@@ -4,19 +4,13 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Collections;
 using System.Drawing.Imaging;
-using EvnoLia.EvlaLio.FrenteCaixa.PDV;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PDVCoreClient.Model;
 using MessagingToolkit.QRCode.Codec;
 using EvnoLia.EvlaLio.FrenteCaixa;
 using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;
-using EvnoLia.EvlaLio.FrenteCaixa.CobrancaMassiva;
-using EvnoLia.EvlaLio.FrenteCaixa.DataHora;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using IDFe = InterfaceUtils.DFe;
-using MisturaPagContingencia = EvnoLia.EvlaLio.FrenteCaixa.ContingenciaMisturaPag;
-using EvnoLia.EvlaLio.FrenteCaixa.BoVouppers;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -1,13 +1,7 @@
 #region Using Directives
 
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.Interfaces;
-using EvnoLia.EvlaLio.Persistencia.Dominio;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Negocio;
-using EvnoLia.EvlaLio.Properties;
-using EvnoLia.EvlaLio.Utils;
-using EvnoLia.EmbeddedIntegrations.Common;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
 using Newtonsoft.Json;
@@ -359,7 +353,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // Only the presence of each key is checked, not its value.
                         if (!(configuracao.Contains("URL_LOGIN=") && configuracao.Contains("URL_SV=") && configuracao.Contains("ACCESS_KEY=") && configuracao.Contains("SECRET_KEY=") && configuracao.Contains("CLIENT_ID=") && configuracao.Contains("CARTEIRA=")))
                         {
-                            throw new EvlaLioException("Configuração do Shipay inválida. É necessário configurar URL_LOGIN=https://auth.pagamentos.example;URL_SV=https://api.pagamentos.example;ACCESS_KEY=0a0a0a0a0a0a;SECRET_KEY=0a0a0a0a0a0a;CLIENT_ID=0a0a0a0a0a0a;CARTEIRA=nome;");
+                            throw new AdaptivePOSException("Configuração do Shipay inválida. É necessário configurar URL_LOGIN=https://auth.pagamentos.example;URL_SV=https://api.pagamentos.example;ACCESS_KEY=0a0a0a0a0a0a;SECRET_KEY=0a0a0a0a0a0a;CLIENT_ID=0a0a0a0a0a0a;CARTEIRA=nome;");
                         }
                         IDictionary<string, string> config = new Dictionary<string, string>();
 
@@ -514,7 +508,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new EvlaLioException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();
@@ -575,7 +569,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new EvlaLioException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();
@@ -629,7 +623,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new EvlaLioException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();
@@ -684,7 +678,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new EvlaLioException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();
@@ -742,7 +736,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new EvlaLioException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();

@@ -1,13 +1,9 @@
-using EvnoLia.PelvaLio.Segurança;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.Adm;
 using EvnoLia.EvlaLio.DFe;
-using EvnoLia.EvlaLio.Model;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
-using Google.Authenticator;
 using MessagingToolkit.QRCode.Codec;
 using Newtonsoft.Json;
 using System;
@@ -21,10 +17,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using SelreRel.PDVMobilityCore.Process.CashierOther;
-using SelreRel.PDVMobilityCore.Model;
 using Devart.Data.PostgreSql;
-using EvnoLia.PDVMobility.Enums;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -293,7 +286,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // sold, is totalized, or is closed on the ECF but neither marked
                             // offline nor linked to a contingency, which means not yet authorized.
                             // Any of these makes this sale wait.
-                            if (y[0].situacao == (int)StatusVenda.EmVenda || y[0].situacao == (int)StatusVenda.Totalizada || (y[0].situacao == (int)StatusVenda.FechadaECF && y[0].contingencia_offline.Equals("N") && y[0].Isid_contingencia_dfeNull()))
+                            if (y[0].situacao == (int)SituacaoVenda.ABERTA || y[0].situacao == (int)SituacaoVenda.TOTALIZADA || (y[0].situacao == (int)SituacaoVenda.FINALIZADA && y[0].contingencia_offline.Equals("N") && y[0].Isid_contingencia_dfeNull()))
                             {
                                 cupomAberto = true;
                             }
@@ -572,7 +565,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     vendaRow.total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                     vendaRow.cliente_rodape +
                     vendaRow.cnpj_cpf_rodape +
-                    (vendaRow.situacao == (int)StatusVenda.CanceladaECF ? "S" : "N") +
+                    (vendaRow.situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N") +
                     vendaRow.chave_acesso_nfce +
                     vendaRow.numero_protocolo_nfce +
                     vendaRow.contingencia_offline +
@@ -1126,7 +1119,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         vendaRow.total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                         vendaRow.cliente_rodape +
                         vendaRow.cnpj_cpf_rodape +
-                        (vendaRow.situacao == (int)StatusVenda.CanceladaECF ? "S" : "N") +
+                        (vendaRow.situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N") +
                         vendaRow.chave_acesso_nfce +
                         vendaRow.numero_protocolo_nfce +
                         vendaRow.contingencia_offline +

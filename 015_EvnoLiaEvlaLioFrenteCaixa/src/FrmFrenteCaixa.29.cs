@@ -1,91 +1,26 @@
-using EvnoLia.DordaRix.ControlePonto;
-using EvnoLia.DordaRix.Exceptions;
-using EvnoLia.DordaRix.Intf;
-using EvnoLia.DordaRix.RetaguardaComum;
-using EvnoLia.AdaptiveERPLicenseManager;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveLicense;
-using EvnoLia.AdaptiveLicense.Exceptions;
-using EvnoLia.EvlaLio.com.adaptive.SppWs.Soa.Entity;
-using EvnoLia.EvlaLio.Common.CFe_Equipamento_SAT;
-using EvnoLia.EvlaLio.Common.Exceptions;
-using EvnoLia.EvlaLio.Common.Funcao_Gaveta;
-using EvnoLia.EvlaLio.Common.Integracao_IntegraUpp;
 using EvnoLia.EvlaLio.DFe;
-using EvnoLia.EvlaLio.DFe.AdaptiveNFCE;
-using EvnoLia.EvlaLio.DFe.AdaptiveSAT;
-using EvnoLia.EvlaLio.DFe.Exceptions;
-using EvnoLia.EvlaLio.Driver.Impressora_IntelliPaf.Properties;
-using EvnoLia.EvlaLio.Extrator.Biometrics;
-using EvnoLia.EvlaLio.FrenteCaixa.Common.Funcao_TEF;
-using EvnoLia.EvlaLio.FrenteCaixa.Common.Funcao_Venda;
-using EvnoLia.EvlaLio.FrenteCaixa.Common.Impressao_Nota_TEF;
-using EvnoLia.EvlaLio.FrenteCaixa.Common.Integracao_CondicaoPagamento;
-using EvnoLia.EvlaLio.FrenteCaixa.Common.Integracao_RespostasRest;
-using EvnoLia.EvlaLio.FrenteCaixa.HostApp;
-using EvnoLia.EvlaLio.FrenteCaixa.IPI.Common.Funcao_IntegracaoPeriferico.Block;
 using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;
-using EvnoLia.EvlaLio.FrenteCaixa.ModuloWeb;
 using EvnoLia.EvlaLio.FrenteCaixa.Properties;
-using EvnoLia.EvlaLio.FrenteCaixa.Service.Integracao_Fidelidade_Inlog.ResponseEntities;
-using EvnoLia.EvlaLio.Integracao.DTef;
-using EvnoLia.EvlaLio.Integracao.DTef.Ativacao;
-using EvnoLia.EvlaLio.Integracao.DTef.Entity;
-using EvnoLia.EvlaLio.Integracao.DTef.Exceptions;
-using EvnoLia.EvlaLio.Integracao.Ipi;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAberturaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAliquotaIcmsTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCaixaNotaTvrTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCfeSat;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConfiguracaoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsContingenciaDfeTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCrmTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCrmVoTN;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEquipamentoSatTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFatorConversaoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFidelidadeTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsIntegracaoCRM;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMensagemPistaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsModeloDocumentoFiscalTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMotController;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNoSeriePosTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsReducaoZTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsReducaoZTVRTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTagDinamicaSpecial;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTPAGForma;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTraceLogTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaCfeTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaCupomTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTipoPagamentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVersaoTableAdapters;
-using EvnoLia.SincronizadorUtil.Comunicacao;
-using EvnoLia.SincronizadorUtil.Sync;
-using Arquitetura.Common.Com.Adaptive.SppWs.Soa.Entity;
 using Devart.Data.PostgreSql;
 using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using Newtonsoft.Json;
 using NLog;
-using PdfiumViewer;
-using PID.Sdk.Parser.Streaming;
-using RemObjects.DataAbstract;
-using RemObjects.DataAbstract.BusinessRules;
-using RemObjects.DataAbstract.Data;
 using RemObjects.SDK;
-using RemObjects.SDK.Client;
-using RestSharp;
-using Sppwks.Entity;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -104,7 +39,6 @@ using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using VO = EvnoLia.EvlaLio.Persistencia.VO;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -785,7 +719,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         {
                             processaVendaTEFNFe(venda.id_venda);
 
-                            global::Sessao.LimpaMensagemRodape();
+                            Sessao.LimpaMensagemRodape();
                         }
                         else //Processo NFC-e/NFC-e-Offline
                         {
@@ -794,7 +728,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // The test reads the session terminal's driver, not the sale's
                             // terminal. When the session uses AdaptivePAFNFCe, the plain
                             // AdaptiveNFCe driver is loaded for every queued sale.
-                            if (global::Sessao.Terminal.driver_ecf.Equals("AdaptivePAFNFCe"))
+                            if (Sessao.Terminal.driver_ecf.Equals("AdaptivePAFNFCe"))
                                 driverECF = "AdaptiveNFCe";
 
                             // The driver assembly is loaded by name, and its first type
@@ -830,7 +764,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 impressoraFiscal.ObtemUltimaMensagemErro(ref tipoErro, ref msgErro);
 
                                 if (msgErro.Equals(string.Empty) == false)
-                                    logger.Error("Não foi possível configurar o driver de " + (global::Sessao.IsCFeSAT ? "CF-e-SAT" : "NFC-e") + ". " + msgErro);
+                                    logger.Error("Não foi possível configurar o driver de " + (Sessao.IsCFeSAT ? "CF-e-SAT" : "NFC-e") + ". " + msgErro);
                             }
 
                             logger.Debug("tipo_venda=" + venda.tipo_venda);

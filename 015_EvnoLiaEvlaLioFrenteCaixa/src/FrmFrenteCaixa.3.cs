@@ -12,31 +12,7 @@ using System.Media;
 using System.Drawing.Imaging;
 
 using EvnoLia.DordaRix.Util;
-using EvnoLia.DordaRix.Util.About;
-using EvnoLia.AdaptiveFramework.Util;
-using EvnoLia.AdaptiveFramework.Util.DBUtil;
-using EvnoLia.AdaptiveFramework.Util.CriptografiaUtil;
-using EvnoLia.EvlaLio.EntityVision;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCentroCustoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsContaFinanceiraTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsProdutosTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendedor;
-using EvnoLia.EvlaLio.Drivers.BalancaDriver;
-using EvnoLia.EvlaLio.Drivers.BalancaDriver.VO;
-using EvnoLia.EvlaLio.InterfaceUtils;
-using EvnoLia.EvlaLio.FrenteCaixa.VO;
-using EvnoLia.EvlaLio.FrenteCaixa.Util;
-using EvnoLia.EvlaLio.FrenteCaixa.Util.Emails;
-using EvnoLia.EvlaLio.Util;
-using EvnoLia.EvlaLio.Util.Drivers;
-using EvnoLia.EvlaLio.Util.Drivers.RetornoVO;
-using EvnoLia.EvlaLio.Util.Drivers.Enums;
-using EvnoLia.EvlaLio.Util.Enums;
-using EvnoLia.EvlaLio.Util.Pdf;
-using EvnoLia.EvlaLio.Util.Internet.Enums;
-using EvnoLia.EvlaLio.Util.VO;
-using EvnoLia.FormDesigner;
 
 using NLog;
 
@@ -131,7 +107,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // The initial panel is shown first so the open-sale check below runs from a known
             // panel state.
-            if (Sessao.PainelPdv != PainelPdv.painelInicial)
+            if (Sessao.PainelPdv != PainelPdv.PainelInicial)
                 doMostrarPainelInicial();
 
             // Logout stops here when the open-sale check does not allow it, leaving the user
@@ -242,7 +218,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // Only the first row is shown when several issuers share the same document.
                     if (oEmitenteCheque.Count > 0)
                     {
-                        FormDadosEmitenteChequeVO voFormDadosEmitenteCheque = new FormDadosEmitenteChequeVO();
+                        FormDadosClienteVO voFormDadosEmitenteCheque = new FormDadosClienteVO();
 
                         voFormDadosEmitenteCheque.IdEmitenteCheque = oEmitenteCheque[0].id_emitente_cheque;
                         voFormDadosEmitenteCheque.Nome = oEmitenteCheque[0].nome;

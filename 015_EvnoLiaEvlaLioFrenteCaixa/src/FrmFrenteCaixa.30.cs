@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
-using Google.Authenticator;
 using Newtonsoft.Json;
 using Devart.Data.PostgreSql;
 using System.Data;
@@ -16,7 +15,7 @@ using NLog;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
-	public partial class FrmFrenteCaixa : I::Form
+	public partial class FrmFrenteCaixa : Form
 	{
         private void pararThreadVerificarEmitirVenda()
         {
@@ -231,7 +230,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // caught and the method returns null.
                 if (!TefSelecionado.configuracao.Contains("IP=") || !TefSelecionado.configuracao.Contains("CLIENT_ID=") || !TefSelecionado.configuracao.Contains("CLIENT_SECRET="))
                 {
-                    throw new EvlaLioException("Configuração do AME Digital inválida. É necessário configurar IP=http://ame.gateway.example:9012;CLIENT_ID=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;CLIENT_SECRET=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;");
+                    throw new AdaptivePOSException("Configuração do AME Digital inválida. É necessário configurar IP=http://ame.gateway.example:9012;CLIENT_ID=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;CLIENT_SECRET=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;");
                 }
                 IDictionary<string, string> configuracao = new Dictionary<string, string>();
                 foreach (string item in TefSelecionado.configuracao.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries))
@@ -302,7 +301,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 if (!TefSelecionado.configuracao.Contains("IP=") || !TefSelecionado.configuracao.Contains("CLIENT_ID=") || !TefSelecionado.configuracao.Contains("CLIENT_SECRET="))
                 {
-                    throw new EvlaLioException("Configuração do AME Digital inválida. É necessário configurar IP=http://ame.gateway.example:9012;CLIENT_ID=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;CLIENT_SECRET=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;");
+                    throw new AdaptivePOSException("Configuração do AME Digital inválida. É necessário configurar IP=http://ame.gateway.example:9012;CLIENT_ID=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;CLIENT_SECRET=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;");
                 }
                 IDictionary<string, string> configuracao = new Dictionary<string, string>();
                 foreach (string item in TefSelecionado.configuracao.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries))
@@ -368,7 +367,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 if (!TefSelecionado.configuracao.Contains("IP=") || !TefSelecionado.configuracao.Contains("CLIENT_ID=") || !TefSelecionado.configuracao.Contains("CLIENT_SECRET="))
                 {
-                    throw new EvlaLioException("Configuração do AME Digital inválida. É necessário configurar IP=http://ame.gateway.example:9012;CLIENT_ID=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;CLIENT_SECRET=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;");
+                    throw new AdaptivePOSException("Configuração do AME Digital inválida. É necessário configurar IP=http://ame.gateway.example:9012;CLIENT_ID=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;CLIENT_SECRET=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;");
                 }
                 IDictionary<string, string> configuracao = new Dictionary<string, string>();
                 foreach (string item in TefSelecionado.configuracao.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries))
@@ -436,7 +435,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 if (!TefSelecionado.configuracao.Contains("IP=") || !TefSelecionado.configuracao.Contains("CLIENT_ID=") || !TefSelecionado.configuracao.Contains("CLIENT_SECRET="))
                 {
-                    throw new EvlaLioException("Configuração do AME Digital inválida. É necessário configurar IP=http://ame.gateway.example:9012;CLIENT_ID=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;CLIENT_SECRET=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;");
+                    throw new AdaptivePOSException("Configuração do AME Digital inválida. É necessário configurar IP=http://ame.gateway.example:9012;CLIENT_ID=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;CLIENT_SECRET=0a0a0a0a-0a0a-0a0a-0a0a-0a0a0a0a0a0a;");
                 }
                 IDictionary<string, string> configuracao = new Dictionary<string, string>();
                 foreach (string item in TefSelecionado.configuracao.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries))

@@ -6,9 +6,8 @@ using NLog;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
-    public class FrmFrenteCaixa : Form
+    public partial class FrmFrenteCaixa : Form
     {
-        private static Logger logger;
 
         private bool ValidaVendaItem(ItemVendaVO voItemVenda, int numeroCupom)
         {
@@ -18,7 +17,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // fiscal-printer procedure is running.
             if (voItemVenda.Preco == decimal.Zero || voItemVenda.PrecoOriginal == decimal.Zero)
             {
-                global::Sessao.ExibeMensagemErro("Item [" + voItemVenda.Codigo + "-" + voItemVenda.Descricao + "] sem preço definido.", true);
+                Sessao.ExibeMensagemErro("Item [" + voItemVenda.Codigo + "-" + voItemVenda.Descricao + "] sem preço definido.", true);
                 LimpaDisplayVendaItem();
                 return false;
             }
@@ -33,7 +32,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // when tax-load printing is switched on.
             if (Sessao.Parametros<string>("habilitar_impressao_carga_tribu").Equals("S") && voItemVenda.CargaTributaria == decimal.MinusOne)
             {
-                global::Sessao.ExibeMensagemErro("Item sem carga tributária definida.", true);
+                Sessao.ExibeMensagemErro("Item sem carga tributária definida.", true);
                 LimpaDisplayVendaItem();
                 return false;
             }
@@ -43,20 +42,20 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // and tax checks.
             if (voItemVenda.TipoDescontoAcrescimo == TipoAcrescimoDesconto.Desconto && voItemVenda.PercentualAcrescimoDescontoReal > Sessao.Parametros<decimal>("desconto_maximo_item"))
             {
-                global::Sessao.ExibeMensagemErro("O percentual de desconto dado no item é maior que o percentual permitido.", true);
+                Sessao.ExibeMensagemErro("O percentual de desconto dado no item é maior que o percentual permitido.", true);
                 return false;
             }
 
             if (voItemVenda.TipoDescontoAcrescimo == TipoAcrescimoDesconto.Acrescimo && voItemVenda.PercentualAcrescimoDescontoReal > Sessao.Parametros<decimal>("acrescimo_maximo_item"))
             {
-                global::Sessao.ExibeMensagemErro("O percentual de acréscimo dado no item é maior que o percentual permitido.", true);
+                Sessao.ExibeMensagemErro("O percentual de acréscimo dado no item é maior que o percentual permitido.", true);
                 return false;
             }
 
             // The quantity limit is per item line, not for the whole sale.
             if (!Sessao.ProcedimentoPAFECFEmExecucao && voItemVenda.Quantidade > Sessao.Parametros<decimal>("quantidade_maxima_item"))
             {
-                global::Sessao.ExibeMensagemErro("Quantidade vendida é maior que quantidade máxima permitida.", true);
+                Sessao.ExibeMensagemErro("Quantidade vendida é maior que quantidade máxima permitida.", true);
                 return false;
             }
             if (!Sessao.ProcedimentoPAFECFEmExecucao)
@@ -129,7 +128,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // item that would exceed the maximum is refused.
                     if (dtQuantidadeItens[0].quantidade >= Sessao.Parametros<int>("numero_maximo_item_venda"))
                     {
-                        global::Sessao.ExibeMensagemErro("Não é permitido vender mais itens.", true);
+                        Sessao.ExibeMensagemErro("Não é permitido vender mais itens.", true);
                         return false;
                     }
 
@@ -143,7 +142,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // fuel items, whatever the fuel limit.
                             if (dtItensContingenciaVenda.Count > 0)
                             {
-                                global::Sessao.ExibeMensagemErro("Não é permitido vender mais combustíveis pois a venda é de um Abastecimento em Contingência.", true);
+                                Sessao.ExibeMensagemErro("Não é permitido vender mais combustíveis pois a venda é de um Abastecimento em Contingência.", true);
                                 return false;
                             }
                         }
@@ -166,7 +165,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // about to be added once the limit is reached.
                         if (dtQntCombustiveis[0].quantidade >= qntMaxCombustiveis)
                         {
-                            global::Sessao.ExibeMensagemErro("Não é permitido vender mais combustíveis.", true);
+                            Sessao.ExibeMensagemErro("Não é permitido vender mais combustíveis.", true);
                             return false;
                         }
 
@@ -193,13 +192,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // only the odometer differs, the plate message is the one shown.
                             if (placaNoCupom != Sessao.PlacaAbastecimento || Sessao.OdometroAbastecimento != infoAbast[0].odometro)
                             {
-                                global::Sessao.ExibeMensagemErro("Abastecimento não permitido pois já existe(m) abastecimento(s) baixado(s) com identificação de Placa [" + placaNoCupom + "] e Odômetro [" + infoAbast[0].odometro.ToString() + "] diferente. Só é possível baixar mais de um abastecimento identificado pela Placa e Odômetro na mesma venda, caso a Placa e o Odômetro dos abastecimentos sejam iguais.", true);
+                                Sessao.ExibeMensagemErro("Abastecimento não permitido pois já existe(m) abastecimento(s) baixado(s) com identificação de Placa [" + placaNoCupom + "] e Odômetro [" + infoAbast[0].odometro.ToString() + "] diferente. Só é possível baixar mais de um abastecimento identificado pela Placa e Odômetro na mesma venda, caso a Placa e o Odômetro dos abastecimentos sejam iguais.", true);
                                 return false;
                             }
 
                             if (cpfCondutorAbastecimento != Sessao.CnpjCliente || Sessao.OdometroAbastecimento != infoAbast[0].odometro)
                             {
-                                global::Sessao.ExibeMensagemErro("Abastecimento não permitido pois já existe(m) abastecimento(s) baixado(s) com identificação de CNPJ/CPF [" + cpfCondutorAbastecimento + "] e Odômetro [" + infoAbast[0].odometro.ToString() + "] diferente. Só é possível baixar mais de um abastecimento identificado pelo CNPJ/CPF e Odômetro na mesma venda, caso o CNPJ/CPF e o Odômetro dos abastecimentos sejam iguais.", true);
+                                Sessao.ExibeMensagemErro("Abastecimento não permitido pois já existe(m) abastecimento(s) baixado(s) com identificação de CNPJ/CPF [" + cpfCondutorAbastecimento + "] e Odômetro [" + infoAbast[0].odometro.ToString() + "] diferente. Só é possível baixar mais de um abastecimento identificado pelo CNPJ/CPF e Odômetro na mesma venda, caso o CNPJ/CPF e o Odômetro dos abastecimentos sejam iguais.", true);
                                 return false;
                             }
                         }

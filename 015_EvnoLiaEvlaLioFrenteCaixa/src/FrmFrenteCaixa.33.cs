@@ -1,28 +1,15 @@
-using EvnoLia.AdaptiveEscPos;
-using EvnoLia.PelvaLio.Gui;
-using EvnoLia.PelvaLio.Op;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.FrenteCaixa.Properties;
-using EvnoLia.EvlaLio.Gui;
-using EvnoLia.EvlaLio.InterfaceUtils;
-using EvnoLia.EvlaLio.IntegracaoCRMCyrefen;
-using EvnoLia.EvlaLio.IntegracaoCRMCyrefen.Entidades;
 using EvnoLia.IntegracaoDTef;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
 using EvnoLia.IntegracaoScope;
 using EvnoLia.IntegracaoSiTef;
-using EvnoLia.EvlaLio.Lib.BI;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.DbProxies;
-using EvnoLia.AdaptiveSpooler;
-using EvnoLia.AdaptiveSpooler.Gui;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
 using Newtonsoft.Json;
 using NLog;
-using RemObjects.DataAbstract;
-using RemObjects.SDK.Types.Xml.Wsdl;
 using System;
 using System.Data;
 using System.Linq;
@@ -330,7 +317,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 								}
 							}
 
-							if (Sessao.Terminal.tef_ativado.Equals("S") && recebimento.SelecionouTef && recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.TefDiscado)
+							if (Sessao.Terminal.tef_ativado.Equals("S") && recebimento.SelecionouTef && recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.InterfacePadrao)
 							{
 								if (idTipoRecebimento == Constantes.TipoRecebimento.Tef || idTipoRecebimento == Constantes.TipoRecebimento.TefDebito ||
 									(recebimento.SelecionouTef && recebimento.TefSelecionado.permite_consultar_cheque.Equals("S") &&
@@ -403,7 +390,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 								}
 							}
 
-							if (Sessao.Terminal.tef_ativado.Equals("S") && recebimento.SelecionouTef && recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Scopo)
+							if (Sessao.Terminal.tef_ativado.Equals("S") && recebimento.SelecionouTef && recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope)
 							{
 								if (idTipoRecebimento == Constantes.TipoRecebimento.Tef ||
 									idTipoRecebimento == Constantes.TipoRecebimento.TefDebito)
@@ -495,7 +482,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 								}
 							}
 
-							if (Sessao.Terminal.tef_ativado.Equals("S") && recebimento.SelecionouTef && recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Sitef)
+							if (Sessao.Terminal.tef_ativado.Equals("S") && recebimento.SelecionouTef && recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
 							{
 								if (idTipoRecebimento == Constantes.TipoRecebimento.Tef ||
 									idTipoRecebimento == Constantes.TipoRecebimento.TefDebito ||
@@ -614,7 +601,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 							}
 
 							//validando recebimento vindo do DTEF
-							if (Sessao.Terminal.tef_ativado.Equals("S") && recebimento.SelecionouTef && recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Dtef)
+							if (Sessao.Terminal.tef_ativado.Equals("S") && recebimento.SelecionouTef && recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef)
 							{
 								if (idTipoRecebimento == Constantes.TipoRecebimento.Tef ||
 									idTipoRecebimento == Constantes.TipoRecebimento.TefDebito)
@@ -779,13 +766,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					{
 						using (var adpRede = new Persistencia.Mapeamento.dsRedeConcentradorTefTableAdapters.REDE_CONCENTRADOR_TEFTableAdapter())
 						{
-							if (adpRede.PesquisaRedeTef((int)TipoConcentradorTef.Null, "FIDELITPRE").Count == 0)
+							if (adpRede.PesquisaRedeTef((int)TipoTef.SemTEF, "FIDELITPRE").Count == 0)
 							{
 								Sessao.ExibeMensagemErro("Rede Tef [FIDELITPRE] não foi encontrada para o Tipo de Concentrador Tef [Sem Tef]");
 								return false;
 							}
 
-							if (adpRede.PesquisaRedeTef((int)TipoConcentradorTef.Null, "FIDELITPOS").Count == 0)
+							if (adpRede.PesquisaRedeTef((int)TipoTef.SemTEF, "FIDELITPOS").Count == 0)
 							{
 								Sessao.ExibeMensagemErro("Rede Tef [FIDELITPOS] não foi encontrada para o Tipo de Concentrador Tef [Sem Tef]");
 								return false;
@@ -794,13 +781,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 						using (var adpBandeira = new Persistencia.Mapeamento.dsBandeiraConcentradorTefTableAdapters.BANDEIRA_CONCENTRADOR_TEFTableAdapter())
 						{
-							if (adpBandeira.PesquisaBandeiraTef((int)TipoConcentradorTef.Null, "FIDELITPRE").Count == 0)
+							if (adpBandeira.PesquisaBandeiraTef((int)TipoTef.SemTEF, "FIDELITPRE").Count == 0)
 							{
 								Sessao.ExibeMensagemErro("Bandeira Tef [FIDELITPRE] não foi encontrada para o Tipo de Concentrador Tef [Sem Tef]");
 								return false;
 							}
 
-							if (adpBandeira.PesquisaBandeiraTef((int)TipoConcentradorTef.Null, "FIDELITPOS").Count == 0)
+							if (adpBandeira.PesquisaBandeiraTef((int)TipoTef.SemTEF, "FIDELITPOS").Count == 0)
 							{
 								Sessao.ExibeMensagemErro("Bandeira Tef [FIDELITPOS] não foi encontrada para o Tipo de Concentrador Tef [Sem Tef]");
 								return false;
@@ -809,13 +796,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 						using (var adpTransacao = new Persistencia.Mapeamento.dsTipoTransacaoConcentradorTefTableAdapters.TIPO_TRANSACAO_CONCENTRADOR_TEFTableAdapter())
 						{
-							if (adpTransacao.PesquisaTipoTransacao((int)TipoConcentradorTef.Null, "FIDELITPRE").Count == 0)
+							if (adpTransacao.PesquisaTipoTransacao((int)TipoTef.SemTEF, "FIDELITPRE").Count == 0)
 							{
 								Sessao.ExibeMensagemErro("Tipo Transação Tef [FIDELITPRE] não foi encontrada para o Tipo de Concentrador Tef [Sem Tef]");
 								return false;
 							}
 
-							if (adpTransacao.PesquisaTipoTransacao((int)TipoConcentradorTef.Null, "FIDELITPOS").Count == 0)
+							if (adpTransacao.PesquisaTipoTransacao((int)TipoTef.SemTEF, "FIDELITPOS").Count == 0)
 							{
 								Sessao.ExibeMensagemErro("Tipo Transação Tef [FIDELITPOS] não foi encontrada para o Tipo de Concentrador Tef [Sem Tef]");
 								return false;

@@ -14,44 +14,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     using System.Text;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using AdaptiveEscPos.DeviceControl;
-    using AdaptiveEscPos.Helpers;
-    using AdaptiveEscPos.PrintDocument;
-    using AdaptiveMarket.Utils.Helpers;
-    using AdaptiveMarket.Utils.Helpers.Extensions;
-    using AdaptiveMarket.Utils.Helpers.Infrastructure.Security;
     using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
-    using EvnoLia.EvlaLio.EvlaLioServer;
     using EvnoLia.EvlaLio.Persistencia;
     using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-    using EvnoLia.EvlaLio.PrintDocument;
-    using EvnoLia.FrenteCaixa;
-    using EvnoLia.IntegracaoCRMCyrefen;
     using EvnoLia.IntegracaoDTef;
-    using EvnoLia.IntegracaoFidelityClub;
-    using EvnoLia.IntegracaoFidelityClub.Services;
     using EvnoLia.IntegracaoScope;
     using EvnoLia.IntegracaoSiTef;
     using EvnoLia.SincronizadorUtil;
-    using Google.Authenticator;
     using MessagingToolkit.QRCode.Codec;
     using Newtonsoft.Json;
     using NLog;
-    using PdfiumViewer;
-    using RelatoriosPDV.Util;
-    using RelatoriosPDV.Util.Delegate;
     using RemObjects.SDK.Types;
-    using RestSharp;
-    using TPV;
-    using static DriverBalanca.DriverBalanca;
-    using static DriverIDFe.DriverECFR;
-    using static DriverIDFe.DriverIDFe;
-    using static IntegracaoDTef.DTef;
-    using static IntegracaoScope.ScopeAPI;
-    using static IntegracaoSiTef.SiTef;
-    using static RelatoriosPDV.Util.RelatorioUtilTypes;
     using static Sessao;
-    using static SpoolerForm.Spooler;
 
     /// <summary>
     /// Description of FrmFrenteCaixa.

@@ -1,8 +1,5 @@
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Util;
-using EvnoLia.EvlaLio.Utils;
-using EvnoLia.Utils;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -11,7 +8,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 {
   public partial class FrmFrenteCaixa : Form
   {
-    private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
     #region IMPRESSAO DE COMPROVANTES
 
     /// <summary>

@@ -6,15 +6,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	using System.Data.Common;
 	using System.Windows.Forms;
 	using System.Diagnostics;
-	using EvnoLia.AdaptiveFWUtil;
-	using EvnoLia.AdaptiveFWUtil.Data;
-	using EvnoLia.AdaptiveFWServer;
 	using EvnoLia.DordaRix.Util;
 	using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 	using System.Linq;
-	using MessagingToolkit.QRCode.Codec.Data;
 	using System.Security.Cryptography;
-	using RestSharp;
 
 	public partial class FrmFrenteCaixa : System.Windows.Forms.Form
 	{

@@ -10,34 +10,19 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using NLog;
 
-using ExibirTelaModeloTEF = System.Int32;
-using ModoTeste = System.Boolean;
 
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.Balanca;
-using EvnoLia.EvlaLio.Dominio;
 using EvnoLia.EvlaLio.DFe;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.PinPadBoap;
-using EvnoLia.EvlaLio.Sincronizacao;
-using EvnoLia.EvlaLio.Service;
-using EvnoLia.EvlaLio.Service.SIPDV;
-using EvnoLia.EvlaLio.TEF;
-using EvnoLia.EvlaLio.TEF.Model;
-using EvnoLia.Device.CapturadorSignature;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
-using static EvnoLia.PDVCoreClient.Model.DadosProdutoSincronizado;
-using EvnoLia.EvlaLio.TEF.IntegracaoDTEF;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     public partial class FrmFrenteCaixa : Form
     {
-        private const int MINUTOS_PERDA_COMUNICACAO_BICO = 10;
-        private static Logger logger = LogManager.GetCurrentClassLogger();
 
         #region  Métodos Auxiliares
 

@@ -4,79 +4,34 @@ using System.Collections.Generic;
 using System.Data;
 using Devart.Data.PostgreSql;
 using Newtonsoft.Json;
-using RemObjects.DataAbstract;
-using RemObjects.DataAbstract.Store;
-using EvnoLia.PelvaLio.API;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.Drivers.IDFe;
-using EvnoLia.EvlaLio.Interfaces;
-using EvnoLia.EvlaLio.Integracao;
-using EvnoLia.EvlaLio.Dominio.ViewObjects;
-using EvnoLia.EvlaLio.Interfaces.ViewObjects;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLia.EvlaLio.Dominio.Negocio;
-using EvnoLia.EvlaLio.Dominio.Negocio.Cupom;
-using EvnoLia.EvlaLio.Interfaces.Eventos;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBombaCombustivelTableAdapters;
-using dsCaixaAberturaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCaixaAberturaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCSTTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 using dsItemVenda = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVenda;
 using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
-using dsItemVendaPed = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaPed;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMeioPagamentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsOrcamentoFidelidadeTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParcelaOrcamentoFidelidadeTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsReservaItemEstoqueTableAdapters;
-using dsSerieItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsSerieItemTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTefTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoTributacaoEcfTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVWItemCaixaOperacaoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVWListaMeioPagamentoPedidoTableAdapters;
-using EvnoLia.EvlaLio.Dominio.Negocio.Spooler;
-using EvnoLia.EvlaLio.Dominio.Negocio.Spooler.Cupom;
-using EvnoLia.EvlaLio.Interfaces.Constants;
-using EvnoLia.EvlaLio.Integracao.FidelityClub;
-using EvnoLia.EvlaLio.FrenteCaixa.RetornoAutomacao;
 
 using Newtonsoft.Json.Linq;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
-using RestSharp;
-using EvnoLia.EvlaLio.Interfaces.Enumeradores;
-using EvnoLia.EvlaLio.FrenteCaixa.Modalidades;
 using System.Diagnostics;
 using MessagingToolkit.QRCode.Codec;
-using PdfiumViewer;
-using EvnoLia.EvlaLio.Persistencia.DataSets;
-using EvnoLia.EvlaLio.FrenteCaixa.IntegracaoPerpetuo;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParcelaOrcamentoTableAdapters;
-using EvnoLia.EvlaLio.Utils.ExceptionHandler;
 using EvnoLia.PDVCoreClient;
-using EvnoLia.EvlaLio.Dominio.Negocio.IntegracaoPerpetuo;
-using EvnoLia.EvlaLio.AESUtils;
-using EvnoLia.EvlaLio.FrenteCaixa.IntegracaoFidelityClubMessages;
 using System.Windows.Forms.ComponentModel;
-using AdaptiveEscPos.DataTransferObjects;
 using SincronizadorUtil;
 using System.Drawing.Text;
-using EvnoLia.EvlaLio.FrenteCaixa.FormConsultaEstoque;
-using AdaptiveEscPos;
-using EvnoLia.EvlaLio.Utils;
 
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
   public partial class FrmFrenteCaixa : Form
   {
-    private string usuarioAcrescimoDesconto = string.Empty;
 
     /// <summary>
     /// Works out the net adjustment on one sold item. Automatic percentages are applied to the
@@ -731,8 +686,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         return true;
       }
     }
-
-    private static NLog.Logger logger;
 
     private bool IniciaVenda(ItemVendaVO voItemVenda, string idLocalEstoque)
     {

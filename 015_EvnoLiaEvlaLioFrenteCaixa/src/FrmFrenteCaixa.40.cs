@@ -1,3 +1,4 @@
+using EvnoLia.EvlaLio.Persistencia;
 using System;
 using System.Collections.Generic;
 using System.Data;

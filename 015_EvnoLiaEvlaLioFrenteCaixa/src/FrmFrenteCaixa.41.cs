@@ -6,8 +6,6 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsChequeTrocoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPessoaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsProdutoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTicketTableAdapters;

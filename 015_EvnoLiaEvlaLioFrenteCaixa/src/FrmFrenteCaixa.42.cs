@@ -3,24 +3,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.FrenteCaixa.Discount;
 using System.Net.Http;
-using EvnoLia.EvlaLio.ControleBombaService;
 using AdaptiveSpooler;
-using EvnoLia.EvlaLioGerenteRemoto;
-using EvnoLia.EvlaLio.Balanca;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvnoLia.IntegracaoScope.Model;
 using EvnoLia.IntegracaoScope;
-using EvnoLia.EvlaLio.IntegracaoCRMCyrefen;
 using System.Linq;
-using EvnoLia.EvlaLio.FiscalTefLib;
-using EvnoLia.EvlaLio.FiscalDfeLib;
-using EvnoLia.EvlaLio.EvlaLioException;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PDVCoreClient;
-using PdfiumViewer;
 using System.Data.SqlClient;
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -522,7 +512,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // elsewhere since the session loaded it, nothing is written.
                         if (dt.Count == 0)
                         {
-                            throw new EvlaLioException("Movimento atual não foi encontrado.");
+                            throw new AdaptivePOSException("Movimento atual não foi encontrado.");
                         }
 
                         if (string.IsNullOrEmpty(Sessao.IdUsuarioMaster) == false)

@@ -4,24 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.Atualizador;
-using EvnoLia.EvlaLio.Exceptions;
-using EvnoLia.EvlaLio.Frentecaixa.FormMobileWatf;
-using EvnoLia.EvlaLio.Impressao;
-using EvnoLia.EvlaLio.Impressao.Util;
-using EvnoLia.EvlaLio.Segmentos;
-using EvnoLia.EvlaLio.SelfServiceCombustivel;
-using EvnoLia.EvlaLio.T08.Util;
-using EvnoLia.EvlaLio.Util.Extensions;
-using EvnoLia.EvlaLio.Util.Extensions.Fiscal;
-using EvnoLia.EvlaLio.Util.Extensions.String;
-using EvnoLia.Framework.Util;
 using Devart.Data.PostgreSql;
 using IntegracaoCRMCyrefen;
-using IntegracaoFidelityClub;
 using NLog;
-using PDVCoreClient;
-using RestSharp;
 using UnidadeProdutoVO=EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util.UnidadeProdutoVO;
 using SincronizadorAdaptivePOS=EvnoLia.DordaRix.SincronizadorAdaptivePOS;
 
@@ -29,7 +14,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     public partial class FrmFrenteCaixa : Form
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
 
         /// <summary>
         /// Builds the customer of a sale in the shape the synchroniser exchanges. The sale and the

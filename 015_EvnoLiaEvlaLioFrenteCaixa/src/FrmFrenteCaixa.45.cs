@@ -2,14 +2,12 @@ using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.DFe;
 using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;
-using EvnoLia.EvlaLio.FrenteCaixa.Util;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
 using Devart.Data.PostgreSql;
 using Newtonsoft.Json;
 using NLog;
-using RemObjects.SDK.Exceptions;
 using RemObjects.SDK.Types;
 using System;
 using System.Collections.Generic;
@@ -74,7 +72,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 
             venda = obtemDadosVenda(idVenda);
-            if (venda.TipoVenda == (long)TIPO_VENDA.NFC_e)
+            if (venda.TipoVenda == (long)TipoVenda.NFCe)
             {
                 Sessao.ExibeMensagemErro("Não é permitido emitir uma Nota Fiscal Eletrônica de uma venda do tipo NFC-e.", !automatico);
                 return false;
@@ -82,13 +80,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             logger.Info("venda.Situacao=" + venda.Situacao);
             logger.Info("venda.TipoVenda=" + venda.TipoVenda);
             // An NF-e sale that is already finalized or cancelled cannot be issued again.
-            if (venda.TipoVenda == (long)TIPO_VENDA.NF_e)
+            if (venda.TipoVenda == (long)TipoVenda.NotaFiscalEletronica)
             {
-                if (venda.Situacao == (long)SITUACAO_VENDA.FINALIZADA || 
-                    venda.Situacao == (long)SITUACAO_VENDA.CANCELADA)
+                if (venda.Situacao == (long)SituacaoVenda.FINALIZADA || 
+                    venda.Situacao == (long)SituacaoVenda.CANCELADA)
                 {
                     Sessao.ExibeMensagemErro("Não é permitido emitir uma Nota Fiscal Eletrônica de uma venda na situação " +
-                        (venda.Situacao == (long)SITUACAO_VENDA.FINALIZADA?"Finalizada.":"Cancelada."), !automatico);
+                        (venda.Situacao == (long)SituacaoVenda.FINALIZADA?"Finalizada.":"Cancelada."), !automatico);
                     return false;
                 }
             }
@@ -185,7 +183,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     (dtVenda[0].acrescimo + dtVenda[0].acrescimo_ajuste + dtVenda[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
                                     dtVenda[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                                     dtVenda[0].cliente_rodape + (dtVenda[0].cnpj_cpf_rodape) +
-                                    (dtVenda[0].situacao == (int)SITUACAO_VENDA.CANCELADA ? "S" : "N") +
+                                    (dtVenda[0].situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N") +
                                     dtVenda[0].chave_acesso_nfce + dtVenda[0].numero_protocolo_nfce +
                                     dtVenda[0].contingencia_offline + Sessao.MD5PdvCore).GeraMD5();
 
@@ -211,7 +209,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             ClienteVO cliente;
             cliente = obtemDadosClienteVenda(idVenda);
-            if (venda.TipoVenda == (long)TIPO_VENDA.NF_e)
+            if (venda.TipoVenda == (long)TipoVenda.NotaFiscalEletronica)
             {
                 // An NF-e needs an identified customer. Both the configured default-consumer id
                 // and the customer's own flag are checked.
@@ -315,7 +313,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     return false;
                 }
                 IList<string> rodapeNFe = new List<string>();
-                if (venda.TipoVenda == (long)TIPO_VENDA.NF_e)
+                if (venda.TipoVenda == (long)TipoVenda.NotaFiscalEletronica)
                 {
                     if (!obtemRodapeCupomNF(Convert.ToInt32(venda.IdVenda), out rodapeNFe))
                     {
@@ -481,7 +479,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         (dtVendaAtualizada[0].acrescimo + dtVendaAtualizada[0].acrescimo_ajuste + dtVendaAtualizada[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
                                         dtVendaAtualizada[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                                         dtVendaAtualizada[0].cliente_rodape + dtVendaAtualizada[0].cnpj_cpf_rodape +
-                                        (dtVendaAtualizada[0].situacao == (int)SITUACAO_VENDA.CANCELADA ? "S" : "N") +
+                                        (dtVendaAtualizada[0].situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N") +
                                         dtVendaAtualizada[0].chave_acesso_nfce + dtVendaAtualizada[0].numero_protocolo_nfce +
                                         dtVendaAtualizada[0].contingencia_offline + Sessao.MD5PdvCore).GeraMD5();
 
@@ -681,7 +679,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // cancel the emission. The request repeats for as long as the user chooses
                         // to retry. Types NF_e and 11 are aborted locally, and only when the call
                         // is not automatic.
-                        if (venda.TipoVenda != (long)TIPO_VENDA.NF_e && venda.TipoVenda != 11L)
+                        if (venda.TipoVenda != (long)TipoVenda.NotaFiscalEletronica && venda.TipoVenda != 11L)
                         {
                             if (MessageBox.Show(this, "Deseja Abortar a Emissão da NF-e?", "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
@@ -726,7 +724,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // Pre-sales linked to this NF-e are marked as printed with CCF number 0, and
                     // the checksum of each row is recomputed. If this step fails, the exception
                     // propagates to the caller after the rollback.
-                    if (venda.TipoVenda == (long)TIPO_VENDA.NF_e)
+                    if (venda.TipoVenda == (long)TipoVenda.NotaFiscalEletronica)
                     {
                         //Marca a pré-venda como impressa
                         using (dsPrevendaTableAdapters.PREVENDATableAdapter tableAdapter = new dsPrevendaTableAdapters.PREVENDATableAdapter())
@@ -788,7 +786,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                             }
 
-                            if (Sessao.IsPAFNFCe && venda.TipoVenda == (long)TIPO_VENDA.NF_e)
+                            if (Sessao.IsPAFNFCe && venda.TipoVenda == (long)TipoVenda.NotaFiscalEletronica)
                             {
                                 doImprimirDanfeSimplificado(idVenda, dadosNFeEmitidaRetaguarda, rodapeNFe, viasDisponiveis);
                             }

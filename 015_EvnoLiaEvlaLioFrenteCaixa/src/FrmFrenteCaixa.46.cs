@@ -14,58 +14,15 @@ using System.Net.NetworkInformation;
 using NLog;
 
 using EvnoLia.PelvaLio;
-using EvnoLia.PelvaLio.Dominio;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Dao;
-using EvnoLia.EvlaLio.Modelo.Util;
-using EvnoLia.EvlaLio.Util;
-using EvnoLia.EvlaLio.Modelo.MeiosPagamento;
-using EvnoLia.EvlaLio.Persistencia.Dao.Util;
-using EvnoLia.EvlaLio.Modelo.ECF.Respostas;
-using EvnoLia.EvlaLio.Util.Eventos;
-using EvnoLia.EvlaLio.Modelo;
-using EvnoLia.EvlaLio.Modelo.ECF;
-using EvnoLia.EvlaLio.Modelo.NFCe;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.DataSources;
-using EvnoLia.EvlaLio.Util.Extensoes;
-using EvnoLia.EvlaLio.Frente.Nfce;
 using System.Drawing.Imaging;
-using Driver.ECF.Balanca;
-using DriverBalancaMilitare;
-using DriverBalançaRemota;
-using EvnoLia.EvlaLio.DriverECFTermica.Printer;
-using EvnoLia.EvlaLio.Util.SAT;
-using EvnoLia.EvlaLio.Util.MeiosPagamento;
-using EvnoLia.EvlaLio.FrenteCaixa.ConversorDocumentos;
-using EvnoLia.EvlaLio.FrenteCaixa.Bobina;
 using Devart.Data.PostgreSql;
 using AdaptiveSpooler;
-using EvnoLia.EvlaLio.Util.Xml.MDFe.MDFe1_00;
 using System.Xml.Serialization;
-using ListaMDFe1_00 = EvnoLia.EvlaLio.Util.Xml.MDFe.MDFe1_00;
-using EvnoLia.EvlaLio.Util.Excecoes;
-using EvnoLia.EvlaLio.Modelo.CTe;
-using EvnoLia.EvlaLio.Persistencia.Dao.Impl;
-using EvnoLia.EvlaLio.Frente.CTe;
-using EvnoLia.EvlaLio.Util.Xml.CTe.cancelamento.v2_0_0;
-using EvnoLia.EvlaLio.Util.Xml.InutilizacaoCTe.v2_00;
-using EvnoLia.EvlaLio.Util.CTe;
-using Google.Authenticator;
-using PdfiumViewer;
-using EvnoLia.EvlaLio.IntegracaoDtef;
-using EvnoLia.EvlaLio.IntegracaoDtef.Impl;
-using EvnoLia.EvlaLio.Frente.Orcamento;
-using EvnoLia.EvlaLio.FrenteCaixa.Fidelidade;
-using EvnoLia.EvlaLio.Modelo.GeneralTypes;
 using System.Linq.Expressions;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
-using EvnoLia.EvlaLio.FrenteCaixa.Colaboracao;
-using EvnoLia.EvlaLio.Frente;
-using EvnoLia.EvlaLio.Modelo.Pessoa;
 using System.Reflection.Emit;
-using EvnoLia.EvlaLio.IntegracaoCRMCyrefen;
 using System.Drawing.Drawing2D;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
@@ -90,7 +47,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 int tamanhoFonte = 7;
                 // Spacing setting from the parameters; values of 1 or less keep the tightest line
                 // gap.
-                int espacoLinha = global::Sessao.Parametros<int>("espacamento_entre_linhas_spooler");
+                int espacoLinha = Sessao.Parametros<int>("espacamento_entre_linhas_spooler");
                 int x = 3;
                 _y = 3;
 
@@ -109,7 +66,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     // Only the first returned row is read, so at least one row must exist for the
                     // current serial number or indexing throws and the whole receipt is skipped.
-                    dtEcf = ta.ObtemDadosEcf(global::Sessao.NumeroSerieEcf);
+                    dtEcf = ta.ObtemDadosEcf(Sessao.NumeroSerieEcf);
                 }
 
                 // Case-insensitive check for the "[EPSON]" tag in the configuration text.
@@ -123,7 +80,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // With no logo stored, larguraLogo drops to 0 so the header text starts at the
                 // left margin and uses the full 284 width.
-                byte[] bmp = global::Sessao.Parametros<byte[]>("logotipo_empresa");
+                byte[] bmp = Sessao.Parametros<byte[]>("logotipo_empresa");
                 if (bmp != null)
                 {
                     Image im = Image.FromStream(new MemoryStream(bmp));
@@ -153,7 +110,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     StrCNPJIE += $"{nfeEmitida.cnpj_cpf_empresa}";
                 }
 
-                string InsEstadualEmpresa = global::Sessao.Parametros<string>("inscricao_estadual_empresa");
+                string InsEstadualEmpresa = Sessao.Parametros<string>("inscricao_estadual_empresa");
 
                 // The state registration is appended only when the parameter has visible text.
                 if (!string.IsNullOrWhiteSpace(InsEstadualEmpresa))

@@ -1,42 +1,9 @@
-using EvnoLia.DordaRix.Cliente.Integracao;
-using EvnoLia.DordaRix.Comunicacao.DTO;
-using EvnoLia.DordaRix.DriverIDFe;
-using EvnoLia.DordaRix.DriverIDFe.Command.Response;
-using EvnoLia.DordaRix.Persistencia.Mapeamento;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.DordaRix.Util;
-using EvnoLia.PelvaLio.Server.Integracao;
-using EvnoLia.PelvaLio.Server.Util;
-using EvnoLia.PelvaLio.Server.VO;
-using EvnoLia.PelvaLio.IntegracaoCRMCyrefen.Client;
-using EvnoLia.PelvaLio.Utility;
-using EvnoLia.EvlaLio.FrenteCaixa.DriverIDFe;
 using EvnoLia.EvlaLio.FrenteCaixa.Properties;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.PersistenciaBinaria;
-using EvnoLia.EvlaLio.PersistenciaBinaria.ConfiguracaoBalanca;
-using EvnoLia.EvlaLio.PersistenciaBinaria.FrenteCaixa;
-using EvnoLia.EvlaLio.Util.Impressora.Cupons.Nao_Fiscal;
-using EvnoLia.EvlaLio.Util.PAFECF;
-using EvnoLia.EvlaLio.Util.SaltPe.Response;
-using EvnoLia.EvlaLio.Util.TransacaoFinanceiraVoucher;
-using EvnoLia.AdaptiveSpooler.Client.NFe.Util;
-using DriverBalanca;
-using DriverBalanca.DriverGertec;
-using DTef.Enumeradores;
-using DTef.Requests;
-using DTef.Responses;
-using DTef.Util.PagamentoMobile;
-using IntegracaoDTef;
-using IntegracaoDTef.CallerControl;
-using IntegracaoSaltPe;
-using IntegracaoScope;
-using IntegracaoSiTef;
 using Microsoft.Win32;
 using NLog;
-using PDVCoreClient;
-using PdfiumViewer;
-using Sincronizador_Util;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
@@ -44,9 +11,8 @@ using System.Windows.Forms;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
-    public class FrmFrenteCaixa : Form
+    public partial class FrmFrenteCaixa : Form
     {
-        private static Logger logger;
 
         /// <summary>
         /// Builds the footer lines of a sale's fiscal receipt into mensagemIF, in print order. It
@@ -374,7 +340,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             mensagemIF.Add(linhaObtomeReciboPlaca3);
                         }
                     }
-                    else if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimePlacaQuilometroReceita) == ((int)ConfiguracaoRodape.ImprimePlacaQuilometroReceita))
+                    else if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.PLACA_ODOMETRO) == ((int)InformacoesRodapeCupom.PLACA_ODOMETRO))
                     {
                         // When either the plate or the odometer is filled in, both labels are
                         // printed, even if the other value is blank or zero.
@@ -393,7 +359,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
 
                     string linhaObtomeMotReq = string.Empty;
-                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeMotoristaReqPlaca) == ((int)ConfiguracaoRodape.ImprimeMotoristaReqPlaca))
+                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == ((int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO))
                     {
                         if (!dtVenda[0].motorista.Replace(" ", "").Equals(string.Empty) || !dtVenda[0].numero_autorizacao.Replace(" ", "").Equals(string.Empty))
                         {
@@ -407,7 +373,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     string linhaObtomeLitroKm = string.Empty;
 
-                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeCalculoConsumo) == ((int)ConfiguracaoRodape.ImprimeCalculoConsumo))
+                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.MEDIA_CONSUMO) == ((int)InformacoesRodapeCupom.MEDIA_CONSUMO))
                     {
                         // The average is printed only when both the distance and the litres are
                         // positive, which also avoids dividing by zero. For example, 420 km over
@@ -428,7 +394,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         dtItemVenda = itemVendaAdapter.ObtemDadosItemVendaNaoCancelado(idVenda);
                     }
 
-                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeVendedorVenda) == ((int)ConfiguracaoRodape.ImprimeVendedorVenda))
+                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.ATENDENTE) == ((int)InformacoesRodapeCupom.ATENDENTE))
                     {
                         foreach (dsItemVenda.ITEM_VENDARow row in dtItemVenda)
                         {
@@ -455,7 +421,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeCampoOpcional1) == ((int)ConfiguracaoRodape.ImprimeCampoOpcional1))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_1) == ((int)InformacoesRodapeCupom.OPCIONAL_1))
                 {
                     // Optional fields are skipped only when exactly empty; a value made only of
                     // spaces is still printed with its label.
@@ -465,7 +431,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeCampoOpcional2) == ((int)ConfiguracaoRodape.ImprimeCampoOpcional2))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_2) == ((int)InformacoesRodapeCupom.OPCIONAL_2))
                 {
                     if (!dtVenda[0].opcional_2.Equals(string.Empty))
                     {
@@ -473,7 +439,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeCampoOpcional3) == ((int)ConfiguracaoRodape.ImprimeCampoOpcional3))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_3) == ((int)InformacoesRodapeCupom.OPCIONAL_3))
                 {
                     if (!dtVenda[0].opcional_3.Equals(string.Empty))
                     {
@@ -481,7 +447,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeCampoOpcional4) == ((int)ConfiguracaoRodape.ImprimeCampoOpcional4))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_4) == ((int)InformacoesRodapeCupom.OPCIONAL_4))
                 {
                     if (!dtVenda[0].opcional_4.Equals(string.Empty))
                     {
@@ -489,7 +455,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeCampoOpcional5) == ((int)ConfiguracaoRodape.ImprimeCampoOpcional5))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_5) == ((int)InformacoesRodapeCupom.OPCIONAL_5))
                 {
                     if (!dtVenda[0].opcional_5.Equals(string.Empty))
                     {
@@ -497,7 +463,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeTextoRapidoRodape1) == ((int)ConfiguracaoRodape.ImprimeTextoRapidoRodape1))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_1) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_1))
                 {
                     // Free-text lines are skipped when they contain only spaces; a non-blank line
                     // is printed as configured, spaces included.
@@ -507,7 +473,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeTextoRapidoRodape2) == ((int)ConfiguracaoRodape.ImprimeTextoRapidoRodape2))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_2) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_2))
                 {
                     if (!Sessao.Parametros<string>(ParametroPDV.texto_rodape_linha_2).Replace(" ", "").Equals(string.Empty))
                     {
@@ -515,7 +481,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeTextoRapidoRodape3) == ((int)ConfiguracaoRodape.ImprimeTextoRapidoRodape3))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_3) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_3))
                 {
                     if (!Sessao.Parametros<string>(ParametroPDV.texto_rodape_linha_3).Replace(" ", "").Equals(string.Empty))
                     {
@@ -523,7 +489,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeTextoRapidoRodape4) == ((int)ConfiguracaoRodape.ImprimeTextoRapidoRodape4))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_4) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_4))
                 {
                     if (!Sessao.Parametros<string>(ParametroPDV.texto_rodape_linha_4).Replace(" ", "").Equals(string.Empty))
                     {
@@ -531,7 +497,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)ConfiguracaoRodape.ImprimeTextoRapidoRodape5) == ((int)ConfiguracaoRodape.ImprimeTextoRapidoRodape5))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_5) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_5))
                 {
                     if (!Sessao.Parametros<string>(ParametroPDV.texto_rodape_linha_5).Replace(" ", "").Equals(string.Empty))
                     {

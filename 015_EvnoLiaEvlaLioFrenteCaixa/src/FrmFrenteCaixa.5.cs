@@ -5,53 +5,16 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
-using EvnoLia.EvlaLio.InterfaceGrafica;
-using EvnoLia.EvlaLio.InterfaceGrafica.Componentes.Formularios;
-using EvnoLia.EvlaLio.InterfaceGrafica.Componentes.Formularios.Cupom;
-using EvnoLia.EvlaLio.InterfaceGrafica.Componentes.Formularios.Padrao;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.PelvaLio.Database.Adapters;
-using EvnoLia.PelvaLio.Data;
-using EvnoLia.PelvaLio.Data.Behaviors;
-using EvnoLia.PelvaLio.Data.Behaviors.Relation;
-using EvnoLia.PelvaLio.Utilitario.Windows.TelaDados;
-using EvnoLia.EvlaLio.InterfaceGrafica.Componentes.Formularios.Atualizador;
-using EvnoLia.EvlaLio.InterfaceGrafica.Componentes.Formularios.ECF;
-using EvnoLia.EvlaLio.InterfaceGrafica.Componentes.Formularios.ECF.Auxiliares;
-using EvnoLia.EvlaLio.Controle.IntegracaoBalanca;
 using EvnoLia.PDVCoreClient;
 using System.Drawing.Printing;
 using System.Threading;
 using System.Net.Http;
-using EvnoLia.PDVCoreClient.PDVCoreClientModel.NFe;
-using EvnoLia.EvlaLio.Controle.Frota;
 using EvnoLia.PDVCoreClient.Model;
 using System.Data.SqlTypes;
-using AdaptiveFW.APIClient.AdaptivePayAPI.Model;
-using EvnoLia.EvlaLio.IntegracaoScope;
-using EvnoLia.EvlaLio.IntegracaoSiTef;
-using EvnoLia.PelvaLio.Util.Adapters;
-using AdaptiveFW.APIClient.AdaptivePayAPI.Client;
-using AdaptiveFW.PDVCommon;
-using EvnoLia.EvlaLio.Services.Recebimento;
-using EvnoLia.SpoolerWrapper;
 using NLog;
 using Newtonsoft.Json;
-using EvnoLia.EvlaLio.Controle.Leitura;
-using EvnoLia.EvlaLio.InterfaceGrafica.Utilitarios;
-using Timer = System.Windows.Forms.Timer;
-using EvnoLia.EvlaLio.Controle.Util;
-using EvnoLia.EvlaLio.FrenteCaixa.FormulariosAuxiliares;
-using FrmEsqueciSenha = EvnoLia.EvlaLio.FrenteCaixa.FormulariosAuxiliares.FrmEsqueciSenha;
-using EvnoLia.EvlaLio.Controle.Abastecimento;
-using Font = System.Drawing.Font;
-using EvnoLia.EvlaLio.Controle.Venda;
-using VoRecebimento = EvnoLia.EvlaLio.Controle.Venda.VoRecebimento;
-using VndVenda = EvnoLia.EvlaLio.Controle.Venda.VndVenda;
-using VndPrevenda = EvnoLia.EvlaLio.Controle.Venda.VndPrevenda;
-using AppString = EvnoLia.EvlaLio.Controle.Util.VndAppString;
-using VndAppString = EvnoLia.EvlaLio.Controle.Util.VndAppString;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -228,7 +191,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
 
                         // Payments from any earlier sale are discarded before the new one starts.
-                        Sessao.RecebimentosSessao = new List<Controle.Venda.VoRecebimento>();
+                        Sessao.RecebimentosSessao = new List<VoRecebimento>();
 
                         FormDadosVendaVO frmDadosVendaVO = new FormDadosVendaVO();
                         dsCliente.CLIENTEDataTable dtCliente;

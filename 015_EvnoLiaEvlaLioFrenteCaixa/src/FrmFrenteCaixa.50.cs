@@ -30,13 +30,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             // The ticket is put into the session only when it has items. The confirmation dialog
             // below takes no argument and is given only its owner.
             if (prevendaComanda.Itens.Count > 0)
-                global::Sessao.PrevendaComanda = prevendaComanda;
+                Sessao.PrevendaComanda = prevendaComanda;
             using (FormListaItensTotem dialog = new FormListaItensTotem()) {
                 dialog.Owner = this;
                 // Cancelling the dialog clears the ticket from the session and leaves without
                 // touching the sale.
                 if (dialog.ShowDialog() == DialogResult.Cancel) {
-                    global::Sessao.FinalizaPrevendaComanda();
+                    Sessao.FinalizaPrevendaComanda();
                     return;
                 }
             }
@@ -56,7 +56,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         tblAbastecimento = adapter.ObtemDadosAbastecimentoPk(itemPrevendaComanda.IdAbastecimento.Value);
                     }
                     if (!tblAbastecimento[0].Isid_clienteNull()) {
-                        global::Sessao.IdCliente = tblAbastecimento[0].id_cliente;
+                        Sessao.IdCliente = tblAbastecimento[0].id_cliente;
                         if (!tblAbastecimento[0].Isid_veiculo_clienteNull()) {
                             dsVeiculoCliente.VEICULO_CLIENTEDataTable tblVeiculoCliente;
                             using (dsVeiculoClienteTableAdapters.VEICULO_CLIENTETableAdapter adapter = new dsVeiculoClienteTableAdapters.VEICULO_CLIENTETableAdapter()) {
@@ -66,27 +66,27 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             // Otherwise it is cleared so that a dangling id is not carried into
                             // the sale.
                             if (tblVeiculoCliente.Count > 0) {
-                                global::Sessao.IdVeiculoCliente = tblAbastecimento[0].id_veiculo_cliente;
+                                Sessao.IdVeiculoCliente = tblAbastecimento[0].id_veiculo_cliente;
                             } else {
-                                global::Sessao.IdVeiculoCliente = string.Empty;
+                                Sessao.IdVeiculoCliente = string.Empty;
                             }
                         }
                         using (dsClienteTableAdapters.CLIENTETableAdapter adapter = new dsClienteTableAdapters.CLIENTETableAdapter()) {
-                            dsCliente.CLIENTEDataTable tblCliente = adapter.ObtemDadosClientePk(global::Sessao.IdCliente);
-                            global::Sessao.NomeCliente = tblCliente[0].nome;
-                            global::Sessao.CnpjCliente = tblCliente[0].cnpj_cpf;
+                            dsCliente.CLIENTEDataTable tblCliente = adapter.ObtemDadosClientePk(Sessao.IdCliente);
+                            Sessao.NomeCliente = tblCliente[0].nome;
+                            Sessao.CnpjCliente = tblCliente[0].cnpj_cpf;
                             // This break leaves the first loop, not just the using block. Only the
                             // first fuel record with a customer counts.
                             break;
                         }
                     } else if (!tblAbastecimento[0].cnpj_cpf.Trim().Equals(string.Empty)) {
-                        global::Sessao.CnpjCliente = tblAbastecimento[0].cnpj_cpf;
+                        Sessao.CnpjCliente = tblAbastecimento[0].cnpj_cpf;
                         using (dsClienteTableAdapters.CLIENTETableAdapter adapter = new dsClienteTableAdapters.CLIENTETableAdapter()) {
-                            dsCliente.CLIENTEDataTable tblCliente = adapter.PesquisaClientePorCnpjCpf(global::Sessao.CnpjCliente);
+                            dsCliente.CLIENTEDataTable tblCliente = adapter.PesquisaClientePorCnpjCpf(Sessao.CnpjCliente);
                             if (tblCliente.Count > 0) {
-                                global::Sessao.IdCliente = tblCliente[0].id_cliente;
-                                global::Sessao.NomeCliente = tblCliente[0].nome;
-                                global::Sessao.IdVeiculoCliente = string.Empty;
+                                Sessao.IdCliente = tblCliente[0].id_cliente;
+                                Sessao.NomeCliente = tblCliente[0].nome;
+                                Sessao.IdVeiculoCliente = string.Empty;
                             }
                             // This break also leaves the loop whether or not a customer matched,
                             // so later fuel records are never checked for a customer.
@@ -128,24 +128,24 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         // After that, an item of type 2 is accepted only in a sale that began with
                         // type 2, and any other type is refused in such a sale. The exception
                         // messages treat type 2 as a service.
-                        if (global::Sessao.Parametros<int>("bloqueia_venda_produto_e_servico_mesma_venda") == 1) {
-                            if (global::Sessao.TipoItemInicioVenda == 0) {
-                                global::Sessao.TipoItemInicioVenda = iTipoItem;
+                        if (Sessao.Parametros<int>("bloqueia_venda_produto_e_servico_mesma_venda") == 1) {
+                            if (Sessao.TipoItemInicioVenda == 0) {
+                                Sessao.TipoItemInicioVenda = iTipoItem;
                             } else if (iTipoItem == 2) {
-                                if (global::Sessao.TipoItemInicioVenda != iTipoItem) {
+                                if (Sessao.TipoItemInicioVenda != iTipoItem) {
                                     throw new Exception("Item não permitido para uma venda de Produto e/ou Combustível.");
                                 }
-                            } else if (global::Sessao.TipoItemInicioVenda == 2) {
+                            } else if (Sessao.TipoItemInicioVenda == 2) {
                                 throw new Exception("Item não permitido para uma venda de Serviço.");
                             }
                             if (iTipoItem == 2) {
-                                global::Sessao.TemServico = true;
+                                Sessao.TemServico = true;
                             }
                         }
                         DateTime dtRetorno;
                         // The sale timestamp comes from the fiscal device, not from the PC clock.
                         // If the device reply fails the check, the whole settlement is aborted.
-                        if (!global::Sessao.VerificaRetornoEcf(global::Sessao.InterfaceDFe.ObtemDataHora(out dtRetorno))) {
+                        if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.ObtemDataHora(out dtRetorno))) {
                             throw new Exception("Erro ao obter a data e hora atual.");
                         }
                         // All automatic and adjustment discounts and surcharges are zero, so only
@@ -198,7 +198,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         itemVenda.Descricao = descricaoItem;
                         dsMovimentoVenda.MOVIMENTO_VENDADataTable tblMovimentoVenda = new dsMovimentoVenda.MOVIMENTO_VENDADataTable();
                         using (dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter adapter = new dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter()) {
-                            tblMovimentoVenda = adapter.ObtemDadosMovimentoVendaPk(global::Sessao.MovimentoVenda.id_movimento_venda);
+                            tblMovimentoVenda = adapter.ObtemDadosMovimentoVendaPk(Sessao.MovimentoVenda.id_movimento_venda);
                         }
                         if (tblMovimentoVenda.Count == 0) {
                             throw new Exception("Não foi possível obter os dados do movimento de venda.");
@@ -206,17 +206,17 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         // The stock location starts from the parameter, is overridden by the
                         // sales-movement row when that row has one, and is forced back to the
                         // parameter when tratamento_local_estoque is 1.
-                        string stockLocationID = global::Sessao.Parametros<string>("id_local_estoque");
+                        string stockLocationID = Sessao.Parametros<string>("id_local_estoque");
                         if (!tblMovimentoVenda[0].Isid_local_estoqueNull())
                             stockLocationID = tblMovimentoVenda[0].id_local_estoque;
-                        if (global::Sessao.Parametros<int>("tratamento_local_estoque") == 1)
-                            stockLocationID = global::Sessao.Parametros<string>("id_local_estoque");
+                        if (Sessao.Parametros<int>("tratamento_local_estoque") == 1)
+                            stockLocationID = Sessao.Parametros<string>("id_local_estoque");
                         dsVenda.VENDADataTable vendaDataTable = new dsVenda.VENDADataTable();
                         dsCliente.CLIENTEDataTable tblCliente = new dsCliente.CLIENTEDataTable();
                         // Receipt number 0 means no sale is open yet. Only then are the customer
                         // selection and the optional payment pre-selection asked for, and the sale
                         // is opened with this first item.
-                        if (global::Sessao.NumeroCupomAberto == 0) {
+                        if (Sessao.NumeroCupomAberto == 0) {
                             if (!TrataSelecaoCliente(false, true, false)) {
                                 // If the operator backs out of customer selection, the method
                                 // returns quietly. Items already added stay in the sale, and the
@@ -224,11 +224,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                 return;
                             }
                             using (dsClienteTableAdapters.CLIENTETableAdapter adapter = new dsClienteTableAdapters.CLIENTETableAdapter()) {
-                                tblCliente = adapter.ObtemDadosClientePk(global::Sessao.IdCliente);
+                                tblCliente = adapter.ObtemDadosClientePk(Sessao.IdCliente);
                             }
-                            if (global::Sessao.Parametros<string>("solicita_pre_selecao_forma_recebimento").Equals("S")) {
+                            if (Sessao.Parametros<string>("solicita_pre_selecao_forma_recebimento").Equals("S")) {
                                 using (dsVendaTableAdapters.VENDATableAdapter adapter = new dsVendaTableAdapters.VENDATableAdapter()) {
-                                    vendaDataTable = adapter.PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(global::Sessao.MovimentoVenda.id_movimento_venda, global::Sessao.NumeroCupomAberto, global::Sessao.NumeroSerieEcf);
+                                    vendaDataTable = adapter.PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroCupomAberto, Sessao.NumeroSerieEcf);
                                 }
                                 // The payment pre-selection is asked for only when no open sale
                                 // row exists for this receipt yet.
@@ -243,23 +243,23 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         // The open sale is read again after IniciaVenda, because that call may
                         // have just created it and assigned the receipt number.
                         using (dsVendaTableAdapters.VENDATableAdapter adapter = new dsVendaTableAdapters.VENDATableAdapter()) {
-                            vendaDataTable = adapter.ObtemDadosVendaAberta(global::Sessao.NumeroCupomAberto, global::Sessao.MovimentoVenda.id_movimento_venda, global::Sessao.NumeroSerieEcf);
+                            vendaDataTable = adapter.ObtemDadosVendaAberta(Sessao.NumeroCupomAberto, Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
                         }
                         using (dsClienteTableAdapters.CLIENTETableAdapter adapter = new dsClienteTableAdapters.CLIENTETableAdapter()) {
-                            tblCliente = adapter.ObtemDadosClientePk(global::Sessao.IdCliente);
+                            tblCliente = adapter.ObtemDadosClientePk(Sessao.IdCliente);
                         }
                         // The stock check applies only to item type 1 with production type 2, to
                         // non-packaging items, when a stock location is set and
                         // verificar_estoque_produto is "S".
-                        if (iTipoItem == 1 && tblItem[0].tipo_producao == 2 && tblItem[0].embalagem.Equals("N") && !stockLocationID.Equals(string.Empty) && global::Sessao.Parametros<string>("verificar_estoque_produto").Equals("S")) {
-                            global::Sessao.ExibeMensagemInformacao("Consultando a categoria do item...", false);
+                        if (iTipoItem == 1 && tblItem[0].tipo_producao == 2 && tblItem[0].embalagem.Equals("N") && !stockLocationID.Equals(string.Empty) && Sessao.Parametros<string>("verificar_estoque_produto").Equals("S")) {
+                            Sessao.ExibeMensagemInformacao("Consultando a categoria do item...", false);
                             AdaptiveERP.SincronizadorEvlaLio.Util.CategoriaItem categoriaItem;
                             AdaptiveERP.SincronizadorEvlaLio.Util.ErroCategoriaItem erroCategoriaItem;
                             // A failed category lookup shows the error and returns, which leaves
                             // the sale partly filled without raising an exception.
                             if (!PDVCoreClient.PDVCoreUtils.ConsultaCategoriaItem(tblItem[0].id_categoria_item, out categoriaItem, out erroCategoriaItem)) {
-                                global::Sessao.ExibeMensagemAviso(erroCategoriaItem.Message);
-                                global::Sessao.LimpaMensagemRodape();
+                                Sessao.ExibeMensagemAviso(erroCategoriaItem.Message);
+                                Sessao.LimpaMensagemRodape();
                                 return;
                             }
                             decimal saldoEstoque = decimal.Zero;
@@ -282,10 +282,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             // without stock. Returning here, like the other returns, skips
                             // settling the ticket.
                             if (categoriaItem.PermiteVendaSemEstoque.Equals('N') && itemVenda.Quantidade > saldoEstoque) {
-                                global::Sessao.ExibeMensagemErro("Saldo de Estoque Insuficiente.", true);
+                                Sessao.ExibeMensagemErro("Saldo de Estoque Insuficiente.", true);
                                 return;
                             }
-                            global::Sessao.LimpaMensagemRodape();
+                            Sessao.LimpaMensagemRodape();
                         }
                         // Row 0 is assumed to exist, because IniciaVenda has opened the sale or
                         // one was already open.
@@ -319,18 +319,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                 objRegistradorOriginal = tblTipoTributacaoEcf[0].registrador_fiscal;
                             }
                         }
-                        if (global::Sessao.Parametros<int>("bloqueia_venda_produto_e_servico_mesma_venda") == 1) {
-                            if (global::Sessao.TipoItemInicioVenda == 0) {
-                                global::Sessao.TipoItemInicioVenda = iTipoItem;
+                        if (Sessao.Parametros<int>("bloqueia_venda_produto_e_servico_mesma_venda") == 1) {
+                            if (Sessao.TipoItemInicioVenda == 0) {
+                                Sessao.TipoItemInicioVenda = iTipoItem;
                             } else if (iTipoItem == 2) {
-                                if (global::Sessao.TipoItemInicioVenda != iTipoItem) {
+                                if (Sessao.TipoItemInicioVenda != iTipoItem) {
                                     throw new Exception("Item não permitido para uma venda de Produto e/ou Combustível.");
                                 }
-                            } else if (global::Sessao.TipoItemInicioVenda == 2) {
+                            } else if (Sessao.TipoItemInicioVenda == 2) {
                                 throw new Exception("Item não permitido para uma venda de Serviço.");
                             }
                             if (iTipoItem == 2) {
-                                global::Sessao.TemServico = true;
+                                Sessao.TemServico = true;
                             }
                         }
                         using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter adapter = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter()) {
@@ -339,7 +339,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             arquivoVolumeBico = adapter.ObtemDadosAbastecimentoPk(itemPrevendaComanda.IdAbastecimento.Value)[0].id_bico_combustivel;
                         }
                         DateTime dtRetorno;
-                        if (!global::Sessao.VerificaRetornoEcf(global::Sessao.InterfaceDFe.ObtemDataHora(out dtRetorno))) {
+                        if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.ObtemDataHora(out dtRetorno))) {
                             throw new Exception("Erro ao obter a data e hora atual.");
                         }
                         ItemVendaVO itemVenda = new ItemVendaVO {
@@ -383,16 +383,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         dsCliente.CLIENTEDataTable clienteDataTable = new dsCliente.CLIENTEDataTable();
                         // When a sale is already open, the stock location below is not worked out,
                         // since it is used only to open the sale.
-                        if (global::Sessao.NumeroCupomAberto == 0) {
+                        if (Sessao.NumeroCupomAberto == 0) {
                             if (!TrataSelecaoCliente(false, true, false)) {
                                 return;
                             }
                             using (dsClienteTableAdapters.CLIENTETableAdapter adapter = new dsClienteTableAdapters.CLIENTETableAdapter()) {
-                                clienteDataTable = adapter.ObtemDadosClientePk(global::Sessao.IdCliente);
+                                clienteDataTable = adapter.ObtemDadosClientePk(Sessao.IdCliente);
                             }
-                            if (global::Sessao.Parametros<string>("solicita_pre_selecao_forma_recebimento").Equals("S")) {
+                            if (Sessao.Parametros<string>("solicita_pre_selecao_forma_recebimento").Equals("S")) {
                                 using (dsVendaTableAdapters.VENDATableAdapter adapter = new dsVendaTableAdapters.VENDATableAdapter()) {
-                                    vendaDataTable = adapter.PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(global::Sessao.MovimentoVenda.id_movimento_venda, global::Sessao.NumeroCupomAberto, global::Sessao.NumeroSerieEcf);
+                                    vendaDataTable = adapter.PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroCupomAberto, Sessao.NumeroSerieEcf);
                                 }
                                 if (vendaDataTable.Count == 0 && !TrataPreSelecaoFormaRecebimento(false, clienteDataTable)) {
                                     return;
@@ -400,25 +400,25 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             }
                             tblMovimentoVenda = new dsMovimentoVenda.MOVIMENTO_VENDADataTable();
                             using (dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter adapter = new dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter()) {
-                                tblMovimentoVenda = adapter.ObtemDadosMovimentoVendaPk(global::Sessao.MovimentoVenda.id_movimento_venda);
+                                tblMovimentoVenda = adapter.ObtemDadosMovimentoVendaPk(Sessao.MovimentoVenda.id_movimento_venda);
                             }
                             if (tblMovimentoVenda.Count == 0) {
                                 throw new Exception("Não foi possível obter os dados do movimento de venda.");
                             }
-                            string stockLocationID = global::Sessao.Parametros<string>("id_local_estoque");
+                            string stockLocationID = Sessao.Parametros<string>("id_local_estoque");
                             if (!tblMovimentoVenda[0].Isid_local_estoqueNull())
                                 stockLocationID = tblMovimentoVenda[0].id_local_estoque;
-                            if (global::Sessao.Parametros<int>("tratamento_local_estoque") == 1)
-                                stockLocationID = global::Sessao.Parametros<string>("id_local_estoque");
+                            if (Sessao.Parametros<int>("tratamento_local_estoque") == 1)
+                                stockLocationID = Sessao.Parametros<string>("id_local_estoque");
                             if (!IniciaVenda(itemVenda, stockLocationID)) {
                                 throw new Exception("Erro ao iniciar a venda");
                             }
                         }
                         using (dsVendaTableAdapters.VENDATableAdapter adapter = new dsVendaTableAdapters.VENDATableAdapter()) {
-                            vendaDataTable = adapter.ObtemDadosVendaAberta(global::Sessao.NumeroCupomAberto, global::Sessao.MovimentoVenda.id_movimento_venda, global::Sessao.NumeroSerieEcf);
+                            vendaDataTable = adapter.ObtemDadosVendaAberta(Sessao.NumeroCupomAberto, Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
                         }
                         using (dsClienteTableAdapters.CLIENTETableAdapter adapter = new dsClienteTableAdapters.CLIENTETableAdapter()) {
-                            clienteDataTable = adapter.ObtemDadosClientePk(global::Sessao.IdCliente);
+                            clienteDataTable = adapter.ObtemDadosClientePk(Sessao.IdCliente);
                         }
                         itemVenda.IdVenda = vendaDataTable[0].id_venda;
                         // On failure the item is looked up again only to build the error message.
@@ -438,14 +438,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // The service charge is added as its own sale line only when a service item is set
                 // up and the ticket has a positive charge. Otherwise the charge is added to the
                 // session total inside the transaction below.
-                if (!global::Sessao.Parametros<string>("id_item_taxa_servico").Equals(string.Empty)
+                if (!Sessao.Parametros<string>("id_item_taxa_servico").Equals(string.Empty)
                     && prevendaComanda.AcrescimoTaxa > decimal.Zero) {
                     dsItem.ITEMDataTable tblItem = new dsItem.ITEMDataTable();
                     using (dsItemTableAdapters.ITEMTableAdapter adapter = new dsItemTableAdapters.ITEMTableAdapter()) {
-                        tblItem = adapter.ObtemDadosItemPk(global::Sessao.Parametros<string>("id_item_taxa_servico"));
+                        tblItem = adapter.ObtemDadosItemPk(Sessao.Parametros<string>("id_item_taxa_servico"));
                     }
                     if (tblItem.Count == 0) {
-                        throw new Exception("Erro ao baixar o item da taxa de serviço [" + global::Sessao.Parametros<string>("id_item_taxa_servico") + "]. Item não encontrado na pista.");
+                        throw new Exception("Erro ao baixar o item da taxa de serviço [" + Sessao.Parametros<string>("id_item_taxa_servico") + "]. Item não encontrado na pista.");
                     }
                     object objRegistradorOriginal = string.Empty;
                     if (!tblItem[0].Isid_tipo_tributacao_ecfNull()) {
@@ -459,7 +459,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         objRegistradorOriginal = tblTipoTributacaoEcf[0].registrador_fiscal;
                     }
                     DateTime dtRetorno;
-                    if (!global::Sessao.VerificaRetornoEcf(global::Sessao.InterfaceDFe.ObtemDataHora(out dtRetorno))) {
+                    if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.ObtemDataHora(out dtRetorno))) {
                         throw new Exception("Erro ao obter a data e hora atual.");
                     }
                     // The charge is one unit priced at the full charge amount, with no discount or
@@ -494,9 +494,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     // This expects an open sale, which the item loop opens. If the ticket has no
                     // active items and no sale is open, row 0 does not exist.
                     using (dsVendaTableAdapters.VENDATableAdapter adapter = new dsVendaTableAdapters.VENDATableAdapter())
-                        vendaDataTable = adapter.ObtemDadosVendaAberta(global::Sessao.NumeroCupomAberto, global::Sessao.MovimentoVenda.id_movimento_venda, global::Sessao.NumeroSerieEcf);
+                        vendaDataTable = adapter.ObtemDadosVendaAberta(Sessao.NumeroCupomAberto, Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
                     using (dsClienteTableAdapters.CLIENTETableAdapter adapter = new dsClienteTableAdapters.CLIENTETableAdapter())
-                        clienteDataTable = adapter.ObtemDadosClientePk(global::Sessao.IdCliente);
+                        clienteDataTable = adapter.ObtemDadosClientePk(Sessao.IdCliente);
                     itemVenda.IdVenda = vendaDataTable[0].id_venda;
                     if (!RegistraVendaItem(itemVenda, clienteDataTable)) {
                         throw new Exception("Erro ao baixar o item [" + tblItem[0].descricao + "], código [" + tblItem[0].codigo + "].");
@@ -505,11 +505,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // The receipt tape is refreshed, and the ticket is cleared from the session before
                 // the settlement is written. If the write fails, the sale is cancelled and the
                 // ticket is not retried.
-                FitaDetalhe.RegarregaInformacoesFita(global::Sessao.NumeroCupomAberto, decimal.Zero, decimal.Zero, false);
-                global::Sessao.FinalizaPrevendaComanda();
+                FitaDetalhe.RegarregaInformacoesFita(Sessao.NumeroCupomAberto, decimal.Zero, decimal.Zero, false);
+                Sessao.FinalizaPrevendaComanda();
                 // The receipt's CCF and sale id are copied into the pre-sale row, so the open sale
                 // must be found here.
-                dsVenda.VENDADataTable tblVenda = new dsVendaTableAdapters.VENDATableAdapter().PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(global::Sessao.MovimentoVenda.id_movimento_venda, global::Sessao.NumeroCupomAberto, global::Sessao.NumeroSerieEcf);
+                dsVenda.VENDADataTable tblVenda = new dsVendaTableAdapters.VENDATableAdapter().PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroCupomAberto, Sessao.NumeroSerieEcf);
                 if (tblVenda.Count == 0) {
                     throw new Exception("Não foi possível recuperar as informações da Venda.");
                 }
@@ -523,15 +523,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         adapterPrevenda.CustomTransaction = transaction;
                         // Session totals are changed before the update. A rollback does not undo
                         // them, and the sale is cancelled in that case.
-                        if (global::Sessao.Parametros<string>("id_item_taxa_servico").Equals(string.Empty))
-                            global::Sessao.ValorTaxaServicoComanda += prevendaComanda.AcrescimoTaxa;
-                        global::Sessao.ValorDescontoComanda += prevendaComanda.DescontoComanda;
+                        if (Sessao.Parametros<string>("id_item_taxa_servico").Equals(string.Empty))
+                            Sessao.ValorTaxaServicoComanda += prevendaComanda.AcrescimoTaxa;
+                        Sessao.ValorDescontoComanda += prevendaComanda.DescontoComanda;
                         dsPrevenda.PREVENDADataTable tblPrevenda = adapterPrevenda.ObtemPrevendaId(prevendaComanda.IdPrevenda);
                         // sincronizacao "N" flags the row for the next sync. The checksum below
                         // must be built after these fields are set, because it covers
                         // numero_serie_ecf_baixa and numero_ccf.
                         tblPrevenda[0].situacao = 2;
-                        tblPrevenda[0].numero_serie_ecf_baixa = global::Sessao.NumeroSerieEcf;
+                        tblPrevenda[0].numero_serie_ecf_baixa = Sessao.NumeroSerieEcf;
                         tblPrevenda[0].numero_ccf = tblVenda[0].numero_ccf;
                         tblPrevenda[0].sincronizacao = "N";
                         tblPrevenda[0].id_venda = tblVenda[0].id_venda;
@@ -556,8 +556,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         // sale, so no sale stays open without a settled ticket.
                         transaction.Rollback();
                         logger.Error(ex.ToString());
-                        global::Sessao.ExibeMensagemErro("Não foi possível baixar a Comanda. " + ex.Message, true);
-                        global::Sessao.ExibeMensagemAviso("Não é possível continuar esta venda. O sistema irá cancelar a venda.");
+                        Sessao.ExibeMensagemErro("Não foi possível baixar a Comanda. " + ex.Message, true);
+                        Sessao.ExibeMensagemAviso("Não é possível continuar esta venda. O sistema irá cancelar a venda.");
                         doCancelarVenda(false, false);
                     }
                 } finally {
@@ -570,15 +570,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // transaction, which handles its own errors. The sale is cancelled only when the
                 // fiscal device says a receipt is open.
                 logger.Error(ex.ToString());
-                global::Sessao.ExibeMensagemErro("Não foi possível baixar a Comanda. " + ex.Message, true);
+                Sessao.ExibeMensagemErro("Não foi possível baixar a Comanda. " + ex.Message, true);
                 bool bVenda = false;
                 // If the device check itself fails, bVenda stays false, so the operator is told
                 // the sale must be cancelled but it is not cancelled here.
-                if (!global::Sessao.VerificaRetornoEcf(global::Sessao.InterfaceDFe.VerificaCupomAberto(out bVenda))) {
-                    global::Sessao.ExibeMensagemErro("Não foi possível verificar a venda a mesma deve ser cancelada.", true);
+                if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.VerificaCupomAberto(out bVenda))) {
+                    Sessao.ExibeMensagemErro("Não foi possível verificar a venda a mesma deve ser cancelada.", true);
                 }
                 if (bVenda) {
-                    global::Sessao.ExibeMensagemAviso("Não é possível continuar esta venda. O sistema irá cancelar a venda.");
+                    Sessao.ExibeMensagemAviso("Não é possível continuar esta venda. O sistema irá cancelar a venda.");
                     doCancelarVenda(false, false);
                 }
             }

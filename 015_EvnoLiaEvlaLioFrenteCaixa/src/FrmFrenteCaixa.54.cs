@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.Controlador;
-using EvnoLia.EvlaLio.Controlador.DescontoAutomatico;
 using EvnoLia.EvlaLio.Persistencia.Enumeracao;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
@@ -29,14 +28,11 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendente;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBico;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCliente;
-using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConversaoRegistradorEcf;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerrante;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerranteTableAdapters;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimento;
-using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItem;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVenda;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoque;
-using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMotoristaCliente;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMotoristaClienteTableAdapters;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevenda;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
@@ -49,8 +45,6 @@ using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBandeiraTef;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoTransacaoTef;
-using AdaptiveERPUtil;
-using EvnoLia.EvlaLio.Controlador.FormaPagamento;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -1365,7 +1359,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // A sale that is already totalled with a payment form is passed on for handling
                 // before more items are added.
                 if (vendaDataTable.Count > 0
-                    && vendaDataTable[0].situacao == (int)EnumSituacaoVenda.Finalizado
+                    && vendaDataTable[0].situacao == (int)SituacaoVenda.FINALIZADA
                     && vendaDataTable[0].total_venda > 0
                     && !vendaDataTable[0].Isid_forma_recebimentoNull())
                 {

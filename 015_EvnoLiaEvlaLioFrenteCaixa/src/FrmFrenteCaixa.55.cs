@@ -1,32 +1,10 @@
-using EvnoLia.EvlaLio.FrenteCaixa.Compartilhado.UI.Dialog;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.Impressao;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.Pafecf;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.PDV;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.SATCFe;
-using EvnoLia.EvlaLio.FrenteCaixa.FormPagamento;
-using EvnoLia.EvlaLio.FrenteCaixa.FormRetaguarda;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLia.EvlaLio.Persistencia.Caches;
-using EvnoLia.EvlaLio.Persistencia.DAO;
-using EvnoLia.EvlaLio.Persistencia.Dominio;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
 using NLog;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.Documento;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.Dfe;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.Manutencao;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.Caixa;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.CrediArius;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.Fiscal;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.UI.Dispositivo.PDV.VendaManualCombustivel;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.UI.Dispositivo.Dialog;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.UI.Dialog.ModeloPDV.OpcaoAcesso;
-using EvnoLia.EvlaLio.FrenteCaixa.Controle.Compartilhado.UI.Documento;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -1,32 +1,10 @@
-using AdaptiveEscPos.Connection;
-using AdaptiveEscPos.Printer;
-using AdaptiveLicense;
 using EvnoLia.DordaRix.Util;
 using EvnoLia.EvlaLio.Controlador;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsACBrTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConcentradorTefTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConfiguracoesTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsOrcamentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametrosHelperTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPDVTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRegraCreditoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsReservaEstoqueProdutoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaBandeiraTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
-using EvnoLia.Util;
-using EvnoLia.Util.Util;
-using EvnoLia.Util.Util.T9000.Common;
 using IntegracaoCRMCyrefen;
-using IntegracaoDTef;
-using IntegracaoScope;
-using IntegracaoSiTef;
 using Newtonsoft.Json.Linq;
-using PdfiumViewer;
-using PDVCoreClient;
-using RemObjects.DataAbstract;
 using RemObjects.SDK;
-using RestSharp;
 using SincronizadorUtil;
 using System;
 using System.Data;
@@ -35,18 +13,12 @@ using System.Diagnostics;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConfiguracoes;
-using static PdfiumViewer.PdfPrintingSettings;
 
-using VConfigsScale = DriverBalanca.ConfigsScale;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     public partial class FrmFrenteCaixa
     {
-        private decimal descontoManual = 0;
-        private decimal acrescimoManual = 0;
-        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
         private string FormaRecebimentoAtual
         {

@@ -1,27 +1,7 @@
-using AdaptiveERP.Poder;
-using AdaptiveFW;
-using AdaptiveFW.Layout;
-using AdaptiveFW.Security;
-using AdaptiveRT.Metadata;
-using EvnoLia.AccessControl;
-using EvnoLia.AccessControl.Persistencia;
-using EvnoLia.AccessControl.Persistencia.Mapeamento;
-using AdaptiveERP.GenericSales.Util;
-using AdaptiveERP.GenericSales.Util.NFCom;
-using EvnoLia.EvlaLio.Componente;
-using EvnoLia.EvlaLio.Persistencia.DAO;
+using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters;
-using EvnoLia.EvlaLio.Util;
-using EvnoLia.EvlaLio.Util.RegrasNegocio;
-using EvnoLia.AdaptivePOSUtil;
-using EvnoLia.DFe.Driver;
-using IntegracaoCyrefen.Devices;
-using IntegracaoSCOPE.pjm;
-using RemObjects.DataAbstract;
 using RemObjects.SDK;
-using SorveteUtils;
-using SwiftCodeBar;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -32,17 +12,11 @@ using System.Security.Cryptography;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
-using EvnoLia.EvlaLio.Prevenda;
-using Google.Authenticator;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
 using EvnoLia.EvlaLio.FrenteCaixa;
-using EvnoLia.EvlaLio.IntegracaoDTef.Util;
-using EvnoLia.EvlaLio.Facade;
 using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
-using EvnoLia.DFe.Routine;
-using static EvnoLia.EvlaLio.Facade.SincronizadorAutomatico;
 using System.Dynamic;
 using System.Net.Http;
 
@@ -353,7 +327,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 IdCliente = Sessao.IdCliente;
             }
 
-            FormDadosEmitenteChequeVO frmVO = new FormDadosEmitenteChequeVO();
+            FormDadosClienteVO frmVO = new FormDadosClienteVO();
             DateTime dataServidor;
             // The fiscal device's date and time is used as the cheque date and as the record date
             // for new issuers. If it cannot be read, the cheque is refused.

@@ -1,58 +1,24 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.Persistencia.ApplicationModel;
-using EvnoLia.EvlaLio.Persistencia.DAOs;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.AdaptivePOSClient.SAT;
-using EvnoLia.EvlaLio.Persistencia.Entidades;
-using EvnoLia.AdaptivePOSClient.Entidades;
 using System.Diagnostics;
 using System.IO.Ports;
-using EvnoLia.AdaptivePOSClient.Controles;
-using EvnoLia.AdaptiveFWUtil;
-using EvnoLia.AdaptivePOSClient.GerenciadorDados;
-using EvnoLia.EvlaLio.Client.SAT;
 using Devart.Data.PostgreSql;
-using EvnoLia.AdaptivePOSClient.ECF;
 using System.Text;
 using System.Net.NetworkInformation;
-using EvnoLia.AdaptivePOSClient.Utils;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLia.AdaptivePOSClient.ECF.NFCe;
 using System.Xml.Serialization;
-using EvnoLia.AdaptivePOSClient.Utils.ValidaDados;
-using IntegracaoFidelityClub;
-using EvnoLia.EvlaLio.Persistencia.Responses;
-using EvnoLia.AdaptivePOSClient.Gerenciadores;
 using System.Runtime.CompilerServices;
-using RemObjects.SDK.CrossPlatform;
 using System.Data;
 using System.Linq;
 using System.IO.Compression;
-using EvnoLia.EvlaLio.Persistencia.Utils;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
-using EvnoLia.AdaptivePOSClient.Utils.BoletoBancario;
-using EvnoLia.AdaptivePOSClient.TEF;
-using IntegracaoSiTef;
-using RestSharp;
-using RestSharp.Authenticators;
-using IntegracaoDTef;
-using EvnoLia.EvlaLio.Persistencia.ViewModels.ViewModels;
-using EvnoLia.AdaptivePOSClient.Utils.Impressora;
-using EvnoLia.AdaptivePOSClient.Gerenciadores.TefUtilities;
-using EvnoLia.AdaptivePOSClient.Utils.ClientRestSharp.TextoFormatado;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPreTabelaTableAdapters;
-using EvnoLia.AdaptivePOSClient.Imp_EscPos;
-using EvnoLia.AdaptivePOSClient.Utils.ValidaToken;
-using EvnoLia.AdaptivePOSClient.Utils.ConfigTef;
-using IntegracaoScope;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa {
     public partial class FrmFrenteCaixa : Form {
-        private static NLog.Logger logger;
 
         #region Caixa
 

@@ -6,7 +6,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.Controlador;
-using EvnoLia.EvlaLio.Interface;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemPrevendaTableAdapters;

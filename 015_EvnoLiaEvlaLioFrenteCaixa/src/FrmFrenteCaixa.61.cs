@@ -3,21 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRetornoTerminalTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsProdutoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtalhoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPlanoPagamentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCaixaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBalancaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLogOperacaoTableAdapters;
 using System.Threading.Tasks;
-using EvnoLia.EvlaLio.FrenteCaixa.LateralMenu;
-using EvnoLia.EvlaLio.FrenteCaixa.Services;
 using System.Diagnostics;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

@@ -1,42 +1,8 @@
-using EvnoLia.DordaRix.SincronizadorEvlaLio.Model.POSVO;
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 using EvnoLia.EvlaLio.Controlador;
-using EvnoLia.EvlaLio.FrenteCaixa.RobotPricer;
-using EvnoLia.EvlaLio.InterfaceUtil;
-using EvnoLia.EvlaLio.IntegracaoFidelityClub.VO;
-using EvnoLia.EvlaLio.IntegracaoScope;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.PDVCoreClient.Controlador;
-using EvnoLia.EvlaLio.Utilitarios;
-using BorderStyle = EvnoLia.EvlaLio.InterfaceUtil.BorderStyle;
-using DriverDispositivosObj;
-using Integracao.VO.Integracao_DTef;
-using IntegracaoCRMCyrefen.Controlador;
-using IntegracaoCRMCyrefen.VO;
-using IntegracaoSincronizadorEvlaLio.Controlador;
-using IntegracaoSincronizadorEvlaLio.VO;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.IntegracaoAbastecendo;
-using IntegracaoDTef;
-using IntegracaoScope;
-using IntegracaoSicredi;
-using IntegracaoSiTef.Controlador;
-using IntegracaoSiTef.VO;
 using Microsoft.Win32;
 using NLog;
-using core.Dto;
-using PdfiumViewer;
-using Persistencia;
-using SincronizadorUtil.Controlador;
-using SincronizadorUtil.Controlador.NFe;
-using SincronizadorUtil.Controlador.NFe.NFCe;
-using SincronizadorUtil.Controlador.NFe.NFSe;
-using SincronizadorUtil.Controlador.NFe.NFSe.Itajaí;
-using SincronizadorUtil.VO.NFe;
-using SincronizadorUtil.VO;
-using SincronizadorUtil.VO.NotaServico.Harpia;
-using SincronizadorUtil.VO.NotaServico.Prosoft;
-using SincronizadorUtil.VO.NotaServico.SimpliNFSE;
-using SincronizadorUtils.VO.NotaServico;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -46,159 +12,16 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
-using DordaRix.Atualizacoes.Util;
-using DordaRix.Sincronizador.Controlador;
-using EvnoLia.DordaRix.SincronizadorEvlaLio.Model.POSDAO;
-using EvnoLia.EvlaLio.Editores.Arquivo;
-using EvnoLia.EvlaLio.Editores.Relacionamento;
-using EvnoLia.EvlaLio.FrenteCaixa.AppConfig;
-using EvnoLia.EvlaLio.IntegracaoFidelityClub.Controlador;
-using EvnoLia.MiraDex.Sincronizador.Controle;
-using EvnoLia.SPED;
 using Devart.Data.PostgreSql;
-using DriverIDFe;
-using IntegracaoDTef.Controlador;
-using IntegracaoRuntimeSistemas;
-using IntegracaoSiTef.Controlador.NFCe;
-using IntegracaoSiTef.VO.Pagamentos;
-using LinqToDB;
-using Microsoft.Win32.TaskScheduler;
-using NF.FormApi.BALCentral;
-using NF.FormApi.BOLegado;
-using NFCom.Comunicacao;
-using Persistencia.Exceptions;
-using PlugNotas.Client.Models;
-using QrCodeGenerator;
-using SATDllWrapper.Controller;
 using SincronizadorUtil;
-using SincronizadorUtil.Controlador.NFe.NFSe.CajamarSma;
-using SincronizadorUtil.Controlador.NFe.NFSe.Itajaí.Catalao;
-using SincronizadorUtil.Controlador.NFe.NFSe.NFSE_Orleans;
-using SincronizadorUtil.Controlador.NFe.NFSe.Novalex;
-using SincronizadorUtil.Controlador.NFe.NFSe.NsiSerra;
-using SincronizadorUtil.Controlador.NFe.NFSe.PmJoaoMonlevade;
-using SincronizadorUtil.Controlador.NFe.NFSe.PmPadreParaiso;
-using SincronizadorUtil.Controlador.NFe.NFSe.Provedor_SigISS;
-using SincronizadorUtil.Controlador.NFe.NFSe.SemprePlenaNacional;
-using SincronizadorUtil.VO.SAT;
-using DriverDispositivos.Controlador;
 using System.Net.Http;
 using Newtonsoft.Json;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeTechControlador;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.IntegracaoAbastecendo.Estrutura;
-using IntegracaoScope.DAO;
-using EvnoLia.EvlaLio.FrenteCaixa.FrmCadastroGenerico;
-using EvnoLia.EvlaLio.Utilitarios.MessageBox;
-using NFCe.Comunicacao;
-using SincronizadorUtil.Controlador.NFe.NFSe.PmOliveira;
-using SincronizadorUtil.Controlador.NFe.NFCe.Prefeitura_Ipiranga;
-using IntegracaoPdvMax.Controlador;
-using IntegracaoPdvMax.VO;
-using PdvPrecoFlashAPI.VO.Response;
-using PdvPrecoFlashAPI.VO.ParametroObj;
-using PdvPrecoFlashAPI.Controlador;
-using IntegracaoEstacionamento;
-using IntegracaoEstacionamento.VO.ParametroObj;
-using IntegracaoEstacionamento.VO;
-using DriverParkLink.Controlador;
-using DriverQualittek.Controlador;
-using IntegracaoToten.Controlador;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeTechControlador.VO;
-using EvnoLia.EvlaLio.Utilitarios.Mensagens;
-using IntegracaoRuntimeSistemas.VO;
-using IntegracaoRuntimeSistemas.VO.Response;
-using Google.Authenticator;
 using System.Runtime.InteropServices;
-using RestSharp;
-using SincronizadorUtil.Controlador.NFe.NFSe.RioBonito;
-using DriverDispositivos;
-using SincronizadorUtil.Controlador.NFe.NFSe.Petropolis;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.Dataprev.Campanha;
-using IntegracaoSincronizadorEvlaLio.Controlador.Clientes.Dataprev;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.Dtef;
-using IntegracaoPdvMax.VO.Response;
-using IntegracaoPdvMax.VO.Parametros;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFCeAvulsa;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFCeAvulsa.Estrutura;
-using EvnoLia.DordaRix.SincronizadorEvlaLio.Model.POSDAO.OracleDAO;
-using Discord;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeTechControlador.VOHistory;
-using DriverPersonalizado.Controlador;
-using DriverPersonalizado;
-using System.Text.Json;
-using SincronizadorUtil.Controlador.NFe.NFSe.Curitiba;
-using SincronizadorUtil.Controlador.NFe.NFSe.Curitiba.VO;
-using DriverZebra.Controlador;
-using IntegracaoMktPlaceDelivery.Controlador;
-using IntegracaoMktPlaceDelivery.Estrutura_VO.Push;
-using IntegracaoMktPlaceDelivery.Estrutura_VO.Enums;
-using DriverMercoSHL.Controlador;
-using DriverMercoSHL;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.Transporte_Seguro_SecuryCar.Card;
-using IntegracaoSincronizadorEvlaLio.Controlador.Clientes.Transporte_Seguro_SecuryCar;
 using EvnoLia.EvlaLio.FrenteCaixa.Properties;
-using DriverPersonalizado.Extrato;
-using SincronizadorUtil.Controlador.NFe.NFSe.Simpliss;
-using SincronizadorUtil.Controlador.NFe.NFSe.ProVia;
-using SincronizadorUtil.Controlador.NFe.NFSe.DSFBlu;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.DocumentoFiscalEletronicoADOT;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.PombaGira.Card;
-using IntegracaoSincronizadorEvlaLio.Controlador.Clientes.PombaGira;
-using DriverMercoSHL.Estrutura_VO;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFe_FOCUS;
 using System.Data.Common;
-using EvnoLia.EvlaLio.Utilitarios.Uteis;
-using SincronizadorUtil.Controlador.NFe.NFSe.Idata;
-using System.Windows.Automation;
-using EvnoLia.EvlaLio.Utilitarios.MenuFC;
-using IntegracaoSincronizadorEvlaLio.Controlador.Clientes.AbaAlimentacao.Transacao;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.AbaAlimentacao;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.AbaAlimentacao.Transacao;
-using IntegracaoSincronizadorEvlaLio.Controlador.Clientes.AbaAlimentacao;
-using SincronizadorUtil.Controlador.NFe.NFSe.Itajaí.DigitalSistemas;
-using System.Speech.Synthesis;
-using System.Data.Entity;
-using IntegracaoEstoqueMedico.Controlador;
-using static EvnoLia.EvlaLio.InterfaceUtil.Limitadores;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeKGS;
-using static IntegracaoSincronizadorEvlaLio.VO.NotaServico.NF3F.NF3F;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeKGSControlador;
-using SincronizadorUtil.Controlador.NFe.NFSe.NaturalMarabá;
-using SincronizadorUtil.Controlador.NFe.NFSe.SigCorp.Dta.SigISSVirtual_API1;
 using System.Web;
-using EvnoLia.EvlaLio.Editores.Cadastro;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.WebMania.NFSe;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.WebMania.NFSe.ObjNotaOut;
-using SincronizadorUtil.Controlador.NFe.NFSe.Itupeva;
-using SincronizadorUtil.Controlador.NFe.NFSe.SigCorp.Teresópolis;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.PlugNotas.NFSe;
-using System.Text.Unicode;
-using IntegracaoSincronizadorEvlaLio.VO.Clientes.PlugNotas.NFSe.Tributos;
-using IntegracaoSincronizadorEvlaLio.VO.MiraDex;
-using IntegracaoSincronizadorEvlaLio.Controlador.Clientes;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFe_FOCUS.VO;
 using MessagingToolkit.QRCode.Codec;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeKGSControlador.Estrutura.WebMania;
-using IntegracaoSincronizadorEvlaLio.VO.NotaServico.NFse.KGS;
-using SincronizadorUtil.VO.NotaServico.Criptus.MunicipioBH;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeKGS.DeltaVersion;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeKGS.TinyServ;
-using IntegracaoSincronizadorEvlaLio.VO.NotaServico.TinyWeb_KGS;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeKGS.MiraDex.NFSe.Serv;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSKGS.VO.NFSe.Estrutura.MiraDex.XMLServ;
-using IntegracaoSincronizadorEvlaLio.VO.Enumerador;
-using IntegracaoSincronizadorEvlaLio.Controlador.NFSeKGS.NsiSerra;
-using SincronizadorUtil.Controlador.NFe.NFSe.Provedor_IPM;
-using SincronizadorUtil.VO.NotaServico.ProItagui.RJ;
-using DriverPersonalizado.VO;
-using IntegracaoSincronizadorEvlaLio.Controlador.Font;
-using SincronizadorUtil.Controlador.NFe.NFSe.Sicecoweb;
-using SincronizadorUtil.VO.NotaServico.Sicecoweb;
-using IntegracaoSincronizadorEvlaLio.VO.NotaServico.Fly;
 using System.Net.Security;
-using SincronizadorUtil.Controlador.NFe.NFSe.Fly;
-using IntegracaoSincronizadorEvlaLio.VO.NotaServico.NFSeProAdm;
-using SincronizadorUtil.Controlador.NFe.NFSe.Multisystems;
 using System.Diagnostics.CodeAnalysis;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
@@ -636,7 +459,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Instant transfer is checked against the Especie condition, matching the grouping in
             // BuscaIndexParcelaAgrupadaPorRecebimento.
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.Especie) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.ESPECIE_CAIXA) == false) { return; }
 
             doRegistraRecebimento((int)TipoRecebimento.AlneTra);
         }
@@ -645,16 +468,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.Especie) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.ESPECIE_CAIXA) == false) { return; }
             
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.Especie);
+            doRegistraRecebimento((int)TipoRecebimento.ESPECIE_CAIXA);
         }
 
         private void doRecebimentoAbasteceAi()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.CartaoCredito) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CARTAO_CREDITO) == false) { return; }
 
             dsConcentradorTef.CONCENTRADOR_TEFDataTable concentradorTefs = null;
             using (dsConcentradorTefTableAdapters.CONCENTRADOR_TEFTableAdapter concentradorTef = new dsConcentradorTefTableAdapters.CONCENTRADOR_TEFTableAdapter())
@@ -674,14 +497,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            doRegistraRecebimento((int)TipoRegistradorPagamento.CartaoCredito, false, false, false, abastece.First());
+            doRegistraRecebimento((int)TipoRecebimento.CARTAO_CREDITO, false, false, false, abastece.First());
         }
 
         private void doRecebimentoPremmia()
         {
             logger.Info(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.CartaoCredito) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CARTAO_CREDITO) == false) { return; }
 
             dsConcentradorTef.CONCENTRADOR_TEFDataTable concentradorTefs = null;
             using (dsConcentradorTefTableAdapters.CONCENTRADOR_TEFTableAdapter concentradorTef = new dsConcentradorTefTableAdapters.CONCENTRADOR_TEFTableAdapter())
@@ -701,52 +524,52 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            doRegistraRecebimento((int)TipoRegistradorPagamento.CartaoCredito, false, false, false, premmia.First());
+            doRegistraRecebimento((int)TipoRecebimento.CARTAO_CREDITO, false, false, false, premmia.First());
         }
 
         private void doRecebimentoCartaoDebito()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.CartaoDebito) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CARTAO_DEBITO) == false) { return; }
 
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.CartaoDebito);
+            doRegistraRecebimento((int)TipoRecebimento.CARTAO_DEBITO);
         }
 
         private void doRecebimentoCartaoCredito()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.CartaoCredito) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CARTAO_CREDITO) == false) { return; }
 
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.CartaoCredito);
+            doRegistraRecebimento((int)TipoRecebimento.CARTAO_CREDITO);
         }
 
         private void doRecebimentoValeFrete()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.ValeFrete) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.VALE_FRETE) == false) { return; }
 
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.ValeFrete);
+            doRegistraRecebimento((int)TipoRecebimento.VALE_FRETE);
         }
 
         private void doRecebimentoChequeAVista()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.ChequeAVista) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CHEQUE) == false) { return; }
 
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.ChequeAVista);
+            doRegistraRecebimento((int)TipoRecebimento.CHEQUE);
         }
 
         private void doRecebimentoTicket()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.Ticket) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.TICKET) == false) { return; }
 
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.Ticket);
+            doRegistraRecebimento((int)TipoRecebimento.TICKET);
         }
 
         private void doRecebimentoCheque()
@@ -798,27 +621,27 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.ChequePre) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CHEQUE_PRE) == false) { return; }
 
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.ChequePre);
+            doRegistraRecebimento((int)TipoRecebimento.CHEQUE_PRE);
         }
 
         private void doRecebimentoPrazo()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.Prazo) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.APRAZO) == false) { return; }
 
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.Prazo);
+            doRegistraRecebimento((int)TipoRecebimento.APRAZO);
         }
 
         private void doRecebimentoPagamentoAntecipado()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.PgtoAntecipado) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.PAGAMENTO_ANTECIPADO) == false) { return; }
 
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.PgtoAntecipado);
+            doRegistraRecebimento((int)TipoRecebimento.PAGAMENTO_ANTECIPADO);
         }
 
         private void doRecebimentoPrePagamento()
@@ -826,7 +649,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             logger.Trace(string.Empty);
 
             // Prepaid payment skips the pre-sale payment-condition check.
-            doRegistraRecebimento((int)EvnoLia.EvlaLio.InterfaceUtil.TipoRegistradorPagamento.Pre);
+            doRegistraRecebimento((int)TipoRecebimento.PRE_PAGAMENTO);
         }
 
         #endregion

@@ -24,22 +24,6 @@ using EvnoLia.IntegracaoDTef;
 namespace EvnoLia.EvlaLio.FrenteCaixa {
 
     public partial class FrmFrenteCaixa : Form {
-        /// <summary>
-        /// Thread tratora da verificação da gaveta aberta
-        /// </summary>
-        private Thread tarefaVerificaGaveta = null;
-
-        /// <summary>
-        /// Flag para parar a thread trabalhadora de verificar se a gaveta esta aberta.
-        /// </summary>
-        private bool tarefaVerificaGavetaRodando = false;
-
-        public TEFDiscado tefDiscado = null;
-
-        /// <summary>
-        /// Objeto para a escrita de logs do sistema
-        /// </summary>
-        private static NLog.Logger logger = sessao.sessao.CriaLogger();
 
         private void FinalizarTransacaoTEF(bool confirmaTransacao, int idVenda, int numeroCupom, DateTime dataCupom) {
             logger.Trace(string.Empty);

@@ -113,7 +113,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         if (formasRecebimento.Count == 0)
                         {
                             // Input is unblocked so the cashier can answer the dialogs.
-                            global::Sessao.BloquearInput(false);
+                            Sessao.BloquearInput(false);
 
                             if (Sessao.EhTotem)
                             {
@@ -235,16 +235,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // menu is unavailable. The plain company name is restored on both the
                             // OK path and the cancel path.
                             frmFormaRecebimento.Owner = this;
-                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
+                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
 
                             if (frmFormaRecebimento.ShowDialog() != DialogResult.OK)
                             {
-                                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
 
                                 Sessao.ExibeMensagemAviso(owner, "É obrigatório selecionar uma forma de recebimento.", true, 0);
                                 continue;
                             }
-                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
 
                             using (dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter
                                 formaTableAdapter = new dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter())
@@ -260,7 +260,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // of guessing.
                     if (formasRecebimento.Count > 1)
                     {
-                        global::Sessao.BloquearInput(false);
+                        Sessao.BloquearInput(false);
 
                         using (FormFormaRecebimento frmFormaRecebimento =
                             new FormFormaRecebimento(
@@ -270,14 +270,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             recebimentoVo.TefSelecionado.id_tipo_concentrador_tef))
                         {
                             frmFormaRecebimento.Owner = owner;
-                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
+                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
 
                             if (frmFormaRecebimento.ShowDialog() != DialogResult.OK)
                             {
-                                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                                 return false;
                             }
-                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                            ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
 
                             using (dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter
                                 formaTableAdapter = new dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter())
@@ -298,7 +298,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
 
                     //valida cnpj da adm financeira
-                    if (!global::Sessao.IsCFeSAT)
+                    if (!Sessao.IsCFeSAT)
                     {
                         // Outside CF-e SAT, the card company linked to the method must exist as a
                         // client and must have a CNPJ. Without one the transaction is refused.
@@ -422,14 +422,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 using (FormAdmDTef frmAdmDTef = new FormAdmDTef())
                 {
                     frmAdmDTef.Owner = this;
-                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
 
                     if (frmAdmDTef.ShowDialog() != DialogResult.OK)
                     {
-                        ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                        ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                         return;
                     }
-                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(global::Sessao.Parametros<string>("nome_empresa"));
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
 
                     FuncionalidadeDTef funcionalidade = frmAdmDTef.Funcionalidade;
                     switch (funcionalidade)

@@ -1,6 +1,4 @@
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.FrenteCaixa.Funcionalidades;
-using EvnoLia.EvlaLio.FrenteCaixa.Funcionalidades.Recebimento;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBandeiraTefTableAdapters;

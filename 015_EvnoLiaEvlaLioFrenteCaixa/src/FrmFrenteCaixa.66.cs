@@ -1,3 +1,4 @@
+using EvnoLia.EvlaLio.Persistencia;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -13,30 +14,15 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoTransacaoTefTableAdapters;
 using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
 using dsConversaoRegistradorEcfTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConversaoRegistradorEcfTableAdapters;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS;
-using EvnoLia.AdaptiveFramework.Utils;
-using Persistencia;
-using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Monitor;
-using PDVCloudClient;
 using EvnoLia.IntegracaoSiTef;
-using EvnoLia.IntegracaoCRMCyrefen;
 using IntegracaoCRMCyrefen;
-using EvnoLia.EvlaLio.LogVendaMonitor;
-using InterfaceUtils;
-using EvnoLia.EvlaLio.IntegracaoCrystalReports;
 using System.Collections.Concurrent;
 using System.Diagnostics.Eventing.Reader;
 using System.Net.Http;
-using Google.Authenticator;
 using Newtonsoft.Json.Linq;
 using System.Xml.Xsl;
-using EvnoLia.EvlaLio.IntegracaoDTef;
-using EvnoLia.IntegracaoDTef.Vo;
 using System.Runtime.CompilerServices;
-using EvnoLia.IntegracaoGrid.Microservices;
-using EvnoLia.IntegracaoDriverProcon;
-using static EvnoLia.IntegracaoDriverProcon.ConstantesProcon;
 using System.Security.Policy;
-using EvnoLia.IntegracaoPaygo.ClientePaygo;
 using EvnoLia.IntegracaoScope;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

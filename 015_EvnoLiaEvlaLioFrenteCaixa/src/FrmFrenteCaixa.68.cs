@@ -536,7 +536,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Info(string.Empty);
 
-            FormCadastroClienteVO formCadastroClienteVO = new FormCadastroClienteVO();
+            FormDadosClienteVO formCadastroClienteVO = new FormDadosClienteVO();
 
             formCadastroClienteVO.CnpjCpf = dados.cpf;
             formCadastroClienteVO.Nome = dados.nome;
@@ -547,7 +547,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             return doCadastroClienteExterno(formCadastroClienteVO, out guidCliente);
         }
 
-        private bool doCadastroClienteExterno(FormCadastroClienteVO cliente, out string guidCliente)
+        private bool doCadastroClienteExterno(FormDadosClienteVO cliente, out string guidCliente)
         {
             logger.Info(string.Empty);
 

@@ -1,9 +1,5 @@
-using EvnoLia.AdaptiveDEV.AdaptiveDAO;
-using EvnoLia.DordaRix.Alterdata.v3_00;
-using EvnoLia.DordaRix.DAO;
 using EvnoLia.DordaRix.Util;
 using NLog;
-using Sincronizador;
 using System;
 using System.Drawing;
 using System.IO.Ports;

@@ -5,21 +5,12 @@ using System.Windows.Forms;
 
 using NLog;
 
-using PDVCoreClient;
-using Persistencia;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
 	public partial class FrmFrenteCaixa : Form
 	{
         #region Atributos
-
-        /// <summary>
-        /// Minutes used as the nozzle communication-loss limit. It is not referenced in this
-        /// method.
-        /// </summary>
-        const int MINUTOS_PERDA_COMUNICACAO_BICO = 10;
-        private static Logger logger = LogManager.GetCurrentClassLogger();
 
         #endregion
 

@@ -1,4 +1,3 @@
-using EvnoLia.EvlaLio.AdaptiveServer;
 #region Using
 using System;
 using System.Data.SqlTypes;
@@ -6,37 +5,15 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Net.Http;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.AdaptiveServer.Utilitarios;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
 using VENDADataTable = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVenda.VENDADataTable;
-using EvnoLia.EvlaLio.IntegracaoFidelityClub.ModuloCliente;
-using EvnoLia.EvlaLio.IntegracaoFidelityClub.ModuloCliente.Mapeamento;
-using EvnoLia.EvlaLio.FrenteCaixa.Componentes;
-using EvnoLia.EvlaLio.FiscalPAF;
-using EvnoLia.EvlaLio.FrenteCaixa.RelacionarProdutos.Modelo;
-using EvnoLia.EvlaLio.FrenteCaixa.RelacionarProdutos.Controle;
-using EvnoLia.EvlaLio.Impressao.PDVPrinter;
-using Google.Authenticator;
-using RestSharp;
 using Newtonsoft.Json;
-using EvnoLia.IntegracaoSiTef.Componentes;
 using Devart.Data.PostgreSql;
-using EvnoLia.EvlaLio.IntegracaoCRMCyrefen.Modelo;
 using Newtonsoft.Json.Linq;
-using EvnoLia.EvlaLio.FiscalPAF.Certificado;
-using EvnoLia.EvlaLio.FiscalPAF.Informacoes;
-using Exception = System.Exception;
-using RestClient = EvnoLia.EvlaLio.AdaptiveServer.Utilitarios.RestClient;
-using EvnoLia.EvlaLio.FrenteCaixa.Atendimento;
-using EvnoLia.EvlaLio.IntegracaoAbastece1.v1;
 using System.Diagnostics;
-using EvnoLia.EvlaLio.IntegracaoCombustivel.v1.Combustivel.Modelo;
-using EvnoLia.EvlaLio.IntegracaoCombustivel.v1;
-using EvnoLia.EvlaLio.FrenteCaixa.RecebimentosAdicionais;
-using EvnoLia.EvlaLio.RelatoriosPosto;
 #endregion
 namespace EvnoLia.EvlaLio.FrenteCaixa 
 {

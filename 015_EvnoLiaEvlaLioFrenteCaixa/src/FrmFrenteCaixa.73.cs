@@ -1,38 +1,9 @@
-using EvnoLia.AdaptiveLicense;
-using EvnoLia.EvlaLio.Compartilhado;
-using EvnoLia.EvlaLio.Impressao;
-using EvnoLia.EvlaLio.IntegracaoPDV.FidelityClub;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLia.EvlaLio.Procedimentos;
-using EvnoLia.EvlaLio.Procedimentos.Dashboard;
-using EvnoLia.Interface;
-using EvnoLia.Utils;
-using EvnoLia.EvlaLio.Persistencia.EntidadeImproved2;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.Imagens;
-using EvnoLia.EvlaLio.Persistencia.TreinoOnline;
-using EvnoLia.EvlaLio.DriverIDFe;
-using EvnoLia.EvlaLio.ControladorTela;
-using EvnoLia.EvlaLio.CraftedControls;
-using EvnoLia.EvlaLio.CraftedControls.Vendas;
-using EvnoLia.EvlaLio.CraftedControls.Vendas.Dropdown;
-using EvnoLia.EvlaLio.CraftedControls.Vendas.ItensVenda;
-using EvnoLia.EvlaLio.CraftedControls.Vendas.pagina___busca_produto;
-using EvnoLia.EvlaLio.CraftedControls.Vendas.Busca;
-using SamPosTotemUI.CraftedControls.Atendimento;
-using SamPosTotemUI.CraftedControls.Cliente;
-using SamPosTotemUI.CraftedControls.ContaCliente;
-using SamPosTotemUI.CraftedControls.PerfilUsuario;
-using SamPosTotemUI.CraftedControls.Totem;
-using SamPosTotemUI.CraftedControls.Vendas;
-using SamPosTotemUI.Dialogos;
-using SamPosTotemUI.Popup.Recomendacao;
 using System;
 using System.Threading;
 using System.Windows.Forms;
 
-using TotemCoreUI.BaseForm;
-using FormsUtil = EvnoLia.Utils.FormsUtil;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -1,40 +1,16 @@
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveLicense;
-using EvnoLia.EvlaLio.DriverBalanca;
-using EvnoLia.EvlaLio.Escpos;
-using EvnoLia.EvlaLio.FrenteCaixa.Devoluciones;
-using EvnoLia.EvlaLio.Integracao.Fiscal.DanfeNfce2016;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
-using EvnoLia.EvlaLio.Seguranca;
-using EvnoLia.EvlaLio.Util;
-using EvnoLia.EvlaLio.Util.OrdemAbastecimento;
 using EvnoLia.PDVCoreClient;
-using EvnoLia.PDVCoreClient.Exceptions;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.Utilitarios;
-using DriverIDFe;
-using DriverIDFe.Componentes.DFe.TEF;
-using DriverIDFe.Componentes.TEF;
-using DriverIDFe.Dinamico;
-using DriverIDFe.Util;
-using Google.Authenticator;
 using IntegracaoCRMCyrefen;
-using IntegracaoDTef;
-using IntegracaoFidelityClub;
-using IntegracaoScope;
-using IntegracaoSiTef;
-using IntegracaoSiTef.Util;
 using MessagingToolkit.QRCode.Codec;
 using Newtonsoft.Json;
 using NLog;
-using PDVCoreClient.Integracoes.FidelityClubProvider;
-using RestSharp;
-using RestSharp.Serialization.Json;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -42,7 +18,6 @@ using System.Diagnostics;
 using System.Drawing.Printing;
 using System.Threading;
 using System.Windows.Forms;
-using Timer = System.Windows.Forms.Timer;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa;
 
@@ -210,8 +185,6 @@ public partial class FrmFrenteCaixa : Form
 
     public delegate IList<string> delGeraRelatorio(string idPrevenda, decimal taxaServico, decimal desconto, int qntPessoas);
 
-    public delegate IList<string> delGeraRelatorioRepasse(string idMovimentoVenda, IList<ConferenciaRecebimentos> recebimentos, bool repassePendente);
-
     public delegate IList<string> delGeraRelatorioRepasseRelatorioVenda(string idMovimentoVenda);
 
     public delegate bool delIniciaValidacaoTipoRecebimento(Form owner, int idTipoRecebimento, int idVenda);
@@ -260,8 +233,6 @@ public partial class FrmFrenteCaixa : Form
 
     public delegate void wMarcarDesmarcarAbastecimento(AbastecimentoVO abastecimento);
 
-    private static Logger logger = LogManager.GetCurrentClassLogger();
-
     private static string URLPutOrdemAtendidoMP = "https://api.mercadopago.com/instore/qr/seller/collectors/{user_id}/stores/{external_store_id}/pos/{external_pos_id}/orders";
 
     private static string URLGetOrdemAtendidoMP = "https://api.mercadopago.com/instore/qr/seller/collectors/{user_id}/pos/{external_pos_id}/orders";
@@ -283,8 +254,6 @@ public partial class FrmFrenteCaixa : Form
     private static string URLCancelaOrdemAME = "{IP}/api/v1/cancelarordem/{id}";
 
     private static string URLEstornaOrdemAME = "{IP}/api/v1/estornarordem/{orderId}/{refundId}";
-
-    private bool clicouParaOrdenar;
 
     private bool doValidaLancarItemVendaTotalizada(dsVenda.VENDADataTable dtVenda)
     {

@@ -5,24 +5,13 @@ using System.Diagnostics;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using AdaptiveERPUtil;
 using EvnoLia.EvlaLio.Persistencia;
-using EvnoLia.EvlaLio.SincronizadorUtil;
-using EvnoLia.EvlaLio.Util;
-using EvnoLia.EvlaLio.IntegracaoAPI;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using Devart.Data.PostgreSql;
-using InterfaceUtils;
 using IntegracaoCRMCyrefen;
-using IntegracaoFidelityClub;
-using IntegracaoScope;
 using MessagingToolkit.QRCode.Codec;
-using EvnoLia.EvlaLio.Sessao;
-using DriverBalanca;
 using NLog;
 using Sincronizador = EvnoLia.EvlaLio.SincronizadorUtil.Sincronizador;
-using RestSharp;
-using IntegracaoDTef;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa {
 	public partial class FrmFrenteCaixa : Form {
@@ -53,7 +42,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             // promissory slip.
             dsItemVenda.ITEM_VENDADataTable itemVendaDataTable = (new dsItemVendaTableAdapters.ITEM_VENDATableAdapter()).ObtemDadosItemVendaNaoCancelado(vendaDataTable[0].id_venda);
 
-            int largura = Sessao.Sessao.InterfaceDFe.LarguraFitaDetalhe();
+            int largura = Sessao.InterfaceDFe.LarguraFitaDetalhe();
             // The description column takes what is left of the tape after the fixed numeric
             // columns and separators. A 48-column tape leaves a 14-character description. A width
             // below 34 makes this negative, and PadRight then throws.
@@ -144,8 +133,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 						// account, or when the session holds a pending Shipay payment. Otherwise
 						// it falls to the promissory check below. Both Equals calls need ApiPdvKey
 						// to be non-null.
-						if (!formaRecebimentoDataTable[0].Isid_conta_financeiraNull() || (EvnoLia.EvlaLio.Sessao.Sessao.FormaRecebimentoShipay != null &&
-                        !EvnoLia.EvlaLio.Sessao.Sessao.FormaRecebimentoShipay.ApiPdvKey.Equals(string.Empty) && EvnoLia.EvlaLio.Sessao.Sessao.FormaRecebimentoShipay.ApiPdvKey.Equals("Shipay"))) {
+						if (!formaRecebimentoDataTable[0].Isid_conta_financeiraNull() || (Sessao.FormaRecebimentoShipay != null &&
+                        !Sessao.FormaRecebimentoShipay.ApiPdvKey.Equals(string.Empty) && Sessao.FormaRecebimentoShipay.ApiPdvKey.Equals("Shipay"))) {
 	                        //IMPRESSÃO DO COMPROVANTE PIX
 	                        for (int i = Math.Max(1, formaRecebimentoDataTable[0].quantidade_vias_comprovante), j = 0; j < i; j++) {
 		                        IList<string> pixComprovantes = new List<string>();
@@ -165,7 +154,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 		                        if (!recebimentoVendaRow.nsu.Replace(" ", "").Equals(String.Empty)) {
 			                        pixComprovantes.Add("NSU: " + recebimentoVendaRow.nsu);
 			                        pixComprovantes.Add("NFC-e: " + vendaDataTable[0].numero_nota_nfc.ToString("D9"));
-			                        if (Sessao.Sessao.IsCFeSAT) {
+			                        if (Sessao.IsCFeSAT) {
 				                        pixComprovantes.Add("CF-e-SAT: " + vendaDataTable[0].numero_nota_nfc.ToString("D9"));
 			                        }
 		                        }
@@ -176,7 +165,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 		                        }
 		                        // Bit 4 of configuracao_impressao_rodape enables the customer
 		                        // footer. The same mask is used in the promissory branch.
-		                        if ((EvnoLia.EvlaLio.Sessao.Sessao.Parametros<int>("configuracao_impressao_rodape") & 4) == 4) {
+		                        if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & 4) == 4) {
 			                        if (!vendaDataTable[0].cliente_rodape.Replace(" ", "").Equals(String.Empty)) {
 				                        string tmp = "Cliente: " + dtCliente[0].codigo + "-" + vendaDataTable[0].cliente_rodape;
 				                        if (tmp.Length > largura) {
@@ -203,10 +192,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
 		                        // Bit 2097152 of the same parameter prints the customer address,
 		                        // capped at its first two tape lines.
-		                        if ((EvnoLia.EvlaLio.Sessao.Sessao.Parametros<int>("configuracao_impressao_rodape") & 2097152) == 2097152) {
-			                        if (EvnoLia.EvlaLio.Sessao.Sessao.EnderecoCliente.Length > 0) {
+		                        if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & 2097152) == 2097152) {
+			                        if (Sessao.EnderecoCliente.Length > 0) {
 				                        int cont = 0;
-				                        foreach (var stringComprovanteVenda in EvnoLia.EvlaLio.Sessao.Sessao.ObtemLinhasECF(EvnoLia.EvlaLio.Sessao.Sessao.EnderecoCliente, EvnoLia.EvlaLio.Sessao.Sessao.InterfaceDFe.LarguraFitaDetalhe())) {
+				                        foreach (var stringComprovanteVenda in Sessao.ObtemLinhasECF(Sessao.EnderecoCliente, Sessao.InterfaceDFe.LarguraFitaDetalhe())) {
 					                        cont++;
 					                        pixComprovantes.Add(stringComprovanteVenda);
 					                        if (cont == 2) {
@@ -219,8 +208,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 		                        // Attendant printing needs a back-office terminal or the
 		                        // any-terminal override, plus bit 512. Only the first item with an
 		                        // attendant is used, because of the break below.
-		                        if (EvnoLia.EvlaLio.Sessao.Sessao.Parametros<int>("tipo_terminal") == (int)TipoTerminal.RETAGUARDA || EvnoLia.EvlaLio.Sessao.Sessao.Parametros<string>("imprimir_informacoes_posto_pre_venda_em_qualquer_terminal").Equals("S")) {
-			                        if ((EvnoLia.EvlaLio.Sessao.Sessao.Parametros<int>("configuracao_impressao_rodape") & 512) == 512) {
+		                        if (Sessao.Parametros<int>("tipo_terminal") == (int)TipoTerminal.RETAGUARDA || Sessao.Parametros<string>("imprimir_informacoes_posto_pre_venda_em_qualquer_terminal").Equals("S")) {
+			                        if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & 512) == 512) {
 				                        foreach (dsItemVenda.ITEM_VENDARow itemVendaRowAtendente in itemVendaDataTable) {
 					                        if (!itemVendaRowAtendente.Isid_atendenteNull()) {
 						                        using (dsAtendenteTableAdapters.ATENDENTETableAdapter atendenteTableAdapter = new dsAtendenteTableAdapters.ATENDENTETableAdapter()) {
@@ -241,7 +230,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
 	                        // The Shipay marker is cleared after the first PIX receipt. Any later
 	                        // receipt in the same sale is classified without it.
-	                        Sessao.Sessao.FormaRecebimentoShipay = null;
+	                        Sessao.FormaRecebimentoShipay = null;
                     }
                     else if (formaRecebimentoDataTable[0].imprimir_comprovante_venda.Equals(CsdFormaRecebimento.S) && dtCliente[0].imprimir_comprovante_venda.Equals(CsdCliente.S)) {
                         for (int i = 0; i < formaRecebimentoDataTable[0].quantidade_vias_comprovante; i++) {
@@ -254,7 +243,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             }
                             comprovantesVendaTmp.Add(string.Empty.PadRight(largura, '-'));
 
-                            if (EvnoLia.EvlaLio.Sessao.Sessao.Parametros<string>("imprime_qrcode_comprovante_venda").Equals(EvnoLia.EvlaLio.Sessao.Constantes.S)) {
+                            if (Sessao.Parametros<string>("imprime_qrcode_comprovante_venda").Equals(Constantes.S)) {
                                 if ((vendaDataTable[0].tipo_venda == (int)TipoVenda.NOTA_PRAZO) || (vendaDataTable[0].tipo_venda == (int)TipoVenda.NOTA_PRAZO_EVENTUAL)) {
                                     // This marker line appears to be turned into a QR code further
                                     // down the printing path. It is added only for credit sales,
@@ -266,10 +255,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                             comprovantesVendaTmp.Add(string.Empty.PadRight(largura));
 				                    comprovantesVendaTmp.Add(string.Empty.PadRight(largura));
-                            if (Sessao.Sessao.IsNFCe) {
+                            if (Sessao.IsNFCe) {
                                 comprovantesVendaTmp.Add("NFC-e: " + vendaDataTable[0].numero_cupom.ToString("D9"));
                             }
-                            else if (Sessao.Sessao.IsCFeSAT) {
+                            else if (Sessao.IsCFeSAT) {
                                 comprovantesVendaTmp.Add("CF-e-SAT: " + vendaDataTable[0].numero_cupom.ToString("D9"));
                             }
                             else {
@@ -294,7 +283,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                                 // With item listing on, the text ends with ": " followed by the
                                 // item table. Otherwise the quantities are written out in words.
-                                if (EvnoLia.EvlaLio.Sessao.Sessao.Parametros<string>("imprime_lista_item_comprovante_venda").Equals(EvnoLia.EvlaLio.Sessao.Constantes.S)) {
+                                if (Sessao.Parametros<string>("imprime_lista_item_comprovante_venda").Equals(Constantes.S)) {
                                     tmp = tmp + ": ";
 
                                     // In this branch the opening text is printed only when it is
@@ -404,20 +393,20 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                                 // numero_linhas_espaco_nota_prazo sets the number of blank lines
                                 // left for the signature above the underline.
-                                for (int j = 0, max = EvnoLia.EvlaLio.Sessao.Sessao.Parametros<int>("numero_linhas_espaco_nota_prazo"); j < max; j++) {
+                                for (int j = 0, max = Sessao.Parametros<int>("numero_linhas_espaco_nota_prazo"); j < max; j++) {
                                     comprovantesVendaTmp.Add(string.Empty.PadRight(largura));
                                 }
                                 comprovantesVendaTmp.Add(string.Empty.PadRight(largura, '_'));
                                 // Centres the customer name under the signature line and cuts it
                                 // to the tape width.
-                                comprovantesVendaTmp.Add(dtCliente[0].nome.PadLeft(dtCliente[0].nome.Length + (largura - dtCliente[0].nome.Length) / 2).PadRight(Sessao.Sessao.InterfaceDFe.LarguraFitaDetalhe()).Substring(0, Sessao.Sessao.InterfaceDFe.LarguraFitaDetalhe()));
+                                comprovantesVendaTmp.Add(dtCliente[0].nome.PadLeft(dtCliente[0].nome.Length + (largura - dtCliente[0].nome.Length) / 2).PadRight(Sessao.InterfaceDFe.LarguraFitaDetalhe()).Substring(0, Sessao.InterfaceDFe.LarguraFitaDetalhe()));
                                 comprovantesVendaTmp.Add(string.Empty.PadRight(largura));
                             }
 
                             comprovantesVendaTmp.Add(string.Empty.PadRight(largura));
 
                             // ROLDAPE      
-                            if ((EvnoLia.EvlaLio.Sessao.Sessao.Parametros<int>("configuracao_impressao_rodape") & 4) == 4) {
+                            if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & 4) == 4) {
                                 if (!vendaDataTable[0].cliente_rodape.Replace(" ", "").Equals(String.Empty)) {
                                     string tmp = "Cliente: " + dtCliente[0].codigo + "-" + vendaDataTable[0].cliente_rodape;
                                     if (tmp.Length > largura) {
@@ -436,10 +425,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                 }
                             }
 
-                            if ((EvnoLia.EvlaLio.Sessao.Sessao.Parametros<int>("configuracao_impressao_rodape") & 2097152) == 2097152) {
-                                if (EvnoLia.EvlaLio.Sessao.Sessao.EnderecoCliente.Length > 0) {
+                            if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & 2097152) == 2097152) {
+                                if (Sessao.EnderecoCliente.Length > 0) {
                                     int cont = 0;
-                                    foreach (var stringComprovanteVenda in EvnoLia.EvlaLio.Sessao.Sessao.ObtemLinhasECF(EvnoLia.EvlaLio.Sessao.Sessao.EnderecoCliente, EvnoLia.EvlaLio.Sessao.Sessao.InterfaceDFe.LarguraFitaDetalhe())) {
+                                    foreach (var stringComprovanteVenda in Sessao.ObtemLinhasECF(Sessao.EnderecoCliente, Sessao.InterfaceDFe.LarguraFitaDetalhe())) {
                                         cont++;
                                         comprovantesVendaTmp.Add(stringComprovanteVenda);
                                         if (cont == 2) {
@@ -472,7 +461,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 tmp = "TICKET VALE CREDITO";
                 // Bold formatting may add control text. Centring is computed from the plain title
                 // length, 20 for this title, not from tmp.Length.
-                Sessao.Sessao.InterfaceDFe.FormataTextoNegrito(ref tmp);
+                Sessao.InterfaceDFe.FormataTextoNegrito(ref tmp);
                 ticketValeCreditoLinhas.Add(tmp.PadLeft(20 + (largura - 20) / 2));
 
                 ticketValeCreditoLinhas.Add(string.Empty.PadRight(largura, '-'));
@@ -485,7 +474,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // full id goes into the barcode below. The id must be at least 16 characters long,
                 // or Substring throws.
                 tmp = ticketValeCreditoDataRow.id_ticket.Substring(0, 16);
-                Sessao.Sessao.InterfaceDFe.FormataTextoNegrito(ref tmp);
+                Sessao.InterfaceDFe.FormataTextoNegrito(ref tmp);
                 ticketValeCreditoLinhas.Add(tmp.PadLeft(16 + (largura - 16) / 2));
                 ticketValeCreditoLinhas.Add(string.Empty.PadRight(largura, '-'));
                 ticketValeCreditoLinhas.Add(string.Empty.PadRight(largura));
@@ -504,12 +493,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 if (!tmp.Equals(string.Empty)) {
                     ticketValeCreditoLinhas.Add("Placa: " + tmp);
                 }
-                ticketValeCreditoLinhas.Add("Emitente: " + Sessao.Sessao.Parametros<string>("nome_empresa"));
+                ticketValeCreditoLinhas.Add("Emitente: " + Sessao.Parametros<string>("nome_empresa"));
                 ticketValeCreditoLinhas.Add("Valor: " + ticketValeCreditoDataRow.valor.ToString("C2"));
                 ticketValeCreditoLinhas.Add(string.Empty.PadRight(largura));
                 ticketValeCreditoLinhas.Add(string.Empty.PadRight(largura));
                 tmp = ticketValeCreditoDataRow.id_ticket;
-                Sessao.Sessao.InterfaceDFe.FormataTextoCodigoBarras(ref tmp);
+                Sessao.InterfaceDFe.FormataTextoCodigoBarras(ref tmp);
                 ticketValeCreditoLinhas.Add(tmp);
                 ticketValeCreditoLinhas.Add(string.Empty.PadRight(largura));
                 comprovantesVenda.Add(ticketValeCreditoLinhas);
@@ -536,39 +525,39 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             logger.Debug("cnpjCpf=" + cnpjCpf);
 
             try {
-                Sessao.Sessao.ExibeMensagemInformacao("Configurando conexão com o módulo retaguarda...", false, -1);
+                Sessao.ExibeMensagemInformacao("Configurando conexão com o módulo retaguarda...", false, -1);
 
                 // If configuring the connection fails, the method returns before reaching the
                 // finally that calls FinalizaSessao.
                 Sincronizador.ConfiguraConexao();
             }
             catch (Exception E) {
-                Sessao.Sessao.ExibeMensagemErro("Não foi possível conectar ao módulo retaguarda. [" + E.Message + "]");
+                Sessao.ExibeMensagemErro("Não foi possível conectar ao módulo retaguarda. [" + E.Message + "]");
                 logger.Error(E.ToString());
                 return;
             }
             finally {
-                Sessao.Sessao.LimpaMensagemRodape();
+                Sessao.LimpaMensagemRodape();
             }
 
             try {
-                byte[] binarioRelatorio = (byte[])EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(Sincronizador.SincronizadorService.ObtemRelatorioFormularioComprovanteReconhecimentoDividaPDV(Sessao.Sessao.Parametros<string>("identificacao_servidor"), data, numeroCupom, formaPagamento, valorTotal, valorTroco, NSUDescricao, texto, cliente, cnpjCpf));
+                byte[] binarioRelatorio = (byte[])EvnoLia.PelvaLio.Util.BinaryUtil.DeserializaObjeto(Sincronizador.SincronizadorService.ObtemRelatorioFormularioComprovanteReconhecimentoDividaPDV(Sessao.Parametros<string>("identificacao_servidor"), data, numeroCupom, formaPagamento, valorTotal, valorTroco, NSUDescricao, texto, cliente, cnpjCpf));
                 using (FormExibePDF FormPDF = new FormExibePDF("Comprovante Reconhecimento de Dívida", binarioRelatorio)) {
                     // While the modal PDF form is open, the header shows that the fiscal menu is
                     // unavailable. The header is restored after ShowDialog returns. An exception
                     // thrown by ShowDialog skips that restore.
                     FormPDF.Owner = this;
-                    ((FrmFrenteCaixa)Sessao.Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Sessao.Parametros<string>("nome_empresa") + "\nmenu fiscal inacessível nesta tela");
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nmenu fiscal inacessível nesta tela");
                     FormPDF.ShowDialog();
-                    ((FrmFrenteCaixa)Sessao.Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Sessao.Parametros<string>("nome_empresa"));
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                 }
             }
             catch (Exception E) {
-                Sessao.Sessao.ExibeMensagemErro("Não foi possível conectar ao módulo retaguarda. [" + E.Message + "]");
+                Sessao.ExibeMensagemErro("Não foi possível conectar ao módulo retaguarda. [" + E.Message + "]");
                 logger.Error(E.ToString());
             }
             finally {
-                Sessao.Sessao.LimpaMensagemRodape();
+                Sessao.LimpaMensagemRodape();
 
                 Sincronizador.FinalizaSessao();
             }

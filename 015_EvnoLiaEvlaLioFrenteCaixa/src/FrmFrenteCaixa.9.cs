@@ -4,93 +4,16 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Management;
 using System.Windows.Forms;
-using EvnoLia.DordaRix.Antecipa;
-using EvnoLia.DordaRix.BLL;
-using EvnoLia.DordaRix.ContasReceberUtil;
-using EvnoLia.DordaRix.DriverIDFE;
-using EvnoLia.DordaRix.IntegracaoBimer;
-using EvnoLia.DordaRix.IntegracaoCRMCyrefen;
-using EvnoLia.DordaRix.IntegracaoKeycatch;
-using EvnoLia.DordaRix.IntegracaoUtil;
-using EvnoLia.DordaRix.IntegracaoVR;
-using EvnoLia.DordaRix.Manutencao;
-using EvnoLia.DordaRix.Picpay;
-using EvnoLia.DordaRix.SelfCheckout;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
-using EvnoLia.DordaRix.Sugestao;
-using EvnoLia.DordaRix.TefDiscado;
 using EvnoLia.DordaRix.Util;
-using EvnoLia.DordaRix.Util.API178;
-using EvnoLia.DordaRix.Util.DTOs;
-using EvnoLia.DordaRix.Util.DTOs.Mdfe;
-using EvnoLia.DordaRix.Util.DTOs.Ticket;
-using EvnoLia.DordaRix.Util.Mdfe;
-using EvnoLia.DordaRix.Util.Util;
-using EvnoLia.EvlaLio.FrenteCaixa.Componentes;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrCancelarListaDocumento;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrConsultaCPF;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrCotacaoPedidoAprovacaoCupom;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrFechamentoCupom;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrNFCe;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrNFe;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrOrcamentos;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrPesquisaMercadoria;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrPicpay;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrPrevendas;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrRecarga;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrTrocaDevolucao;
-using EvnoLia.EvlaLio.IntegracaoLVGym;
-using EvnoLia.EvlaLio.Pagamentos;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoPagamentoTableAdapters;
-using EvnoLia.EvlaLio.PosSystem;
-using EvnoLia.EvlaLio.PosSystem.ClientPOS;
-using EvnoLia.EvlaLio.PosSystem.EscPosPrinter;
-using EvnoLia.EvlaLio.PosSystem.SalesPOS;
-using EvnoLia.EvlaLio.PosSystem.SerialPort;
-using EvnoLia.EvlaLio.PosSystem.Util;
-using EvnoLia.EvlaLio.Util;
-using EvnoLia.EvlaLio.Util.TelefonicaMobile;
-using EvnoLia.ComponentesUI;
-using EvnoLia.ComponentesUI.FeedBack;
-using EvnoLia.Data;
-using EvnoLia.IntegracaoSiTEF;
-using EvnoLia.Serializing;
-using EvnoLia.Utilitarios;
-using ACBrNFeLib;
-using DriverBalanca;
-using EscPos;
-using FrenteCaixa;
-using IntegracaoDTef;
-using IntegracaoFidelityClub;
-using IntegracaoScope;
-using IntegracaoScrewPipe;
-using IntegracaoScrewPipe.DTO;
-using LVGymObjetos;
 using Microsoft.CSharp;
-using MolibleClient;
-using NFe.Class;
 using Newtonsoft.Json;
 using NLog;
-using PagamentosUtil;
-using PDF.NET;
-using PDFUtil;
-using PdfiumViewer;
-using RestClient.Emporio;
-using RestSharp;
 using SincronizadorUtil;
 using MessagingToolkit.QRCode.Codec;
 using System.Net.Http;
-using MessagingToolkit.QRCode.Codec.Data;
-using Google.Authenticator;
-using Util;
-using IntegracaoFlexy;
-using IntegracaoCaboVerde.DTOs;
-using EvnoLia.DordaRix.Util.Mdfe.Models;
-using EvnoLia.EvlaLio.PosSystem.FrenteCaixa;
-using EvnoLia.EvlaLio.PosSystem.ClientPOS.Util;
-using EvnoLia.EvlaLio.FrenteCaixa.WFtrVencimentoCupom;
 using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
 using dsPrevendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
 using dsAtendenteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters;
@@ -193,7 +116,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                 // The delivery address is wrapped to the printer's detail width, and at most two
                 // wrapped lines are printed. Any text beyond that is dropped.
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.DadoEntrega) == (int)ConfiguracoesImpressaoRodape.DadoEntrega && Sessao.EnderecoCliente.Length > 0) {
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.ENDERECO_CLIENTE) == (int)InformacoesRodapeCupom.ENDERECO_CLIENTE && Sessao.EnderecoCliente.Length > 0) {
                     int linhaEntrega = 0;
                     foreach (String linha in Sessao.ObtemLinhasECF(Sessao.EnderecoCliente, Sessao.InterfaceDFe.LarguraFitaDetalhe())) {
                         linhaEntrega++;
@@ -207,7 +130,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // that must be counted has to be added above.
                 numeroLinhasIgnoradasComprovanteNotaPrazo = mensagemIF.Count;
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.CodigoIERGCliente) == (int)ConfiguracoesImpressaoRodape.CodigoIERGCliente)
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.CODIGO_CLIENTE_IE_RG) == (int)InformacoesRodapeCupom.CODIGO_CLIENTE_IE_RG)
                 {
                     String rodapeIERGCliente = string.Empty;
 
@@ -269,7 +192,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.MensagemVendaCliente) == (int)ConfiguracoesImpressaoRodape.MensagemVendaCliente && !dtCliente[0].mensagem_venda.Replace(" ", "").Equals(String.Empty)) {
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.MENSAGEM_VENDA) == (int)InformacoesRodapeCupom.MENSAGEM_VENDA && !dtCliente[0].mensagem_venda.Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(dtCliente[0].mensagem_venda);
                 }
 
@@ -323,7 +246,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         }
                     }
 
-                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.PlacaHorOdom) == (int)ConfiguracoesImpressaoRodape.PlacaHorOdom) {
+                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.PLACA_ODOMETRO) == (int)InformacoesRodapeCupom.PLACA_ODOMETRO) {
                         // This block is reached when there is a plate, a consumer unit or an
                         // odometer value. The consumer unit takes priority over the plate and
                         // labels the reading as the hour meter (HORI). When only the odometer is
@@ -346,7 +269,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
 
                     String motoristaAutorizacao = string.Empty;
-                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.MotoristaAutorizacao) == (int)ConfiguracoesImpressaoRodape.MotoristaAutorizacao) {
+                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO) {
                         if (!vendaRow.motorista.Replace(" ", "").Equals(string.Empty) || !vendaRow.numero_autorizacao.Replace(" ", "").Equals(String.Empty)) {
 
                             // The driver name is padded or cut to exactly 22 characters so that
@@ -360,7 +283,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
 
                     String kmLitro = String.Empty;
-                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.CalcularMediaKmLitro) == (int)ConfiguracoesImpressaoRodape.CalcularMediaKmLitro)
+                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.MEDIA_CONSUMO) == (int)InformacoesRodapeCupom.MEDIA_CONSUMO)
                     {
                         // Both guards avoid division by zero and negative averages. For example,
                         // 450 km over 30 litres gives "MEDIA: 15.00 Km/Litro".
@@ -379,7 +302,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                     // Only the attendant of the first non-cancelled item that has one is printed.
                     // The loop stops after that item even when the attendant record is not found.
-                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.AtendentePrimeiroItemVenda) == (int)ConfiguracoesImpressaoRodape.AtendentePrimeiroItemVenda) {
+                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.ATENDENTE) == (int)InformacoesRodapeCupom.ATENDENTE) {
                         foreach (dsItemVenda.ITEM_VENDARow row in dtItemVenda) {
                             if (row.Isid_atendenteNull()) {
                                 continue;
@@ -400,31 +323,31 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                 // The five optional fields each need their own bit in the footer setting and a
                 // non-empty value. Their label comes from the matching configuration string.
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.CampoOpcional1) == (int)ConfiguracoesImpressaoRodape.CampoOpcional1 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_1) == (int)InformacoesRodapeCupom.OPCIONAL_1 &&
                     !vendaRow.opcional_1.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_1")) + ": " + vendaRow.opcional_1);
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.CampoOpcional2) == (int)ConfiguracoesImpressaoRodape.CampoOpcional2 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_2) == (int)InformacoesRodapeCupom.OPCIONAL_2 &&
                     !vendaRow.opcional_2.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_2")) + ": " + vendaRow.opcional_2);
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.CampoOpcional3) == (int)ConfiguracoesImpressaoRodape.CampoOpcional3 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_3) == (int)InformacoesRodapeCupom.OPCIONAL_3 &&
                     !vendaRow.opcional_3.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_3")) + ": " + vendaRow.opcional_3);
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.CampoOpcional4) == (int)ConfiguracoesImpressaoRodape.CampoOpcional4 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_4) == (int)InformacoesRodapeCupom.OPCIONAL_4 &&
                     !vendaRow.opcional_4.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_4")) + ": " + vendaRow.opcional_4);
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.CampoOpcional5) == (int)ConfiguracoesImpressaoRodape.CampoOpcional5 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_5) == (int)InformacoesRodapeCupom.OPCIONAL_5 &&
                     !vendaRow.opcional_5.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_5")) + ": " + vendaRow.opcional_5);
@@ -432,27 +355,27 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                 // Custom footer lines are skipped when their text is only spaces, but when printed
                 // they keep their original spacing.
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha1) == (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha1 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_1) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_1 &&
                     !Sessao.Parametros<String>("texto_rodape_linha_1").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_1"));
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha2) == (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha2 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_2) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_2 &&
                     !Sessao.Parametros<String>("texto_rodape_linha_2").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_2"));
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha3) == (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha3 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_3) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_3 &&
                 !Sessao.Parametros<String>("texto_rodape_linha_3").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_3"));
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha4) == (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha4 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_4) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_4 &&
                 !Sessao.Parametros<String>("texto_rodape_linha_4").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_4"));
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha5) == (int)ConfiguracoesImpressaoRodape.TextoRodapeLinha5 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_5) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_5 &&
                 !Sessao.Parametros<String>("texto_rodape_linha_5").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_5"));
                 }

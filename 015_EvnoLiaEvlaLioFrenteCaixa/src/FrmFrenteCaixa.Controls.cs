@@ -1,14 +1,5 @@
-using AdaptiveERPUtil;
-using EvnoLia.Tef.TefDTefComum;
-using EvnoLia.Tef.TefDTefComum.Modelo;
-using EvnoLia.Tef.TefElginPayGo;
-using DriverIDFe;
 using IntegracaoCRMCyrefen;
-using IntegracaoDTef;
-using IntegracaoScope.IntegracaoScopeAdoNet.Builder.CommandBuilderImpl;
 using Newtonsoft.Json;
-using Persistencia;
-using SharedServiceWinFormsApp.Models;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,18 +1,7 @@
 using System.Windows.Forms;
 
-using EvnoLia.PelvaLio.Cliente.Mapeamento;
-using EvnoLia.PelvaLio.Cliente.Regra;
-using EvnoLia.PelvaLio.CoreClient.Controls;
-using EvnoLia.PelvaLio.CoreClient.Controller;
-using EvnoLia.PelvaLio.Controller;
-using EvnoLia.PelvaLio.Utils;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Regra;
-using EvnoLia.EvlaLio.PdvControls;
-using EvnoLia.EvlaLio.PdvControls.Controller;
-using EvnoLia.EvlaLio.FrenteCaixa.Regra;
-using EvnoLia.EvlaLio.Util;
 using System.Diagnostics;
 
 #pragma warning disable CS1572, CS1573, CS0067

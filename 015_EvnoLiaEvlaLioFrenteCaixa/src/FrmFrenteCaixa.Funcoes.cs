@@ -4,25 +4,13 @@ using System.Text;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsIntegracaoPEARTableAdapters;
 using EvnoLia.IntegracaoDTef;
 using EvnoLia.IntegracaoScope;
 using EvnoLia.IntegracaoSiTef;
-using EvnoLia.Win;
-using IntegracaoFidelityClub;
 using IntegracaoCRMCyrefen;
 using Newtonsoft.Json;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoDevolucaoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoReceitaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoTableAdapters;
-using EvnoLia.EvlaLio.Core;
-using EvnoLia.DriverMesaCozinha.Componentes;
-using EvnoLia.IntegracaoCRMCyrefen;
-using EvnoLia.IntegracaoWARP.Componentes;
-using EvnoLia.Util.Interfaces;
 using NLog;
 using System.Linq;
-using Configuracao = EvnoLia.EvlaLio.Core.Configuracao;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

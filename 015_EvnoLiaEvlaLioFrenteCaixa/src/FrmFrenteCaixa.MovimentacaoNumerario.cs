@@ -1,7 +1,6 @@
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.EvlaLio;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.VO;
 using System.Windows.Forms;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

@@ -9,11 +9,7 @@ using System.Runtime.ExceptionServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using EvnoLia.PelvaLio.AdaptiveInv;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.PelvaLio.Custom;
-using EvnoLia.PelvaLio.InterfaceUtils;
-using EvnoLia.PelvaLio.InterfaceUtils.dxCombo;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;

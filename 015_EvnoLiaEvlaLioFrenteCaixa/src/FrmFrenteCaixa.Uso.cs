@@ -12,24 +12,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     {
         #region Variáveis de Instância
 
-        private System.Windows.Forms.TableLayoutPanel panelAbastecimento;
-        private System.Windows.Forms.DataGridView gridAbastecimentos;
-        private System.Windows.Forms.BindingSource bindingSourceAbastecimento;
-        private System.Windows.Forms.Label lblTotalAbastecimento;
-        private System.Windows.Forms.DataGridViewTextBoxColumn bicoDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nomeAtendenteDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn placaDataGridViewTextBoxColumn;
-
-        private bool estaExecutandoImpressaoAutomatica;
-        private bool marcouTodos;
-
-        private string idAtendenteFiltroAbastecimento = string.Empty;
-        private string idBicoFiltroAbastecimento = string.Empty;
-        private string idGrupoFiltroAbastecimento = string.Empty;
-
-        private static Logger logger = LogManager.GetCurrentClassLogger();
-
         #endregion Variáveis de Instância
 
         #region Workers

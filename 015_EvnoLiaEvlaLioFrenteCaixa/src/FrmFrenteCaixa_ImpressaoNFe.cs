@@ -5,11 +5,8 @@ using System.Collections.Generic;
 using Adaptive.EvlaLio.EscPos;
 using EvnoLia.DordaRix.Util;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.Core.Extensions;
-using EvnoLia.EvlaLio.CoreClient;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsImpressaoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters;
 using NLog;
@@ -300,8 +297,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     var denominacao_bandeira = string.Empty;
                     // The card brand is added to the label only for credit and debit cards, and
                     // only when it is not null.
-                    if (recebimento.id_tipo_recebimento == (int) TipoRecebimentoNFCe.CARTAO_CREDITO ||
-                        recebimento.id_tipo_recebimento == (int) TipoRecebimentoNFCe.CARTAO_DEBITO)
+                    if (recebimento.id_tipo_recebimento == (int) TipoRecebimento.CARTAO_CREDITO ||
+                        recebimento.id_tipo_recebimento == (int) TipoRecebimento.CARTAO_DEBITO)
                     {
                         if (!recebimento.Isdenominacao_bandeiraNull())
                         {
@@ -335,18 +332,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // type and get an "Outros-" label. Every other payment is labelled by its DF-e
                     // payment code, and unknown codes fall back to "Outros".
                     string tipoPagamentoDFE = "Outros";
-                    if (recebimento.id_tipo_recebimento == (int)TipoRecebimentoNFCe.VALE_FRETE)
+                    if (recebimento.id_tipo_recebimento == (int)TipoRecebimento.VALE_FRETE)
                     {
                         tipoPagamentoDFE += "-Vale Frete";
                         // For Vale Frete the payment form's own name is used in place of a card
                         // brand.
                         denominacao_bandeira = recebimento.denominacao_forma.ToUpper();
                     } 
-                    else if (recebimento.id_tipo_recebimento == (int)TipoRecebimentoNFCe.TICKET)
+                    else if (recebimento.id_tipo_recebimento == (int)TipoRecebimento.TICKET)
                     {
                         tipoPagamentoDFE += "-Ticket";
                     }
-                    else if (recebimento.id_tipo_recebimento == (int)TipoRecebimentoNFCe.PAGAMENTO_ANTECIPADO)
+                    else if (recebimento.id_tipo_recebimento == (int)TipoRecebimento.PAGAMENTO_ANTECIPADO)
                     {
                         tipoPagamentoDFE += "-Pagamento Antecipado";
                     }

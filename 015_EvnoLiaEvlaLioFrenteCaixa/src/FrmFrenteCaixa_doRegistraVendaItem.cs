@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.Util;
 using EvnoLia.EvlaLio.Controlador;
-using EvnoLia.EvlaLio.Persistencia.DAO;
-using EvnoLia.EvlaLio.Persistencia.Parametros;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaAuxiliarTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsSerieEcfTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
@@ -17,15 +11,11 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsSerieItemTableAdapters;
-using EvnoLia.EvlaLio.DataAccess;
-using EvnoLia.EvlaLio.VO;
-using EvnoLia.EvlaLio.MetodoPagamento;
 using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsComboTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemComboTableAdapters;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.PDVCore.Model;
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

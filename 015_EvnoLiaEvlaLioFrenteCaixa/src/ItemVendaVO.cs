@@ -1,24 +1,13 @@
 using System.Windows.Forms.Design;
 using System;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsModuloCupomTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.PosShared;
-using EvnoLia.EvlaLio.Modulo.Manutencao.View;
 using EvnoLia.EvlaLio.FrenteCaixa.Properties;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
-using AdaptiveERPUtil;
-using EvnoLia.PelvaLio.UI;
-using EvnoLia.PDV.Sincronizador;
-using EvnoLia.EvlaLio.Communication.WSBridgeStub;
-using EvnoLia.PDV.IntegracaoDTef;
-using EvnoLia.LogUtilBusiness;
 using NLog;
-using EvnoLia.EvlaLio.PosShared.PromocaoProgresso;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

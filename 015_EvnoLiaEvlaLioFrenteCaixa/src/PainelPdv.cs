@@ -12,6 +12,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		PainelRecebimento,
 		PainelInicioTotem,
 		PainelTotem,
-		PainelRecebimentoTotem
+		PainelRecebimentoTotem,
+		ListaPendencias
 	}
 }

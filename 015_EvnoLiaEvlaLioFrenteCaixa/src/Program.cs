@@ -1,10 +1,8 @@
-using Adaptive.License;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsSisControleVersaoTableAdapters;
-using EvnoLia.EvlaLio.PosShared;
 using NLog;
 using System;
 using System.Data;
@@ -16,7 +14,6 @@ using System.Net.Security;
 using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.Communication.WSBridgeStub;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -37,7 +34,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // With the "MD5" argument the program only writes the file hashes and exits before
                 // the single-instance check, the database and the sales screen.
-                global::Sessao.GravaArquivoMD5(false);
+                Sessao.GravaArquivoMD5(false);
                 return;
             }
 
@@ -154,7 +151,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // The global handler is attached before Application.Run so exceptions on the UI thread
             // of the main form reach it.
-            Application.ThreadException += new ThreadExceptionEventHandler(global::Sessao.TrataExcecaoGlobal);
+            Application.ThreadException += new ThreadExceptionEventHandler(Sessao.TrataExcecaoGlobal);
             // Only certificates with no SSL policy errors are accepted for outgoing HTTPS calls
             // made through ServicePointManager.
             ServicePointManager.ServerCertificateValidationCallback += (o, certificate, chain, errors) => errors == SslPolicyErrors.None;

@@ -1,20 +1,11 @@
-using EvnoLia.PelvaLio.Persistencia;
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.EvlaLio.ComponentesUI;
-using EvnoLia.EvlaLio.Core;
 using EvnoLia.EvlaLio.DFe;
 using EvnoLia.EvlaLio.FrenteCaixa;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCliFornBtgCondFatTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescProgFormaPagamTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDevendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsOperadorAdmCartaoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoPreVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
@@ -25,7 +16,8 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using EvnoLia.EvlaLio.Util;
+
+namespace EvnoLia.EvlaLio.FrenteCaixa;
 
 public static partial class Sessao
 {
@@ -254,7 +246,7 @@ public static partial class Sessao
         using (MOVIMENTO_VENDATableAdapter daMovimentoVenda = new MOVIMENTO_VENDATableAdapter())
         {
 
-            dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorOperador(IdUsuario, (int)MovimentoVendaSituacaoEnum.ABERTO);
+            dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorOperador(IdUsuario, (int)SituacaoMovimentoVenda.ABERTO);
 
         }
 
@@ -318,7 +310,7 @@ public static partial class Sessao
 
         using (MOVIMENTO_VENDATableAdapter daMovimentoVenda = new MOVIMENTO_VENDATableAdapter())
         {
-            dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorOperador(IdUsuario, (int)MovimentoVendaSituacaoEnum.ABERTO);
+            dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorOperador(IdUsuario, (int)SituacaoMovimentoVenda.ABERTO);
 
             // Any open shift for the operator blocks a new one, whatever its date or terminal.
             if (dtMovimentoAberto.Count > 0)
@@ -337,7 +329,7 @@ public static partial class Sessao
             {
                 dtMovimentoAberto.Clear();
 
-                dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorTerminal(Terminal.id_terminal, (int)MovimentoVendaSituacaoEnum.ABERTO);
+                dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorTerminal(Terminal.id_terminal, (int)SituacaoMovimentoVenda.ABERTO);
 
                 if (dtMovimentoAberto.Count > 0)
                 {
@@ -358,7 +350,7 @@ public static partial class Sessao
             {
                 dtMovimentoAberto.Clear();
 
-                dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorGrupoBico(idGrupoBico, (int)MovimentoVendaSituacaoEnum.ABERTO);
+                dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorGrupoBico(idGrupoBico, (int)SituacaoMovimentoVenda.ABERTO);
 
                 if (dtMovimentoAberto.Count > 0)
                 {
@@ -572,7 +564,7 @@ public static partial class Sessao
                 dsVenda.VENDADataTable dt = da.PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(movimentoVendaRow.id_movimento_venda, NumeroCupomAberto, NumeroSerieEcf);
 
                 //se for diferente de aberto nem verificar...
-                if (dt.Count == 1 && dt[0].situacao != (int)VendaSituacaoEnum.ABERTO)
+                if (dt.Count == 1 && dt[0].situacao != (int)SituacaoVenda.ABERTA)
                 {
                     return false;
                 }
@@ -643,7 +635,7 @@ public static partial class Sessao
 
             dsVenda.VENDADataTable dt = da.PesquisaVendaPorNumeroCupomECF(numeroCupom, NumeroSerieEcf);
 
-            if (dt.Count > 0 && dt[0].situacao == (int)VendaSituacaoEnum.FINALIZADA)
+            if (dt.Count > 0 && dt[0].situacao == (int)SituacaoVenda.FINALIZADA)
             {
                 dsRecebimentoVenda.DADOS_RECEBIMENTO_VENDADataTable recebimento;
 
@@ -714,7 +706,7 @@ public static partial class Sessao
                                                             + vrow.total_venda.ToString("N2").Replace(".", "").Replace(",", "")
                                                             + vrow.cliente_rodape
                                                             + vrow.cnpj_cpf_rodape
-                                                            + (vrow.situacao == (int)VendaSituacaoEnum.CANCELADA ? "S" : "N")
+                                                            + (vrow.situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N")
                                                             + vrow.chave_acesso_nfce
                                                             + vrow.numero_protocolo_nfce
                                                             + vrow.contingencia_offline
@@ -791,7 +783,7 @@ public static partial class Sessao
 
             // Payments are refused while the printer has a receipt open, unless the single
             // matching sale is already finalized. No match or several matches allow the payment.
-            if (dt.Count == 1 && dt[0].situacao != (int)VendaSituacaoEnum.FINALIZADA)
+            if (dt.Count == 1 && dt[0].situacao != (int)SituacaoVenda.FINALIZADA)
             {
                 ExibeMensagemErro("Não é permitido registrar recebimentos no cupom fiscal aberto", true);
                 return false;

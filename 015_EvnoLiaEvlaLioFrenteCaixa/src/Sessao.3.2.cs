@@ -11,6 +11,8 @@ using EvnoLia.EvlaLio.FrenteCaixa;
 using NLog;
 using DataSets = EvnoLia.EvlaLio.Persistencia;
 
+namespace EvnoLia.EvlaLio.FrenteCaixa;
+
 public static partial class Sessao {
 
     /// <summary>

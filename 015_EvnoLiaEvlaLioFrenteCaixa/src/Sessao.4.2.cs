@@ -6,26 +6,16 @@ using System.Text;
 using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
-using EvnoLia.DordaRix.Persistencia;
 using EvnoLia.EvlaLio.DFe;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.DordaRix.Util;
-using EvnoLia.EvlaLio.BalancaIntegrada;
 using System.Net.Sockets;
-using EvnoLia.EvlaLio.Spooler;
-using EvnoLia.EvlaLio.Spooler.MP100;
-using EvnoLia.EvlaLio.Util;
-using EvnoLia.EvlaLio.Sincronizador.Util;
 using EvnoLia.PelvaLio;
-using EvnoLia.EvlaLio.DFe.Util;
-using EvnoLia.EvlaLio.RemoteServer;
 using System.Threading.Tasks;
-using RemObjects.DataAbstract.Linq;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;
 using System.IO;
-using EvnoLia.EvlaLio.FrenteCaixa.FrenteCaixaUtil;
-using EvnoLia.DordaRix.DataAccess.Dataset;
+using static EvnoLia.EvlaLio.FrenteCaixa.FrenteCaixaUtil;
 using EvnoLia.EvlaLio.FrenteCaixa;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -33,6 +23,8 @@ using NLog;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;
+
+namespace EvnoLia.EvlaLio.FrenteCaixa;
 
 public static partial class Sessao
 {

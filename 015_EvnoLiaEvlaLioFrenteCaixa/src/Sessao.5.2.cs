@@ -6,45 +6,24 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using AdaptiveEscPos;
 using EvnoLia.EvlaLio.FrenteCaixa;
-using EvnoLia.EvlaLio.FrenteCaixa.FormVendaNF;
+using static EvnoLia.EvlaLio.FrenteCaixa.FormVendaNF;
 using EvnoLia.EvlaLio.FrenteCaixa.Properties;
-using EvnoLia.EvlaLio.FrenteCaixa.Visuais;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtividadeAbastecimentosRecebimentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBairroTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCidadeTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoVendaAplicadaItemVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsContingenciaDFeTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaPagamentoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemItemGrupoTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRelatorioTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
-using EvnoLia.EvlaLio.Validadores;
-using EvnoLia.IntegracaoIdentifid;
-using EvnoLia.IntegracaoIdentifid.Tipo;
-using EvnoLia.IntegracaoIdentifidErrorProvider;
-using EvnoLia.IntegracaoTEF;
-using EvnoLia.IntegracaoTEFErrorProvider;
-using EvnoLia.IntegracaoWS;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.WSConferidoraClient;
-using EvnoLia.Websat.MobileSat.AtualizacaoCertificado;
-using BalancaSerial;
-using IntegracaoScope;
 using Newtonsoft.Json;
 using NLog;
 using SincronizadorUtil;
 using System.IO.Ports;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using ConfiguracaoServidorVO = EvnoLia.EvlaLio.FrenteCaixa.ConfiguracaoServidorVO;
-using Retorno = EvnoLia.PDVCoreClient.Model.Retorno;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsContingenciaTableAdapters;
+
+namespace EvnoLia.EvlaLio.FrenteCaixa;
 
 public static partial class Sessao
 {

@@ -1,49 +1,16 @@
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveEscPosAPI;
 using EvnoLia.EvlaLio.Controlador;
 using EvnoLia.EvlaLio.DFe;
-using EvnoLia.EvlaLio.DFe.Excecao;
-using EvnoLia.EvlaLio.DriverIdentifid;
-using EvnoLia.EvlaLio.DriverIdentifid.Api;
-using EvnoLia.EvlaLio.DriverIdentifid.Excecao;
-using EvnoLia.EvlaLio.DriverIdentifid.Exceptions;
-using EvnoLia.EvlaLio.DriverIdentifid.Modelo;
 using EvnoLia.EvlaLio.FrenteCaixa;
-using EvnoLia.EvlaLio.FrenteCaixa.GerenciadorTEF;
-using EvnoLia.EvlaLio.FrenteCaixa.ImportXml;
 using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;
-using EvnoLia.EvlaLio.IntegracaoAdaptiveIDFe;
-using EvnoLia.EvlaLio.IntegracaoCRMCyrefen;
-using EvnoLia.EvlaLio.IntegracaoDataLicensing;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
-using EvnoLia.EvlaLio.IntegracaoScope;
-using EvnoLia.EvlaLio.IntegracaoTEFDiscado;
-using EvnoLia.EvlaLio.IntegracaoUniClass;
-using EvnoLia.EvlaLio.Persistencia.Dao;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
-using EvnoLia.EvlaLio.Persistencia.Vo;
-using EvnoLia.EvlaLio.Persistencia.Vo.Enumeracoes;
-using EvnoLia.EvlaLio.PromocoesManuais;
-using EvnoLia.AdaptiveRFIDUtils;
 using EvnoLia.IntegracaoDTef;
-using EvnoLia.IntegracaoMMGas;
 using EvnoLia.IntegracaoSiTef;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
-using EvnoLia.Sincronizador.Util;
-using EvnoLia.Sincronizador.Util.Enums;
-using EvnoLia.vDriverBalanca;
-using DriverIDFe;
-using hfbGerenciadorTEF;
-using InterfaceUtils;
-using IntegracaoBalanca;
-using IntegracaoModuloRFD;
-using IntegracaoSit.Api;
-using IntegracaoSiTef;
 using MessagingToolkit.QRCode.Codec;
-using MessagingToolkit.QRCode.Codec.Data;
 using NLog;
-using RestSharp;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -55,6 +22,8 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Reflection;
 using System.Windows.Forms;
+
+namespace EvnoLia.EvlaLio.FrenteCaixa;
 
 public static partial class Sessao
 {

@@ -9,29 +9,20 @@ using System.Windows.Forms;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 
 using EvnoLia.PelvaLio.Util;
-using EvnoLia.AdaptiveLicense;
 using EvnoLia.EvlaLio.DFe;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConfiguracaoVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
 using System.Collections.Generic;
-using EvnoLia.EvlaLio.PDV;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsGrupoBicoTableAdapters;
 using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;
-using EvnoLia.EvlaLio.FrenteCaixa.Funcoes;
 using System.IO;
-using EvnoLia.EvlaLio.PDVCore;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
-using EvnoLia.EvlaLio.Persistencia.Geral;
 using Devart.Data.PostgreSql;
 using NLog;
-using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.IO.Compression;
@@ -339,14 +330,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         #endregion
 
         #region " Vias DANFE "
-        public enum ViasDANFE
-        {
-            SelecaoIndividual = 0,
-            UmaVia = 1,
-            DuasVias = 2,
-            CancelarImpressao = 3
-        }
-
         public static ViasDANFE ViasDANFESelecionada
         {
             get => viasDANFESelecionada;

@@ -11,6 +11,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		FidelityClub,
 		CresceVendas,
 		Taxi99,
-		OfertaSua
+		OfertaSua,
+
+		// Other names of the programs above used by the callers.
+		NENHUM = Nenhum,
+		FIDELITYCLUB = FidelityClub,
+		OFERTA_SUA = OfertaSua
 	}
 }

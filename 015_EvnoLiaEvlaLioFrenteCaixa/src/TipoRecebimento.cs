@@ -17,5 +17,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int PAGAMENTO_ANTECIPADO = 0x9;
 		public const int ALNETRA = 0x14;
 		public const int PRE_PAGAMENTO = 0x1E;
+
+		// Other spellings of the codes above used by the callers.
+		public const int Especie = ESPECIE_CAIXA;
+		public const int DINHEIRO = ESPECIE_CAIXA;
+		public const int Cheque = CHEQUE;
+		// A cheque keyed in for the TEF query: the same checks elsewhere test codes 2 and 3.
+		public const int CHEQUE_TEF_DIGITADO = CHEQUE_PRE;
+		public const int CartaoCredito = CARTAO_CREDITO;
+		public const int CartaoDebito = CARTAO_DEBITO;
+		public const int AlneTra = ALNETRA;
 	}
 }

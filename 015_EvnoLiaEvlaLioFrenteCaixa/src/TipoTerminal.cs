@@ -8,5 +8,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int POSTO = 0x1;
 		public const int CHECK_OUT = 0x2;
 		public const int RESTAURANTE = 0x4;
+
+		// The forecourt terminal (pump capture and nozzle monitoring run on it, as every fuel
+		// feature that tests tipo_terminal == 1).
+		public const int Loja = POSTO;
+		// The self-service kiosk runs on restaurant terminals.
+		public const int Totem = RESTAURANTE;
 	}
 }

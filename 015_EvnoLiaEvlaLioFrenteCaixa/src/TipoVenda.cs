@@ -6,6 +6,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	/// </summary>
 	public enum TipoVenda
 	{
+		// An ordinary receipt sale (cupom fiscal), the tipo_venda 1 of the ECF queries.
+		Avista = 0x1,
 		Manual = 0x2,
 		NotaFiscalEletronica,
 		NotaFiscalConsumidorEmitida,
@@ -15,6 +17,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		NFeContingencia,
 		NFCeContingencia,
 		EcfContingencia,
-		NotaFiscalDeServico = 0xB
+		NotaFiscalDeServico = 0xB,
+
+		// Other names of the types above used by the callers.
+		NFCE = NFCe,
+		SAT = CFeSAT,
+		SAT_FISCAL = CFeSAT,
+		NFSE = NotaFiscalDeServico
 	}
 }

@@ -131,7 +131,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         public decimal PorcentagemRecebimentoBin { get; set; }
 
-        public global::Sessao.InformacaoAlteracaoVendaVO InformacaoAlteracaoVenda { get; set; }
+        public Sessao.InformacaoAlteracaoVendaVO InformacaoAlteracaoVenda { get; set; }
 
         private IDictionary<int, decimal> drItemVendaDesconto = new Dictionary<int, decimal>();
         /// <summary>

@@ -6,19 +6,7 @@ using System.Data;
 
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
-using EvnoLia.DordaRix.PDVCoreClient;
-using Util.Win;
 using EvnoLia.PelvaLio.Util;
-using Sincronizador;
-using Sincronizador.Util;
-using EvnoLia.PelvaLio.Server;
-using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Converter;
-using EvnoLia.PelvaLio.Persistencia;
-using EvnoLia.DordaRix.DriverIDFe;
-using EvnoLia.EvlaLio.Integracao;
-using EvnoLia.EvlaLio.FrenteCaixa.Fidelidade;
-using DriverBalanca;
-using Google.Authenticator;
 using NLog;
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -106,7 +106,7 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 
 -- Concentradores TEF do terminal (tipo 3: SiTef dos terminais POS, codigo da loja em LOJA=)
 INSERT INTO concentrador_tef (id_concentrador_tef, id_terminal, id_tipo_concentrador_tef, denominacao, configuracao, registro_excluido) VALUES
-(upper(md5('CONCENTRADORSITEF')), :'id_terminal', 1, 'SITEF', '', 'N'),
+(upper(md5('CONCENTRADORDISCADO')), :'id_terminal', 1, 'TEF DISCADO', '', 'N'),
 (upper(md5('CONCENTRADORSITEFPOS')), :'id_terminal', 3, 'SITEF POS', 'LOJA=00000000;TERMINAL=POS00001', 'N');
 
 -- Terminal POS de pista do IntegracaoPosSitef (007): o navegador e identificado pelo endereco das requisicoes

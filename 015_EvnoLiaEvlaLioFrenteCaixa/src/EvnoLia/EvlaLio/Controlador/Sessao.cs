@@ -9,6 +9,8 @@ using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTabl
 using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
 using dsMovimentoNumerarioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
 
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
 public static partial class Sessao
 {
     public partial class InformacaoAlteracaoVendaVO
@@ -54,6 +56,7 @@ public static partial class Sessao
     private delegate void delMensagem(Label label, Color cor, Color corFundo, string mensagem);
 
     private delegate void delRefresh(Form form);
+}
 }
 
 namespace EvnoLia.EvlaLio.Controlador
