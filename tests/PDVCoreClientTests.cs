@@ -55,9 +55,6 @@ namespace Tests
         readonly HttpListener listener = new HttpListener();
         readonly string config = Path.Combine(Path.GetTempPath(), "pdvcore-teste-" + Guid.NewGuid().ToString("N"));
         readonly string configAnterior = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-        // Holds the broadcast reply port: if the client ever fell back to its UDP search, it fails
-        // to bind instead of sending a broadcast off this machine.
-        readonly UdpClient portaResposta = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 
         public PDVCoreServidorTeste()
         {
@@ -80,9 +77,11 @@ namespace Tests
 
             var pasta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PDVCore");
             Directory.CreateDirectory(pasta);
+            // PortaResposta out of range: should the client ever fall back to its UDP search, it throws
+            // before sending a broadcast off this machine.
             File.WriteAllText(Path.Combine(pasta, "broadcast.json"),
                 "{\"PDVCore\":{\"Host\":{\"IP\":\"127.0.0.1\",\"Porta\":" + Porta + "},\"Broadcast\":{\"Realm\":\"teste\",\"PortaLocalizacao\":" + Porta +
-                ",\"PortaResposta\":" + ((IPEndPoint)portaResposta.Client.LocalEndPoint).Port + "}}}");
+                ",\"PortaResposta\":70000}}}");
 
             listener.Prefixes.Add("https://127.0.0.1:" + Porta + "/");
             listener.Start();
@@ -136,7 +135,6 @@ namespace Tests
         public void Dispose()
         {
             listener.Close();
-            portaResposta.Close();
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configAnterior);
             Directory.Delete(config, true);
         }

@@ -364,3 +364,24 @@ FROM	(VALUES
 	) AS p (id_parametro, tipo_valor, valor);
 
 COMMIT;
+
+-- Certificado digital (PFX) que o FrenteCaixa apresenta ao PDVCore (tipo_valor 5, binario; Sessao.InicializaSessao):
+-- vazio, o PDVCore local (stubs/PDVCore) nao pede certificado de cliente
+INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_binario) VALUES
+('certificado_digital_pdv_core', 'certificado_digital_pdv_core', 1, 5, NULL);
+
+-- Venda assistida (022): numeração das pré-vendas (Pesquisa.NumeroPedidoNovo: 1 -> 1000000001 em diante),
+-- área de preparação do restaurante e itens produzidos nela; os itens já cadastrados sem tipo de produção
+-- são de terceiros (022 lê tipo_producao de todo item listado)
+INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_numerico) VALUES
+('numero_inicial_prevenda', 'numero_inicial_prevenda', 1, 3, 1);
+UPDATE item SET tipo_producao = 2 WHERE tipo_producao IS NULL;
+INSERT INTO area_preparacao (id_area_preparacao, denominacao, registro_excluido) VALUES
+(md5('AREACOZINHA')::uuid, 'COZINHA', 'N');
+INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, tipo_producao, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
+	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
+(upper(md5('ITEMXBURGUER')), upper(md5('CATEGORIAGERAL')), '200', '', 'X-BURGUER', 'UN', 1, 1, '21069090', '', '', '0', '0', 18.90, 18.90, 18.90, 18.90, 18.90, 'N'),
+(upper(md5('ITEMREFRIGERANTE')), upper(md5('CATEGORIAGERAL')), '201', '', 'REFRIGERANTE LATA', 'UN', 1, 2, '22021000', '', '', '0', '0', 6.00, 6.00, 6.00, 6.00, 6.00, 'N');
+INSERT INTO item_area_preparacao (id_item_area_preparacao, id_area_preparacao, id_item) VALUES
+(upper(md5('ITEMAREAXBURGUER')), md5('AREACOZINHA')::uuid, upper(md5('ITEMXBURGUER'))),
+(upper(md5('ITEMAREAREFRIGERANTE')), md5('AREACOZINHA')::uuid, upper(md5('ITEMREFRIGERANTE')));
