@@ -196,6 +196,8 @@ CREATE TABLE afericao (
 
 CREATE TABLE alerta_comunicacao_bico (
 	id_alerta_comunicacao_bico char(32) NOT NULL,
+	data_alerta timestamp,
+	id_historico_comunicacao_bico char(32),
 	CONSTRAINT pk_alerta_comunicacao_bico PRIMARY KEY (id_alerta_comunicacao_bico)
 );
 
@@ -280,6 +282,7 @@ CREATE TABLE bandeira_concentrador_tef (
 
 CREATE TABLE bandeira_tef (
 	id_bandeira_tef bigint NOT NULL,
+	denominacao varchar,
 	CONSTRAINT pk_bandeira_tef PRIMARY KEY (id_bandeira_tef)
 );
 
@@ -299,7 +302,22 @@ CREATE TABLE bico_combustivel (
 	permite_recebimento_cartao_debito varchar,
 	permite_recebimento_especie varchar,
 	registro_excluido char(1),
-	ultimo_encerrante_capturado varchar,
+	ultimo_encerrante_capturado numeric,
+	bloqueado varchar,
+	checksum varchar,
+	lado_bomba integer,
+	maximo_abastecimento_pendente integer,
+	maximo_litragem_pendente numeric,
+	maximo_tempo_pendente integer,
+	maximo_valor_pendente numeric,
+	semparar_instalado varchar,
+	ultima_verificacao_comunicacao timestamp,
+	permite_recebimento_cheque_a_prazo varchar,
+	permite_recebimento_cheque_a_vista varchar,
+	permite_recebimento_nota_a_prazo varchar,
+	permite_recebimento_pagamento_antecipado varchar,
+	permite_recebimento_ticket varchar,
+	permite_recebimento_vale_frete varchar,
 	CONSTRAINT pk_bico_combustivel PRIMARY KEY (id_bico_combustivel)
 );
 
@@ -307,6 +325,7 @@ CREATE TABLE bomba_combustivel (
 	id_bomba_combustivel char(32) NOT NULL,
 	numero integer,
 	registro_excluido char(1),
+	checksum varchar,
 	CONSTRAINT pk_bomba_combustivel PRIMARY KEY (id_bomba_combustivel)
 );
 
@@ -430,6 +449,9 @@ CREATE TABLE cliente (
 CREATE TABLE comanda_eletronica (
 	id_comanda_eletronica uuid NOT NULL,
 	numero integer,
+	codigo_identificacao varchar,
+	situacao integer,
+	tipo integer,
 	CONSTRAINT pk_comanda_eletronica PRIMARY KEY (id_comanda_eletronica)
 );
 
@@ -437,6 +459,11 @@ CREATE TABLE combo (
 	id_combo char(32) NOT NULL,
 	codigo varchar,
 	denominacao varchar,
+	preco numeric,
+	preco_2 numeric,
+	preco_3 numeric,
+	preco_4 numeric,
+	preco_5 numeric,
 	registro_excluido char(1),
 	CONSTRAINT pk_combo PRIMARY KEY (id_combo)
 );
@@ -448,6 +475,8 @@ CREATE TABLE concentrador_tef (
 	id_terminal char(32),
 	id_tipo_concentrador_tef integer,
 	registro_excluido char(1),
+	diretorio_gerenciador_padrao varchar,
+	permite_consultar_cheque char(1) DEFAULT 'N',
 	CONSTRAINT pk_concentrador_tef PRIMARY KEY (id_concentrador_tef)
 );
 
@@ -519,6 +548,7 @@ CREATE TABLE contingencia_dfe (
 CREATE TABLE cst (
 	id_cst char(32) NOT NULL,
 	codigo varchar,
+	possui_aliquota char(1) DEFAULT 'N',
 	CONSTRAINT pk_cst PRIMARY KEY (id_cst)
 );
 
@@ -558,6 +588,11 @@ CREATE TABLE ecf (
 	modelo varchar,
 	numero_sequencial_ecf integer,
 	numero_serie_ecf varchar,
+	checksum varchar,
+	marca varchar,
+	registro_excluido char(1),
+	tipo_ecf varchar,
+	configuracao_sat varchar,
 	CONSTRAINT pk_ecf PRIMARY KEY (id_ecf)
 );
 
@@ -606,7 +641,7 @@ CREATE TABLE endereco_cliente (
 	fax varchar,
 	id_cliente char(32),
 	id_municipio char(32),
-	id_tipo_logradouro char(32),
+	id_tipo_logradouro bigint,
 	logradouro varchar,
 	numero varchar,
 	registro_excluido char(1),
@@ -665,6 +700,7 @@ CREATE TABLE forma_recebimento (
 	registro_excluido varchar,
 	tipo_captura integer,
 	valor_minimo_parcela numeric,
+	tipo_pagamento_dfe integer,
 	CONSTRAINT pk_forma_recebimento PRIMARY KEY (id_forma_recebimento)
 );
 
@@ -673,6 +709,10 @@ CREATE TABLE historico_comunicacao_bico (
 	data_historico timestamp,
 	id_bico_combustivel char(32),
 	tipo_historico integer,
+	ultima_verificacao_comunicacao timestamp,
+	checksum varchar,
+	encerrante numeric,
+	sincronizacao varchar,
 	CONSTRAINT pk_historico_comunicacao_bico PRIMARY KEY (id_historico_comunicacao_bico)
 );
 
@@ -680,11 +720,14 @@ CREATE TABLE identificador_atendente (
 	id_identificador_atendente char(32) NOT NULL,
 	id_atendente char(32),
 	identificador_automacao varchar,
+	contigencia varchar,
+	id_forma_recebimento char(32),
 	CONSTRAINT pk_identificador_atendente PRIMARY KEY (id_identificador_atendente)
 );
 
 CREATE TABLE item (
 	id_item char(32) NOT NULL,
+	calculo_custo_pendente varchar,
 	carga_tributaria_estadual varchar,
 	carga_tributaria_federal varchar,
 	carga_tributaria_municipal varchar,
@@ -695,7 +738,8 @@ CREATE TABLE item (
 	codigo_cest varchar,
 	codigo_ncm varchar,
 	codigo_servico varchar,
-	decimais_quantidade varchar,
+	custo_unitario numeric DEFAULT 0,
+	decimais_quantidade integer,
 	descricao varchar,
 	descricao_anp varchar,
 	id_categoria_item char(32),
@@ -703,6 +747,9 @@ CREATE TABLE item (
 	id_cst_pis char(32),
 	id_tipo_tributacao_aliquota_venda_consumidor char(32),
 	id_tipo_tributacao_ecf char(32),
+	localizacao varchar,
+	margem_desejada numeric DEFAULT 0,
+	margem_minima numeric DEFAULT 0,
 	origem_produto varchar,
 	preco numeric,
 	preco_2 numeric,
@@ -710,9 +757,22 @@ CREATE TABLE item (
 	preco_4 numeric,
 	preco_5 numeric,
 	registro_excluido char(1),
+	saldo_estoque_total numeric DEFAULT 0,
 	sigla_unidade varchar,
 	tipo_item integer,
 	tipo_producao integer,
+	ultimo_custo numeric DEFAULT 0,
+	cfop_cliente_mesma_uf varchar,
+	cfop_cliente_outra_uf varchar,
+	codigo_cfop_cliente_mesma_uf varchar,
+	codigo_cfop_cliente_outra_uf varchar,
+	codigo_original varchar,
+	embalagem varchar,
+	guid_item_frota varchar,
+	id_cst_icms char(32),
+	paga_comissao varchar,
+	quantidade_embalagem numeric,
+	tipo_controle_estoque integer,
 	CONSTRAINT pk_item PRIMARY KEY (id_item)
 );
 
@@ -721,6 +781,18 @@ CREATE TABLE item_area_preparacao (
 	id_area_preparacao uuid,
 	id_item char(32),
 	CONSTRAINT pk_item_area_preparacao PRIMARY KEY (id_item_area_preparacao)
+);
+
+CREATE TABLE item_combo (
+	id_item_combo char(32) NOT NULL,
+	id_combo char(32),
+	id_item char(32),
+	quantidade numeric,
+	componente varchar,
+	sequencia integer,
+	id_categoria_item char(32),
+	opcional varchar,
+	CONSTRAINT pk_item_combo PRIMARY KEY (id_item_combo)
 );
 
 CREATE TABLE item_formula_reclassificacao (
@@ -846,7 +918,13 @@ CREATE TABLE item_venda (
 	sequencia_combo bigint,
 	total_bruto numeric,
 	total_item numeric,
-	CONSTRAINT pk_item_venda PRIMARY KEY (id_item_venda)
+	acrescimo_regra_automatico numeric,
+	desconto_regra_automatico numeric,
+	transacao_paga_br_mania varchar,
+	pedido_compra varchar,
+	id_remarcacao_item char(32),
+	id_serie_item char(32),
+	CONSTRAINT pk_item_venda PRIMARY KEY (id_venda, id_item_venda)
 );
 
 CREATE TABLE lancamento_troca_numerario (
@@ -938,6 +1016,10 @@ CREATE TABLE modelo_documento_fiscal (
 	id_modelo_documento_fiscal char(32) NOT NULL,
 	serie varchar,
 	tipo integer,
+	numeracao_atual integer,
+	codigo_modelo_documento varchar,
+	denominacao varchar,
+	registro_excluido char(1) DEFAULT 'N',
 	CONSTRAINT pk_modelo_documento_fiscal PRIMARY KEY (id_modelo_documento_fiscal)
 );
 
@@ -951,6 +1033,41 @@ CREATE TABLE movimento_numerario (
 	situacao integer,
 	tipo_movimento integer,
 	valor_movimento numeric,
+	numero_comprovante integer,
+	numero_serie_ecf varchar,
+	id_cliente char(32),
+	id_venda integer,
+	id_usuario_lancamento char(32),
+	observacao varchar,
+	registrador_original varchar,
+	registrador_traduzido varchar,
+	nsu varchar,
+	guid_titulo_financeiro varchar,
+	numero_documento varchar,
+	versao_registro bigint,
+	cnpj_cpf_emitente_cheque varchar,
+	id_emitente_cheque char(32),
+	id_banco char(32),
+	numero_cheque integer,
+	agencia_cheque varchar,
+	conta_corrente_cheque varchar,
+	cmc7 varchar,
+	observacao_cheque varchar,
+	data_cheque date,
+	predatado_cheque date,
+	quantidade_parcela integer,
+	pagamento_finalizado varchar,
+	tipo_vale_frete integer,
+	peso_chegada numeric,
+	documento_vale_frete varchar,
+	id_movimento_deposito char(32),
+	requisicao_transacao jsonb,
+	retorno_transacao jsonb,
+	nova_data_vencimento_titulo timestamp,
+	guid_autorizacao_vale_motorista varchar,
+	id_usuario_cancelamento char(32),
+	data_cancelamento timestamp,
+	motivo_cancelamento varchar,
 	CONSTRAINT pk_movimento_numerario PRIMARY KEY (id_movimento_numerario)
 );
 
@@ -995,9 +1112,13 @@ CREATE TABLE ocorrencia_terminal (
 );
 
 CREATE TABLE parcela_prevenda (
-	id_parcela_prevenda char(32) NOT NULL,
+	id_parcela_prevenda uuid NOT NULL,
 	id_movimento_numerario_adiantamento char(32),
 	id_prevenda char(32),
+	id_tipo_recebimento integer,
+	valor numeric,
+	juros numeric,
+	data_vencimento timestamp,
 	CONSTRAINT pk_parcela_prevenda PRIMARY KEY (id_parcela_prevenda)
 );
 
@@ -1100,7 +1221,7 @@ CREATE TABLE recebimento_venda (
 	tipo_vale_frete integer,
 	valor_recebido numeric,
 	valor_troco numeric,
-	CONSTRAINT pk_recebimento_venda PRIMARY KEY (id_recebimento_venda)
+	CONSTRAINT pk_recebimento_venda PRIMARY KEY (id_venda, id_recebimento_venda)
 );
 
 CREATE TABLE rede_concentrador_tef (
@@ -1174,6 +1295,10 @@ CREATE TABLE regra_pontuacao (
 	prioridade integer,
 	registro_excluido varchar,
 	tipo_fator integer,
+	aplica_proxima_regra varchar,
+	pontuacao_maxima_venda numeric,
+	quantidade_minima_venda_item numeric,
+	valor_minimo_venda_item numeric,
 	CONSTRAINT pk_regra_pontuacao PRIMARY KEY (id_regra_pontuacao)
 );
 
@@ -1210,6 +1335,7 @@ CREATE TABLE regra_venda (
 CREATE TABLE restricao_cliente_forma_recebimento (
 	id_restricao_cliente_forma_recebimento char(32) NOT NULL,
 	id_cliente char(32),
+	id_forma_recebimento char(32),
 	CONSTRAINT pk_restricao_cliente_forma_recebimento PRIMARY KEY (id_restricao_cliente_forma_recebimento)
 );
 
@@ -1271,6 +1397,7 @@ CREATE TABLE ticket (
 	checksum varchar,
 	situacao integer,
 	valor numeric,
+	registro_excluido char(1) DEFAULT 'N',
 	CONSTRAINT pk_ticket PRIMARY KEY (id_ticket)
 );
 
@@ -1283,7 +1410,7 @@ CREATE TABLE ticket_vale_credito_venda (
 );
 
 CREATE TABLE tipo_logradouro (
-	id_tipo_logradouro char(32) NOT NULL,
+	id_tipo_logradouro bigint NOT NULL,
 	denominacao varchar,
 	CONSTRAINT pk_tipo_logradouro PRIMARY KEY (id_tipo_logradouro)
 );
@@ -1333,6 +1460,8 @@ CREATE TABLE tipo_tributacao_ecf (
 	reducao_base numeric,
 	registrador_fiscal varchar,
 	tipo_tributacao integer,
+	aliquota numeric,
+	denominacao varchar,
 	CONSTRAINT pk_tipo_tributacao_ecf PRIMARY KEY (id_tipo_tributacao_ecf)
 );
 
@@ -1353,6 +1482,8 @@ CREATE TABLE usuario (
 	registro_excluido char(1),
 	senha varchar,
 	senha_numerica varchar,
+	sincronizacao char(1) DEFAULT 'N',
+	versao_registro bigint,
 	CONSTRAINT pk_usuario PRIMARY KEY (id_usuario)
 );
 
@@ -1462,6 +1593,256 @@ CREATE TABLE venda (
 	xml_cancelamento_nfce bytea,
 	xml_nfce bytea,
 	CONSTRAINT pk_venda PRIMARY KEY (id_venda)
+);
+
+CREATE TABLE abastecimento_excluido (
+	id_abastecimento_excluido uuid NOT NULL DEFAULT gen_random_uuid(),
+	checksum varchar,
+	data_exclusao timestamp,
+	guid_abastecimento varchar,
+	sincronizacao varchar,
+	CONSTRAINT pk_abastecimento_excluido PRIMARY KEY (id_abastecimento_excluido)
+);
+
+CREATE TABLE aviso_cliente (
+	id_aviso_cliente char(32) NOT NULL,
+	aviso varchar,
+	data_leitura timestamp,
+	id_cliente char(32),
+	id_veiculo_cliente char(32),
+	lido varchar DEFAULT 'N',
+	placa varchar,
+	sincronizacao varchar,
+	tipo_aviso integer,
+	titulo varchar,
+	versao_registro bigint,
+	CONSTRAINT pk_aviso_cliente PRIMARY KEY (id_aviso_cliente)
+);
+
+CREATE TABLE aviso_usuario (
+	id_aviso_usuario char(32) NOT NULL,
+	aviso varchar,
+	data_leitura timestamp,
+	id_usuario char(32),
+	lido varchar DEFAULT 'N',
+	sincronizacao varchar,
+	tipo_aviso integer,
+	titulo varchar,
+	versao_registro bigint,
+	CONSTRAINT pk_aviso_usuario PRIMARY KEY (id_aviso_usuario)
+);
+
+CREATE TABLE prevenda_transferencia (
+	id_prevenda_transferencia uuid NOT NULL DEFAULT gen_random_uuid(),
+	data_transferencia timestamp,
+	id_prevenda_destino char(32),
+	id_prevenda_origem char(32),
+	id_usuario_transferencia char(32),
+	sincronizacao varchar,
+	CONSTRAINT pk_prevenda_transferencia PRIMARY KEY (id_prevenda_transferencia)
+);
+
+CREATE TABLE tanque_fisico (
+	id_tanque_fisico uuid NOT NULL,
+	denominacao varchar,
+	id_arqueacao_tanque_fisico bigint,
+	registro_excluido char(1),
+	CONSTRAINT pk_tanque_fisico PRIMARY KEY (id_tanque_fisico)
+);
+
+CREATE TABLE alteracao_preco_combustivel (
+	id_alteracao_preco_combustivel char(32) NOT NULL,
+	data timestamp,
+	id_bico_combustivel char(32),
+	id_usuario_alteracao char(32),
+	preco_anterior numeric,
+	preco_atual numeric,
+	sincronizacao varchar,
+	versao_registro bigint,
+	CONSTRAINT pk_alteracao_preco_combustivel PRIMARY KEY (id_alteracao_preco_combustivel)
+);
+
+CREATE TABLE captura_cartao_nao_identificado (
+	id_captura_cartao_nao_identificado integer NOT NULL,
+	data_captura timestamp,
+	identificador_automacao varchar,
+	CONSTRAINT pk_captura_cartao_nao_identificado PRIMARY KEY (id_captura_cartao_nao_identificado)
+);
+
+CREATE TABLE execucao_alteracao_preco (
+	id_execucao_alteracao_preco char(32) NOT NULL,
+	data_execucao timestamp,
+	id_alteracao_preco_programado char(32),
+	situacao integer,
+	CONSTRAINT pk_execucao_alteracao_preco PRIMARY KEY (id_execucao_alteracao_preco)
+);
+
+CREATE TABLE identificador_cliente (
+	id_identificador_cliente char(32) NOT NULL,
+	id_cliente char(32),
+	id_veiculo_cliente char(32),
+	identificador_automacao varchar,
+	registro_excluido char(1) DEFAULT 'N',
+	CONSTRAINT pk_identificador_cliente PRIMARY KEY (id_identificador_cliente)
+);
+
+CREATE TABLE remarcacao_item (
+	id_remarcacao_item char(32) NOT NULL,
+	codigo_remarcacao varchar,
+	id_item char(32),
+	preco numeric,
+	registro_excluido char(1) DEFAULT 'N',
+	CONSTRAINT pk_remarcacao_item PRIMARY KEY (id_remarcacao_item)
+);
+
+CREATE TABLE mensagem_pista (
+	id_mensagem_pista varchar(32) NOT NULL,
+	codigo varchar,
+	descricao varchar,
+	horario timestamp,
+	origem_mensagem integer,
+	sugestao varchar,
+	tipo_mensagem integer,
+	CONSTRAINT pk_mensagem_pista PRIMARY KEY (id_mensagem_pista)
+);
+
+CREATE TABLE preco_cliente (
+	id_preco_cliente char(32) NOT NULL,
+	id_classe_cliente char(32),
+	id_cliente char(32),
+	id_item char(32),
+	preco numeric,
+	CONSTRAINT pk_preco_cliente PRIMARY KEY (id_preco_cliente)
+);
+
+CREATE TABLE motorista_cliente (
+	id_motorista_cliente char(32) NOT NULL,
+	id_cliente char(32),
+	nome varchar,
+	cpf varchar,
+	cnh varchar,
+	registro_excluido char(1) DEFAULT 'N',
+	CONSTRAINT pk_motorista_cliente PRIMARY KEY (id_motorista_cliente)
+);
+
+CREATE TABLE restricao_item_cliente (
+	id_restricao_item_cliente char(32) NOT NULL,
+	id_cliente char(32),
+	id_item char(32),
+	CONSTRAINT pk_restricao_item_cliente PRIMARY KEY (id_restricao_item_cliente)
+);
+
+CREATE TABLE restricao_motorista_veiculo (
+	id_restricao_motorista_veiculo char(32) NOT NULL,
+	id_motorista_cliente char(32),
+	id_veiculo_cliente char(32),
+	CONSTRAINT pk_restricao_motorista_veiculo PRIMARY KEY (id_restricao_motorista_veiculo)
+);
+
+CREATE TABLE rede_tef (
+	id_rede_tef bigint NOT NULL,
+	denominacao varchar,
+	CONSTRAINT pk_rede_tef PRIMARY KEY (id_rede_tef)
+);
+
+CREATE TABLE tipo_transacao_tef (
+	id_tipo_transacao_tef bigint NOT NULL,
+	denominacao varchar,
+	CONSTRAINT pk_tipo_transacao_tef PRIMARY KEY (id_tipo_transacao_tef)
+);
+
+CREATE TABLE conversao_registrador_ecf (
+	id_conversao_registrador_ecf char(32) NOT NULL,
+	numero_serie_ecf varchar,
+	tipo_conversao integer,
+	registrador_original varchar,
+	registrador_traduzido varchar,
+	denominacao varchar,
+	CONSTRAINT pk_conversao_registrador_ecf PRIMARY KEY (id_conversao_registrador_ecf)
+);
+
+CREATE TABLE banco (
+	id_banco char(32) NOT NULL,
+	codigo integer,
+	nome varchar,
+	recebe_cheque char(1) DEFAULT 'S',
+	situacao integer,
+	CONSTRAINT pk_banco PRIMARY KEY (id_banco)
+);
+
+CREATE TABLE transferencia_responsavel_cheque (
+	id_transferencia_responsavel_cheque char(32) NOT NULL,
+	id_cheque_troco char(32),
+	id_usuario_anterior char(32),
+	id_usuario_atual char(32),
+	id_usuario_transferencia char(32),
+	data_transferencia timestamp,
+	observacao varchar,
+	sincronizacao char(1) DEFAULT 'N',
+	CONSTRAINT pk_transferencia_responsavel_cheque PRIMARY KEY (id_transferencia_responsavel_cheque)
+);
+
+CREATE TABLE autorizacao_venda (
+	id_autorizacao_venda char(32) NOT NULL,
+	id_cliente char(32),
+	id_veiculo_cliente char(32),
+	numero varchar,
+	tipo_autorizacao integer,
+	situacao integer,
+	inicio_validade timestamp,
+	fim_validade timestamp,
+	valor_autorizado numeric,
+	observacao varchar,
+	checksum varchar,
+	CONSTRAINT pk_autorizacao_venda PRIMARY KEY (id_autorizacao_venda)
+);
+
+CREATE TABLE serie_item (
+	id_serie_item char(32) NOT NULL,
+	id_item char(32),
+	serie varchar,
+	situacao integer,
+	CONSTRAINT pk_serie_item PRIMARY KEY (id_serie_item)
+);
+
+CREATE TABLE saldo_item (
+	id_saldo_item char(32) NOT NULL,
+	id_item char(32),
+	id_local_estoque char(32),
+	saldo numeric,
+	CONSTRAINT pk_saldo_item PRIMARY KEY (id_saldo_item)
+);
+
+CREATE TABLE traducao_codigo_erro (
+	id_traducao_codigo_erro char(32) NOT NULL,
+	codigo_erro varchar,
+	tipo integer,
+	mensagem varchar,
+	instrucao varchar,
+	CONSTRAINT pk_traducao_codigo_erro PRIMARY KEY (id_traducao_codigo_erro)
+);
+
+CREATE TABLE retorno_ame_venda (
+	id_retorno_ame_venda char(32) NOT NULL,
+	id_venda integer,
+	id_retorno_pagamento varchar,
+	nsu varchar,
+	amount integer,
+	situacao integer,
+	data_retorno timestamp,
+	CONSTRAINT pk_retorno_ame_venda PRIMARY KEY (id_retorno_ame_venda)
+);
+
+CREATE TABLE vale_brinde_venda (
+	id_vale_brinde_venda char(32) NOT NULL,
+	id_vale_brinde varchar,
+	id_venda integer,
+	validade timestamp,
+	tipo integer,
+	valor numeric,
+	pontuacao numeric,
+	mensagem_comprovante varchar,
+	CONSTRAINT pk_vale_brinde_venda PRIMARY KEY (id_vale_brinde_venda)
 );
 
 -- Release da estrutura: o release seguinte (fc_1_0_0_0_152_x.sql) e aplicado pelo AtualizadorVersao, que grava o md5 dos scripts.

@@ -385,3 +385,8 @@ INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, s
 INSERT INTO item_area_preparacao (id_item_area_preparacao, id_area_preparacao, id_item) VALUES
 (upper(md5('ITEMAREAXBURGUER')), md5('AREACOZINHA')::uuid, upper(md5('ITEMXBURGUER'))),
 (upper(md5('ITEMAREAREFRIGERANTE')), md5('AREACOZINHA')::uuid, upper(md5('ITEMREFRIGERANTE')));
+
+-- Serviços de automação (004/008) e validador Sem Parar (010): endereços dos stand-ins em stubs/ (127.0.0.1);
+-- o Sem Parar continua desabilitado (semparar_habilitado = 'N') até a loja ligá-lo.
+UPDATE sis_parametro SET valor_alfanumerico = '127.0.0.1' WHERE id_parametro = 'eztech.ip_concentrador';
+UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1:8733/' WHERE id_parametro = 'url_servidor_semparar';

@@ -284,13 +284,13 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
 							            id_categoria_item_pai
 						            FROM	wr_categoria_item
 					            ) AS f ON TRUE
-				            WHERE i.id_item = cv.id_item AND f.id_categoria_item = (SELECT id_categoria_item FROM item WHERE id_item = '{IdItem}'))))
+				            WHERE i.id_item = ANY(cv.id_item) AND f.id_categoria_item = (SELECT id_categoria_item FROM item WHERE id_item = '{IdItem}'))))
 	            OR (SELECT id_categoria_item FROM item WHERE id_item = '{IdItem}') IN (SELECT sub.id_categoria_item FROM sub_categoria_item_condicao_venda AS sub WHERE sub.id_condicao_venda = cv.id_condicao_venda))
             AND	((cv.id_item IS NULL AND 
 		            (cv.id_categoria_item IS NULL
 		            OR '{IdItem}' = ''
 		            OR EXISTS(SELECT 1 FROM item AS i WHERE i.id_item = '{IdItem}' AND i.id_categoria_item IN (SELECT sub.id_categoria_item FROM sub_categoria_item_condicao_venda AS sub WHERE sub.id_condicao_venda = cv.id_condicao_venda))))	
-	            OR cv.id_item = '{IdItem}')
+	            OR '{IdItem}' = ANY(cv.id_item))
             AND	cv.id_tipo_recebimento IS NULL
             AND	cv.id_forma_recebimento IS NULL
             AND	(cv.inicio_validade IS NULL OR cv.fim_validade IS NULL OR CURRENT_DATE BETWEEN DATE(cv.inicio_validade) AND DATE(cv.fim_validade))

@@ -65,6 +65,20 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 Relatorio.ProcessarRelatorio("'" + (item.IdEntrega.Equals(string.Empty) ? item.IdPedido : item.IdEntrega) + "'", ETipoRelatorio.ListagemEntrega);
                 return;
             }
+            // A situação gravada na entrega acompanha a ação; a do pedido é trocada por EntregaAcao.
+            switch (acao)
+            {
+                case ETipoAcaoEntrega.EnviarParaEntrega:
+                    item.Situacao = ESituacaoEntrega.EmEntrega;
+                    break;
+                case ETipoAcaoEntrega.Finalizar:
+                    item.Situacao = ESituacaoEntrega.Efetuada;
+                    item.DataEntregue = Pesquisa.ObterDataServidor();
+                    break;
+                case ETipoAcaoEntrega.Cancelar:
+                    item.Situacao = ESituacaoEntrega.Devolvida;
+                    break;
+            }
             Processamento.EntregaAcao(item, acao);
             DoPesquisar();
         }

@@ -494,15 +494,17 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             decimal TotalItem = 0, Total = 0, Desconto = 0, Acrescimo = 0, Qtd = 0;
             int numItem = 0;
 
-            foreach (DataGridViewRow row in dgItens.Rows)
+            // The grid rows are bound one to one to Pedido.ListaItens; the sums are read from the
+            // items, because Mono raises CurrentChanged while a bound row's cells are still empty.
+            foreach (DadosItemPedido row in Pedido.ListaItens)
             {
-                if (!(bool)row.Cells["colCancelado"].Value && !(bool)row.Cells["colEXCLUIR"].Value)
+                if (!row.Cancelado && !row.EXCLUIR)
                 {
-                    TotalItem += (decimal)row.Cells["colValorTotalBruto"].Value;
-                    Total += (decimal)row.Cells["colValorTotalLiquido"].Value;
-                    Desconto += (decimal)row.Cells["colValorDesconto"].Value;
-                    Acrescimo += (decimal)row.Cells["colValorAcrescimo"].Value;
-                    Qtd += (decimal)row.Cells["colQuantidade"].Value;
+                    TotalItem += row.ValorTotalBruto;
+                    Total += row.ValorTotalLiquido;
+                    Desconto += row.ValorDesconto;
+                    Acrescimo += row.ValorAcrescimo;
+                    Qtd += row.Quantidade;
                 }
 
                 numItem++;
@@ -900,7 +902,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 {
                     // A cancelled item cannot be edited, but it can still be toggled back through
                     // delete.
-                    btnItensEdicao.Enabled = !((bool)dgItens.SelectedRows[0].Cells["colCancelado"].Value);
+                    btnItensEdicao.Enabled = !Convert.ToBoolean(dgItens.SelectedRows[0].Cells["colCancelado"].Value);
                     btnItensExclusao.Enabled = true;
                     btnItensVisualizar.Enabled = true;
                 }

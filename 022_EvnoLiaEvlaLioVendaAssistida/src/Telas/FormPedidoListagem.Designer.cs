@@ -28,6 +28,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             this.toolAlterar = new System.Windows.Forms.ToolStripButton();
             this.toolVisualizar = new System.Windows.Forms.ToolStripButton();
             this.toolCancelar = new System.Windows.Forms.ToolStripButton();
+            this.toolConfirmar = new System.Windows.Forms.ToolStripButton();
+            this.toolLiberarProducao = new System.Windows.Forms.ToolStripButton();
             this.toolImprimir = new System.Windows.Forms.ToolStripButton();
             this.toolFechar = new System.Windows.Forms.ToolStripButton();
             this.pnlFiltro = new System.Windows.Forms.Panel();
@@ -126,6 +128,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             this.toolNovo,
             this.toolAlterar,
             this.toolVisualizar,
+            this.toolConfirmar,
+            this.toolLiberarProducao,
             this.toolCancelar,
             this.toolImprimir,
             this.toolFechar});
@@ -158,6 +162,24 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             this.toolVisualizar.Text = "Visualizar";
             this.toolVisualizar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.toolVisualizar.Click += new System.EventHandler(this.toolVisualizar_Click);
+            // 
+            // toolConfirmar
+            // 
+            this.toolConfirmar.Image = global::EvnoLia.EvlaLio.VendaAssistida.Properties.Resources.apply_32x32;
+            this.toolConfirmar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolConfirmar.Name = "toolConfirmar";
+            this.toolConfirmar.Text = "Confirmar";
+            this.toolConfirmar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolConfirmar.Click += new System.EventHandler(this.toolConfirmar_Click);
+            // 
+            // toolLiberarProducao
+            // 
+            this.toolLiberarProducao.Image = global::EvnoLia.EvlaLio.VendaAssistida.Properties.Resources.build_32x32;
+            this.toolLiberarProducao.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolLiberarProducao.Name = "toolLiberarProducao";
+            this.toolLiberarProducao.Text = "Liberar Produção";
+            this.toolLiberarProducao.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolLiberarProducao.Click += new System.EventHandler(this.toolLiberarProducao_Click);
             // 
             // toolCancelar
             // 
@@ -311,6 +333,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
         private System.Windows.Forms.ToolStripButton toolAlterar;
         private System.Windows.Forms.ToolStripButton toolVisualizar;
         private System.Windows.Forms.ToolStripButton toolCancelar;
+        private System.Windows.Forms.ToolStripButton toolConfirmar;
+        private System.Windows.Forms.ToolStripButton toolLiberarProducao;
         private System.Windows.Forms.ToolStripButton toolImprimir;
         private System.Windows.Forms.ToolStripButton toolFechar;
         private System.Windows.Forms.Panel pnlFiltro;

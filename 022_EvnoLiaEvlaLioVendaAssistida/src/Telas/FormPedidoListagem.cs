@@ -8,7 +8,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 {
     /// <summary>
     /// Listagem dos pedidos (encomendas) do restaurante, de onde se abre a FormPedidoDados,
-    /// cancela um pedido e imprime a listagem.
+    /// confirma, libera para a produção ou cancela um pedido e imprime a listagem.
     /// </summary>
     public partial class FormPedidoListagem : FormBase
     {
@@ -102,18 +102,62 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 DoAbrirPedido(ETipoOperacao.Edicao);
         }
 
-        private void toolCancelar_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Ação sobre o pedido selecionado: confirmar (Processamento.AprovarPedido), cancelar ou
+        /// liberar a produção (Processamento.LiberaProducaoPedido, que atribui a área de
+        /// preparação de cada item e grava a data de liberação lida pela tela de produção).
+        /// </summary>
+        private void DoAcao(ETipoAcao acao)
         {
             ListaPedidos pedido = PedidoSelecionado();
             if (pedido == null)
                 return;
-            if (MessageBox.Show(this, "Deseja cancelar o pedido " + pedido.NumeroPedido + "?", "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-                return;
-            if (Funcao.ValidarPermissao(5609, this, "Cancelar Pedido"))
+            switch (acao)
             {
-                Processamento.CancelarPedido(pedido.IdPedido);
-                DoPesquisar();
+                case ETipoAcao.Confirmar:
+                    if (pedido.Situacao != ESituacaoPedido.Pendente)
+                    {
+                        Funcao.ExibeMensagemErro(string.Format("O Pedido Número[{0}] não está Pendente, não pode ser Confirmado.", pedido.NumeroPedido));
+                        return;
+                    }
+                    if (!Funcao.ValidarPermissao(5606, this, "Confirmar Pedido"))
+                        return;
+                    Processamento.AprovarPedido(pedido.IdPedido);
+                    break;
+                case ETipoAcao.CancelarPedido:
+                    if (MessageBox.Show(this, "Deseja cancelar o pedido " + pedido.NumeroPedido + "?", "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                        return;
+                    if (!Funcao.ValidarPermissao(5609, this, "Cancelar Pedido"))
+                        return;
+                    Processamento.CancelarPedido(pedido.IdPedido);
+                    break;
+                case ETipoAcao.LiberarProducao:
+                    if (pedido.Situacao != ESituacaoPedido.Confirmado && pedido.Situacao != ESituacaoPedido.Liberado)
+                    {
+                        Funcao.ExibeMensagemErro(string.Format("O Pedido Número[{0}] não está Confirmado, não pode ser Liberado para a Produção.", pedido.NumeroPedido));
+                        return;
+                    }
+                    if (!Funcao.ValidarPermissao(5607, this, "Liberar para Preparação"))
+                        return;
+                    Processamento.LiberaProducaoPedido(pedido.IdPedido);
+                    break;
             }
+            DoPesquisar();
+        }
+
+        private void toolConfirmar_Click(object sender, EventArgs e)
+        {
+            DoAcao(ETipoAcao.Confirmar);
+        }
+
+        private void toolLiberarProducao_Click(object sender, EventArgs e)
+        {
+            DoAcao(ETipoAcao.LiberarProducao);
+        }
+
+        private void toolCancelar_Click(object sender, EventArgs e)
+        {
+            DoAcao(ETipoAcao.CancelarPedido);
         }
 
         private void toolImprimir_Click(object sender, EventArgs e)

@@ -28,6 +28,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             this.toolAlterar = new System.Windows.Forms.ToolStripButton();
             this.toolVisualizar = new System.Windows.Forms.ToolStripButton();
             this.toolDuplicar = new System.Windows.Forms.ToolStripButton();
+            this.toolConfirmar = new System.Windows.Forms.ToolStripButton();
+            this.toolCancelar = new System.Windows.Forms.ToolStripButton();
             this.toolImprimir = new System.Windows.Forms.ToolStripButton();
             this.toolFechar = new System.Windows.Forms.ToolStripButton();
             this.pnlFiltro = new System.Windows.Forms.Panel();
@@ -128,6 +130,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             this.toolAlterar,
             this.toolVisualizar,
             this.toolDuplicar,
+            this.toolConfirmar,
+            this.toolCancelar,
             this.toolImprimir,
             this.toolFechar});
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
@@ -168,6 +172,24 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             this.toolDuplicar.Text = "Duplicar";
             this.toolDuplicar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.toolDuplicar.Click += new System.EventHandler(this.toolDuplicar_Click);
+            // 
+            // toolConfirmar
+            // 
+            this.toolConfirmar.Image = global::EvnoLia.EvlaLio.VendaAssistida.Properties.Resources.apply_32x32;
+            this.toolConfirmar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolConfirmar.Name = "toolConfirmar";
+            this.toolConfirmar.Text = "Confirmar";
+            this.toolConfirmar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolConfirmar.Click += new System.EventHandler(this.toolConfirmar_Click);
+            // 
+            // toolCancelar
+            // 
+            this.toolCancelar.Image = global::EvnoLia.EvlaLio.VendaAssistida.Properties.Resources.delete_32x32;
+            this.toolCancelar.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolCancelar.Name = "toolCancelar";
+            this.toolCancelar.Text = "Cancelar";
+            this.toolCancelar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolCancelar.Click += new System.EventHandler(this.toolCancelar_Click);
             // 
             // toolImprimir
             // 
@@ -327,6 +349,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
         private System.Windows.Forms.ToolStripButton toolAlterar;
         private System.Windows.Forms.ToolStripButton toolVisualizar;
         private System.Windows.Forms.ToolStripButton toolDuplicar;
+        private System.Windows.Forms.ToolStripButton toolConfirmar;
+        private System.Windows.Forms.ToolStripButton toolCancelar;
         private System.Windows.Forms.ToolStripButton toolImprimir;
         private System.Windows.Forms.ToolStripButton toolFechar;
         private System.Windows.Forms.Panel pnlFiltro;

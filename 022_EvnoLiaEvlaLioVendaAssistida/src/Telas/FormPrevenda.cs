@@ -42,6 +42,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 DataFinal = dtpFinal.Value.Date,
                 Situacao = (ESituacaoPedido)(int)cmbSituacao.SelectedValue,
                 TipoPedido = (ETipoPedido)(int)cmbTipo.SelectedValue,
+                TipoPrevenda = TipoPrevenda,
                 Placa = txtPlaca.Text.Trim()
             };
             long numero;
@@ -106,6 +107,48 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
         {
             if (e.RowIndex >= 0)
                 DoAbrirPedido(ETipoOperacao.Edicao);
+        }
+
+        /// <summary>
+        /// Confirma (Processamento.AprovarPedido) ou cancela (Processamento.CancelarPedido) o
+        /// registro selecionado; o botão de confirmar da tela de dados fica oculto.
+        /// </summary>
+        private void DoAcao(ETipoAcao acao)
+        {
+            if (dgPedidos.CurrentRow == null)
+            {
+                Funcao.ExibeMensagemAviso(this, "Selecione um registro.");
+                return;
+            }
+            ListaPedidos pedido = (ListaPedidos)dgPedidos.CurrentRow.DataBoundItem;
+            if (acao == ETipoAcao.Confirmar)
+            {
+                if (pedido.Situacao != ESituacaoPedido.Pendente)
+                {
+                    Funcao.ExibeMensagemErro($"O Pedido Número[{pedido.NumeroPedido}] não está Pendente, não pode ser Confirmado.");
+                    return;
+                }
+                if (Funcao.ValidarPermissao(5606, this, "Confirmar Pedido"))
+                    Processamento.AprovarPedido(pedido.IdPedido);
+            }
+            else if (acao == ETipoAcao.CancelarPedido)
+            {
+                if (MessageBox.Show(this, "Deseja cancelar o registro " + pedido.NumeroPedido + "?", "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
+                if (Funcao.ValidarPermissao(5609, this, "Cancelar Pedido"))
+                    Processamento.CancelarPedido(pedido.IdPedido);
+            }
+            DoPesquisar();
+        }
+
+        private void toolConfirmar_Click(object sender, EventArgs e)
+        {
+            DoAcao(ETipoAcao.Confirmar);
+        }
+
+        private void toolCancelar_Click(object sender, EventArgs e)
+        {
+            DoAcao(ETipoAcao.CancelarPedido);
         }
 
         /// <summary>Imprime a listagem dos registros exibidos.</summary>

@@ -1400,15 +1400,15 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 			{
 				if (dgItens.SelectedRows.Count > 0)
 				{
-					btnItensEdicao.Enabled = !(bool)dgItens.SelectedRows[0].Cells["colCancelado"].Value;
-					btnRenatbilidade.Enabled = !(bool)dgItens.SelectedRows[0].Cells["colCancelado"].Value;
+					btnItensEdicao.Enabled = !Convert.ToBoolean(dgItens.SelectedRows[0].Cells["colCancelado"].Value);
+					btnRenatbilidade.Enabled = !Convert.ToBoolean(dgItens.SelectedRows[0].Cells["colCancelado"].Value);
 					btnItensExclusao.Enabled = true;
 					btnItensVisualizar.Enabled = true;
 				}
 			}
 			else if (TipoOperacao == ETipoOperacao.Visualizacao && dgItens.SelectedRows.Count > 0)
 			{
-				btnRenatbilidade.Enabled = !(bool)dgItens.SelectedRows[0].Cells["colCancelado"].Value;
+				btnRenatbilidade.Enabled = !Convert.ToBoolean(dgItens.SelectedRows[0].Cells["colCancelado"].Value);
 				btnItensVisualizar.Enabled = true;
 			}
 			toolItemEditar.Enabled = btnItensEdicao.Enabled;

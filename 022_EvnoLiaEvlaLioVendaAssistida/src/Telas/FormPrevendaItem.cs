@@ -154,6 +154,9 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 ItemPedido.ValorUnitario = Valor(adpUnitario);
             }
             ItemPedido.Quantidade = quantidade;
+            // A quantidade lançada é a original, que a produção restaura ao desfazer a finalização.
+            if (TipoOperacao.Equals(ETipoOperacao.Inclusao))
+                ItemPedido.QuantidadeOriginal = quantidade;
             ItemPedido.ValorTotalBruto = bruto;
             ItemPedido.ValorDesconto = Valor(adpDesconto);
             ItemPedido.ValorAcrescimo = Valor(adpAcrescimo);

@@ -33,7 +33,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             {
                 // Os campos da análise não são propriedades, por isso as linhas são montadas aqui.
                 dgAnalise.Rows.Add(analise.item, analise.Quantidade.ToString("N3"), analise.PrecoVenda.ToString("N2"),
-                    analise.CustoUnitario.ToString("N2"), analise.DadosMedio.Lucro.ToString("N2"), analise.DadosMedio.PercentualLucro.ToString("N2"),
+                    analise.CustoUnitario.ToString("N2"), analise.DadosMedio.Lucro.ToString("N2"), (analise.DadosMedio.PercentualLucro * 100).ToString("N2"),
                     analise.MargemDesejada.ToString("N2"), analise.MargemMinima.ToString("N2"), analise.CalculoCustoPendente);
             }
         }
