@@ -32,6 +32,7 @@ CREATE OR REPLACE FUNCTION f_atualiza_dados_cliente(p_json_cliente jsonb)
 RETURNS void AS $$
 DECLARE
 	v_colunas	text;
+	v_linhas	integer := 0;
 BEGIN
 	SELECT	string_agg(quote_ident(c.column_name), ', ')
 	INTO	v_colunas
@@ -44,10 +45,13 @@ BEGIN
 	IF v_colunas IS NOT NULL THEN
 		EXECUTE 'UPDATE cliente SET (' || v_colunas || ') = (SELECT ' || v_colunas || ' FROM jsonb_populate_record(NULL::cliente, $1)) WHERE id_cliente = $1->>''id_cliente'''
 		USING p_json_cliente;
+		GET DIAGNOSTICS v_linhas = ROW_COUNT;
 	END IF;
 
-	IF v_colunas IS NULL OR NOT FOUND THEN
-		INSERT INTO cliente SELECT * FROM jsonb_populate_record(NULL::cliente, p_json_cliente);
+	-- a new customer: only the columns the JSON carries; the others keep their defaults
+	IF v_linhas = 0 THEN
+		EXECUTE 'INSERT INTO cliente (id_cliente' || COALESCE(', ' || v_colunas, '') || ') SELECT id_cliente' || COALESCE(', ' || v_colunas, '') || ' FROM jsonb_populate_record(NULL::cliente, $1)'
+		USING p_json_cliente;
 	END IF;
 END;
 $$ LANGUAGE plpgsql;
