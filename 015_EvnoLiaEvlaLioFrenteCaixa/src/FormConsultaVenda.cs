@@ -458,7 +458,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 return;
             }
 
-            if (venda[0].tipo_venda == VendaTipo.VendaNFCe)
+            if (venda[0].tipo_venda == (int)TipoVenda.NFCe)
             {
                 // The validation delegate may veto the cancellation; its result must be checked
                 // before any dialog or change.
@@ -549,9 +549,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             // Anything that is not an NFC-e is refused here. An NF-e in offline contingency gets a
             // longer message naming its shift, date and movement number, and the terminal too when
             // it is a PAF TEF terminal.
-            if (venda[0].tipo_venda != VendaTipo.VendaNFCe)
+            if (venda[0].tipo_venda != (int)TipoVenda.NFCe)
             {
-                if ((venda[0].tipo_venda == VendaTipo.VendaNFE) &&
+                if ((venda[0].tipo_venda == (int)TipoVenda.NotaFiscalEletronica) &&
                     (venda[0].situacao == VendaSituacao.FechadaContingenciaOffline))
                 {
                     dsTerminal.TERMINALRow rowTerminal;
@@ -742,7 +742,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                      ((row.mensagem_sefaz.StartsWith("Linha:")) && (row.mensagem_sefaz.Contains("Coluna:")) && (row.mensagem_sefaz.Contains("Erro:"))) &&
                      (row.situacao_original == SituacaoVenda.PROCESSA_VENDA_TEF_VENDA_REJEITADA)) &&
                     (row.Isid_venda_substituicaoNull()) &&
-                    (row.tipo_venda == VendaTipo.VendaNFCe)) ||
+                    (row.tipo_venda == (int)TipoVenda.NFCe)) ||
                     ((Sessao.IsCFeSAT) &&
                     (row.cancelada.Equals("N")) &&
                     (row.situacao_original == SituacaoVenda.PROCESSA_VENDA_TEF_VENDA_REJEITADA) &&
@@ -758,14 +758,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // Under SAT, F4 only processes NF-e sales left in offline contingency; for every
                 // other row the button is hidden and doProcessarNFCe returns early.
                 this.btnF4.Visible =
-                    this.btnF4.Enabled = (row.tipo_venda == VendaTipo.VendaNFE) && (row.situacao_original == VendaSituacao.FechadaContingenciaOffline);
+                    this.btnF4.Enabled = (row.tipo_venda == (int)TipoVenda.NotaFiscalEletronica) && (row.situacao_original == VendaSituacao.FechadaContingenciaOffline);
 
                 this.btnF4.Text = this.btnF4.Enabled ? "F4 - Processar NF-e" : "F4 - Processar NFC-e";
             }
 
             this.btnReimprimirDANFE.Visible =
-                this.btnReimprimirDANFE.Enabled = row.tipo_venda == VendaTipo.VendaNFCe || row.tipo_venda == VendaTipo.VendaND ||
-                                                  row.tipo_venda == VendaTipo.VendaNFE;
+                this.btnReimprimirDANFE.Enabled = row.tipo_venda == (int)TipoVenda.NFCe || row.tipo_venda == VendaTipo.VendaND ||
+                                                  row.tipo_venda == (int)TipoVenda.NotaFiscalEletronica;
         }
 
         private System.ComponentModel.IContainer components;

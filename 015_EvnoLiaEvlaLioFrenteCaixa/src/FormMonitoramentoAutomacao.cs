@@ -15,6 +15,7 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using System.Threading.Tasks;
 using System.Net.Http;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
+using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 using Newtonsoft.Json;
 using NLog;
 

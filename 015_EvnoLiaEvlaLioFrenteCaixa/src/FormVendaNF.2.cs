@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
+using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using Devart.Data.PostgreSql;
 
 using EvnoLia.EvlaLio.Persistencia;

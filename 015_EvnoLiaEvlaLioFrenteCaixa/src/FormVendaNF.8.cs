@@ -1,5 +1,6 @@
 using EvnoLia.DordaRix.Sincronizador.Server;
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
+using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters;

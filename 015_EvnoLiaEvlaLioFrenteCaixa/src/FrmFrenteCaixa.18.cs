@@ -571,7 +571,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 // The movement is written as finished before payment is confirmed;
                                 // if the QR dialog does not end in a confirmed payment it is
                                 // switched to cancelled below.
-                                rowMovNumerario.situacao = (int)RecebimentoSituacao.Finalizado;
+                                rowMovNumerario.situacao = (int)Sistema.SituacaoMovimentoNumerario.Finalizado;
 
                                 rowMovNumerario.nsu = "";
                                 rowMovNumerario.guid_titulo_financeiro = string.Empty;
@@ -704,7 +704,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 {
                                     tbMovNumerario.CustomTransaction = pgSqlTransaction;
 
-                                    dtMovNumerario[0].situacao = (int)RecebimentoSituacao.Cancelado;
+                                    dtMovNumerario[0].situacao = (int)Sistema.SituacaoMovimentoNumerario.Cancelada;
                                     dtMovNumerario[0].pagamento_finalizado = pagamentoFinalizado;
                                     dtMovNumerario[0].sincronizacao = "N";
                                     dtMovNumerario[0].versao_registro = Sequence.ObtemProximoIdVersao();

@@ -746,14 +746,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             Sessao.IdTipoRecebimentoTotem = (int)ConstTipoRecebimentoTotem.Credito;
             // The totem receipt type is set in the session first, and the matching receipt type is
             // then passed in. The two must refer to the same card kind.
-            this.doRegistraRecebimentoTotem((int)Sessao.constTipoRecebimento.TipoRecebimentoCartaoCredito, false, new ItemVendaVO());
+            this.doRegistraRecebimentoTotem(TipoRecebimento.CARTAO_CREDITO, false, new ItemVendaVO());
         }
 
         private void lblCartaoDebitoTotem_Click(object sender, EventArgs e)
         {
             logger.Trace(string.Empty);
             Sessao.IdTipoRecebimentoTotem = (int)ConstTipoRecebimentoTotem.Debito;
-            this.doRegistraRecebimentoTotem((int)Sessao.constTipoRecebimento.TipoRecebimentoCartaoDebito, false, new ItemVendaVO());
+            this.doRegistraRecebimentoTotem(TipoRecebimento.CARTAO_DEBITO, false, new ItemVendaVO());
         }
 
         private void btnConcordaSim_Click(object sender, EventArgs e)

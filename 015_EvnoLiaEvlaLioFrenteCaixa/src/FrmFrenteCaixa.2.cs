@@ -563,7 +563,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         if (rowConcentradorTef.id_tipo_concentrador_tef == 4)
                         {
                             int retDTefFinaliza = EvnoLia.IntegracaoDTef.DTef.FinalizaDPOS();
-                            if (retDTefFinaliza != (int)DTEF_Result.DTEF_OK)
+                            if (retDTefFinaliza != DTef.RETORNO_OK)
                             {
                                 Sessao.ExibeMensagemErro("Erro ao tentar finalizar o D-TEF.");
                             }

@@ -250,7 +250,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // 2-Erro
                 logger.Error(ex.ToString());
-                this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", ex.Message, string.Empty, (int)MensagemPistaTipo.Erro);
+                this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", ex.Message, string.Empty, (int)TipoMensagemPista.Erro);
                 return false;
             }
             #endregion
@@ -314,7 +314,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             if (dtAbastecimento.Count == 0)
             {
-                this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Abastecimento não encontrado.", string.Empty, (int)MensagemPistaTipo.Erro);
+                this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Abastecimento não encontrado.", string.Empty, (int)TipoMensagemPista.Erro);
                 // This throw, and the one at 294, happen before the transaction block, so the
                 // exception goes straight to the caller.
                 throw new Exception("Abastecimento não encontrado.");
@@ -336,7 +336,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // refused.
             if (dtAbastecimento[0].checksum != EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(strConcChecksum))
             {
-                this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Abastecimento [" + dtAbastecimento[0].guid_abastecimento + "] foi adulterado. Checksum Inválido.", string.Empty, (int)MensagemPistaTipo.Erro);
+                this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Abastecimento [" + dtAbastecimento[0].guid_abastecimento + "] foi adulterado. Checksum Inválido.", string.Empty, (int)TipoMensagemPista.Erro);
                 throw new Exception("Abastecimento [" + dtAbastecimento[0].guid_abastecimento + "] foi adulterado. Checksum Inválido.");
             }
 
@@ -425,7 +425,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (!this.obtemProximoNumeroCupomModeloNFCe(modeloDocumento, out numeroCupom, out msgObtemProximoNumeroCupomModeloNFCe, modeloDocFiscalAdapter, vendaAdapter))
                     {
                         // 2-Erro
-                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", msgObtemProximoNumeroCupomModeloNFCe, string.Empty, (int)MensagemPistaTipo.Erro);
+                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", msgObtemProximoNumeroCupomModeloNFCe, string.Empty, (int)TipoMensagemPista.Erro);
                         // This return leaves the try without going through the catch. The rollback
                         // there does not run, but the finally block still releases the lock and
                         // closes the connection.
@@ -601,27 +601,27 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 dtBicoCombustivel = bicoCombustivelAdapter.ObtemDadosBico(dtAbastecimento[0].id_bico_combustivel);
                 if (dtBicoCombustivel.Count == 0)
                 {
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível encontrar o bico [{0}].", dtAbastecimento[0].id_bico_combustivel), string.Empty, (int)MensagemPistaTipo.Erro);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível encontrar o bico [{0}].", dtAbastecimento[0].id_bico_combustivel), string.Empty, (int)TipoMensagemPista.Erro);
                     throw new Exception(string.Format("Não foi possível encontrar o bico [{0}].", dtAbastecimento[0].id_bico_combustivel));
                 }
 
                 if (dtBicoCombustivel[0].Isid_tanqueNull())
                 {
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não existe nenhum tanque vinculado ao bico [{0}-{1}].", dtBicoCombustivel[0].numero, dtBicoCombustivel[0].denominacao), string.Empty, (int)MensagemPistaTipo.Erro);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não existe nenhum tanque vinculado ao bico [{0}-{1}].", dtBicoCombustivel[0].numero, dtBicoCombustivel[0].denominacao), string.Empty, (int)TipoMensagemPista.Erro);
                     throw new Exception(string.Format("Não existe nenhum tanque vinculado ao bico [{0}-{1}].", dtBicoCombustivel[0].numero, dtBicoCombustivel[0].denominacao));
                 }
 
                 dtTanqueCombustivelItem = localEstoqueAdapter.ObtemDadosLocalEstoquePk(dtBicoCombustivel[0].id_tanque);
                 if (dtTanqueCombustivelItem.Count == 0)
                 {
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível encontrar o tanque [{0}].", dtBicoCombustivel[0].id_tanque), string.Empty, (int)MensagemPistaTipo.Erro);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível encontrar o tanque [{0}].", dtBicoCombustivel[0].id_tanque), string.Empty, (int)TipoMensagemPista.Erro);
                     throw new Exception(string.Format("Não foi possível encontrar o tanque [{0}].", dtBicoCombustivel[0].id_tanque));
                 }
 
                 dsItem.ITEMDataTable dtItem = itemAdapter.ObtemDadosItem(dtTanqueCombustivelItem[0].id_item_tanque);
                 if (dtItem.Count == 0)
                 {
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível encontrar o item [{0}] do tanque [{1}].", dtTanqueCombustivelItem[0].id_item_tanque, dtTanqueCombustivelItem[0].id_local_estoque), string.Empty, (int)MensagemPistaTipo.Erro);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível encontrar o item [{0}] do tanque [{1}].", dtTanqueCombustivelItem[0].id_item_tanque, dtTanqueCombustivelItem[0].id_local_estoque), string.Empty, (int)TipoMensagemPista.Erro);
                     throw new Exception(string.Format("Não foi possível encontrar o item [{0}] do tanque [{1}].", dtTanqueCombustivelItem[0].id_item_tanque, dtTanqueCombustivelItem[0].id_local_estoque));
                 }
                 #endregion
@@ -762,7 +762,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         !dtTanqueCombustivelItem[0].id_item_tanque.Equals(id_combustivel3) &&
                         !dtTanqueCombustivelItem[0].id_item_tanque.Equals(id_combustivel4))
                     {
-                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Combustível não liberado para este veículo.", string.Empty, (int)MensagemPistaTipo.Erro);
+                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Combustível não liberado para este veículo.", string.Empty, (int)TipoMensagemPista.Erro);
                         throw new Exception("Combustível não liberado para este veículo.");
                     }
                     #endregion
@@ -829,7 +829,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
 
                     // 2-Erro
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", mensagemAtendente, string.Empty, (int)MensagemPistaTipo.Erro);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", mensagemAtendente, string.Empty, (int)TipoMensagemPista.Erro);
                     throw new Exception(mensagemAtendente);
                 }
                 #endregion
@@ -853,7 +853,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (itemVendaVO.IdAbastecimento != 0 && Math.Abs(impressoraFiscal.CalculaTotalItem(dtAbastecimento[0].quantidade, dtAbastecimento[0].preco, 3) + dtAbastecimento[0].acrescimo - dtAbastecimento[0].desconto - dtAbastecimento[0].total) > diferencaMaximaProrrata)
                 {
                     // 2-Erro
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "A Diferença entre o total calculado e o total do abastecimento é superior ao limite permitido. Por favor entre em contato com o suporte.", string.Empty, (int)MensagemPistaTipo.Erro);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "A Diferença entre o total calculado e o total do abastecimento é superior ao limite permitido. Por favor entre em contato com o suporte.", string.Empty, (int)TipoMensagemPista.Erro);
                     throw new Exception("A Diferença entre o total calculado e o total do abastecimento é superior ao limite permitido. Por favor entre em contato com o suporte.");
                 }
 
@@ -862,7 +862,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                       restricaoItemClienteAdapter.PesquisaRestricaoItemClientePkComposta(vendaRow.id_cliente, itemVendaVO.IdItem).Count == 0)
                 {
                     // 2-Erro
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Item não permitido para este cliente.", string.Empty, (int)MensagemPistaTipo.Erro);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Item não permitido para este cliente.", string.Empty, (int)TipoMensagemPista.Erro);
                     throw new Exception("Item não permitido para este cliente.");
                 }
 
@@ -1069,7 +1069,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (subTotal <= 0)
                 {
                     // 2-Erro
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Não é possível totalizar uma venda sem valor.", string.Empty, (int)MensagemPistaTipo.Erro);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Não é possível totalizar uma venda sem valor.", string.Empty, (int)TipoMensagemPista.Erro);
                     throw new Exception("Não é possível totalizar uma venda sem valor.");
                 }
                 else
@@ -1241,7 +1241,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         sb.AppendLine("Deseja tentar novamente?");
 
                                         // 2-Erro
-                                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", sb.ToString(), string.Empty, (int)MensagemPistaTipo.Erro);
+                                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", sb.ToString(), string.Empty, (int)TipoMensagemPista.Erro);
                                         throw new Exception(sb.ToString());
                                     }
                                 }
@@ -1256,7 +1256,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         if (dtFormaRecebimento.Count == 0)
                         {
                             // 2-Erro
-                            this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível recuperar a Forma de Recebimento ID [{0}].", codigoBandeiraTefProcessaVendaTEF), string.Empty, (int)MensagemPistaTipo.Erro);
+                            this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível recuperar a Forma de Recebimento ID [{0}].", codigoBandeiraTefProcessaVendaTEF), string.Empty, (int)TipoMensagemPista.Erro);
                             throw new Exception(string.Format("Não foi possível recuperar a Forma de Recebimento ID [{0}].", codigoBandeiraTefProcessaVendaTEF));
                         }
                     }
@@ -1270,7 +1270,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (dtFormaRecebimento.Count == 0)
                     {
                         // 2-Erro
-                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível recuperar a Forma de Recebimento para Rede TEF [{0}], Bandeira TEF [{1}] e Tipo de Transação TEF [{2}].", "SEMPARAR", "SEMPARAR", "SEMPARAR"), string.Empty, (int)MensagemPistaTipo.Erro);
+                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível recuperar a Forma de Recebimento para Rede TEF [{0}], Bandeira TEF [{1}] e Tipo de Transação TEF [{2}].", "SEMPARAR", "SEMPARAR", "SEMPARAR"), string.Empty, (int)TipoMensagemPista.Erro);
                         throw new Exception(string.Format("Não foi possível recuperar a Forma de Recebimento para Rede TEF [{0}], Bandeira TEF [{1}] e Tipo de Transação TEF [{2}].", "SEMPARAR", "SEMPARAR", "SEMPARAR"));
                     }
                 }
@@ -1283,7 +1283,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (dtFormaRecebimento.Count == 0)
                     {
                         // 2-Erro
-                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível recuperar a Forma de Recebimento [{0}] para Pagamento em Dinheiro. A venda será cancelada.", dtAbastecimento[0].id_forma_recebimento_tef), string.Empty, (int)MensagemPistaTipo.Erro);
+                        this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", string.Format("Não foi possível recuperar a Forma de Recebimento [{0}] para Pagamento em Dinheiro. A venda será cancelada.", dtAbastecimento[0].id_forma_recebimento_tef), string.Empty, (int)TipoMensagemPista.Erro);
                         throw new Exception(string.Format("Não foi possível recuperar a Forma de Recebimento [{0}] para Pagamento em Dinheiro. A venda será cancelada.", dtAbastecimento[0].id_forma_recebimento_tef));
                     }
                 }

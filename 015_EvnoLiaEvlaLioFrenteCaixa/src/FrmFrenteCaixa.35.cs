@@ -15,6 +15,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     using System.Threading.Tasks;
     using System.Windows.Forms;
     using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
+    using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
     using EvnoLia.EvlaLio.Persistencia;
     using EvnoLia.EvlaLio.Persistencia.Mapeamento;
     using EvnoLia.IntegracaoDTef;
@@ -691,7 +692,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         tipoTransacao = FuncionalidadeDTef.Debito;
                                     }
 
-                                    if (retornoComunicacao != DTef.REQ_OP_OK)
+                                    if (retornoComunicacao != DTef.RETORNO_OK)
                                     {
                                         ExibeMensagemErro("Erro ao iniciar uma transação. Adiantamente de cliente não registrado.");
 
@@ -1508,7 +1509,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             tipoTransacao = FuncionalidadeDTef.Debito;
                                         }
 
-                                        if (retornoComunicacao != DTef.REQ_OP_OK)
+                                        if (retornoComunicacao != DTef.RETORNO_OK)
                                         {
                                             ExibeMensagemErro("Erro ao iniciar uma transação. Adiantamente de cliente não registrado.");
                                             return;
@@ -2056,7 +2057,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             tipoTransacao = FuncionalidadeDTef.Debito;
                                         }
 
-                                        if (retornoComunicacao != DTef.REQ_OP_OK)
+                                        if (retornoComunicacao != DTef.RETORNO_OK)
                                         {
                                             ExibeMensagemErro("Erro ao iniciar uma transação. Adiantamente de cliente não registrado.");
 

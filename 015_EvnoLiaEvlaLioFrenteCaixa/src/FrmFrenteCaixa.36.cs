@@ -401,15 +401,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                 // operator is told to keep the slip.
                                 if (voMovimento.Recebimento.IdTipoRecebimento == 4 || voMovimento.Recebimento.IdTipoRecebimento == 5) {
                                     if (voMovimento.Recebimento.SelecionouTef) {
-                                        if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef != (int)enumConcentradorTef.INDEFINIDO) {
-                                            if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)enumConcentradorTef.SITEF) {
+                                        if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef != (int)TipoTef.SemTEF) {
+                                            if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef) {
                                                 EvnoLia.IntegracaoSiTef.SiTef.FinalizaTransacao(false, voMovimento.Recebimento.Coo, voMovimento.DataMovimento);
                                                 Sessao.ExibeMensagemAviso("Transação TEF não efetuada. Por favor, reter o cupom.");
-                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)enumConcentradorTef.DTEF) {
+                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef) {
                                                 EvnoLia.IntegracaoDTef.DTef.FinalizaTransacao();
-                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)enumConcentradorTef.SCOPE) {
+                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope) {
                                                 this.fechaSessaoSCOPE(false);
-                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)enumConcentradorTef.LINXTEF) {
+                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.InterfacePadrao) {
                                                 string mensagemErro = string.Empty;
                                                 tefDiscado.NaoConfirmaTransacao(out mensagemErro);
                                                 if (!mensagemErro.Equals(string.Empty)) {

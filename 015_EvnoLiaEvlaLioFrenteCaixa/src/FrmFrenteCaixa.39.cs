@@ -62,7 +62,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // NFC-e sales are still queued, because then a background job may transmit this sale
             // while it is being cancelled. Every other case takes lock 1013 and only serialises
             // cancellations against each other.
-            bool necessitaLockDB = VendaDataTable[0].tipo_venda == TipoVenda.NFCE && (Sessao.ObtemTipoContingenciaAberta() != TipoContingencia.NORMAL || taVenda.ObtemVendasNFCeAguardandoProcessamento().Select(v => v).Count() > 0);
+            bool necessitaLockDB = VendaDataTable[0].tipo_venda == (int)TipoVenda.NFCE && (Sessao.ObtemTipoContingenciaAberta() != TipoContingencia.NORMAL || taVenda.ObtemVendasNFCeAguardandoProcessamento().Select(v => v).Count() > 0);
             logger.Info("necessitaLockDB=" + necessitaLockDB);
 
             // The reason is cut to its first 254 characters, presumably to fit the stored column.
@@ -133,7 +133,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     //Cupons NÃO transmitidos NFCe/CFe SAT
                     if ((!Sessao.IsCFeSAT && VendaDataTable[0].situacao == (int)SituacaoVenda.CUPOM && (VendaDataTable[0].contingencia_offline.Equals("N") || !VendaDataTable[0].numero_protocolo_nfce.Equals(string.Empty)))
                         || (Sessao.IsCFeSAT && VendaDataTable[0].numero_protocolo_cancelamen_nfe.Equals(string.Empty))
-                        || VendaDataTable[0].tipo_venda == TipoVenda.SAT_FISCAL)
+                        || VendaDataTable[0].tipo_venda == (int)TipoVenda.SAT_FISCAL)
                     {
                         // This short transaction commits the cancelled state before the fiscal
                         // steps run. A later failure therefore leaves this update in place,
@@ -171,7 +171,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     //Obtem Dados do Fidelidade
                     DadosVoucher dadosVoucher = Sessao.DadosVoucher;
 
-                    int tipoFidelidade = TipoFidelidade.NENHUM;
+                    int tipoFidelidade = (int)TipoFidelidade.NENHUM;
 
                     // The voucher is taken from the session first. It is rebuilt from the JSON
                     // stored on the sale only when the session has none and both stored loyalty
@@ -188,7 +188,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
 
                     //Solicita motivo durante cancelamento para o caso do Fidelidade
-                    if (motivoCancelamento.Length == 0 && tipoFidelidade == TipoFidelidade.ALIVVIA_OFFLINE)
+                    if (motivoCancelamento.Length == 0 && tipoFidelidade == (int)TipoFidelidade.ALIVVIA_OFFLINE)
                     {
                         logger.Info("Fidelidade=true");
                         using (FormObservacao dlg = new FormObservacao(false, "Motivo Cancelamento CIBU$", false))
@@ -249,14 +249,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // This is true only for a pending NFC-e, or any RPS, whose XML was
                             // never generated. Such a sale has no fiscal document to void, so only
                             // the database records are cancelled.
-                            bool cancelamentoVendaPorNFCeOK = ((VendaDataTable[0].tipo_venda == TipoVenda.NFCE && VendaDataTable[0].situacao == (int)SituacaoVenda.NFCEPENDENTE) || VendaDataTable[0].tipo_venda == TipoVenda.RPSFISCAL) && VendaDataTable[0].Isxml_nfceNull();
+                            bool cancelamentoVendaPorNFCeOK = ((VendaDataTable[0].tipo_venda == (int)TipoVenda.NFCE && VendaDataTable[0].situacao == (int)SituacaoVenda.NFCEPENDENTE) || VendaDataTable[0].tipo_venda == (int)TipoVenda.RPSFISCAL) && VendaDataTable[0].Isxml_nfceNull();
 
                             logger.Info("cancelamentoVendaPorNFCeOK=" + cancelamentoVendaPorNFCeOK);
 
                             // Non-fiscal sale types and untransmitted NFC-e/RPS are cancelled in
                             // the dataset before any fiscal call.
                             if (
-                                ((VendaDataTable[0].tipo_venda != TipoVenda.RPSFISCAL) && (!(VendaDataTable[0].tipo_venda == TipoVenda.NFCE))) || cancelamentoVendaPorNFCeOK
+                                ((VendaDataTable[0].tipo_venda != (int)TipoVenda.RPSFISCAL) && (!(VendaDataTable[0].tipo_venda == (int)TipoVenda.NFCE))) || cancelamentoVendaPorNFCeOK
 
                                )
                             {
@@ -286,7 +286,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             }
 
                             //Não estornar para as vendas oriundas do SAT.
-                            if (VendaDataTable[0].tipo_venda != TipoVenda.SAT_FISCAL && VendaDataTable[0].tipo_venda != TipoVenda.ESTACIONAMENTO && VendaDataTable[0].tipo_venda != TipoVenda.NFSE && !cancelamentoVendaPorNFCeOK)
+                            if (VendaDataTable[0].tipo_venda != (int)TipoVenda.SAT_FISCAL && VendaDataTable[0].tipo_venda != (int)TipoVenda.ESTACIONAMENTO && VendaDataTable[0].tipo_venda != (int)TipoVenda.NFSE && !cancelamentoVendaPorNFCeOK)
                             {
                                 //Efetiva o cancelamento do documento no ECF e retorna o Numero de série do ECF
                                 string mensagemRetornoECF = string.Empty;
@@ -295,7 +295,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         Sessao.InterfaceDFe.CancelaCupom(
                                                 motivoCancelamento,
                                                 listaCDCCancelamento,
-                                                ((VendaDataTable[0].tipo_venda == TipoVenda.NFCE || VendaDataTable[0].tipo_venda == TipoVenda.RPSFISCAL)
+                                                ((VendaDataTable[0].tipo_venda == (int)TipoVenda.NFCE || VendaDataTable[0].tipo_venda == (int)TipoVenda.RPSFISCAL)
                                                   ? VendaDataTable[0].id_venda
                                                   : VendaDataTable[0].numero_cupom), out mensagemRetornoECF)))
                                 {
@@ -405,7 +405,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             logger.Info("tipoFidelidade=" + tipoFidelidade);
 
                             //Cancelamento Fidelidade
-                            if (tipoFidelidade == TipoFidelidade.FIDELITYCLUB || VendaDataTable[0].tipo_transacao == TipoTransacaoFidelity.DESCONTO_CARTAO_LESAO)
+                            if (tipoFidelidade == (int)TipoFidelidade.FIDELITYCLUB || VendaDataTable[0].tipo_transacao == TipoTransacaoFidelity.DESCONTO_CARTAO_LESAO)
                             {
                                 dsCliente.CLIENTEDataTable ClienteDataTable = taCliente.ObtemDadosClientePk(VendaDataTable[0].id_cliente);
                                 if (VendaDataTable.Count > 0 && !VendaDataTable[0].Iscartao_fidelidadeNull())
@@ -415,12 +415,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 }
 
                             }
-                            else if (tipoFidelidade == TipoFidelidade.CERCA 
-                                    || ((tipoFidelidade == TipoFidelidade.ALIVVIA_OFFLINE 
-                                            || tipoFidelidade == TipoFidelidade.ALIVVIA
-                                            || tipoFidelidade == TipoFidelidade.FIDELIDADE_SISVENDA
-                                            || tipoFidelidade == TipoFidelidade.CERCA) 
-                                            && (!VendaDataTable[0].chave_acesso_nfce.Equals(string.Empty) || VendaDataTable[0].tipo_venda == TipoVenda.SAT_FISCAL)))
+                            else if (tipoFidelidade == (int)TipoFidelidade.CERCA 
+                                    || ((tipoFidelidade == (int)TipoFidelidade.ALIVVIA_OFFLINE 
+                                            || tipoFidelidade == (int)TipoFidelidade.ALIVVIA
+                                            || tipoFidelidade == (int)TipoFidelidade.FIDELIDADE_SISVENDA
+                                            || tipoFidelidade == (int)TipoFidelidade.CERCA) 
+                                            && (!VendaDataTable[0].chave_acesso_nfce.Equals(string.Empty) || VendaDataTable[0].tipo_venda == (int)TipoVenda.SAT_FISCAL)))
                             {
                                 //Cancela no Alivvia/FidelidadeSisvenda
 
@@ -440,7 +440,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             GuidVenda = VendaDataTable[0].guid_venda,
                                             DataCancelamento = Sessao.ObtemDataHoraServidor().ToString("o"),
                                             Motivo = motivoCancelamento,
-                                            Voucher = tipoFidelidade == TipoFidelidade.ALIVVIA ? dadosVoucher.ChaveAutenticacao : VendaDataTable[0].voucher_fidelidade.Trim(),                                        
+                                            Voucher = tipoFidelidade == (int)TipoFidelidade.ALIVVIA ? dadosVoucher.ChaveAutenticacao : VendaDataTable[0].voucher_fidelidade.Trim(),                                        
                                         },
                                         out retornoStr,
                                         out statusCode))
@@ -473,7 +473,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                         // A Sisvenda 4xx status, anywhere from 400 to 499, ends
                                         // the loop quietly without asking the operator.
-                                        if (tipoFidelidade == TipoFidelidade.FIDELIDADE_SISVENDA && statusCode >= 400 && statusCode <= 499)
+                                        if (tipoFidelidade == (int)TipoFidelidade.FIDELIDADE_SISVENDA && statusCode >= 400 && statusCode <= 499)
                                         {
                                             //Fidelidade Sisvenda retorna erro de autenticação, ignorando..
                                             break;
@@ -516,7 +516,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                             // A parking refund is attempted only when both the integration
                             // response and the cancel ticket are present on the sale.
-                            if(VendaDataTable[0].tipo_venda == TipoVenda.ESTACIONAMENTO 
+                            if(VendaDataTable[0].tipo_venda == (int)TipoVenda.ESTACIONAMENTO 
                                 && !VendaDataTable[0].Isretorno_integracao_estacionamentoNull() 
                                 && !VendaDataTable[0].Isticket_integracao_cancelaNull())
                             {

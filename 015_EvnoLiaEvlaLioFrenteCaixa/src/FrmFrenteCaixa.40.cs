@@ -312,7 +312,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            if (!Sessao.ValidaAcessoUsuario(Constantes.LogAcaoUsuario.ABRIR_MOVIMENTO_VENDA, true, true))
+            if (!Sessao.ValidaAcessoUsuario(LogAcaoUsuario.ABRIR_MOVIMENTO_VENDA, true, true))
             {
                 return;
             }
@@ -615,7 +615,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 return;
                             }
 
-                            if (!Sessao.ValidaAcessoUsuario(Constantes.LogAcaoUsuario.ABRIR_MOVIMENTO_VENDA_SEM_CONCILIAR_ABASTECIMENTOS, true, true))
+                            if (!Sessao.ValidaAcessoUsuario(LogAcaoUsuario.ABRIR_MOVIMENTO_VENDA_SEM_CONCILIAR_ABASTECIMENTOS, true, true))
                             {
                                 return;
                             }

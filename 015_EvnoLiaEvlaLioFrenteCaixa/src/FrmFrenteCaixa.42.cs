@@ -425,7 +425,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (automatico == false)
                     {
                         // Verifica se existem bicos/pistas pendentes.
-                        if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)Sessao.TipoFiltroAbastecimento.SemFiltro)
+                        if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == TipoFiltroAbastecimento.EXIBE_TODOS)
                         {
                             if (Sessao.MovimentoVenda.tipo_movimento_venda == 1)
                             {
@@ -439,7 +439,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 qtdBicosEmitir = Convert.ToInt32(adpAbus.QuantidadeAbastecimentosPendentesGeralMovimento(Sessao.MovimentoVenda.id_movimento_venda, Sessao.MovimentoVenda.data_movimento));
                             }
                         }
-                        else if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)Sessao.TipoFiltroAbastecimento.PorGrupo)
+                        else if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == TipoFiltroAbastecimento.GRUPO_TERMINAL)
                         {
                             if (Sessao.MovimentoVenda.tipo_movimento_venda == 1)
                             {
@@ -452,7 +452,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     Sessao.Terminal.id_grupo_bico, Sessao.MovimentoVenda.id_movimento_venda));
                             }
                         }
-                        else if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)Sessao.TipoFiltroAbastecimento.PorGrupoMovimentoAnterior)
+                        else if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == TipoFiltroAbastecimento.GRUPO_MOVIMENTO)
                         {
                             if (Sessao.MovimentoVenda.tipo_movimento_venda == 1)
                             {
@@ -545,7 +545,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // The closing is attributed to the master user when one authorised it,
                         // otherwise to the logged-in user.
                         dt[0].id_usuario_fechamento = Sessao.IdUsuarioMaster.Equals(string.Empty) ? Sessao.IdUsuarioLogado : Sessao.IdUsuarioMaster;
-                        dt[0].situacao = (int)Sessao.SituacaoMovimentoVenda.Encerrado;
+                        dt[0].situacao = SituacaoMovimentoVenda.FECHADO;
                         // The master user is cleared before Update so a failed save cannot leave
                         // the elevated identity in the session. The outer finally clears it again
                         // on every path.
@@ -632,7 +632,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 dsVenda.VENDADataTable dtVenda = adp.ObtemNFeEmProcessoFinalOuCancelamento(Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
 
                 //Apenas as vendas do tipo NF-e(3) finalizadas, NFC-e (11)
-                EnumerableRowCollection<dsVenda.VENDARow> rows = dtVenda.Where(v => v.tipo_venda == (int)Sessao.TipoVenda.NFe || v.tipo_venda == (int)Sessao.TipoVenda.NFCPaulista);
+                EnumerableRowCollection<dsVenda.VENDARow> rows = dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NotaFiscalEletronica || v.tipo_venda == (int)Sessao.TipoVenda.NFCPaulista);
                 bool naoEncerrada = false;
 
                 // Even when this processing succeeds, naoEncerrada is set, so the method can still
@@ -648,14 +648,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if (dtVenda.Where(v => v.tipo_venda == (int)Sessao.TipoVenda.NFCe && v.situacao == (int)Sessao.SituacaoVenda.PendenciaEmissaoTef).Count() > 0)
+                if (dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NFCe && v.situacao == (int)Sessao.SituacaoVenda.PendenciaEmissaoTef).Count() > 0)
                 {
                     naoEncerrada = true;
                     Sessao.ExibeMensagemAviso("Existem vendas pendentes de emissão do TEF ou de Erro de XML. As vendas devem ser emitidas ou canceladas para fechar o movimento de venda.", true);
                     return false;
                 }
 
-                if (dtVenda.Where(v => v.tipo_venda == (int)Sessao.TipoVenda.NFCe && v.situacao == (int)Sessao.SituacaoVenda.AguardandoCancelamento).Count() > 0)
+                if (dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NFCe && v.situacao == (int)Sessao.SituacaoVenda.AguardandoCancelamento).Count() > 0)
                 {
                     naoEncerrada = true;
                     Sessao.ExibeMensagemAviso("Existem vendas em processo de cancelamento, é necessário finalizar o cancelamento.", true);
@@ -664,7 +664,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 //O Solralor pode dar baixa em nota no status aguardando reconhecimento quando a venda foi feita em modo contingência,
                 //pois podem ser emitidas após restabelecimento da transmissão com a SEFAZ.
-                if (dtVenda.Where(v => v.tipo_venda == (int)Sessao.TipoVenda.NFCe && v.contingencia_offline.Equals("N") && v.Isid_contingencia_dfeNull()).Count() > 0)
+                if (dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NFCe && v.contingencia_offline.Equals("N") && v.Isid_contingencia_dfeNull()).Count() > 0)
                 {
                     naoEncerrada = true;
                     Sessao.ExibeMensagemAviso("Existem vendas que não foram realizadas em contingência Aguardando Reconhecimento.", true);

@@ -1,4 +1,5 @@
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
+using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.DFe;
 using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;

@@ -32,7 +32,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // stays zero and the consumption average line is never printed.
                 decimal qntTotalAbastecido = 0;
 
-                if (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == (int)Enumeradores.TipoTerminal.Loja)
+                if (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == TipoTerminal.Loja)
                 {
                     dsItemVenda.ITEM_VENDA_COMBUSTIVELDataTable dtItemCombustivel;
 
@@ -207,7 +207,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                         // Service items add to the municipal share and all other items add to the
                         // state share; every item adds to the federal share.
-                        if (itensPrinc[0].tipo_item == (int)Enumeradores.TipoItem.Servico)
+                        if (itensPrinc[0].tipo_item == TipoItem.SERVICO)
                         {
                             tribMunicipal += System.Math.Round((decimal)((row.total_item * itensPrinc[0].carga_tributaria_municipal) / 100), 2, MidpointRounding.ToEven);
                         }
@@ -278,7 +278,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // Store terminals always print the vehicle, driver, consumption and attendant
                 // section. PDV terminals print it only when a pre-sale is linked to the sale.
-                if (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == (int)Enumeradores.TipoTerminal.Loja || (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == (int)Enumeradores.TipoTerminal.PDV && prevendaVinculada != null))
+                if (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == TipoTerminal.Loja || (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == (int)Enumeradores.TipoTerminal.PDV && prevendaVinculada != null))
                 {
                     string linhaObtomeReciboPlaca = string.Empty;
                     // Plate data from a pre-sale of plate type takes priority. When it is present,

@@ -23,7 +23,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
         /// inside a transaction. Any exception before that transaction is caught at the end of the
         /// method, and the sale is cancelled there if the fiscal device reports an open receipt.
         /// </summary>
-        private void baixaPrevendaComanda(AdaptiveERP.SincronizadorEvlaLio.Util.PrevendaComandaVendaVO prevendaComanda) {
+        private void baixaPrevendaComanda(EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util.PrevendaComandaVendaVO prevendaComanda) {
             logger.Trace(string.Empty);
             logger.Info("baixaPrevendaComanda");
             logger.Info("Comanda Selecionada = " + prevendaComanda.ComandaEletronica.Numero.ToString() + "  |  " + prevendaComanda.IdPrevenda);
@@ -44,7 +44,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // First pass, used only to pick the customer. Only non-cancelled fuel items are
                 // looked at, and the loop stops at the first fuel record that sets a customer by
                 // id or by a CNPJ/CPF found in the customer table.
-                foreach (AdaptiveERP.SincronizadorEvlaLio.Util.ItemPrevendaComandaVO itemPrevendaComanda in prevendaComanda.Itens) {
+                foreach (EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util.ItemPrevendaComandaVO itemPrevendaComanda in prevendaComanda.Itens) {
                     if (itemPrevendaComanda.DataCencelamento.HasValue)
                         continue;
                     if (!itemPrevendaComanda.IdAbastecimento.HasValue)
@@ -96,7 +96,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 }
                 // Second pass: every non-cancelled item is added to the sale in ticket order. Shop
                 // items are handled in the first branch and fuel items in the else branch.
-                foreach (AdaptiveERP.SincronizadorEvlaLio.Util.ItemPrevendaComandaVO itemPrevendaComanda in prevendaComanda.Itens) {
+                foreach (EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util.ItemPrevendaComandaVO itemPrevendaComanda in prevendaComanda.Itens) {
                     if (itemPrevendaComanda.DataCencelamento.HasValue)
                         continue;
                     if (!itemPrevendaComanda.IdAbastecimento.HasValue) {
@@ -253,8 +253,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         // verificar_estoque_produto is "S".
                         if (iTipoItem == 1 && tblItem[0].tipo_producao == 2 && tblItem[0].embalagem.Equals("N") && !stockLocationID.Equals(string.Empty) && Sessao.Parametros<string>("verificar_estoque_produto").Equals("S")) {
                             Sessao.ExibeMensagemInformacao("Consultando a categoria do item...", false);
-                            AdaptiveERP.SincronizadorEvlaLio.Util.CategoriaItem categoriaItem;
-                            AdaptiveERP.SincronizadorEvlaLio.Util.ErroCategoriaItem erroCategoriaItem;
+                            EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util.CategoriaItem categoriaItem;
+                            EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util.ErroCategoriaItem erroCategoriaItem;
                             // A failed category lookup shows the error and returns, which leaves
                             // the sale partly filled without raising an exception.
                             if (!PDVCoreClient.PDVCoreUtils.ConsultaCategoriaItem(tblItem[0].id_categoria_item, out categoriaItem, out erroCategoriaItem)) {

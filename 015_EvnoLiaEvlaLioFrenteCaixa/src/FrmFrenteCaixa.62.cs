@@ -129,7 +129,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(string.Empty);
 
-            IList<DordaRix.SincronizadorEvlaLio.Util.TotalParcelasPrevendaVO> parcelaAgrupada = Sessao.Prevenda.ParcelasAgrupadas;
+            IList<DordaRix.SincronizadorAdaptivePOS.Util.TotalParcelasPrevendaVO> parcelaAgrupada = Sessao.Prevenda.ParcelasAgrupadas;
             int index = this.BuscaIndexParcelaAgrupadaPorRecebimento(recebimentoVo.IdTipoRecebimento);
 
             if (index >= 0)
@@ -160,7 +160,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(string.Empty);
 
-            IList<DordaRix.SincronizadorEvlaLio.Util.TotalParcelasPrevendaVO> parcelaAgrupada = Sessao.Prevenda.ParcelasAgrupadas;
+            IList<DordaRix.SincronizadorAdaptivePOS.Util.TotalParcelasPrevendaVO> parcelaAgrupada = Sessao.Prevenda.ParcelasAgrupadas;
 
             int index = this.BuscaIndexParcelaAgrupadaPorRecebimento(recebimentoVo.IdTipoRecebimento);
 
@@ -241,7 +241,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // Callers treat -1 as "no group for this receipt type".
                 if (Sessao.Prevenda != null && Sessao.Prevenda.ParcelasAgrupadas != null)
                 {
-                    IList<DordaRix.SincronizadorEvlaLio.Util.TotalParcelasPrevendaVO> lista = Sessao.Prevenda.ParcelasAgrupadas;
+                    IList<DordaRix.SincronizadorAdaptivePOS.Util.TotalParcelasPrevendaVO> lista = Sessao.Prevenda.ParcelasAgrupadas;
                     if (lista == null) { return -1; }
 
                     // A pre-sale never has its own instalment group for AlneTra, so an
@@ -280,7 +280,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
         }
 
-        private bool doRealizaRecebimentoParcelaPrevenda(IList<DordaRix.SincronizadorEvlaLio.Util.ParcelaPrevendaVO> recebimentos, VoRecebimento recebimentoVo)
+        private bool doRealizaRecebimentoParcelaPrevenda(IList<DordaRix.SincronizadorAdaptivePOS.Util.ParcelaPrevendaVO> recebimentos, VoRecebimento recebimentoVo)
         {
             // The totals on recebimentoVo are reset because the loop rebuilds them from the
             // instalments. A caller's earlier values never reach the totals.

@@ -177,11 +177,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // While a modal dialog is open the header warns that the fiscal menu is
                 // unreachable; every exit path restores the plain company name afterwards.
-                Sessao.Formulario.AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa")+ "\nMENU FISCAL INACESSÍVEL NESTA TELA");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa")+ "\nMENU FISCAL INACESSÍVEL NESTA TELA");
                 
                 if (formulario.ShowDialog() == DialogResult.OK)
                 {
-                    Sessao.Formulario.AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                     try
                     {
                         using (ABASTECIMENTOTableAdapter daoAbastecimento = new ABASTECIMENTOTableAdapter())
@@ -230,7 +230,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         Sessao.ExibeMensagemErro("Erro ao tentar atualizar dados do Abastecimento. " + exception.Message);
                     }
                 }
-                Sessao.Formulario.AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             }
         }
 
@@ -243,9 +243,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             logger.Trace(string.Empty);
             using (FormPesquisaPlacaCliente formulario = new FormPesquisaPlacaCliente())
             {
-                Sessao.Formulario.AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
                 formulario.ShowDialog();
-                Sessao.Formulario.AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                 if (formulario.DialogResult != DialogResult.OK)
                     return;
 
@@ -267,13 +267,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 formulario.TipoFiltro = tipo;
                 formulario.Owner = this;
 
-                Sessao.Formulario.AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
                 if (formulario.ShowDialog() != DialogResult.OK)
                 {
-                    Sessao.Formulario.AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                    ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                     return;
                 }
-                Sessao.Formulario.AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
 
                 // Only one filter is active at a time: the chosen one gets the selected id and the
                 // other two are cleared to empty strings before the grid is reloaded.

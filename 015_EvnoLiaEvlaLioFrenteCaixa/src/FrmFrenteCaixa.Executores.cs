@@ -398,7 +398,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
             #endregion
 
-            if (Sessao.DadosVoucher != null && Sessao.DadosVoucher.IsFidelidade(TipoFidelidade.GOURMET_KMV, TipoFidelidade.AUTH_KMV, TipoFidelidade.WALLET, TipoFidelidade.MIDWAY, TipoFidelidade.SALDO_VELDANO))
+            if (Sessao.DadosVoucher != null && Sessao.DadosVoucher.IsFidelidade((int)TipoFidelidade.GOURMET_KMV, (int)TipoFidelidade.AUTH_KMV, (int)TipoFidelidade.WALLET, (int)TipoFidelidade.MIDWAY, (int)TipoFidelidade.SALDO_VELDANO))
             {
                 //Se veio voucher e FidelityClub estiver 'On' bloqueia o processo
                 if (Sessao.VendaFidelidade && FidelityClub.Habilitado)
@@ -416,7 +416,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // mode the operator is then asked to retry until they decline.
                 while (!processado)
                 {
-                    if (Sessao.DadosVoucher.IsFidelidade(TipoFidelidade.GOURMET_KMV))
+                    if (Sessao.DadosVoucher.IsFidelidade((int)TipoFidelidade.GOURMET_KMV))
                     {
                         if (Sessao.DadosVoucher.IsAcumulo())
                         {
@@ -429,22 +429,22 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             sLabelValorFidelidade = "Valor Resgatado: R$ ";
                         }
                     }
-                    else if (Sessao.DadosVoucher.IsFidelidade(TipoFidelidade.AUTH_KMV))
+                    else if (Sessao.DadosVoucher.IsFidelidade((int)TipoFidelidade.AUTH_KMV))
                     {
                         processado = PDVCoreUtils.ProcessaResgateFidelidade(vendaRow.id_venda, Sessao.DadosVoucher.ChaveAutenticacao, Sessao.DadosVoucher.TipoFidelidade, out retornoFidelidade);
                         sLabelValorFidelidade = "Saldo de pontos: ";
                     }
-                    else if (Sessao.DadosVoucher.IsFidelidade(TipoFidelidade.MIDWAY))
+                    else if (Sessao.DadosVoucher.IsFidelidade((int)TipoFidelidade.MIDWAY))
                     {
                         processado = PDVCoreUtils.ProcessaResgateFidelidade(vendaRow.id_venda, string.Empty, Sessao.DadosVoucher.TipoFidelidade, out retornoFidelidade);
                         sLabelValorFidelidade = "Saldo de pontos: ";
                     }
-                    else if (Sessao.DadosVoucher.IsFidelidade(TipoFidelidade.WALLET))
+                    else if (Sessao.DadosVoucher.IsFidelidade((int)TipoFidelidade.WALLET))
                     {
                         processado = PDVCoreUtils.ProcessaResgateFidelidade(vendaRow.id_venda, string.Empty, Sessao.DadosVoucher.TipoFidelidade, out retornoFidelidade);
                         sLabelValorFidelidade = "Valor de Desconto: R$ ";
                     }
-                    else if (Sessao.DadosVoucher.IsFidelidade(TipoFidelidade.SALDO_VELDANO) && Sessao.DadosVoucher.IsDesconto())
+                    else if (Sessao.DadosVoucher.IsFidelidade((int)TipoFidelidade.SALDO_VELDANO) && Sessao.DadosVoucher.IsDesconto())
                     {
                         processado = PDVCoreUtils.ProcessaResgateFidelidade(vendaRow.id_venda, string.Empty, Sessao.DadosVoucher.TipoFidelidade, out retornoFidelidade);
                         sLabelValorFidelidade = "Valor de Desconto: R$ ";
@@ -496,7 +496,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         {
                             // A GOURMET accrual retry first asks for the voucher again. A new code
                             // is copied to the row before the next attempt.
-                            if (Sessao.DadosVoucher.IsFidelidade(TipoFidelidade.GOURMET_KMV) && Sessao.DadosVoucher.IsAcumulo())
+                            if (Sessao.DadosVoucher.IsFidelidade((int)TipoFidelidade.GOURMET_KMV) && Sessao.DadosVoucher.IsAcumulo())
                             {
                                 if (doEntradaVoucher(vendaRow.id_venda))
                                 {

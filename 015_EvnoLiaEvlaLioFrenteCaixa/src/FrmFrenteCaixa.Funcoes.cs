@@ -33,7 +33,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     return;
                 }
                 // Access is checked against the CRM query function before anything else is shown.
-                if (!Sessao.ValidaAcessoUsuario((int)EvnoLia.Util.Sistema.Enumeradores.Funcao.CONSULTA_CRM_CYREFEN))
+                if (!Sessao.ValidaAcessoUsuario((int)Sistema.Enumeradores.Funcao.CONSULTA_CRM_CYREFEN))
                 {
                     return;
                 }
@@ -399,7 +399,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             
                             using (FormSangriaSuprimento formSangria = new FormSangriaSuprimento())
                             {
-                                formSangria.TipoMovimento = (int)Enumeradores.MovimentoNumerario.Suprimento;
+                                formSangria.TipoMovimento = TipoMovimentoNumerario.SUPRIMENTO;
                                 // The amount due and the minimum payment are both converted from
                                 // cents for the form.
                                 formSangria.Valor = Convert.ToDecimal(respostaCyrefen.RespValor1) / 100;
@@ -422,7 +422,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     // The tender chosen on the form decides the path: card through
                                     // TEF, cheque with cheque data, anything else with optional
                                     // instalments.
-                                    if ((formSangria.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.CREDITO) || (formSangria.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.DEBITO))
+                                    if ((formSangria.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO) || (formSangria.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO))
                                     {
                                         // The payment is registered against the next sequential
                                         // counter, one above the counter the printer reports now.
@@ -445,7 +445,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                             // Only one concentrator branch runs, chosen by the TEF
                                             // the operator selected.
-                                            if (novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int) Enumeradores.TipoIntegracaoTef.SITEF)
+                                            if (novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
                                             {
                                                 string resposta = string.Empty;
                                                 bool transacaoTef = false;
@@ -455,12 +455,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                 //FILAS DE COMUNICAÇÃO COM O TEF
                                                 string config = Sessao.Parametros<string>("frentecaixa.configuracao_sitef");
 
-                                                if (formSangria.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.DEBITO)
+                                                if (formSangria.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO)
                                                 {
                                                     transacaoTef = SiTef.IniciaTransacaoDebito(novoRecebimento.ValorRecebido, cooSangria, dataHora, Sessao.NomeUsuarioLogado, config, out resposta);
                                                 }
 
-                                                if (formSangria.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.CREDITO)
+                                                if (formSangria.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO)
                                                 {
                                                     transacaoTef = SiTef.IniciaTransacaoCredito(novoRecebimento.ValorRecebido, cooSangria, dataHora, Sessao.NomeUsuarioLogado, config, out resposta);
                                                 }
@@ -501,7 +501,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                             }
 
-                                            if (novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)Enumeradores.TipoIntegracaoTef.DTEF)
+                                            if (novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef)
                                             {
                                                 StringBuilder valorVenda = new StringBuilder();
                                                 // The amount is turned into cents and sent as a
@@ -516,19 +516,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                 int retornoTransacao = 0;
                                                 FuncionalidadeDTef funcionalidadeDTef = FuncionalidadeDTef.Credito;
 
-                                                if (formSangria.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.CREDITO)
+                                                if (formSangria.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO)
                                                 {
                                                     retornoTransacao = DTef.TransacaoCartaoCredito(valorVenda, cupomVenda, retornoPagamento);
                                                     funcionalidadeDTef = FuncionalidadeDTef.Credito;
                                                 }
 
-                                                if (formSangria.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.DEBITO)
+                                                if (formSangria.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO)
                                                 {
                                                     retornoTransacao = DTef.TransacaoCartaoDebito(valorVenda, cupomVenda, retornoPagamento);
                                                     funcionalidadeDTef = FuncionalidadeDTef.Debito;
                                                 }
 
-                                                if (retornoTransacao != (int)Enumeradores.RetornoDTEF.Sucesso)
+                                                if (retornoTransacao != DTef.RETORNO_OK)
                                                 {
                                                     Sessao.ExibeMensagemErro("Erro ao iniciar uma transação. Adiantamente de cliente não registrado.");
                                                     return;
@@ -541,7 +541,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                     
                                             }
                                             //INTEGRAÇÃO SCOPE
-                                            else if (novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int) Enumeradores.TipoIntegracaoTef.SCOPE)
+                                            else if (novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope)
                                             {
                                                 if (!abreSessaoSCOPE(novoRecebimento)) return;
 
@@ -552,11 +552,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                 valorVenda.Append(((long)(novoRecebimento.ValorRecebido * 100)).ToString("N0").Replace(",", "").Replace(".", ""));
 
                                                 int retornoTransacao = 0;
-                                                if (novoRecebimento.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.CREDITO)
+                                                if (novoRecebimento.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO)
                                                 {
                                                     retornoTransacao = ScopeAPI.ScopeCompraCartaoCredito(valorVenda, new StringBuilder());
                                                 }
-                                                else if (novoRecebimento.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.DEBITO)
+                                                else if (novoRecebimento.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO)
                                                 {
                                                     retornoTransacao = ScopeAPI.ScopeCompraCartaoDebito(valorVenda);
                                                 }
@@ -582,7 +582,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             }
 
                                             // TEF DISCADO
-                                            else if(novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)Enumeradores.TipoIntegracaoTef.GERENCIAL_PADRAO)
+                                            else if(novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.InterfacePadrao)
                                             {
                                                 if(!Sessao.TefDiscadoConectado)
                                                 {
@@ -630,7 +630,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         // Without TEF, or with a TEF configured as none, the
                                         // payment register and the instalment count come from the
                                         // payment form row instead of from a terminal reply.
-                                        if (Sessao.Terminal.tef_ativado.Equals("N") || novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)Enumeradores.TipoIntegracaoTef.NENHUM)
+                                        if (Sessao.Terminal.tef_ativado.Equals("N") || novoRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.SemTEF)
                                         {
                                             dsFormaRecebimento.FORMA_RECEBIMENTODataTable tblFormaRecebimento = new FORMA_RECEBIMENTOTableAdapter().ObtemDadosFormaRecebimentoPk(formSangria.IdFormaRecebimento);
 
@@ -682,7 +682,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         }
                                     }
 
-                                    else if ((formSangria.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.CHEQUE) || (formSangria.IdTipoRecebimento == (int)Enumeradores.TipoRecebimento.CHEQUE_PRE))
+                                    else if ((formSangria.IdTipoRecebimento == TipoRecebimento.CHEQUE) || (formSangria.IdTipoRecebimento == TipoRecebimento.CHEQUE_PRE))
                                     {
                                         // Cheque payments also use the next sequential counter.
                                         cooSangria++;
@@ -746,7 +746,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                     VoMovimentoNumerario voMovimentoSangria = new VoMovimentoNumerario();
 
-                                    voMovimentoSangria.TipoMovimento = (int)Enumeradores.MovimentoNumerario.Suprimento;
+                                    voMovimentoSangria.TipoMovimento = TipoMovimentoNumerario.SUPRIMENTO;
                                     voMovimentoSangria.IdFormaRecebimento = novoRecebimento.IdFormaRecebimento;
                                     voMovimentoSangria.DataMovimento = dataHora;
                                     voMovimentoSangria.RegistradorPagamentoOriginal = tblFormas[0].registrador_pagamento;

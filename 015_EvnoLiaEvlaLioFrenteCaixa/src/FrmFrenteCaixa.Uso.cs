@@ -296,9 +296,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             // and with no DFe contingency id. That last case
                                             // covers a coupon recorded as finalized that may still
                                             // revert.
-                                            if (dt2[0].situacao == (int)Sessao.SituacaoVenda.EmAberto ||
+                                            if (dt2[0].situacao == SituacaoVenda.ABERTA ||
                                                 dt2[0].situacao == (int)Sessao.SituacaoVenda.PagamentoParcial ||
-                                                (dt2[0].situacao == (int)Sessao.SituacaoVenda.Finalizada &&
+                                                (dt2[0].situacao == SituacaoVenda.FINALIZADA &&
                                                 dt2[0].contingencia_offline.Equals("N") &&
                                                 dt2[0].Isid_contingencia_dfeNull()))//Quando o cupom é autorizado o DependenciaServico insere diretamente como status FINALIZADA não passando pelo processo de PagamentoParcial em caso de erro volta para o valor que esta no Dt2[0].situacao 
                                             {
@@ -420,7 +420,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     if (tipoFiltroAbastecimento == (int)FiltroAbastecimento.PorTerminal)
                     {
-                        if (tipoMovimentoVenda == (int)Sessao.TipoMovimentoVenda.PorTerminal)
+                        if (tipoMovimentoVenda == (int)TipoMovimentoVenda.POR_TERMINAL)
                         {
                             // By-terminal sessions accept fuelings with no terminal or with this
                             // terminal. By-session mode below matches on the sales session
@@ -447,7 +447,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     else if (tipoFiltroAbastecimento == (int)FiltroAbastecimento.PorGrupoBico)
                     {
-                        if (tipoMovimentoVenda == (int)Sessao.TipoMovimentoVenda.PorTerminal)
+                        if (tipoMovimentoVenda == (int)TipoMovimentoVenda.POR_TERMINAL)
                         {
                             // In pump-group mode the group must equal the terminal's own group,
                             // and the user's group filter is ignored. A fueling with no group
@@ -474,7 +474,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     else if (tipoFiltroAbastecimento == (int)FiltroAbastecimento.PorMovimento)
                     {
-                        if (tipoMovimentoVenda == (int)Sessao.TipoMovimentoVenda.PorTerminal)
+                        if (tipoMovimentoVenda == (int)TipoMovimentoVenda.POR_TERMINAL)
                         {
                             // In sales-session mode the group comes from the open session's pump
                             // group, not the terminal's.

@@ -17,6 +17,7 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsComboTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemComboTableAdapters;
 using EvnoLia.PDVCoreClient.Model;
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
+using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -342,7 +343,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Service items are blocked for NFC-e and CF-e SAT unless a parameter allows them.
             // This is checked after the lookup so it also covers package and serial items.
-            if (dtItem.Count > 0 && dtItem[0].tipo_item == (int)DBConstantesAdaptive.TIPO_ITEM.SERVICO &&
+            if (dtItem.Count > 0 && dtItem[0].tipo_item == TipoItem.SERVICO &&
                                     !Sessao.Parametros<string>("permitir_vender_servico_cf_nfce_cfesat").Equals("S"))
             {
                 Sessao.ExibeMensagemErro("Não é permitido Itens do tipo Serviço em Vendas por " + (Sessao.IsCFeSAT ? "CF-e SAT" : "NFC-e") + ".", true);
@@ -415,7 +416,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     Sessao.TipoItemInicioVenda = tipoItem;
                 }
-                else if (tipoItem == (int)DBConstantesAdaptive.TIPO_ITEM.SERVICO)
+                else if (tipoItem == TipoItem.SERVICO)
                 {
                     if (Sessao.TipoItemInicioVenda != tipoItem)
                     {
@@ -423,14 +424,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         return false;
                     }
                 }
-                else if (Sessao.TipoItemInicioVenda == (int)DBConstantesAdaptive.TIPO_ITEM.SERVICO)
+                else if (Sessao.TipoItemInicioVenda == TipoItem.SERVICO)
                 {
                     Sessao.ExibeMensagemErro("Item não permitido para uma venda de Serviço.", true);
                     return false;
                 }
 
                 // TemServico stays set for the rest of the sale once any service is accepted.
-                if (tipoItem == (int)DBConstantesAdaptive.TIPO_ITEM.SERVICO)
+                if (tipoItem == TipoItem.SERVICO)
                 {
                     Sessao.TemServico = true;
                 }

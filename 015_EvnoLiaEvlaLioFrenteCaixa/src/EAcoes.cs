@@ -1,0 +1,8 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+    public enum EAcoes
+    {
+        // "Permite Desconfirmar Descontinuidade de Encerrante"
+        desconfirmarDescontinuidade = 5153
+    }
+}

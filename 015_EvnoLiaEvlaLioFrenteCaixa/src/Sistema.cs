@@ -1,0 +1,89 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+    /// <summary>
+    /// Codes of the checkout named by the sale cancellation checks (FrmFrenteCaixa.UI.cs). The
+    /// nested enums give the codes of 015's own holders (TipoVenda, SituacaoVenda, TipoRecebimento,
+    /// TipoMovimentoNumerario, TipoTef); the ACESSO_* constants are id_funcionalidade codes,
+    /// matched by their descriptions in Sessao.inicializaDescricaoFuncionalidade.
+    /// </summary>
+    public static class Sistema
+    {
+        public enum TipoVenda
+        {
+            CupomFiscal = (int)FrenteCaixa.TipoVenda.Avista,
+            NFe = (int)FrenteCaixa.TipoVenda.NotaFiscalEletronica,
+            CFe = (int)FrenteCaixa.TipoVenda.CFeSAT
+        }
+
+        public enum SituacaoVenda
+        {
+            Finalizada = FrenteCaixa.SituacaoVenda.FINALIZADA,
+            Cancelada = FrenteCaixa.SituacaoVenda.CANCELADA
+        }
+
+        public enum SituacaoMovimentoVenda
+        {
+            Aberto = FrenteCaixa.SituacaoMovimentoVenda.ABERTO
+        }
+
+        /// <summary>
+        /// movimento_numerario.situacao: 1 pending (its cancellation skips every check), 2
+        /// registered (RegistrarMovimentoNumerario), 3 cancelled.
+        /// </summary>
+        public enum SituacaoMovimentoNumerario
+        {
+            Pendente = 1,
+            Finalizado = 2,
+            Cancelada = 3
+        }
+
+        public enum TipoMovimentoNumerario
+        {
+            Sangria = FrenteCaixa.TipoMovimentoNumerario.SANGRIA,
+            Suprimento = FrenteCaixa.TipoMovimentoNumerario.SUPRIMENTO,
+            ValeMotorista = FrenteCaixa.TipoMovimentoNumerario.VALE_MOTORISTA,
+            AdiantamentoCliente = FrenteCaixa.TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE,
+            PagamentoFatura = FrenteCaixa.TipoMovimentoNumerario.PAGAMENTO_FATURA,
+            PagamentoAntecipado = FrenteCaixa.TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO
+        }
+
+        public enum TipoRecebimento
+        {
+            Dinheiro = FrenteCaixa.TipoRecebimento.ESPECIE_CAIXA,
+            Cheque = FrenteCaixa.TipoRecebimento.CHEQUE,
+            CartaoCredito = FrenteCaixa.TipoRecebimento.CARTAO_CREDITO,
+            CartaoDebito = FrenteCaixa.TipoRecebimento.CARTAO_DEBITO,
+            // The on-account sale ("Venda Recebida à Prazo", right 5075).
+            Fatura = FrenteCaixa.TipoRecebimento.APRAZO,
+            Ticket = FrenteCaixa.TipoRecebimento.TICKET
+        }
+
+        public enum ConcentradorTef
+        {
+            SCOPE = (int)FrenteCaixa.TipoTef.Scope
+        }
+
+        public static class Enumeradores
+        {
+            public enum Funcao
+            {
+                // "Administrar TEF CRM-CYREFEN", the only right of the CRM integration.
+                CONSULTA_CRM_CYREFEN = 5069
+            }
+        }
+
+        public const int ACESSO_CANCELA_VENDA_ABERTA = 5018;
+        public const int ACESSO_CANCELA_ITEM_VENDIDO = 5019;
+        public const int ACESSO_CANCELA_VENDA = 5034;
+        public const int ACESSO_CANCELA_ITEM_ABASTECIDO = 5038;
+        public const int ACESSO_CANCELA_RECEB_DINHEIRO = 5071;
+        public const int ACESSO_CANCELA_RECEB_CHEQUE = 5072;
+        public const int ACESSO_CANCELA_RECEB_CARTAO_CREDITO = 5074;
+        public const int ACESSO_CANCELA_RECEB_CONTA = 5075;
+        public const int ACESSO_CANCELA_RECEB_TICKET = 5077;
+        public const int ACESSO_CANCELA_RECEB_CARTAO_DEBITO = 5089;
+        public const int ACESSO_CANCELAR_VENDA_COM_CONTA_DE_MESA = 5114;
+        public const int ACESSO_CANCELA_ITEM_RECARGA = 5155;
+        public const int ACESSO_CANCELA_VENDA_NO_EXTERNO = 5190;
+    }
+}

@@ -1,0 +1,8 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+    public enum UsuarioAcao
+    {
+        // "Permite desvincular pagamento TEF WIFI do abastecimento"
+        DesvincularPagamentoAbastecimento = 5133
+    }
+}
