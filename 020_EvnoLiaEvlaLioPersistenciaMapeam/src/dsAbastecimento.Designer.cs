@@ -56,7 +56,19 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.tableABASTECIMENTO = ((ABASTECIMENTODataTable)(base.Tables["ABASTECIMENTO"]));
             if ((this.tableABASTECIMENTO != null)) {
                 this.tableABASTECIMENTO.InitVars();
+                this.tableBICOS_BLOQUEIO_AUTOMACAO = ((BICOS_BLOQUEIO_AUTOMACAODataTable)(base.Tables["BICOS_BLOQUEIO_AUTOMACAO"]));
+            if ((this.tableBICOS_BLOQUEIO_AUTOMACAO != null)) {
+                this.tableBICOS_BLOQUEIO_AUTOMACAO.InitVars();
+                this.tableATENDENTE_BLOQUEIO_AUTOMACAO = ((ATENDENTE_BLOQUEIO_AUTOMACAODataTable)(base.Tables["ATENDENTE_BLOQUEIO_AUTOMACAO"]));
+            if ((this.tableATENDENTE_BLOQUEIO_AUTOMACAO != null)) {
+                this.tableATENDENTE_BLOQUEIO_AUTOMACAO.InitVars();
+                this.tableABASTECIMENTO_SEMPARAR = ((ABASTECIMENTO_SEMPARARDataTable)(base.Tables["ABASTECIMENTO_SEMPARAR"]));
+            if ((this.tableABASTECIMENTO_SEMPARAR != null)) {
+                this.tableABASTECIMENTO_SEMPARAR.InitVars();
             }
+        }
+        }
+        }
             this.tableDETALHES_ABASTECIMENTO = ((DETALHES_ABASTECIMENTODataTable)(base.Tables["DETALHES_ABASTECIMENTO"]));
             if ((this.tableDETALHES_ABASTECIMENTO != null)) {
                 this.tableDETALHES_ABASTECIMENTO.InitVars();
@@ -75,6 +87,12 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableABASTECIMENTO);
             this.tableDETALHES_ABASTECIMENTO = new DETALHES_ABASTECIMENTODataTable();
             base.Tables.Add(this.tableDETALHES_ABASTECIMENTO);
+            this.tableBICOS_BLOQUEIO_AUTOMACAO = new BICOS_BLOQUEIO_AUTOMACAODataTable();
+            base.Tables.Add(this.tableBICOS_BLOQUEIO_AUTOMACAO);
+            this.tableATENDENTE_BLOQUEIO_AUTOMACAO = new ATENDENTE_BLOQUEIO_AUTOMACAODataTable();
+            base.Tables.Add(this.tableATENDENTE_BLOQUEIO_AUTOMACAO);
+            this.tableABASTECIMENTO_SEMPARAR = new ABASTECIMENTO_SEMPARARDataTable();
+            base.Tables.Add(this.tableABASTECIMENTO_SEMPARAR);
         }
         
         /// <summary>

@@ -45,7 +45,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.tableALTERACAO_PRECO_PROGRAMADO = ((ALTERACAO_PRECO_PROGRAMADODataTable)(base.Tables["ALTERACAO_PRECO_PROGRAMADO"]));
             if ((this.tableALTERACAO_PRECO_PROGRAMADO != null)) {
                 this.tableALTERACAO_PRECO_PROGRAMADO.InitVars();
+                this.tableALTERACAO_PRECO_PROGRAMADO_EXECUCAO = ((ALTERACAO_PRECO_PROGRAMADO_EXECUCAODataTable)(base.Tables["ALTERACAO_PRECO_PROGRAMADO_EXECUCAO"]));
+            if ((this.tableALTERACAO_PRECO_PROGRAMADO_EXECUCAO != null)) {
+                this.tableALTERACAO_PRECO_PROGRAMADO_EXECUCAO.InitVars();
+                this.tableBICOS_POR_ITEM = ((BICOS_POR_ITEMDataTable)(base.Tables["BICOS_POR_ITEM"]));
+            if ((this.tableBICOS_POR_ITEM != null)) {
+                this.tableBICOS_POR_ITEM.InitVars();
             }
+        }
+        }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +66,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableALTERACAO_PRECO_PROGRAMADO = new ALTERACAO_PRECO_PROGRAMADODataTable();
             base.Tables.Add(this.tableALTERACAO_PRECO_PROGRAMADO);
+            this.tableALTERACAO_PRECO_PROGRAMADO_EXECUCAO = new ALTERACAO_PRECO_PROGRAMADO_EXECUCAODataTable();
+            base.Tables.Add(this.tableALTERACAO_PRECO_PROGRAMADO_EXECUCAO);
+            this.tableBICOS_POR_ITEM = new BICOS_POR_ITEMDataTable();
+            base.Tables.Add(this.tableBICOS_POR_ITEM);
         }
         
         /// <summary>

@@ -45,7 +45,11 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.tableBICO_COMBUSTIVEL_GRID = ((BICO_COMBUSTIVEL_GRIDDataTable)(base.Tables["BICO_COMBUSTIVEL_GRID"]));
             if ((this.tableBICO_COMBUSTIVEL_GRID != null)) {
                 this.tableBICO_COMBUSTIVEL_GRID.InitVars();
+                this.tableBICO_COMBUSTIVEL = ((BICO_COMBUSTIVELDataTable)(base.Tables["BICO_COMBUSTIVEL"]));
+            if ((this.tableBICO_COMBUSTIVEL != null)) {
+                this.tableBICO_COMBUSTIVEL.InitVars();
             }
+        }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +62,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableBICO_COMBUSTIVEL_GRID = new BICO_COMBUSTIVEL_GRIDDataTable();
             base.Tables.Add(this.tableBICO_COMBUSTIVEL_GRID);
+            this.tableBICO_COMBUSTIVEL = new BICO_COMBUSTIVELDataTable();
+            base.Tables.Add(this.tableBICO_COMBUSTIVEL);
         }
         
         /// <summary>

@@ -46,7 +46,11 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableCLIENTE != null)) {
                 this.tableCLIENTE.InitVars();
                 this.tableCLIENTE.InitVarsComplemento();
+                this.tablePRECO_CLIENTE = ((PRECO_CLIENTEDataTable)(base.Tables["PRECO_CLIENTE"]));
+            if ((this.tablePRECO_CLIENTE != null)) {
+                this.tablePRECO_CLIENTE.InitVars();
             }
+        }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -59,6 +63,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableCLIENTE = new CLIENTEDataTable();
             base.Tables.Add(this.tableCLIENTE);
+            this.tablePRECO_CLIENTE = new PRECO_CLIENTEDataTable();
+            base.Tables.Add(this.tablePRECO_CLIENTE);
         }
         
         /// <summary>

@@ -14,6 +14,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private DESCONTINUIDADE_ENCERRANTEDataTable tableDESCONTINUIDADE_ENCERRANTE;
         
+        private DESCONTINUIDADE_ENCERRANTE_GRIDDataTable tableDESCONTINUIDADE_ENCERRANTE_GRID;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsDescontinuidadeEncerrante() {
@@ -33,6 +35,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public DESCONTINUIDADE_ENCERRANTE_GRIDDataTable DESCONTINUIDADE_ENCERRANTE_GRID {
+            get {
+                return this.tableDESCONTINUIDADE_ENCERRANTE_GRID;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsDescontinuidadeEncerrante cln = ((dsDescontinuidadeEncerrante)(base.Clone()));
             cln.InitVars();
@@ -46,6 +57,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableDESCONTINUIDADE_ENCERRANTE != null)) {
                 this.tableDESCONTINUIDADE_ENCERRANTE.InitVars();
             }
+            this.tableDESCONTINUIDADE_ENCERRANTE_GRID = ((DESCONTINUIDADE_ENCERRANTE_GRIDDataTable)(base.Tables["DESCONTINUIDADE_ENCERRANTE_GRID"]));
+            if ((this.tableDESCONTINUIDADE_ENCERRANTE_GRID != null)) {
+                this.tableDESCONTINUIDADE_ENCERRANTE_GRID.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +73,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableDESCONTINUIDADE_ENCERRANTE = new DESCONTINUIDADE_ENCERRANTEDataTable();
             base.Tables.Add(this.tableDESCONTINUIDADE_ENCERRANTE);
+            this.tableDESCONTINUIDADE_ENCERRANTE_GRID = new DESCONTINUIDADE_ENCERRANTE_GRIDDataTable();
+            base.Tables.Add(this.tableDESCONTINUIDADE_ENCERRANTE_GRID);
         }
         
         /// <summary>
@@ -459,6 +476,201 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveDESCONTINUIDADE_ENCERRANTERow(DESCONTINUIDADE_ENCERRANTERow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class DESCONTINUIDADE_ENCERRANTE_GRIDDataTable : global::System.Data.TypedTableBase<DESCONTINUIDADE_ENCERRANTE_GRIDRow> {
+            
+            private global::System.Data.DataColumn columnid_descontinuidade_encerrante;
+            
+            private global::System.Data.DataColumn columnbico;
+            
+            private global::System.Data.DataColumn columndata_descontinuidade;
+            
+            private global::System.Data.DataColumn columntipo_decisao;
+            
+            private global::System.Data.DataColumn columnencerrante_anterior;
+            
+            private global::System.Data.DataColumn columnencerrante_apos_confirmacao;
+            
+            private global::System.Data.DataColumn columndiferenca;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DESCONTINUIDADE_ENCERRANTE_GRIDDataTable() {
+                this.TableName = "DESCONTINUIDADE_ENCERRANTE_GRID";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal DESCONTINUIDADE_ENCERRANTE_GRIDDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_descontinuidade_encerranteColumn {
+                get {
+                    return this.columnid_descontinuidade_encerrante;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn bicoColumn {
+                get {
+                    return this.columnbico;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn data_descontinuidadeColumn {
+                get {
+                    return this.columndata_descontinuidade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn tipo_decisaoColumn {
+                get {
+                    return this.columntipo_decisao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn encerrante_anteriorColumn {
+                get {
+                    return this.columnencerrante_anterior;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn encerrante_apos_confirmacaoColumn {
+                get {
+                    return this.columnencerrante_apos_confirmacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn diferencaColumn {
+                get {
+                    return this.columndiferenca;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DESCONTINUIDADE_ENCERRANTE_GRIDRow this[int index] {
+                get {
+                    return ((DESCONTINUIDADE_ENCERRANTE_GRIDRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddDESCONTINUIDADE_ENCERRANTE_GRIDRow(DESCONTINUIDADE_ENCERRANTE_GRIDRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                DESCONTINUIDADE_ENCERRANTE_GRIDDataTable cln = ((DESCONTINUIDADE_ENCERRANTE_GRIDDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DESCONTINUIDADE_ENCERRANTE_GRIDDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_descontinuidade_encerrante = base.Columns["id_descontinuidade_encerrante"];
+                this.columnbico = base.Columns["bico"];
+                this.columndata_descontinuidade = base.Columns["data_descontinuidade"];
+                this.columntipo_decisao = base.Columns["tipo_decisao"];
+                this.columnencerrante_anterior = base.Columns["encerrante_anterior"];
+                this.columnencerrante_apos_confirmacao = base.Columns["encerrante_apos_confirmacao"];
+                this.columndiferenca = base.Columns["diferenca"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_descontinuidade_encerrante = new global::System.Data.DataColumn("id_descontinuidade_encerrante", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_descontinuidade_encerrante);
+                this.columnbico = new global::System.Data.DataColumn("bico", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbico);
+                this.columndata_descontinuidade = new global::System.Data.DataColumn("data_descontinuidade", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndata_descontinuidade);
+                this.columntipo_decisao = new global::System.Data.DataColumn("tipo_decisao", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntipo_decisao);
+                this.columnencerrante_anterior = new global::System.Data.DataColumn("encerrante_anterior", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnencerrante_anterior);
+                this.columnencerrante_apos_confirmacao = new global::System.Data.DataColumn("encerrante_apos_confirmacao", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnencerrante_apos_confirmacao);
+                this.columndiferenca = new global::System.Data.DataColumn("diferenca", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndiferenca);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DESCONTINUIDADE_ENCERRANTE_GRIDRow NewDESCONTINUIDADE_ENCERRANTE_GRIDRow() {
+                return ((DESCONTINUIDADE_ENCERRANTE_GRIDRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DESCONTINUIDADE_ENCERRANTE_GRIDRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(DESCONTINUIDADE_ENCERRANTE_GRIDRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveDESCONTINUIDADE_ENCERRANTE_GRIDRow(DESCONTINUIDADE_ENCERRANTE_GRIDRow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -1119,6 +1331,217 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setguid_descontinuidade_encerranteNull() {
                 this[this.tableDESCONTINUIDADE_ENCERRANTE.guid_descontinuidade_encerranteColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DESCONTINUIDADE_ENCERRANTE_GRIDRow : global::System.Data.DataRow {
+            
+            private DESCONTINUIDADE_ENCERRANTE_GRIDDataTable tableDESCONTINUIDADE_ENCERRANTE_GRID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal DESCONTINUIDADE_ENCERRANTE_GRIDRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDESCONTINUIDADE_ENCERRANTE_GRID = ((DESCONTINUIDADE_ENCERRANTE_GRIDDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_descontinuidade_encerrante {
+                get {
+                    try {
+                        return ((int)(this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.id_descontinuidade_encerranteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_descontinuidade_encerrante\' in table \'DESCONTINUIDADE_ENCERRANTE_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.id_descontinuidade_encerranteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string bico {
+                get {
+                    try {
+                        return ((string)(this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.bicoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'bico\' in table \'DESCONTINUIDADE_ENCERRANTE_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.bicoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.DateTime data_descontinuidade {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.data_descontinuidadeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'data_descontinuidade\' in table \'DESCONTINUIDADE_ENCERRANTE_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.data_descontinuidadeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int tipo_decisao {
+                get {
+                    try {
+                        return ((int)(this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.tipo_decisaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'tipo_decisao\' in table \'DESCONTINUIDADE_ENCERRANTE_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.tipo_decisaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal encerrante_anterior {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.encerrante_anteriorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'encerrante_anterior\' in table \'DESCONTINUIDADE_ENCERRANTE_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.encerrante_anteriorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal encerrante_apos_confirmacao {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.encerrante_apos_confirmacaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'encerrante_apos_confirmacao\' in table \'DESCONTINUIDADE_ENCERRANTE_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.encerrante_apos_confirmacaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal diferenca {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.diferencaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'diferenca\' in table \'DESCONTINUIDADE_ENCERRANTE_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.diferencaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_descontinuidade_encerranteNull() {
+                return this.IsNull(this.tableDESCONTINUIDADE_ENCERRANTE_GRID.id_descontinuidade_encerranteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_descontinuidade_encerranteNull() {
+                this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.id_descontinuidade_encerranteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsbicoNull() {
+                return this.IsNull(this.tableDESCONTINUIDADE_ENCERRANTE_GRID.bicoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetbicoNull() {
+                this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.bicoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdata_descontinuidadeNull() {
+                return this.IsNull(this.tableDESCONTINUIDADE_ENCERRANTE_GRID.data_descontinuidadeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdata_descontinuidadeNull() {
+                this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.data_descontinuidadeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Istipo_decisaoNull() {
+                return this.IsNull(this.tableDESCONTINUIDADE_ENCERRANTE_GRID.tipo_decisaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Settipo_decisaoNull() {
+                this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.tipo_decisaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isencerrante_anteriorNull() {
+                return this.IsNull(this.tableDESCONTINUIDADE_ENCERRANTE_GRID.encerrante_anteriorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setencerrante_anteriorNull() {
+                this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.encerrante_anteriorColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isencerrante_apos_confirmacaoNull() {
+                return this.IsNull(this.tableDESCONTINUIDADE_ENCERRANTE_GRID.encerrante_apos_confirmacaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setencerrante_apos_confirmacaoNull() {
+                this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.encerrante_apos_confirmacaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsdiferencaNull() {
+                return this.IsNull(this.tableDESCONTINUIDADE_ENCERRANTE_GRID.diferencaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetdiferencaNull() {
+                this[this.tableDESCONTINUIDADE_ENCERRANTE_GRID.diferencaColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -14,6 +14,12 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private FORMA_RECEBIMENTODataTable tableFORMA_RECEBIMENTO;
         
+        private FORMAS_RECEBIMENTO_GRIDDataTable tableFORMAS_RECEBIMENTO_GRID;
+        
+        private GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO;
+        
+        private SALDO_MOVIMENTO_NUMERARIODataTable tableSALDO_MOVIMENTO_NUMERARIO;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsFormaRecebimento() {
@@ -33,6 +39,33 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public FORMAS_RECEBIMENTO_GRIDDataTable FORMAS_RECEBIMENTO_GRID {
+            get {
+                return this.tableFORMAS_RECEBIMENTO_GRID;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable GRID_RECEBIMENTO_SANGRIA_SUPRIMENTO {
+            get {
+                return this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public SALDO_MOVIMENTO_NUMERARIODataTable SALDO_MOVIMENTO_NUMERARIO {
+            get {
+                return this.tableSALDO_MOVIMENTO_NUMERARIO;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsFormaRecebimento cln = ((dsFormaRecebimento)(base.Clone()));
             cln.InitVars();
@@ -46,6 +79,18 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableFORMA_RECEBIMENTO != null)) {
                 this.tableFORMA_RECEBIMENTO.InitVars();
             }
+            this.tableFORMAS_RECEBIMENTO_GRID = ((FORMAS_RECEBIMENTO_GRIDDataTable)(base.Tables["FORMAS_RECEBIMENTO_GRID"]));
+            if ((this.tableFORMAS_RECEBIMENTO_GRID != null)) {
+                this.tableFORMAS_RECEBIMENTO_GRID.InitVars();
+            }
+            this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO = ((GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable)(base.Tables["GRID_RECEBIMENTO_SANGRIA_SUPRIMENTO"]));
+            if ((this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO != null)) {
+                this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.InitVars();
+            }
+            this.tableSALDO_MOVIMENTO_NUMERARIO = ((SALDO_MOVIMENTO_NUMERARIODataTable)(base.Tables["SALDO_MOVIMENTO_NUMERARIO"]));
+            if ((this.tableSALDO_MOVIMENTO_NUMERARIO != null)) {
+                this.tableSALDO_MOVIMENTO_NUMERARIO.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +103,12 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableFORMA_RECEBIMENTO = new FORMA_RECEBIMENTODataTable();
             base.Tables.Add(this.tableFORMA_RECEBIMENTO);
+            this.tableFORMAS_RECEBIMENTO_GRID = new FORMAS_RECEBIMENTO_GRIDDataTable();
+            base.Tables.Add(this.tableFORMAS_RECEBIMENTO_GRID);
+            this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO = new GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable();
+            base.Tables.Add(this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO);
+            this.tableSALDO_MOVIMENTO_NUMERARIO = new SALDO_MOVIMENTO_NUMERARIODataTable();
+            base.Tables.Add(this.tableSALDO_MOVIMENTO_NUMERARIO);
         }
         
         /// <summary>
@@ -563,6 +614,526 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveFORMA_RECEBIMENTORow(FORMA_RECEBIMENTORow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class FORMAS_RECEBIMENTO_GRIDDataTable : global::System.Data.TypedTableBase<FORMAS_RECEBIMENTO_GRIDRow> {
+            
+            private global::System.Data.DataColumn columnid_forma_recebimento;
+            
+            private global::System.Data.DataColumn columncodigo;
+            
+            private global::System.Data.DataColumn columndenominacao;
+            
+            private global::System.Data.DataColumn columnid_tipo_recebimento;
+            
+            private global::System.Data.DataColumn columnpermite_troco;
+            
+            private global::System.Data.DataColumn columnpermite_cheque_troco;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public FORMAS_RECEBIMENTO_GRIDDataTable() {
+                this.TableName = "FORMAS_RECEBIMENTO_GRID";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal FORMAS_RECEBIMENTO_GRIDDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_forma_recebimentoColumn {
+                get {
+                    return this.columnid_forma_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn codigoColumn {
+                get {
+                    return this.columncodigo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacaoColumn {
+                get {
+                    return this.columndenominacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_tipo_recebimentoColumn {
+                get {
+                    return this.columnid_tipo_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn permite_trocoColumn {
+                get {
+                    return this.columnpermite_troco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn permite_cheque_trocoColumn {
+                get {
+                    return this.columnpermite_cheque_troco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public FORMAS_RECEBIMENTO_GRIDRow this[int index] {
+                get {
+                    return ((FORMAS_RECEBIMENTO_GRIDRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddFORMAS_RECEBIMENTO_GRIDRow(FORMAS_RECEBIMENTO_GRIDRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                FORMAS_RECEBIMENTO_GRIDDataTable cln = ((FORMAS_RECEBIMENTO_GRIDDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new FORMAS_RECEBIMENTO_GRIDDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_forma_recebimento = base.Columns["id_forma_recebimento"];
+                this.columncodigo = base.Columns["codigo"];
+                this.columndenominacao = base.Columns["denominacao"];
+                this.columnid_tipo_recebimento = base.Columns["id_tipo_recebimento"];
+                this.columnpermite_troco = base.Columns["permite_troco"];
+                this.columnpermite_cheque_troco = base.Columns["permite_cheque_troco"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_forma_recebimento = new global::System.Data.DataColumn("id_forma_recebimento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_forma_recebimento);
+                this.columncodigo = new global::System.Data.DataColumn("codigo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncodigo);
+                this.columndenominacao = new global::System.Data.DataColumn("denominacao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao);
+                this.columnid_tipo_recebimento = new global::System.Data.DataColumn("id_tipo_recebimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tipo_recebimento);
+                this.columnpermite_troco = new global::System.Data.DataColumn("permite_troco", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpermite_troco);
+                this.columnpermite_cheque_troco = new global::System.Data.DataColumn("permite_cheque_troco", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpermite_cheque_troco);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public FORMAS_RECEBIMENTO_GRIDRow NewFORMAS_RECEBIMENTO_GRIDRow() {
+                return ((FORMAS_RECEBIMENTO_GRIDRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FORMAS_RECEBIMENTO_GRIDRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(FORMAS_RECEBIMENTO_GRIDRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveFORMAS_RECEBIMENTO_GRIDRow(FORMAS_RECEBIMENTO_GRIDRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable : global::System.Data.TypedTableBase<GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow> {
+            
+            private global::System.Data.DataColumn columnid_tipo_recebimento;
+            
+            private global::System.Data.DataColumn columndenominacao_tipo;
+            
+            private global::System.Data.DataColumn columnid_forma_recebimento;
+            
+            private global::System.Data.DataColumn columndenominacao_forma;
+            
+            private global::System.Data.DataColumn columnregistrador_pagamento;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable() {
+                this.TableName = "GRID_RECEBIMENTO_SANGRIA_SUPRIMENTO";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_tipo_recebimentoColumn {
+                get {
+                    return this.columnid_tipo_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacao_tipoColumn {
+                get {
+                    return this.columndenominacao_tipo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_forma_recebimentoColumn {
+                get {
+                    return this.columnid_forma_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacao_formaColumn {
+                get {
+                    return this.columndenominacao_forma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn registrador_pagamentoColumn {
+                get {
+                    return this.columnregistrador_pagamento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow this[int index] {
+                get {
+                    return ((GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddGRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow(GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable cln = ((GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_tipo_recebimento = base.Columns["id_tipo_recebimento"];
+                this.columndenominacao_tipo = base.Columns["denominacao_tipo"];
+                this.columnid_forma_recebimento = base.Columns["id_forma_recebimento"];
+                this.columndenominacao_forma = base.Columns["denominacao_forma"];
+                this.columnregistrador_pagamento = base.Columns["registrador_pagamento"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_tipo_recebimento = new global::System.Data.DataColumn("id_tipo_recebimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tipo_recebimento);
+                this.columndenominacao_tipo = new global::System.Data.DataColumn("denominacao_tipo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao_tipo);
+                this.columnid_forma_recebimento = new global::System.Data.DataColumn("id_forma_recebimento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_forma_recebimento);
+                this.columndenominacao_forma = new global::System.Data.DataColumn("denominacao_forma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao_forma);
+                this.columnregistrador_pagamento = new global::System.Data.DataColumn("registrador_pagamento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnregistrador_pagamento);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow NewGRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow() {
+                return ((GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveGRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow(GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class SALDO_MOVIMENTO_NUMERARIODataTable : global::System.Data.TypedTableBase<SALDO_MOVIMENTO_NUMERARIORow> {
+            
+            private global::System.Data.DataColumn columnvalor_recebido_forma;
+            
+            private global::System.Data.DataColumn columnsangrias;
+            
+            private global::System.Data.DataColumn columnsuprimentos;
+            
+            private global::System.Data.DataColumn columntroco;
+            
+            private global::System.Data.DataColumn columncheque_troco;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public SALDO_MOVIMENTO_NUMERARIODataTable() {
+                this.TableName = "SALDO_MOVIMENTO_NUMERARIO";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal SALDO_MOVIMENTO_NUMERARIODataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valor_recebido_formaColumn {
+                get {
+                    return this.columnvalor_recebido_forma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn sangriasColumn {
+                get {
+                    return this.columnsangrias;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn suprimentosColumn {
+                get {
+                    return this.columnsuprimentos;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn trocoColumn {
+                get {
+                    return this.columntroco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn cheque_trocoColumn {
+                get {
+                    return this.columncheque_troco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public SALDO_MOVIMENTO_NUMERARIORow this[int index] {
+                get {
+                    return ((SALDO_MOVIMENTO_NUMERARIORow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddSALDO_MOVIMENTO_NUMERARIORow(SALDO_MOVIMENTO_NUMERARIORow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                SALDO_MOVIMENTO_NUMERARIODataTable cln = ((SALDO_MOVIMENTO_NUMERARIODataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SALDO_MOVIMENTO_NUMERARIODataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnvalor_recebido_forma = base.Columns["valor_recebido_forma"];
+                this.columnsangrias = base.Columns["sangrias"];
+                this.columnsuprimentos = base.Columns["suprimentos"];
+                this.columntroco = base.Columns["troco"];
+                this.columncheque_troco = base.Columns["cheque_troco"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnvalor_recebido_forma = new global::System.Data.DataColumn("valor_recebido_forma", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor_recebido_forma);
+                this.columnsangrias = new global::System.Data.DataColumn("sangrias", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsangrias);
+                this.columnsuprimentos = new global::System.Data.DataColumn("suprimentos", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsuprimentos);
+                this.columntroco = new global::System.Data.DataColumn("troco", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntroco);
+                this.columncheque_troco = new global::System.Data.DataColumn("cheque_troco", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncheque_troco);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public SALDO_MOVIMENTO_NUMERARIORow NewSALDO_MOVIMENTO_NUMERARIORow() {
+                return ((SALDO_MOVIMENTO_NUMERARIORow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SALDO_MOVIMENTO_NUMERARIORow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(SALDO_MOVIMENTO_NUMERARIORow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveSALDO_MOVIMENTO_NUMERARIORow(SALDO_MOVIMENTO_NUMERARIORow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -1447,6 +2018,499 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setcartao_pre_pagoNull() {
                 this[this.tableFORMA_RECEBIMENTO.cartao_pre_pagoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class FORMAS_RECEBIMENTO_GRIDRow : global::System.Data.DataRow {
+            
+            private FORMAS_RECEBIMENTO_GRIDDataTable tableFORMAS_RECEBIMENTO_GRID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal FORMAS_RECEBIMENTO_GRIDRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFORMAS_RECEBIMENTO_GRID = ((FORMAS_RECEBIMENTO_GRIDDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_forma_recebimento {
+                get {
+                    try {
+                        return ((string)(this[this.tableFORMAS_RECEBIMENTO_GRID.id_forma_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_forma_recebimento\' in table \'FORMAS_RECEBIMENTO_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFORMAS_RECEBIMENTO_GRID.id_forma_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string codigo {
+                get {
+                    try {
+                        return ((string)(this[this.tableFORMAS_RECEBIMENTO_GRID.codigoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'codigo\' in table \'FORMAS_RECEBIMENTO_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFORMAS_RECEBIMENTO_GRID.codigoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao {
+                get {
+                    try {
+                        return ((string)(this[this.tableFORMAS_RECEBIMENTO_GRID.denominacaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao\' in table \'FORMAS_RECEBIMENTO_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFORMAS_RECEBIMENTO_GRID.denominacaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_tipo_recebimento {
+                get {
+                    try {
+                        return ((int)(this[this.tableFORMAS_RECEBIMENTO_GRID.id_tipo_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tipo_recebimento\' in table \'FORMAS_RECEBIMENTO_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFORMAS_RECEBIMENTO_GRID.id_tipo_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string permite_troco {
+                get {
+                    try {
+                        return ((string)(this[this.tableFORMAS_RECEBIMENTO_GRID.permite_trocoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'permite_troco\' in table \'FORMAS_RECEBIMENTO_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFORMAS_RECEBIMENTO_GRID.permite_trocoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string permite_cheque_troco {
+                get {
+                    try {
+                        return ((string)(this[this.tableFORMAS_RECEBIMENTO_GRID.permite_cheque_trocoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'permite_cheque_troco\' in table \'FORMAS_RECEBIMENTO_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFORMAS_RECEBIMENTO_GRID.permite_cheque_trocoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_forma_recebimentoNull() {
+                return this.IsNull(this.tableFORMAS_RECEBIMENTO_GRID.id_forma_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_forma_recebimentoNull() {
+                this[this.tableFORMAS_RECEBIMENTO_GRID.id_forma_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IscodigoNull() {
+                return this.IsNull(this.tableFORMAS_RECEBIMENTO_GRID.codigoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetcodigoNull() {
+                this[this.tableFORMAS_RECEBIMENTO_GRID.codigoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsdenominacaoNull() {
+                return this.IsNull(this.tableFORMAS_RECEBIMENTO_GRID.denominacaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetdenominacaoNull() {
+                this[this.tableFORMAS_RECEBIMENTO_GRID.denominacaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_tipo_recebimentoNull() {
+                return this.IsNull(this.tableFORMAS_RECEBIMENTO_GRID.id_tipo_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_tipo_recebimentoNull() {
+                this[this.tableFORMAS_RECEBIMENTO_GRID.id_tipo_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Ispermite_trocoNull() {
+                return this.IsNull(this.tableFORMAS_RECEBIMENTO_GRID.permite_trocoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setpermite_trocoNull() {
+                this[this.tableFORMAS_RECEBIMENTO_GRID.permite_trocoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Ispermite_cheque_trocoNull() {
+                return this.IsNull(this.tableFORMAS_RECEBIMENTO_GRID.permite_cheque_trocoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setpermite_cheque_trocoNull() {
+                this[this.tableFORMAS_RECEBIMENTO_GRID.permite_cheque_trocoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow : global::System.Data.DataRow {
+            
+            private GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal GRID_RECEBIMENTO_SANGRIA_SUPRIMENTORow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO = ((GRID_RECEBIMENTO_SANGRIA_SUPRIMENTODataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_tipo_recebimento {
+                get {
+                    try {
+                        return ((int)(this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.id_tipo_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tipo_recebimento\' in table \'GRID_RECEBIMENTO_SANGRIA_SUPRIMENTO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.id_tipo_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao_tipo {
+                get {
+                    try {
+                        return ((string)(this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.denominacao_tipoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao_tipo\' in table \'GRID_RECEBIMENTO_SANGRIA_SUPRIMENTO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.denominacao_tipoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_forma_recebimento {
+                get {
+                    try {
+                        return ((string)(this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.id_forma_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_forma_recebimento\' in table \'GRID_RECEBIMENTO_SANGRIA_SUPRIMENTO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.id_forma_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao_forma {
+                get {
+                    try {
+                        return ((string)(this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.denominacao_formaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao_forma\' in table \'GRID_RECEBIMENTO_SANGRIA_SUPRIMENTO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.denominacao_formaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string registrador_pagamento {
+                get {
+                    try {
+                        return ((string)(this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.registrador_pagamentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'registrador_pagamento\' in table \'GRID_RECEBIMENTO_SANGRIA_SUPRIMENTO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.registrador_pagamentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_tipo_recebimentoNull() {
+                return this.IsNull(this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.id_tipo_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_tipo_recebimentoNull() {
+                this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.id_tipo_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdenominacao_tipoNull() {
+                return this.IsNull(this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.denominacao_tipoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdenominacao_tipoNull() {
+                this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.denominacao_tipoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_forma_recebimentoNull() {
+                return this.IsNull(this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.id_forma_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_forma_recebimentoNull() {
+                this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.id_forma_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdenominacao_formaNull() {
+                return this.IsNull(this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.denominacao_formaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdenominacao_formaNull() {
+                this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.denominacao_formaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isregistrador_pagamentoNull() {
+                return this.IsNull(this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.registrador_pagamentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setregistrador_pagamentoNull() {
+                this[this.tableGRID_RECEBIMENTO_SANGRIA_SUPRIMENTO.registrador_pagamentoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class SALDO_MOVIMENTO_NUMERARIORow : global::System.Data.DataRow {
+            
+            private SALDO_MOVIMENTO_NUMERARIODataTable tableSALDO_MOVIMENTO_NUMERARIO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal SALDO_MOVIMENTO_NUMERARIORow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSALDO_MOVIMENTO_NUMERARIO = ((SALDO_MOVIMENTO_NUMERARIODataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor_recebido_forma {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableSALDO_MOVIMENTO_NUMERARIO.valor_recebido_formaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor_recebido_forma\' in table \'SALDO_MOVIMENTO_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSALDO_MOVIMENTO_NUMERARIO.valor_recebido_formaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal sangrias {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableSALDO_MOVIMENTO_NUMERARIO.sangriasColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sangrias\' in table \'SALDO_MOVIMENTO_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSALDO_MOVIMENTO_NUMERARIO.sangriasColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal suprimentos {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableSALDO_MOVIMENTO_NUMERARIO.suprimentosColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'suprimentos\' in table \'SALDO_MOVIMENTO_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSALDO_MOVIMENTO_NUMERARIO.suprimentosColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal troco {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableSALDO_MOVIMENTO_NUMERARIO.trocoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'troco\' in table \'SALDO_MOVIMENTO_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSALDO_MOVIMENTO_NUMERARIO.trocoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal cheque_troco {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableSALDO_MOVIMENTO_NUMERARIO.cheque_trocoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'cheque_troco\' in table \'SALDO_MOVIMENTO_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSALDO_MOVIMENTO_NUMERARIO.cheque_trocoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isvalor_recebido_formaNull() {
+                return this.IsNull(this.tableSALDO_MOVIMENTO_NUMERARIO.valor_recebido_formaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setvalor_recebido_formaNull() {
+                this[this.tableSALDO_MOVIMENTO_NUMERARIO.valor_recebido_formaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IssangriasNull() {
+                return this.IsNull(this.tableSALDO_MOVIMENTO_NUMERARIO.sangriasColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetsangriasNull() {
+                this[this.tableSALDO_MOVIMENTO_NUMERARIO.sangriasColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IssuprimentosNull() {
+                return this.IsNull(this.tableSALDO_MOVIMENTO_NUMERARIO.suprimentosColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetsuprimentosNull() {
+                this[this.tableSALDO_MOVIMENTO_NUMERARIO.suprimentosColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IstrocoNull() {
+                return this.IsNull(this.tableSALDO_MOVIMENTO_NUMERARIO.trocoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SettrocoNull() {
+                this[this.tableSALDO_MOVIMENTO_NUMERARIO.trocoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Ischeque_trocoNull() {
+                return this.IsNull(this.tableSALDO_MOVIMENTO_NUMERARIO.cheque_trocoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setcheque_trocoNull() {
+                this[this.tableSALDO_MOVIMENTO_NUMERARIO.cheque_trocoColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -14,6 +14,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private ITEM_PREVENDADataTable tableITEM_PREVENDA;
         
+        private ITEM_PREVENDA_CONSULTA_COMANDADataTable tableITEM_PREVENDA_CONSULTA_COMANDA;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsItemPrevenda() {
@@ -33,6 +35,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public ITEM_PREVENDA_CONSULTA_COMANDADataTable ITEM_PREVENDA_CONSULTA_COMANDA {
+            get {
+                return this.tableITEM_PREVENDA_CONSULTA_COMANDA;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsItemPrevenda cln = ((dsItemPrevenda)(base.Clone()));
             cln.InitVars();
@@ -46,6 +57,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableITEM_PREVENDA != null)) {
                 this.tableITEM_PREVENDA.InitVars();
             }
+            this.tableITEM_PREVENDA_CONSULTA_COMANDA = ((ITEM_PREVENDA_CONSULTA_COMANDADataTable)(base.Tables["ITEM_PREVENDA_CONSULTA_COMANDA"]));
+            if ((this.tableITEM_PREVENDA_CONSULTA_COMANDA != null)) {
+                this.tableITEM_PREVENDA_CONSULTA_COMANDA.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +73,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableITEM_PREVENDA = new ITEM_PREVENDADataTable();
             base.Tables.Add(this.tableITEM_PREVENDA);
+            this.tableITEM_PREVENDA_CONSULTA_COMANDA = new ITEM_PREVENDA_CONSULTA_COMANDADataTable();
+            base.Tables.Add(this.tableITEM_PREVENDA_CONSULTA_COMANDA);
         }
         
         /// <summary>
@@ -602,6 +619,188 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveITEM_PREVENDARow(ITEM_PREVENDARow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class ITEM_PREVENDA_CONSULTA_COMANDADataTable : global::System.Data.TypedTableBase<ITEM_PREVENDA_CONSULTA_COMANDARow> {
+            
+            private global::System.Data.DataColumn columndescricao;
+            
+            private global::System.Data.DataColumn columndecimais_quantidade;
+            
+            private global::System.Data.DataColumn columnquantidade;
+            
+            private global::System.Data.DataColumn columnpreco;
+            
+            private global::System.Data.DataColumn columntotal_item;
+            
+            private global::System.Data.DataColumn columncancelado;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITEM_PREVENDA_CONSULTA_COMANDADataTable() {
+                this.TableName = "ITEM_PREVENDA_CONSULTA_COMANDA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITEM_PREVENDA_CONSULTA_COMANDADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn descricaoColumn {
+                get {
+                    return this.columndescricao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn decimais_quantidadeColumn {
+                get {
+                    return this.columndecimais_quantidade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn quantidadeColumn {
+                get {
+                    return this.columnquantidade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn precoColumn {
+                get {
+                    return this.columnpreco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn total_itemColumn {
+                get {
+                    return this.columntotal_item;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn canceladoColumn {
+                get {
+                    return this.columncancelado;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITEM_PREVENDA_CONSULTA_COMANDARow this[int index] {
+                get {
+                    return ((ITEM_PREVENDA_CONSULTA_COMANDARow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddITEM_PREVENDA_CONSULTA_COMANDARow(ITEM_PREVENDA_CONSULTA_COMANDARow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                ITEM_PREVENDA_CONSULTA_COMANDADataTable cln = ((ITEM_PREVENDA_CONSULTA_COMANDADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new ITEM_PREVENDA_CONSULTA_COMANDADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columndescricao = base.Columns["descricao"];
+                this.columndecimais_quantidade = base.Columns["decimais_quantidade"];
+                this.columnquantidade = base.Columns["quantidade"];
+                this.columnpreco = base.Columns["preco"];
+                this.columntotal_item = base.Columns["total_item"];
+                this.columncancelado = base.Columns["cancelado"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columndescricao = new global::System.Data.DataColumn("descricao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndescricao);
+                this.columndecimais_quantidade = new global::System.Data.DataColumn("decimais_quantidade", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndecimais_quantidade);
+                this.columnquantidade = new global::System.Data.DataColumn("quantidade", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnquantidade);
+                this.columnpreco = new global::System.Data.DataColumn("preco", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpreco);
+                this.columntotal_item = new global::System.Data.DataColumn("total_item", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntotal_item);
+                this.columncancelado = new global::System.Data.DataColumn("cancelado", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncancelado);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public ITEM_PREVENDA_CONSULTA_COMANDARow NewITEM_PREVENDA_CONSULTA_COMANDARow() {
+                return ((ITEM_PREVENDA_CONSULTA_COMANDARow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ITEM_PREVENDA_CONSULTA_COMANDARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(ITEM_PREVENDA_CONSULTA_COMANDARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveITEM_PREVENDA_CONSULTA_COMANDARow(ITEM_PREVENDA_CONSULTA_COMANDARow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -1570,6 +1769,189 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setid_prevenda_destinoNull() {
                 this[this.tableITEM_PREVENDA.id_prevenda_destinoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ITEM_PREVENDA_CONSULTA_COMANDARow : global::System.Data.DataRow {
+            
+            private ITEM_PREVENDA_CONSULTA_COMANDADataTable tableITEM_PREVENDA_CONSULTA_COMANDA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal ITEM_PREVENDA_CONSULTA_COMANDARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableITEM_PREVENDA_CONSULTA_COMANDA = ((ITEM_PREVENDA_CONSULTA_COMANDADataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string descricao {
+                get {
+                    try {
+                        return ((string)(this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.descricaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'descricao\' in table \'ITEM_PREVENDA_CONSULTA_COMANDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.descricaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int decimais_quantidade {
+                get {
+                    try {
+                        return ((int)(this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.decimais_quantidadeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'decimais_quantidade\' in table \'ITEM_PREVENDA_CONSULTA_COMANDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.decimais_quantidadeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal quantidade {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.quantidadeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'quantidade\' in table \'ITEM_PREVENDA_CONSULTA_COMANDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.quantidadeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal preco {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.precoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'preco\' in table \'ITEM_PREVENDA_CONSULTA_COMANDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.precoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal total_item {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.total_itemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'total_item\' in table \'ITEM_PREVENDA_CONSULTA_COMANDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.total_itemColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool cancelado {
+                get {
+                    try {
+                        return ((bool)(this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.canceladoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'cancelado\' in table \'ITEM_PREVENDA_CONSULTA_COMANDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.canceladoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsdescricaoNull() {
+                return this.IsNull(this.tableITEM_PREVENDA_CONSULTA_COMANDA.descricaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetdescricaoNull() {
+                this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.descricaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdecimais_quantidadeNull() {
+                return this.IsNull(this.tableITEM_PREVENDA_CONSULTA_COMANDA.decimais_quantidadeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdecimais_quantidadeNull() {
+                this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.decimais_quantidadeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsquantidadeNull() {
+                return this.IsNull(this.tableITEM_PREVENDA_CONSULTA_COMANDA.quantidadeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetquantidadeNull() {
+                this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.quantidadeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsprecoNull() {
+                return this.IsNull(this.tableITEM_PREVENDA_CONSULTA_COMANDA.precoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetprecoNull() {
+                this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.precoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Istotal_itemNull() {
+                return this.IsNull(this.tableITEM_PREVENDA_CONSULTA_COMANDA.total_itemColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Settotal_itemNull() {
+                this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.total_itemColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IscanceladoNull() {
+                return this.IsNull(this.tableITEM_PREVENDA_CONSULTA_COMANDA.canceladoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetcanceladoNull() {
+                this[this.tableITEM_PREVENDA_CONSULTA_COMANDA.canceladoColumn] = global::System.Convert.DBNull;
             }
         }
     }

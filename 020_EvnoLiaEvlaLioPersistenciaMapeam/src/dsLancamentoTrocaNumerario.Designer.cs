@@ -14,6 +14,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private LANCAMENTO_TROCA_NUMERARIODataTable tableLANCAMENTO_TROCA_NUMERARIO;
         
+        private CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsLancamentoTrocaNumerario() {
@@ -33,6 +35,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable CHEQUE_LANCAMENTO_TROCA_NUMERARIO {
+            get {
+                return this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsLancamentoTrocaNumerario cln = ((dsLancamentoTrocaNumerario)(base.Clone()));
             cln.InitVars();
@@ -46,6 +57,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableLANCAMENTO_TROCA_NUMERARIO != null)) {
                 this.tableLANCAMENTO_TROCA_NUMERARIO.InitVars();
             }
+            this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO = ((CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable)(base.Tables["CHEQUE_LANCAMENTO_TROCA_NUMERARIO"]));
+            if ((this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO != null)) {
+                this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +73,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableLANCAMENTO_TROCA_NUMERARIO = new LANCAMENTO_TROCA_NUMERARIODataTable();
             base.Tables.Add(this.tableLANCAMENTO_TROCA_NUMERARIO);
+            this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO = new CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable();
+            base.Tables.Add(this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO);
         }
         
         /// <summary>
@@ -550,6 +567,149 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveLANCAMENTO_TROCA_NUMERARIORow(LANCAMENTO_TROCA_NUMERARIORow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable : global::System.Data.TypedTableBase<CHEQUE_LANCAMENTO_TROCA_NUMERARIORow> {
+            
+            private global::System.Data.DataColumn columnid_lancamento_troca_numerario;
+            
+            private global::System.Data.DataColumn columnsincronizacao_movimento;
+            
+            private global::System.Data.DataColumn columnsituacao_movimento;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable() {
+                this.TableName = "CHEQUE_LANCAMENTO_TROCA_NUMERARIO";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_lancamento_troca_numerarioColumn {
+                get {
+                    return this.columnid_lancamento_troca_numerario;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn sincronizacao_movimentoColumn {
+                get {
+                    return this.columnsincronizacao_movimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn situacao_movimentoColumn {
+                get {
+                    return this.columnsituacao_movimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public CHEQUE_LANCAMENTO_TROCA_NUMERARIORow this[int index] {
+                get {
+                    return ((CHEQUE_LANCAMENTO_TROCA_NUMERARIORow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddCHEQUE_LANCAMENTO_TROCA_NUMERARIORow(CHEQUE_LANCAMENTO_TROCA_NUMERARIORow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable cln = ((CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_lancamento_troca_numerario = base.Columns["id_lancamento_troca_numerario"];
+                this.columnsincronizacao_movimento = base.Columns["sincronizacao_movimento"];
+                this.columnsituacao_movimento = base.Columns["situacao_movimento"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_lancamento_troca_numerario = new global::System.Data.DataColumn("id_lancamento_troca_numerario", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_lancamento_troca_numerario);
+                this.columnsincronizacao_movimento = new global::System.Data.DataColumn("sincronizacao_movimento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsincronizacao_movimento);
+                this.columnsituacao_movimento = new global::System.Data.DataColumn("situacao_movimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsituacao_movimento);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public CHEQUE_LANCAMENTO_TROCA_NUMERARIORow NewCHEQUE_LANCAMENTO_TROCA_NUMERARIORow() {
+                return ((CHEQUE_LANCAMENTO_TROCA_NUMERARIORow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CHEQUE_LANCAMENTO_TROCA_NUMERARIORow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(CHEQUE_LANCAMENTO_TROCA_NUMERARIORow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveCHEQUE_LANCAMENTO_TROCA_NUMERARIORow(CHEQUE_LANCAMENTO_TROCA_NUMERARIORow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -1406,6 +1566,105 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setid_sangria_suprimento_cancelamentoNull() {
                 this[this.tableLANCAMENTO_TROCA_NUMERARIO.id_sangria_suprimento_cancelamentoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class CHEQUE_LANCAMENTO_TROCA_NUMERARIORow : global::System.Data.DataRow {
+            
+            private CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal CHEQUE_LANCAMENTO_TROCA_NUMERARIORow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO = ((CHEQUE_LANCAMENTO_TROCA_NUMERARIODataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_lancamento_troca_numerario {
+                get {
+                    try {
+                        return ((int)(this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.id_lancamento_troca_numerarioColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_lancamento_troca_numerario\' in table \'CHEQUE_LANCAMENTO_TROCA_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.id_lancamento_troca_numerarioColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string sincronizacao_movimento {
+                get {
+                    try {
+                        return ((string)(this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.sincronizacao_movimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sincronizacao_movimento\' in table \'CHEQUE_LANCAMENTO_TROCA_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.sincronizacao_movimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int situacao_movimento {
+                get {
+                    try {
+                        return ((int)(this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.situacao_movimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'situacao_movimento\' in table \'CHEQUE_LANCAMENTO_TROCA_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.situacao_movimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_lancamento_troca_numerarioNull() {
+                return this.IsNull(this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.id_lancamento_troca_numerarioColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_lancamento_troca_numerarioNull() {
+                this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.id_lancamento_troca_numerarioColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Issincronizacao_movimentoNull() {
+                return this.IsNull(this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.sincronizacao_movimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setsincronizacao_movimentoNull() {
+                this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.sincronizacao_movimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Issituacao_movimentoNull() {
+                return this.IsNull(this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.situacao_movimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setsituacao_movimentoNull() {
+                this[this.tableCHEQUE_LANCAMENTO_TROCA_NUMERARIO.situacao_movimentoColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -16,6 +16,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private MEDICAO_TANQUE_FISICODataTable tableMEDICAO_TANQUE_FISICO;
         
+        private OBTEM_TANQUES_FISICOSDataTable tableOBTEM_TANQUES_FISICOS;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsMedicaoTanqueFisico() {
@@ -44,6 +46,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public OBTEM_TANQUES_FISICOSDataTable OBTEM_TANQUES_FISICOS {
+            get {
+                return this.tableOBTEM_TANQUES_FISICOS;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsMedicaoTanqueFisico cln = ((dsMedicaoTanqueFisico)(base.Clone()));
             cln.InitVars();
@@ -61,6 +72,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableMEDICAO_TANQUE_FISICO != null)) {
                 this.tableMEDICAO_TANQUE_FISICO.InitVars();
             }
+            this.tableOBTEM_TANQUES_FISICOS = ((OBTEM_TANQUES_FISICOSDataTable)(base.Tables["OBTEM_TANQUES_FISICOS"]));
+            if ((this.tableOBTEM_TANQUES_FISICOS != null)) {
+                this.tableOBTEM_TANQUES_FISICOS.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -75,6 +90,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableMEDICAO_ARQUEACAO_TANQUE_FISICO);
             this.tableMEDICAO_TANQUE_FISICO = new MEDICAO_TANQUE_FISICODataTable();
             base.Tables.Add(this.tableMEDICAO_TANQUE_FISICO);
+            this.tableOBTEM_TANQUES_FISICOS = new OBTEM_TANQUES_FISICOSDataTable();
+            base.Tables.Add(this.tableOBTEM_TANQUES_FISICOS);
         }
         
         /// <summary>
@@ -541,6 +558,149 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveMEDICAO_TANQUE_FISICORow(MEDICAO_TANQUE_FISICORow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class OBTEM_TANQUES_FISICOSDataTable : global::System.Data.TypedTableBase<OBTEM_TANQUES_FISICOSRow> {
+            
+            private global::System.Data.DataColumn columnid_tanque_fisico;
+            
+            private global::System.Data.DataColumn columndenominacao;
+            
+            private global::System.Data.DataColumn columnid_arqueacao_tanque_fisico;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public OBTEM_TANQUES_FISICOSDataTable() {
+                this.TableName = "OBTEM_TANQUES_FISICOS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal OBTEM_TANQUES_FISICOSDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_tanque_fisicoColumn {
+                get {
+                    return this.columnid_tanque_fisico;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacaoColumn {
+                get {
+                    return this.columndenominacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_arqueacao_tanque_fisicoColumn {
+                get {
+                    return this.columnid_arqueacao_tanque_fisico;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public OBTEM_TANQUES_FISICOSRow this[int index] {
+                get {
+                    return ((OBTEM_TANQUES_FISICOSRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddOBTEM_TANQUES_FISICOSRow(OBTEM_TANQUES_FISICOSRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                OBTEM_TANQUES_FISICOSDataTable cln = ((OBTEM_TANQUES_FISICOSDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new OBTEM_TANQUES_FISICOSDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_tanque_fisico = base.Columns["id_tanque_fisico"];
+                this.columndenominacao = base.Columns["denominacao"];
+                this.columnid_arqueacao_tanque_fisico = base.Columns["id_arqueacao_tanque_fisico"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_tanque_fisico = new global::System.Data.DataColumn("id_tanque_fisico", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tanque_fisico);
+                this.columndenominacao = new global::System.Data.DataColumn("denominacao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao);
+                this.columnid_arqueacao_tanque_fisico = new global::System.Data.DataColumn("id_arqueacao_tanque_fisico", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_arqueacao_tanque_fisico);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public OBTEM_TANQUES_FISICOSRow NewOBTEM_TANQUES_FISICOSRow() {
+                return ((OBTEM_TANQUES_FISICOSRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new OBTEM_TANQUES_FISICOSRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(OBTEM_TANQUES_FISICOSRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveOBTEM_TANQUES_FISICOSRow(OBTEM_TANQUES_FISICOSRow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -1132,6 +1292,105 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setdata_envio_web_serviceNull() {
                 this[this.tableMEDICAO_TANQUE_FISICO.data_envio_web_serviceColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class OBTEM_TANQUES_FISICOSRow : global::System.Data.DataRow {
+            
+            private OBTEM_TANQUES_FISICOSDataTable tableOBTEM_TANQUES_FISICOS;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal OBTEM_TANQUES_FISICOSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableOBTEM_TANQUES_FISICOS = ((OBTEM_TANQUES_FISICOSDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_tanque_fisico {
+                get {
+                    try {
+                        return ((string)(this[this.tableOBTEM_TANQUES_FISICOS.id_tanque_fisicoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tanque_fisico\' in table \'OBTEM_TANQUES_FISICOS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOBTEM_TANQUES_FISICOS.id_tanque_fisicoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao {
+                get {
+                    try {
+                        return ((string)(this[this.tableOBTEM_TANQUES_FISICOS.denominacaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao\' in table \'OBTEM_TANQUES_FISICOS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOBTEM_TANQUES_FISICOS.denominacaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_arqueacao_tanque_fisico {
+                get {
+                    try {
+                        return ((int)(this[this.tableOBTEM_TANQUES_FISICOS.id_arqueacao_tanque_fisicoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_arqueacao_tanque_fisico\' in table \'OBTEM_TANQUES_FISICOS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOBTEM_TANQUES_FISICOS.id_arqueacao_tanque_fisicoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_tanque_fisicoNull() {
+                return this.IsNull(this.tableOBTEM_TANQUES_FISICOS.id_tanque_fisicoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_tanque_fisicoNull() {
+                this[this.tableOBTEM_TANQUES_FISICOS.id_tanque_fisicoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsdenominacaoNull() {
+                return this.IsNull(this.tableOBTEM_TANQUES_FISICOS.denominacaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetdenominacaoNull() {
+                this[this.tableOBTEM_TANQUES_FISICOS.denominacaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_arqueacao_tanque_fisicoNull() {
+                return this.IsNull(this.tableOBTEM_TANQUES_FISICOS.id_arqueacao_tanque_fisicoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_arqueacao_tanque_fisicoNull() {
+                this[this.tableOBTEM_TANQUES_FISICOS.id_arqueacao_tanque_fisicoColumn] = global::System.Convert.DBNull;
             }
         }
     }

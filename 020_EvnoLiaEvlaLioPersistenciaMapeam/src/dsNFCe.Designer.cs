@@ -16,6 +16,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private NFCeDataTable tableNFCe;
         
+        private RecebimentoNFCeDataTable tableRecebimentoNFCe;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsNFCe() {
@@ -44,6 +46,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public RecebimentoNFCeDataTable RecebimentoNFCe {
+            get {
+                return this.tableRecebimentoNFCe;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsNFCe cln = ((dsNFCe)(base.Clone()));
             cln.InitVars();
@@ -61,6 +72,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableNFCe != null)) {
                 this.tableNFCe.InitVars();
             }
+            this.tableRecebimentoNFCe = ((RecebimentoNFCeDataTable)(base.Tables["RecebimentoNFCe"]));
+            if ((this.tableRecebimentoNFCe != null)) {
+                this.tableRecebimentoNFCe.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -75,6 +90,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableItemNFCe);
             this.tableNFCe = new NFCeDataTable();
             base.Tables.Add(this.tableNFCe);
+            this.tableRecebimentoNFCe = new RecebimentoNFCeDataTable();
+            base.Tables.Add(this.tableRecebimentoNFCe);
         }
         
         /// <summary>
@@ -1815,6 +1832,188 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveNFCeRow(NFCeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class RecebimentoNFCeDataTable : global::System.Data.TypedTableBase<RecebimentoNFCeRow> {
+            
+            private global::System.Data.DataColumn columnid_tipo_recebimento;
+            
+            private global::System.Data.DataColumn columndenominacao_forma;
+            
+            private global::System.Data.DataColumn columndenominacao_bandeira;
+            
+            private global::System.Data.DataColumn columntipo_pagamento_dfe;
+            
+            private global::System.Data.DataColumn columnvalor_recebido;
+            
+            private global::System.Data.DataColumn columnvalor_troco;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public RecebimentoNFCeDataTable() {
+                this.TableName = "RecebimentoNFCe";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal RecebimentoNFCeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_tipo_recebimentoColumn {
+                get {
+                    return this.columnid_tipo_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacao_formaColumn {
+                get {
+                    return this.columndenominacao_forma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacao_bandeiraColumn {
+                get {
+                    return this.columndenominacao_bandeira;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn tipo_pagamento_dfeColumn {
+                get {
+                    return this.columntipo_pagamento_dfe;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valor_recebidoColumn {
+                get {
+                    return this.columnvalor_recebido;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valor_trocoColumn {
+                get {
+                    return this.columnvalor_troco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public RecebimentoNFCeRow this[int index] {
+                get {
+                    return ((RecebimentoNFCeRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddRecebimentoNFCeRow(RecebimentoNFCeRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                RecebimentoNFCeDataTable cln = ((RecebimentoNFCeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new RecebimentoNFCeDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_tipo_recebimento = base.Columns["id_tipo_recebimento"];
+                this.columndenominacao_forma = base.Columns["denominacao_forma"];
+                this.columndenominacao_bandeira = base.Columns["denominacao_bandeira"];
+                this.columntipo_pagamento_dfe = base.Columns["tipo_pagamento_dfe"];
+                this.columnvalor_recebido = base.Columns["valor_recebido"];
+                this.columnvalor_troco = base.Columns["valor_troco"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_tipo_recebimento = new global::System.Data.DataColumn("id_tipo_recebimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tipo_recebimento);
+                this.columndenominacao_forma = new global::System.Data.DataColumn("denominacao_forma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao_forma);
+                this.columndenominacao_bandeira = new global::System.Data.DataColumn("denominacao_bandeira", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao_bandeira);
+                this.columntipo_pagamento_dfe = new global::System.Data.DataColumn("tipo_pagamento_dfe", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntipo_pagamento_dfe);
+                this.columnvalor_recebido = new global::System.Data.DataColumn("valor_recebido", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor_recebido);
+                this.columnvalor_troco = new global::System.Data.DataColumn("valor_troco", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor_troco);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public RecebimentoNFCeRow NewRecebimentoNFCeRow() {
+                return ((RecebimentoNFCeRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RecebimentoNFCeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(RecebimentoNFCeRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveRecebimentoNFCeRow(RecebimentoNFCeRow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -5150,6 +5349,189 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setconsumidor_padraoNull() {
                 this[this.tableNFCe.consumidor_padraoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class RecebimentoNFCeRow : global::System.Data.DataRow {
+            
+            private RecebimentoNFCeDataTable tableRecebimentoNFCe;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal RecebimentoNFCeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRecebimentoNFCe = ((RecebimentoNFCeDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_tipo_recebimento {
+                get {
+                    try {
+                        return ((int)(this[this.tableRecebimentoNFCe.id_tipo_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tipo_recebimento\' in table \'RecebimentoNFCe\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRecebimentoNFCe.id_tipo_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao_forma {
+                get {
+                    try {
+                        return ((string)(this[this.tableRecebimentoNFCe.denominacao_formaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao_forma\' in table \'RecebimentoNFCe\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRecebimentoNFCe.denominacao_formaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao_bandeira {
+                get {
+                    try {
+                        return ((string)(this[this.tableRecebimentoNFCe.denominacao_bandeiraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao_bandeira\' in table \'RecebimentoNFCe\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRecebimentoNFCe.denominacao_bandeiraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int tipo_pagamento_dfe {
+                get {
+                    try {
+                        return ((int)(this[this.tableRecebimentoNFCe.tipo_pagamento_dfeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'tipo_pagamento_dfe\' in table \'RecebimentoNFCe\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRecebimentoNFCe.tipo_pagamento_dfeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor_recebido {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRecebimentoNFCe.valor_recebidoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor_recebido\' in table \'RecebimentoNFCe\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRecebimentoNFCe.valor_recebidoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor_troco {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRecebimentoNFCe.valor_trocoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor_troco\' in table \'RecebimentoNFCe\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRecebimentoNFCe.valor_trocoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_tipo_recebimentoNull() {
+                return this.IsNull(this.tableRecebimentoNFCe.id_tipo_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_tipo_recebimentoNull() {
+                this[this.tableRecebimentoNFCe.id_tipo_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdenominacao_formaNull() {
+                return this.IsNull(this.tableRecebimentoNFCe.denominacao_formaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdenominacao_formaNull() {
+                this[this.tableRecebimentoNFCe.denominacao_formaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdenominacao_bandeiraNull() {
+                return this.IsNull(this.tableRecebimentoNFCe.denominacao_bandeiraColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdenominacao_bandeiraNull() {
+                this[this.tableRecebimentoNFCe.denominacao_bandeiraColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Istipo_pagamento_dfeNull() {
+                return this.IsNull(this.tableRecebimentoNFCe.tipo_pagamento_dfeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Settipo_pagamento_dfeNull() {
+                this[this.tableRecebimentoNFCe.tipo_pagamento_dfeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isvalor_recebidoNull() {
+                return this.IsNull(this.tableRecebimentoNFCe.valor_recebidoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setvalor_recebidoNull() {
+                this[this.tableRecebimentoNFCe.valor_recebidoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isvalor_trocoNull() {
+                return this.IsNull(this.tableRecebimentoNFCe.valor_trocoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setvalor_trocoNull() {
+                this[this.tableRecebimentoNFCe.valor_trocoColumn] = global::System.Convert.DBNull;
             }
         }
     }

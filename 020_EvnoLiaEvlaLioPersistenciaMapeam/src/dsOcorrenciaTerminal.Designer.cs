@@ -14,6 +14,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private OCORRENCIA_TERMINALDataTable tableOCORRENCIA_TERMINAL;
         
+        private OCORRENCIA_TERMINAL_GRIDDataTable tableOCORRENCIA_TERMINAL_GRID;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsOcorrenciaTerminal() {
@@ -33,6 +35,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public OCORRENCIA_TERMINAL_GRIDDataTable OCORRENCIA_TERMINAL_GRID {
+            get {
+                return this.tableOCORRENCIA_TERMINAL_GRID;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsOcorrenciaTerminal cln = ((dsOcorrenciaTerminal)(base.Clone()));
             cln.InitVars();
@@ -46,6 +57,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableOCORRENCIA_TERMINAL != null)) {
                 this.tableOCORRENCIA_TERMINAL.InitVars();
             }
+            this.tableOCORRENCIA_TERMINAL_GRID = ((OCORRENCIA_TERMINAL_GRIDDataTable)(base.Tables["OCORRENCIA_TERMINAL_GRID"]));
+            if ((this.tableOCORRENCIA_TERMINAL_GRID != null)) {
+                this.tableOCORRENCIA_TERMINAL_GRID.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +73,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableOCORRENCIA_TERMINAL = new OCORRENCIA_TERMINALDataTable();
             base.Tables.Add(this.tableOCORRENCIA_TERMINAL);
+            this.tableOCORRENCIA_TERMINAL_GRID = new OCORRENCIA_TERMINAL_GRIDDataTable();
+            base.Tables.Add(this.tableOCORRENCIA_TERMINAL_GRID);
         }
         
         /// <summary>
@@ -264,6 +281,162 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveOCORRENCIA_TERMINALRow(OCORRENCIA_TERMINALRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class OCORRENCIA_TERMINAL_GRIDDataTable : global::System.Data.TypedTableBase<OCORRENCIA_TERMINAL_GRIDRow> {
+            
+            private global::System.Data.DataColumn columndata_ocorrencia;
+            
+            private global::System.Data.DataColumn columntipo_ocorrencia;
+            
+            private global::System.Data.DataColumn columnocorrencia;
+            
+            private global::System.Data.DataColumn columnnome;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public OCORRENCIA_TERMINAL_GRIDDataTable() {
+                this.TableName = "OCORRENCIA_TERMINAL_GRID";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal OCORRENCIA_TERMINAL_GRIDDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn data_ocorrenciaColumn {
+                get {
+                    return this.columndata_ocorrencia;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn tipo_ocorrenciaColumn {
+                get {
+                    return this.columntipo_ocorrencia;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn ocorrenciaColumn {
+                get {
+                    return this.columnocorrencia;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn nomeColumn {
+                get {
+                    return this.columnnome;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public OCORRENCIA_TERMINAL_GRIDRow this[int index] {
+                get {
+                    return ((OCORRENCIA_TERMINAL_GRIDRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddOCORRENCIA_TERMINAL_GRIDRow(OCORRENCIA_TERMINAL_GRIDRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                OCORRENCIA_TERMINAL_GRIDDataTable cln = ((OCORRENCIA_TERMINAL_GRIDDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new OCORRENCIA_TERMINAL_GRIDDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columndata_ocorrencia = base.Columns["data_ocorrencia"];
+                this.columntipo_ocorrencia = base.Columns["tipo_ocorrencia"];
+                this.columnocorrencia = base.Columns["ocorrencia"];
+                this.columnnome = base.Columns["nome"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columndata_ocorrencia = new global::System.Data.DataColumn("data_ocorrencia", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndata_ocorrencia);
+                this.columntipo_ocorrencia = new global::System.Data.DataColumn("tipo_ocorrencia", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntipo_ocorrencia);
+                this.columnocorrencia = new global::System.Data.DataColumn("ocorrencia", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnocorrencia);
+                this.columnnome = new global::System.Data.DataColumn("nome", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnome);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public OCORRENCIA_TERMINAL_GRIDRow NewOCORRENCIA_TERMINAL_GRIDRow() {
+                return ((OCORRENCIA_TERMINAL_GRIDRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new OCORRENCIA_TERMINAL_GRIDRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(OCORRENCIA_TERMINAL_GRIDRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveOCORRENCIA_TERMINAL_GRIDRow(OCORRENCIA_TERMINAL_GRIDRow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -504,6 +677,133 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setversao_registroNull() {
                 this[this.tableOCORRENCIA_TERMINAL.versao_registroColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class OCORRENCIA_TERMINAL_GRIDRow : global::System.Data.DataRow {
+            
+            private OCORRENCIA_TERMINAL_GRIDDataTable tableOCORRENCIA_TERMINAL_GRID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal OCORRENCIA_TERMINAL_GRIDRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableOCORRENCIA_TERMINAL_GRID = ((OCORRENCIA_TERMINAL_GRIDDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.DateTime data_ocorrencia {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableOCORRENCIA_TERMINAL_GRID.data_ocorrenciaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'data_ocorrencia\' in table \'OCORRENCIA_TERMINAL_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOCORRENCIA_TERMINAL_GRID.data_ocorrenciaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int tipo_ocorrencia {
+                get {
+                    try {
+                        return ((int)(this[this.tableOCORRENCIA_TERMINAL_GRID.tipo_ocorrenciaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'tipo_ocorrencia\' in table \'OCORRENCIA_TERMINAL_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOCORRENCIA_TERMINAL_GRID.tipo_ocorrenciaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string ocorrencia {
+                get {
+                    try {
+                        return ((string)(this[this.tableOCORRENCIA_TERMINAL_GRID.ocorrenciaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ocorrencia\' in table \'OCORRENCIA_TERMINAL_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOCORRENCIA_TERMINAL_GRID.ocorrenciaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string nome {
+                get {
+                    try {
+                        return ((string)(this[this.tableOCORRENCIA_TERMINAL_GRID.nomeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nome\' in table \'OCORRENCIA_TERMINAL_GRID\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableOCORRENCIA_TERMINAL_GRID.nomeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdata_ocorrenciaNull() {
+                return this.IsNull(this.tableOCORRENCIA_TERMINAL_GRID.data_ocorrenciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdata_ocorrenciaNull() {
+                this[this.tableOCORRENCIA_TERMINAL_GRID.data_ocorrenciaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Istipo_ocorrenciaNull() {
+                return this.IsNull(this.tableOCORRENCIA_TERMINAL_GRID.tipo_ocorrenciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Settipo_ocorrenciaNull() {
+                this[this.tableOCORRENCIA_TERMINAL_GRID.tipo_ocorrenciaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsocorrenciaNull() {
+                return this.IsNull(this.tableOCORRENCIA_TERMINAL_GRID.ocorrenciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetocorrenciaNull() {
+                this[this.tableOCORRENCIA_TERMINAL_GRID.ocorrenciaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsnomeNull() {
+                return this.IsNull(this.tableOCORRENCIA_TERMINAL_GRID.nomeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetnomeNull() {
+                this[this.tableOCORRENCIA_TERMINAL_GRID.nomeColumn] = global::System.Convert.DBNull;
             }
         }
     }

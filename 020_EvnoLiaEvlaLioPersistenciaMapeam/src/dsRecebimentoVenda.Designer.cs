@@ -16,6 +16,18 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private TOTAL_VALOR_RECEBIMENTO_CLIENTEDataTable tableTOTAL_VALOR_RECEBIMENTO_CLIENTE;
         
+        private DADOS_RECEBIMENTO_VENDADataTable tableDADOS_RECEBIMENTO_VENDA;
+        
+        private RECEBIMENTO_VENDA_GRID_CONSULTADataTable tableRECEBIMENTO_VENDA_GRID_CONSULTA;
+        
+        private TOTAL_MOVIMENTO_NUMERARIODataTable tableTOTAL_MOVIMENTO_NUMERARIO;
+        
+        private TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA;
+        
+        private VALOR_TROCO_RECEBIMENTODataTable tableVALOR_TROCO_RECEBIMENTO;
+        
+        private MAX_RECEBIMENTO_VENDADataTable tableMAX_RECEBIMENTO_VENDA;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsRecebimentoVenda() {
@@ -44,6 +56,60 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public DADOS_RECEBIMENTO_VENDADataTable DADOS_RECEBIMENTO_VENDA {
+            get {
+                return this.tableDADOS_RECEBIMENTO_VENDA;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public RECEBIMENTO_VENDA_GRID_CONSULTADataTable RECEBIMENTO_VENDA_GRID_CONSULTA {
+            get {
+                return this.tableRECEBIMENTO_VENDA_GRID_CONSULTA;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public TOTAL_MOVIMENTO_NUMERARIODataTable TOTAL_MOVIMENTO_NUMERARIO {
+            get {
+                return this.tableTOTAL_MOVIMENTO_NUMERARIO;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable TOTAL_RECEBIMENTO_ACUMULA_SANGRIA {
+            get {
+                return this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public VALOR_TROCO_RECEBIMENTODataTable VALOR_TROCO_RECEBIMENTO {
+            get {
+                return this.tableVALOR_TROCO_RECEBIMENTO;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public MAX_RECEBIMENTO_VENDADataTable MAX_RECEBIMENTO_VENDA {
+            get {
+                return this.tableMAX_RECEBIMENTO_VENDA;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsRecebimentoVenda cln = ((dsRecebimentoVenda)(base.Clone()));
             cln.InitVars();
@@ -61,6 +127,30 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableTOTAL_VALOR_RECEBIMENTO_CLIENTE != null)) {
                 this.tableTOTAL_VALOR_RECEBIMENTO_CLIENTE.InitVars();
             }
+            this.tableDADOS_RECEBIMENTO_VENDA = ((DADOS_RECEBIMENTO_VENDADataTable)(base.Tables["DADOS_RECEBIMENTO_VENDA"]));
+            if ((this.tableDADOS_RECEBIMENTO_VENDA != null)) {
+                this.tableDADOS_RECEBIMENTO_VENDA.InitVars();
+            }
+            this.tableRECEBIMENTO_VENDA_GRID_CONSULTA = ((RECEBIMENTO_VENDA_GRID_CONSULTADataTable)(base.Tables["RECEBIMENTO_VENDA_GRID_CONSULTA"]));
+            if ((this.tableRECEBIMENTO_VENDA_GRID_CONSULTA != null)) {
+                this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.InitVars();
+            }
+            this.tableTOTAL_MOVIMENTO_NUMERARIO = ((TOTAL_MOVIMENTO_NUMERARIODataTable)(base.Tables["TOTAL_MOVIMENTO_NUMERARIO"]));
+            if ((this.tableTOTAL_MOVIMENTO_NUMERARIO != null)) {
+                this.tableTOTAL_MOVIMENTO_NUMERARIO.InitVars();
+            }
+            this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA = ((TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable)(base.Tables["TOTAL_RECEBIMENTO_ACUMULA_SANGRIA"]));
+            if ((this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA != null)) {
+                this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA.InitVars();
+            }
+            this.tableVALOR_TROCO_RECEBIMENTO = ((VALOR_TROCO_RECEBIMENTODataTable)(base.Tables["VALOR_TROCO_RECEBIMENTO"]));
+            if ((this.tableVALOR_TROCO_RECEBIMENTO != null)) {
+                this.tableVALOR_TROCO_RECEBIMENTO.InitVars();
+            }
+            this.tableMAX_RECEBIMENTO_VENDA = ((MAX_RECEBIMENTO_VENDADataTable)(base.Tables["MAX_RECEBIMENTO_VENDA"]));
+            if ((this.tableMAX_RECEBIMENTO_VENDA != null)) {
+                this.tableMAX_RECEBIMENTO_VENDA.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -75,6 +165,18 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableRECEBIMENTO_VENDA);
             this.tableTOTAL_VALOR_RECEBIMENTO_CLIENTE = new TOTAL_VALOR_RECEBIMENTO_CLIENTEDataTable();
             base.Tables.Add(this.tableTOTAL_VALOR_RECEBIMENTO_CLIENTE);
+            this.tableDADOS_RECEBIMENTO_VENDA = new DADOS_RECEBIMENTO_VENDADataTable();
+            base.Tables.Add(this.tableDADOS_RECEBIMENTO_VENDA);
+            this.tableRECEBIMENTO_VENDA_GRID_CONSULTA = new RECEBIMENTO_VENDA_GRID_CONSULTADataTable();
+            base.Tables.Add(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA);
+            this.tableTOTAL_MOVIMENTO_NUMERARIO = new TOTAL_MOVIMENTO_NUMERARIODataTable();
+            base.Tables.Add(this.tableTOTAL_MOVIMENTO_NUMERARIO);
+            this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA = new TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable();
+            base.Tables.Add(this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA);
+            this.tableVALOR_TROCO_RECEBIMENTO = new VALOR_TROCO_RECEBIMENTODataTable();
+            base.Tables.Add(this.tableVALOR_TROCO_RECEBIMENTO);
+            this.tableMAX_RECEBIMENTO_VENDA = new MAX_RECEBIMENTO_VENDADataTable();
+            base.Tables.Add(this.tableMAX_RECEBIMENTO_VENDA);
         }
         
         /// <summary>
@@ -905,6 +1007,1124 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveTOTAL_VALOR_RECEBIMENTO_CLIENTERow(TOTAL_VALOR_RECEBIMENTO_CLIENTERow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class DADOS_RECEBIMENTO_VENDADataTable : global::System.Data.TypedTableBase<DADOS_RECEBIMENTO_VENDARow> {
+            
+            private global::System.Data.DataColumn columnid_venda;
+            
+            private global::System.Data.DataColumn columnid_recebimento_venda;
+            
+            private global::System.Data.DataColumn columnid_forma_recebimento;
+            
+            private global::System.Data.DataColumn columnid_tipo_recebimento;
+            
+            private global::System.Data.DataColumn columndenominacao;
+            
+            private global::System.Data.DataColumn columndenominacao_registrador_pagamen;
+            
+            private global::System.Data.DataColumn columnvalor_recebido;
+            
+            private global::System.Data.DataColumn columnvalor_troco;
+            
+            private global::System.Data.DataColumn columndesconto_tef;
+            
+            private global::System.Data.DataColumn columndesconto_regra_automatico;
+            
+            private global::System.Data.DataColumn columnacrescimo_regra_automatico;
+            
+            private global::System.Data.DataColumn columncancelado;
+            
+            private global::System.Data.DataColumn columnpagamento_finalizado;
+            
+            private global::System.Data.DataColumn columnid_concentrador_tef;
+            
+            private global::System.Data.DataColumn columnid_tipo_concentrador_tef;
+            
+            private global::System.Data.DataColumn columnnsu;
+            
+            private global::System.Data.DataColumn columnexige_credito;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DADOS_RECEBIMENTO_VENDADataTable() {
+                this.TableName = "DADOS_RECEBIMENTO_VENDA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal DADOS_RECEBIMENTO_VENDADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_vendaColumn {
+                get {
+                    return this.columnid_venda;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_recebimento_vendaColumn {
+                get {
+                    return this.columnid_recebimento_venda;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_forma_recebimentoColumn {
+                get {
+                    return this.columnid_forma_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_tipo_recebimentoColumn {
+                get {
+                    return this.columnid_tipo_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacaoColumn {
+                get {
+                    return this.columndenominacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacao_registrador_pagamenColumn {
+                get {
+                    return this.columndenominacao_registrador_pagamen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valor_recebidoColumn {
+                get {
+                    return this.columnvalor_recebido;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valor_trocoColumn {
+                get {
+                    return this.columnvalor_troco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn desconto_tefColumn {
+                get {
+                    return this.columndesconto_tef;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn desconto_regra_automaticoColumn {
+                get {
+                    return this.columndesconto_regra_automatico;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn acrescimo_regra_automaticoColumn {
+                get {
+                    return this.columnacrescimo_regra_automatico;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn canceladoColumn {
+                get {
+                    return this.columncancelado;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn pagamento_finalizadoColumn {
+                get {
+                    return this.columnpagamento_finalizado;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_concentrador_tefColumn {
+                get {
+                    return this.columnid_concentrador_tef;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_tipo_concentrador_tefColumn {
+                get {
+                    return this.columnid_tipo_concentrador_tef;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn nsuColumn {
+                get {
+                    return this.columnnsu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn exige_creditoColumn {
+                get {
+                    return this.columnexige_credito;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DADOS_RECEBIMENTO_VENDARow this[int index] {
+                get {
+                    return ((DADOS_RECEBIMENTO_VENDARow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddDADOS_RECEBIMENTO_VENDARow(DADOS_RECEBIMENTO_VENDARow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                DADOS_RECEBIMENTO_VENDADataTable cln = ((DADOS_RECEBIMENTO_VENDADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DADOS_RECEBIMENTO_VENDADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_venda = base.Columns["id_venda"];
+                this.columnid_recebimento_venda = base.Columns["id_recebimento_venda"];
+                this.columnid_forma_recebimento = base.Columns["id_forma_recebimento"];
+                this.columnid_tipo_recebimento = base.Columns["id_tipo_recebimento"];
+                this.columndenominacao = base.Columns["denominacao"];
+                this.columndenominacao_registrador_pagamen = base.Columns["denominacao_registrador_pagamen"];
+                this.columnvalor_recebido = base.Columns["valor_recebido"];
+                this.columnvalor_troco = base.Columns["valor_troco"];
+                this.columndesconto_tef = base.Columns["desconto_tef"];
+                this.columndesconto_regra_automatico = base.Columns["desconto_regra_automatico"];
+                this.columnacrescimo_regra_automatico = base.Columns["acrescimo_regra_automatico"];
+                this.columncancelado = base.Columns["cancelado"];
+                this.columnpagamento_finalizado = base.Columns["pagamento_finalizado"];
+                this.columnid_concentrador_tef = base.Columns["id_concentrador_tef"];
+                this.columnid_tipo_concentrador_tef = base.Columns["id_tipo_concentrador_tef"];
+                this.columnnsu = base.Columns["nsu"];
+                this.columnexige_credito = base.Columns["exige_credito"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_venda = new global::System.Data.DataColumn("id_venda", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_venda);
+                this.columnid_recebimento_venda = new global::System.Data.DataColumn("id_recebimento_venda", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_recebimento_venda);
+                this.columnid_forma_recebimento = new global::System.Data.DataColumn("id_forma_recebimento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_forma_recebimento);
+                this.columnid_tipo_recebimento = new global::System.Data.DataColumn("id_tipo_recebimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tipo_recebimento);
+                this.columndenominacao = new global::System.Data.DataColumn("denominacao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao);
+                this.columndenominacao_registrador_pagamen = new global::System.Data.DataColumn("denominacao_registrador_pagamen", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao_registrador_pagamen);
+                this.columnvalor_recebido = new global::System.Data.DataColumn("valor_recebido", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor_recebido);
+                this.columnvalor_troco = new global::System.Data.DataColumn("valor_troco", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor_troco);
+                this.columndesconto_tef = new global::System.Data.DataColumn("desconto_tef", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndesconto_tef);
+                this.columndesconto_regra_automatico = new global::System.Data.DataColumn("desconto_regra_automatico", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndesconto_regra_automatico);
+                this.columnacrescimo_regra_automatico = new global::System.Data.DataColumn("acrescimo_regra_automatico", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnacrescimo_regra_automatico);
+                this.columncancelado = new global::System.Data.DataColumn("cancelado", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncancelado);
+                this.columnpagamento_finalizado = new global::System.Data.DataColumn("pagamento_finalizado", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpagamento_finalizado);
+                this.columnid_concentrador_tef = new global::System.Data.DataColumn("id_concentrador_tef", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_concentrador_tef);
+                this.columnid_tipo_concentrador_tef = new global::System.Data.DataColumn("id_tipo_concentrador_tef", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tipo_concentrador_tef);
+                this.columnnsu = new global::System.Data.DataColumn("nsu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnsu);
+                this.columnexige_credito = new global::System.Data.DataColumn("exige_credito", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnexige_credito);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public DADOS_RECEBIMENTO_VENDARow NewDADOS_RECEBIMENTO_VENDARow() {
+                return ((DADOS_RECEBIMENTO_VENDARow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DADOS_RECEBIMENTO_VENDARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(DADOS_RECEBIMENTO_VENDARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveDADOS_RECEBIMENTO_VENDARow(DADOS_RECEBIMENTO_VENDARow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class RECEBIMENTO_VENDA_GRID_CONSULTADataTable : global::System.Data.TypedTableBase<RECEBIMENTO_VENDA_GRID_CONSULTARow> {
+            
+            private global::System.Data.DataColumn columnid_recebimento_venda;
+            
+            private global::System.Data.DataColumn columncod_forma;
+            
+            private global::System.Data.DataColumn columnnome_forma;
+            
+            private global::System.Data.DataColumn columnvalor_recebido;
+            
+            private global::System.Data.DataColumn columnvalor_troco;
+            
+            private global::System.Data.DataColumn columnquantidade_parcela;
+            
+            private global::System.Data.DataColumn columncnpj_cpf_emitente_cheque;
+            
+            private global::System.Data.DataColumn columnnome_emitente;
+            
+            private global::System.Data.DataColumn columnnome_banco;
+            
+            private global::System.Data.DataColumn columnagencia_cheque;
+            
+            private global::System.Data.DataColumn columnconta_corrente_cheque;
+            
+            private global::System.Data.DataColumn columnnumero_cheque;
+            
+            private global::System.Data.DataColumn columndata_cheque;
+            
+            private global::System.Data.DataColumn columnpredatado_cheque;
+            
+            private global::System.Data.DataColumn columnobservacao_cheque;
+            
+            private global::System.Data.DataColumn columnnsu;
+            
+            private global::System.Data.DataColumn columncancelado;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public RECEBIMENTO_VENDA_GRID_CONSULTADataTable() {
+                this.TableName = "RECEBIMENTO_VENDA_GRID_CONSULTA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal RECEBIMENTO_VENDA_GRID_CONSULTADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_recebimento_vendaColumn {
+                get {
+                    return this.columnid_recebimento_venda;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn cod_formaColumn {
+                get {
+                    return this.columncod_forma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn nome_formaColumn {
+                get {
+                    return this.columnnome_forma;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valor_recebidoColumn {
+                get {
+                    return this.columnvalor_recebido;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valor_trocoColumn {
+                get {
+                    return this.columnvalor_troco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn quantidade_parcelaColumn {
+                get {
+                    return this.columnquantidade_parcela;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn cnpj_cpf_emitente_chequeColumn {
+                get {
+                    return this.columncnpj_cpf_emitente_cheque;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn nome_emitenteColumn {
+                get {
+                    return this.columnnome_emitente;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn nome_bancoColumn {
+                get {
+                    return this.columnnome_banco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn agencia_chequeColumn {
+                get {
+                    return this.columnagencia_cheque;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn conta_corrente_chequeColumn {
+                get {
+                    return this.columnconta_corrente_cheque;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn numero_chequeColumn {
+                get {
+                    return this.columnnumero_cheque;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn data_chequeColumn {
+                get {
+                    return this.columndata_cheque;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn predatado_chequeColumn {
+                get {
+                    return this.columnpredatado_cheque;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn observacao_chequeColumn {
+                get {
+                    return this.columnobservacao_cheque;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn nsuColumn {
+                get {
+                    return this.columnnsu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn canceladoColumn {
+                get {
+                    return this.columncancelado;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public RECEBIMENTO_VENDA_GRID_CONSULTARow this[int index] {
+                get {
+                    return ((RECEBIMENTO_VENDA_GRID_CONSULTARow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddRECEBIMENTO_VENDA_GRID_CONSULTARow(RECEBIMENTO_VENDA_GRID_CONSULTARow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                RECEBIMENTO_VENDA_GRID_CONSULTADataTable cln = ((RECEBIMENTO_VENDA_GRID_CONSULTADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new RECEBIMENTO_VENDA_GRID_CONSULTADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_recebimento_venda = base.Columns["id_recebimento_venda"];
+                this.columncod_forma = base.Columns["cod_forma"];
+                this.columnnome_forma = base.Columns["nome_forma"];
+                this.columnvalor_recebido = base.Columns["valor_recebido"];
+                this.columnvalor_troco = base.Columns["valor_troco"];
+                this.columnquantidade_parcela = base.Columns["quantidade_parcela"];
+                this.columncnpj_cpf_emitente_cheque = base.Columns["cnpj_cpf_emitente_cheque"];
+                this.columnnome_emitente = base.Columns["nome_emitente"];
+                this.columnnome_banco = base.Columns["nome_banco"];
+                this.columnagencia_cheque = base.Columns["agencia_cheque"];
+                this.columnconta_corrente_cheque = base.Columns["conta_corrente_cheque"];
+                this.columnnumero_cheque = base.Columns["numero_cheque"];
+                this.columndata_cheque = base.Columns["data_cheque"];
+                this.columnpredatado_cheque = base.Columns["predatado_cheque"];
+                this.columnobservacao_cheque = base.Columns["observacao_cheque"];
+                this.columnnsu = base.Columns["nsu"];
+                this.columncancelado = base.Columns["cancelado"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_recebimento_venda = new global::System.Data.DataColumn("id_recebimento_venda", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_recebimento_venda);
+                this.columncod_forma = new global::System.Data.DataColumn("cod_forma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncod_forma);
+                this.columnnome_forma = new global::System.Data.DataColumn("nome_forma", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnome_forma);
+                this.columnvalor_recebido = new global::System.Data.DataColumn("valor_recebido", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor_recebido);
+                this.columnvalor_troco = new global::System.Data.DataColumn("valor_troco", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor_troco);
+                this.columnquantidade_parcela = new global::System.Data.DataColumn("quantidade_parcela", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnquantidade_parcela);
+                this.columncnpj_cpf_emitente_cheque = new global::System.Data.DataColumn("cnpj_cpf_emitente_cheque", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncnpj_cpf_emitente_cheque);
+                this.columnnome_emitente = new global::System.Data.DataColumn("nome_emitente", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnome_emitente);
+                this.columnnome_banco = new global::System.Data.DataColumn("nome_banco", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnome_banco);
+                this.columnagencia_cheque = new global::System.Data.DataColumn("agencia_cheque", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnagencia_cheque);
+                this.columnconta_corrente_cheque = new global::System.Data.DataColumn("conta_corrente_cheque", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnconta_corrente_cheque);
+                this.columnnumero_cheque = new global::System.Data.DataColumn("numero_cheque", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnumero_cheque);
+                this.columndata_cheque = new global::System.Data.DataColumn("data_cheque", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndata_cheque);
+                this.columnpredatado_cheque = new global::System.Data.DataColumn("predatado_cheque", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpredatado_cheque);
+                this.columnobservacao_cheque = new global::System.Data.DataColumn("observacao_cheque", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnobservacao_cheque);
+                this.columnnsu = new global::System.Data.DataColumn("nsu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnsu);
+                this.columncancelado = new global::System.Data.DataColumn("cancelado", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncancelado);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public RECEBIMENTO_VENDA_GRID_CONSULTARow NewRECEBIMENTO_VENDA_GRID_CONSULTARow() {
+                return ((RECEBIMENTO_VENDA_GRID_CONSULTARow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RECEBIMENTO_VENDA_GRID_CONSULTARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(RECEBIMENTO_VENDA_GRID_CONSULTARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveRECEBIMENTO_VENDA_GRID_CONSULTARow(RECEBIMENTO_VENDA_GRID_CONSULTARow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class TOTAL_MOVIMENTO_NUMERARIODataTable : global::System.Data.TypedTableBase<TOTAL_MOVIMENTO_NUMERARIORow> {
+            
+            private global::System.Data.DataColumn columnvalor;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TOTAL_MOVIMENTO_NUMERARIODataTable() {
+                this.TableName = "TOTAL_MOVIMENTO_NUMERARIO";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal TOTAL_MOVIMENTO_NUMERARIODataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valorColumn {
+                get {
+                    return this.columnvalor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TOTAL_MOVIMENTO_NUMERARIORow this[int index] {
+                get {
+                    return ((TOTAL_MOVIMENTO_NUMERARIORow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddTOTAL_MOVIMENTO_NUMERARIORow(TOTAL_MOVIMENTO_NUMERARIORow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                TOTAL_MOVIMENTO_NUMERARIODataTable cln = ((TOTAL_MOVIMENTO_NUMERARIODataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TOTAL_MOVIMENTO_NUMERARIODataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnvalor = base.Columns["valor"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnvalor = new global::System.Data.DataColumn("valor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TOTAL_MOVIMENTO_NUMERARIORow NewTOTAL_MOVIMENTO_NUMERARIORow() {
+                return ((TOTAL_MOVIMENTO_NUMERARIORow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TOTAL_MOVIMENTO_NUMERARIORow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(TOTAL_MOVIMENTO_NUMERARIORow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveTOTAL_MOVIMENTO_NUMERARIORow(TOTAL_MOVIMENTO_NUMERARIORow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable : global::System.Data.TypedTableBase<TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow> {
+            
+            private global::System.Data.DataColumn columntotal_recebido;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable() {
+                this.TableName = "TOTAL_RECEBIMENTO_ACUMULA_SANGRIA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn total_recebidoColumn {
+                get {
+                    return this.columntotal_recebido;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow this[int index] {
+                get {
+                    return ((TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddTOTAL_RECEBIMENTO_ACUMULA_SANGRIARow(TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable cln = ((TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columntotal_recebido = base.Columns["total_recebido"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columntotal_recebido = new global::System.Data.DataColumn("total_recebido", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntotal_recebido);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow NewTOTAL_RECEBIMENTO_ACUMULA_SANGRIARow() {
+                return ((TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveTOTAL_RECEBIMENTO_ACUMULA_SANGRIARow(TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class VALOR_TROCO_RECEBIMENTODataTable : global::System.Data.TypedTableBase<VALOR_TROCO_RECEBIMENTORow> {
+            
+            private global::System.Data.DataColumn columntotal_troco;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public VALOR_TROCO_RECEBIMENTODataTable() {
+                this.TableName = "VALOR_TROCO_RECEBIMENTO";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal VALOR_TROCO_RECEBIMENTODataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn total_trocoColumn {
+                get {
+                    return this.columntotal_troco;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public VALOR_TROCO_RECEBIMENTORow this[int index] {
+                get {
+                    return ((VALOR_TROCO_RECEBIMENTORow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddVALOR_TROCO_RECEBIMENTORow(VALOR_TROCO_RECEBIMENTORow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                VALOR_TROCO_RECEBIMENTODataTable cln = ((VALOR_TROCO_RECEBIMENTODataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new VALOR_TROCO_RECEBIMENTODataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columntotal_troco = base.Columns["total_troco"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columntotal_troco = new global::System.Data.DataColumn("total_troco", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntotal_troco);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public VALOR_TROCO_RECEBIMENTORow NewVALOR_TROCO_RECEBIMENTORow() {
+                return ((VALOR_TROCO_RECEBIMENTORow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new VALOR_TROCO_RECEBIMENTORow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(VALOR_TROCO_RECEBIMENTORow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveVALOR_TROCO_RECEBIMENTORow(VALOR_TROCO_RECEBIMENTORow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class MAX_RECEBIMENTO_VENDADataTable : global::System.Data.TypedTableBase<MAX_RECEBIMENTO_VENDARow> {
+            
+            private global::System.Data.DataColumn columnid_recebimento_venda;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public MAX_RECEBIMENTO_VENDADataTable() {
+                this.TableName = "MAX_RECEBIMENTO_VENDA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal MAX_RECEBIMENTO_VENDADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_recebimento_vendaColumn {
+                get {
+                    return this.columnid_recebimento_venda;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public MAX_RECEBIMENTO_VENDARow this[int index] {
+                get {
+                    return ((MAX_RECEBIMENTO_VENDARow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddMAX_RECEBIMENTO_VENDARow(MAX_RECEBIMENTO_VENDARow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                MAX_RECEBIMENTO_VENDADataTable cln = ((MAX_RECEBIMENTO_VENDADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new MAX_RECEBIMENTO_VENDADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_recebimento_venda = base.Columns["id_recebimento_venda"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_recebimento_venda = new global::System.Data.DataColumn("id_recebimento_venda", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_recebimento_venda);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public MAX_RECEBIMENTO_VENDARow NewMAX_RECEBIMENTO_VENDARow() {
+                return ((MAX_RECEBIMENTO_VENDARow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MAX_RECEBIMENTO_VENDARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(MAX_RECEBIMENTO_VENDARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveMAX_RECEBIMENTO_VENDARow(MAX_RECEBIMENTO_VENDARow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -2280,6 +3500,1160 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void SettransacoesNull() {
                 this[this.tableTOTAL_VALOR_RECEBIMENTO_CLIENTE.transacoesColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DADOS_RECEBIMENTO_VENDARow : global::System.Data.DataRow {
+            
+            private DADOS_RECEBIMENTO_VENDADataTable tableDADOS_RECEBIMENTO_VENDA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal DADOS_RECEBIMENTO_VENDARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDADOS_RECEBIMENTO_VENDA = ((DADOS_RECEBIMENTO_VENDADataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_venda {
+                get {
+                    try {
+                        return ((int)(this[this.tableDADOS_RECEBIMENTO_VENDA.id_vendaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_venda\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.id_vendaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_recebimento_venda {
+                get {
+                    try {
+                        return ((int)(this[this.tableDADOS_RECEBIMENTO_VENDA.id_recebimento_vendaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_recebimento_venda\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.id_recebimento_vendaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_forma_recebimento {
+                get {
+                    try {
+                        return ((string)(this[this.tableDADOS_RECEBIMENTO_VENDA.id_forma_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_forma_recebimento\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.id_forma_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_tipo_recebimento {
+                get {
+                    try {
+                        return ((int)(this[this.tableDADOS_RECEBIMENTO_VENDA.id_tipo_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tipo_recebimento\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.id_tipo_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao {
+                get {
+                    try {
+                        return ((string)(this[this.tableDADOS_RECEBIMENTO_VENDA.denominacaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.denominacaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao_registrador_pagamen {
+                get {
+                    try {
+                        return ((string)(this[this.tableDADOS_RECEBIMENTO_VENDA.denominacao_registrador_pagamenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao_registrador_pagamen\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.denominacao_registrador_pagamenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor_recebido {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDADOS_RECEBIMENTO_VENDA.valor_recebidoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor_recebido\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.valor_recebidoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor_troco {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDADOS_RECEBIMENTO_VENDA.valor_trocoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor_troco\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.valor_trocoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal desconto_tef {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDADOS_RECEBIMENTO_VENDA.desconto_tefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'desconto_tef\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.desconto_tefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal desconto_regra_automatico {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDADOS_RECEBIMENTO_VENDA.desconto_regra_automaticoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'desconto_regra_automatico\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.desconto_regra_automaticoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal acrescimo_regra_automatico {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDADOS_RECEBIMENTO_VENDA.acrescimo_regra_automaticoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'acrescimo_regra_automatico\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.acrescimo_regra_automaticoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string cancelado {
+                get {
+                    try {
+                        return ((string)(this[this.tableDADOS_RECEBIMENTO_VENDA.canceladoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'cancelado\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.canceladoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string pagamento_finalizado {
+                get {
+                    try {
+                        return ((string)(this[this.tableDADOS_RECEBIMENTO_VENDA.pagamento_finalizadoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'pagamento_finalizado\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.pagamento_finalizadoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_concentrador_tef {
+                get {
+                    try {
+                        return ((string)(this[this.tableDADOS_RECEBIMENTO_VENDA.id_concentrador_tefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_concentrador_tef\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.id_concentrador_tefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_tipo_concentrador_tef {
+                get {
+                    try {
+                        return ((int)(this[this.tableDADOS_RECEBIMENTO_VENDA.id_tipo_concentrador_tefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tipo_concentrador_tef\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.id_tipo_concentrador_tefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string nsu {
+                get {
+                    try {
+                        return ((string)(this[this.tableDADOS_RECEBIMENTO_VENDA.nsuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nsu\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.nsuColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string exige_credito {
+                get {
+                    try {
+                        return ((string)(this[this.tableDADOS_RECEBIMENTO_VENDA.exige_creditoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'exige_credito\' in table \'DADOS_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDADOS_RECEBIMENTO_VENDA.exige_creditoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_vendaNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.id_vendaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_vendaNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.id_vendaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_recebimento_vendaNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.id_recebimento_vendaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_recebimento_vendaNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.id_recebimento_vendaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_forma_recebimentoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.id_forma_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_forma_recebimentoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.id_forma_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_tipo_recebimentoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.id_tipo_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_tipo_recebimentoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.id_tipo_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsdenominacaoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.denominacaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetdenominacaoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.denominacaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdenominacao_registrador_pagamenNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.denominacao_registrador_pagamenColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdenominacao_registrador_pagamenNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.denominacao_registrador_pagamenColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isvalor_recebidoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.valor_recebidoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setvalor_recebidoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.valor_recebidoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isvalor_trocoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.valor_trocoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setvalor_trocoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.valor_trocoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdesconto_tefNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.desconto_tefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdesconto_tefNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.desconto_tefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdesconto_regra_automaticoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.desconto_regra_automaticoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdesconto_regra_automaticoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.desconto_regra_automaticoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isacrescimo_regra_automaticoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.acrescimo_regra_automaticoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setacrescimo_regra_automaticoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.acrescimo_regra_automaticoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IscanceladoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.canceladoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetcanceladoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.canceladoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Ispagamento_finalizadoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.pagamento_finalizadoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setpagamento_finalizadoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.pagamento_finalizadoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_concentrador_tefNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.id_concentrador_tefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_concentrador_tefNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.id_concentrador_tefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_tipo_concentrador_tefNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.id_tipo_concentrador_tefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_tipo_concentrador_tefNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.id_tipo_concentrador_tefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsnsuNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.nsuColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetnsuNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.nsuColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isexige_creditoNull() {
+                return this.IsNull(this.tableDADOS_RECEBIMENTO_VENDA.exige_creditoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setexige_creditoNull() {
+                this[this.tableDADOS_RECEBIMENTO_VENDA.exige_creditoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class RECEBIMENTO_VENDA_GRID_CONSULTARow : global::System.Data.DataRow {
+            
+            private RECEBIMENTO_VENDA_GRID_CONSULTADataTable tableRECEBIMENTO_VENDA_GRID_CONSULTA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal RECEBIMENTO_VENDA_GRID_CONSULTARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRECEBIMENTO_VENDA_GRID_CONSULTA = ((RECEBIMENTO_VENDA_GRID_CONSULTADataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_recebimento_venda {
+                get {
+                    try {
+                        return ((int)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.id_recebimento_vendaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_recebimento_venda\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.id_recebimento_vendaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string cod_forma {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.cod_formaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'cod_forma\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.cod_formaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string nome_forma {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_formaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nome_forma\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_formaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor_recebido {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.valor_recebidoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor_recebido\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.valor_recebidoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor_troco {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.valor_trocoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor_troco\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.valor_trocoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int quantidade_parcela {
+                get {
+                    try {
+                        return ((int)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.quantidade_parcelaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'quantidade_parcela\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.quantidade_parcelaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string cnpj_cpf_emitente_cheque {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.cnpj_cpf_emitente_chequeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'cnpj_cpf_emitente_cheque\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.cnpj_cpf_emitente_chequeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string nome_emitente {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_emitenteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nome_emitente\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_emitenteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string nome_banco {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_bancoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nome_banco\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_bancoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string agencia_cheque {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.agencia_chequeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'agencia_cheque\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.agencia_chequeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string conta_corrente_cheque {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.conta_corrente_chequeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'conta_corrente_cheque\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.conta_corrente_chequeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int numero_cheque {
+                get {
+                    try {
+                        return ((int)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.numero_chequeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'numero_cheque\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.numero_chequeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.DateTime data_cheque {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.data_chequeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'data_cheque\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.data_chequeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.DateTime predatado_cheque {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.predatado_chequeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'predatado_cheque\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.predatado_chequeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string observacao_cheque {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.observacao_chequeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'observacao_cheque\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.observacao_chequeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string nsu {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nsuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nsu\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nsuColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string cancelado {
+                get {
+                    try {
+                        return ((string)(this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.canceladoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'cancelado\' in table \'RECEBIMENTO_VENDA_GRID_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.canceladoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_recebimento_vendaNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.id_recebimento_vendaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_recebimento_vendaNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.id_recebimento_vendaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Iscod_formaNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.cod_formaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setcod_formaNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.cod_formaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isnome_formaNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_formaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setnome_formaNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_formaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isvalor_recebidoNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.valor_recebidoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setvalor_recebidoNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.valor_recebidoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isvalor_trocoNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.valor_trocoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setvalor_trocoNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.valor_trocoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isquantidade_parcelaNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.quantidade_parcelaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setquantidade_parcelaNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.quantidade_parcelaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Iscnpj_cpf_emitente_chequeNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.cnpj_cpf_emitente_chequeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setcnpj_cpf_emitente_chequeNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.cnpj_cpf_emitente_chequeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isnome_emitenteNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_emitenteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setnome_emitenteNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_emitenteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isnome_bancoNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_bancoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setnome_bancoNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nome_bancoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isagencia_chequeNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.agencia_chequeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setagencia_chequeNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.agencia_chequeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isconta_corrente_chequeNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.conta_corrente_chequeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setconta_corrente_chequeNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.conta_corrente_chequeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isnumero_chequeNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.numero_chequeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setnumero_chequeNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.numero_chequeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isdata_chequeNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.data_chequeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setdata_chequeNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.data_chequeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Ispredatado_chequeNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.predatado_chequeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setpredatado_chequeNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.predatado_chequeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isobservacao_chequeNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.observacao_chequeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setobservacao_chequeNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.observacao_chequeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsnsuNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nsuColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetnsuNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.nsuColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IscanceladoNull() {
+                return this.IsNull(this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.canceladoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetcanceladoNull() {
+                this[this.tableRECEBIMENTO_VENDA_GRID_CONSULTA.canceladoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TOTAL_MOVIMENTO_NUMERARIORow : global::System.Data.DataRow {
+            
+            private TOTAL_MOVIMENTO_NUMERARIODataTable tableTOTAL_MOVIMENTO_NUMERARIO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal TOTAL_MOVIMENTO_NUMERARIORow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTOTAL_MOVIMENTO_NUMERARIO = ((TOTAL_MOVIMENTO_NUMERARIODataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableTOTAL_MOVIMENTO_NUMERARIO.valorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor\' in table \'TOTAL_MOVIMENTO_NUMERARIO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTOTAL_MOVIMENTO_NUMERARIO.valorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsvalorNull() {
+                return this.IsNull(this.tableTOTAL_MOVIMENTO_NUMERARIO.valorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetvalorNull() {
+                this[this.tableTOTAL_MOVIMENTO_NUMERARIO.valorColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow : global::System.Data.DataRow {
+            
+            private TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal TOTAL_RECEBIMENTO_ACUMULA_SANGRIARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA = ((TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal total_recebido {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA.total_recebidoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'total_recebido\' in table \'TOTAL_RECEBIMENTO_ACUMULA_SANGRIA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA.total_recebidoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Istotal_recebidoNull() {
+                return this.IsNull(this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA.total_recebidoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Settotal_recebidoNull() {
+                this[this.tableTOTAL_RECEBIMENTO_ACUMULA_SANGRIA.total_recebidoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class VALOR_TROCO_RECEBIMENTORow : global::System.Data.DataRow {
+            
+            private VALOR_TROCO_RECEBIMENTODataTable tableVALOR_TROCO_RECEBIMENTO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal VALOR_TROCO_RECEBIMENTORow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableVALOR_TROCO_RECEBIMENTO = ((VALOR_TROCO_RECEBIMENTODataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal total_troco {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableVALOR_TROCO_RECEBIMENTO.total_trocoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'total_troco\' in table \'VALOR_TROCO_RECEBIMENTO\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableVALOR_TROCO_RECEBIMENTO.total_trocoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Istotal_trocoNull() {
+                return this.IsNull(this.tableVALOR_TROCO_RECEBIMENTO.total_trocoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Settotal_trocoNull() {
+                this[this.tableVALOR_TROCO_RECEBIMENTO.total_trocoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class MAX_RECEBIMENTO_VENDARow : global::System.Data.DataRow {
+            
+            private MAX_RECEBIMENTO_VENDADataTable tableMAX_RECEBIMENTO_VENDA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal MAX_RECEBIMENTO_VENDARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMAX_RECEBIMENTO_VENDA = ((MAX_RECEBIMENTO_VENDADataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_recebimento_venda {
+                get {
+                    try {
+                        return ((int)(this[this.tableMAX_RECEBIMENTO_VENDA.id_recebimento_vendaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_recebimento_venda\' in table \'MAX_RECEBIMENTO_VENDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableMAX_RECEBIMENTO_VENDA.id_recebimento_vendaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_recebimento_vendaNull() {
+                return this.IsNull(this.tableMAX_RECEBIMENTO_VENDA.id_recebimento_vendaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_recebimento_vendaNull() {
+                this[this.tableMAX_RECEBIMENTO_VENDA.id_recebimento_vendaColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -14,6 +14,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         private REGRA_PONTUACAODataTable tableREGRA_PONTUACAO;
         
+        private REGRA_PONTUACAO_VALIDADataTable tableREGRA_PONTUACAO_VALIDA;
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public dsRegraPontuacao() {
@@ -33,6 +35,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        public REGRA_PONTUACAO_VALIDADataTable REGRA_PONTUACAO_VALIDA {
+            get {
+                return this.tableREGRA_PONTUACAO_VALIDA;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public override global::System.Data.DataSet Clone() {
             dsRegraPontuacao cln = ((dsRegraPontuacao)(base.Clone()));
             cln.InitVars();
@@ -46,6 +57,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             if ((this.tableREGRA_PONTUACAO != null)) {
                 this.tableREGRA_PONTUACAO.InitVars();
             }
+            this.tableREGRA_PONTUACAO_VALIDA = ((REGRA_PONTUACAO_VALIDADataTable)(base.Tables["REGRA_PONTUACAO_VALIDA"]));
+            if ((this.tableREGRA_PONTUACAO_VALIDA != null)) {
+                this.tableREGRA_PONTUACAO_VALIDA.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +73,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableREGRA_PONTUACAO = new REGRA_PONTUACAODataTable();
             base.Tables.Add(this.tableREGRA_PONTUACAO);
+            this.tableREGRA_PONTUACAO_VALIDA = new REGRA_PONTUACAO_VALIDADataTable();
+            base.Tables.Add(this.tableREGRA_PONTUACAO_VALIDA);
         }
         
         /// <summary>
@@ -485,6 +502,292 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void RemoveREGRA_PONTUACAORow(REGRA_PONTUACAORow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class REGRA_PONTUACAO_VALIDADataTable : global::System.Data.TypedTableBase<REGRA_PONTUACAO_VALIDARow> {
+            
+            private global::System.Data.DataColumn columnid_regra_pontuacao;
+            
+            private global::System.Data.DataColumn columndenominacao;
+            
+            private global::System.Data.DataColumn columnprioridade;
+            
+            private global::System.Data.DataColumn columntipo_fator;
+            
+            private global::System.Data.DataColumn columnfator_pontuacao;
+            
+            private global::System.Data.DataColumn columnid_item;
+            
+            private global::System.Data.DataColumn columnid_categoria_item;
+            
+            private global::System.Data.DataColumn columnid_forma_recebimento;
+            
+            private global::System.Data.DataColumn columnid_tipo_recebimento;
+            
+            private global::System.Data.DataColumn columnpercentual_minimo_venda;
+            
+            private global::System.Data.DataColumn columnvalor_minimo_venda_item;
+            
+            private global::System.Data.DataColumn columnquantidade_minima_venda_item;
+            
+            private global::System.Data.DataColumn columnpontuacao_maxima_venda;
+            
+            private global::System.Data.DataColumn columnaplica_proxima_regra;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public REGRA_PONTUACAO_VALIDADataTable() {
+                this.TableName = "REGRA_PONTUACAO_VALIDA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal REGRA_PONTUACAO_VALIDADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_regra_pontuacaoColumn {
+                get {
+                    return this.columnid_regra_pontuacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn denominacaoColumn {
+                get {
+                    return this.columndenominacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn prioridadeColumn {
+                get {
+                    return this.columnprioridade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn tipo_fatorColumn {
+                get {
+                    return this.columntipo_fator;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn fator_pontuacaoColumn {
+                get {
+                    return this.columnfator_pontuacao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_itemColumn {
+                get {
+                    return this.columnid_item;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_categoria_itemColumn {
+                get {
+                    return this.columnid_categoria_item;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_forma_recebimentoColumn {
+                get {
+                    return this.columnid_forma_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn id_tipo_recebimentoColumn {
+                get {
+                    return this.columnid_tipo_recebimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn percentual_minimo_vendaColumn {
+                get {
+                    return this.columnpercentual_minimo_venda;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn valor_minimo_venda_itemColumn {
+                get {
+                    return this.columnvalor_minimo_venda_item;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn quantidade_minima_venda_itemColumn {
+                get {
+                    return this.columnquantidade_minima_venda_item;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn pontuacao_maxima_vendaColumn {
+                get {
+                    return this.columnpontuacao_maxima_venda;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn aplica_proxima_regraColumn {
+                get {
+                    return this.columnaplica_proxima_regra;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public REGRA_PONTUACAO_VALIDARow this[int index] {
+                get {
+                    return ((REGRA_PONTUACAO_VALIDARow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void AddREGRA_PONTUACAO_VALIDARow(REGRA_PONTUACAO_VALIDARow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                REGRA_PONTUACAO_VALIDADataTable cln = ((REGRA_PONTUACAO_VALIDADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new REGRA_PONTUACAO_VALIDADataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal void InitVars() {
+                this.columnid_regra_pontuacao = base.Columns["id_regra_pontuacao"];
+                this.columndenominacao = base.Columns["denominacao"];
+                this.columnprioridade = base.Columns["prioridade"];
+                this.columntipo_fator = base.Columns["tipo_fator"];
+                this.columnfator_pontuacao = base.Columns["fator_pontuacao"];
+                this.columnid_item = base.Columns["id_item"];
+                this.columnid_categoria_item = base.Columns["id_categoria_item"];
+                this.columnid_forma_recebimento = base.Columns["id_forma_recebimento"];
+                this.columnid_tipo_recebimento = base.Columns["id_tipo_recebimento"];
+                this.columnpercentual_minimo_venda = base.Columns["percentual_minimo_venda"];
+                this.columnvalor_minimo_venda_item = base.Columns["valor_minimo_venda_item"];
+                this.columnquantidade_minima_venda_item = base.Columns["quantidade_minima_venda_item"];
+                this.columnpontuacao_maxima_venda = base.Columns["pontuacao_maxima_venda"];
+                this.columnaplica_proxima_regra = base.Columns["aplica_proxima_regra"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            private void InitClass() {
+                this.columnid_regra_pontuacao = new global::System.Data.DataColumn("id_regra_pontuacao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_regra_pontuacao);
+                this.columndenominacao = new global::System.Data.DataColumn("denominacao", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndenominacao);
+                this.columnprioridade = new global::System.Data.DataColumn("prioridade", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprioridade);
+                this.columntipo_fator = new global::System.Data.DataColumn("tipo_fator", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntipo_fator);
+                this.columnfator_pontuacao = new global::System.Data.DataColumn("fator_pontuacao", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfator_pontuacao);
+                this.columnid_item = new global::System.Data.DataColumn("id_item", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_item);
+                this.columnid_categoria_item = new global::System.Data.DataColumn("id_categoria_item", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_categoria_item);
+                this.columnid_forma_recebimento = new global::System.Data.DataColumn("id_forma_recebimento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_forma_recebimento);
+                this.columnid_tipo_recebimento = new global::System.Data.DataColumn("id_tipo_recebimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tipo_recebimento);
+                this.columnpercentual_minimo_venda = new global::System.Data.DataColumn("percentual_minimo_venda", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpercentual_minimo_venda);
+                this.columnvalor_minimo_venda_item = new global::System.Data.DataColumn("valor_minimo_venda_item", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvalor_minimo_venda_item);
+                this.columnquantidade_minima_venda_item = new global::System.Data.DataColumn("quantidade_minima_venda_item", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnquantidade_minima_venda_item);
+                this.columnpontuacao_maxima_venda = new global::System.Data.DataColumn("pontuacao_maxima_venda", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpontuacao_maxima_venda);
+                this.columnaplica_proxima_regra = new global::System.Data.DataColumn("aplica_proxima_regra", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnaplica_proxima_regra);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public REGRA_PONTUACAO_VALIDARow NewREGRA_PONTUACAO_VALIDARow() {
+                return ((REGRA_PONTUACAO_VALIDARow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new REGRA_PONTUACAO_VALIDARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(REGRA_PONTUACAO_VALIDARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void RemoveREGRA_PONTUACAO_VALIDARow(REGRA_PONTUACAO_VALIDARow row) {
                 this.Rows.Remove(row);
             }
         }
@@ -1201,6 +1504,413 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setregistro_excluidoNull() {
                 this[this.tableREGRA_PONTUACAO.registro_excluidoColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class REGRA_PONTUACAO_VALIDARow : global::System.Data.DataRow {
+            
+            private REGRA_PONTUACAO_VALIDADataTable tableREGRA_PONTUACAO_VALIDA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            internal REGRA_PONTUACAO_VALIDARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableREGRA_PONTUACAO_VALIDA = ((REGRA_PONTUACAO_VALIDADataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_regra_pontuacao {
+                get {
+                    try {
+                        return ((string)(this[this.tableREGRA_PONTUACAO_VALIDA.id_regra_pontuacaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_regra_pontuacao\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.id_regra_pontuacaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string denominacao {
+                get {
+                    try {
+                        return ((string)(this[this.tableREGRA_PONTUACAO_VALIDA.denominacaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'denominacao\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.denominacaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int prioridade {
+                get {
+                    try {
+                        return ((int)(this[this.tableREGRA_PONTUACAO_VALIDA.prioridadeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'prioridade\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.prioridadeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int tipo_fator {
+                get {
+                    try {
+                        return ((int)(this[this.tableREGRA_PONTUACAO_VALIDA.tipo_fatorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'tipo_fator\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.tipo_fatorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal fator_pontuacao {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableREGRA_PONTUACAO_VALIDA.fator_pontuacaoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'fator_pontuacao\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.fator_pontuacaoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_item {
+                get {
+                    try {
+                        return ((string)(this[this.tableREGRA_PONTUACAO_VALIDA.id_itemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_item\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.id_itemColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_categoria_item {
+                get {
+                    try {
+                        return ((string)(this[this.tableREGRA_PONTUACAO_VALIDA.id_categoria_itemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_categoria_item\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.id_categoria_itemColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string id_forma_recebimento {
+                get {
+                    try {
+                        return ((string)(this[this.tableREGRA_PONTUACAO_VALIDA.id_forma_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_forma_recebimento\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.id_forma_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int id_tipo_recebimento {
+                get {
+                    try {
+                        return ((int)(this[this.tableREGRA_PONTUACAO_VALIDA.id_tipo_recebimentoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tipo_recebimento\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.id_tipo_recebimentoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal percentual_minimo_venda {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableREGRA_PONTUACAO_VALIDA.percentual_minimo_vendaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'percentual_minimo_venda\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.percentual_minimo_vendaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal valor_minimo_venda_item {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableREGRA_PONTUACAO_VALIDA.valor_minimo_venda_itemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'valor_minimo_venda_item\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.valor_minimo_venda_itemColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal quantidade_minima_venda_item {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableREGRA_PONTUACAO_VALIDA.quantidade_minima_venda_itemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'quantidade_minima_venda_item\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.quantidade_minima_venda_itemColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public decimal pontuacao_maxima_venda {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableREGRA_PONTUACAO_VALIDA.pontuacao_maxima_vendaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'pontuacao_maxima_venda\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.pontuacao_maxima_vendaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public string aplica_proxima_regra {
+                get {
+                    try {
+                        return ((string)(this[this.tableREGRA_PONTUACAO_VALIDA.aplica_proxima_regraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'aplica_proxima_regra\' in table \'REGRA_PONTUACAO_VALIDA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableREGRA_PONTUACAO_VALIDA.aplica_proxima_regraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_regra_pontuacaoNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.id_regra_pontuacaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_regra_pontuacaoNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.id_regra_pontuacaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsdenominacaoNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.denominacaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetdenominacaoNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.denominacaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool IsprioridadeNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.prioridadeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void SetprioridadeNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.prioridadeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Istipo_fatorNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.tipo_fatorColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Settipo_fatorNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.tipo_fatorColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isfator_pontuacaoNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.fator_pontuacaoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setfator_pontuacaoNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.fator_pontuacaoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_itemNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.id_itemColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_itemNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.id_itemColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_categoria_itemNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.id_categoria_itemColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_categoria_itemNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.id_categoria_itemColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_forma_recebimentoNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.id_forma_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_forma_recebimentoNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.id_forma_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isid_tipo_recebimentoNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.id_tipo_recebimentoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setid_tipo_recebimentoNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.id_tipo_recebimentoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Ispercentual_minimo_vendaNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.percentual_minimo_vendaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setpercentual_minimo_vendaNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.percentual_minimo_vendaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isvalor_minimo_venda_itemNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.valor_minimo_venda_itemColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setvalor_minimo_venda_itemNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.valor_minimo_venda_itemColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isquantidade_minima_venda_itemNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.quantidade_minima_venda_itemColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setquantidade_minima_venda_itemNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.quantidade_minima_venda_itemColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Ispontuacao_maxima_vendaNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.pontuacao_maxima_vendaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setpontuacao_maxima_vendaNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.pontuacao_maxima_vendaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public bool Isaplica_proxima_regraNull() {
+                return this.IsNull(this.tableREGRA_PONTUACAO_VALIDA.aplica_proxima_regraColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public void Setaplica_proxima_regraNull() {
+                this[this.tableREGRA_PONTUACAO_VALIDA.aplica_proxima_regraColumn] = global::System.Convert.DBNull;
             }
         }
     }

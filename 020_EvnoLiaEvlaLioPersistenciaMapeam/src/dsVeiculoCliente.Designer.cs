@@ -45,7 +45,15 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.tableVEICULO_CLIENTE = ((VEICULO_CLIENTEDataTable)(base.Tables["VEICULO_CLIENTE"]));
             if ((this.tableVEICULO_CLIENTE != null)) {
                 this.tableVEICULO_CLIENTE.InitVars();
+                this.tableVEICULO_VENDAS_NAO_SINCRONIZADAS = ((VEICULO_VENDAS_NAO_SINCRONIZADASDataTable)(base.Tables["VEICULO_VENDAS_NAO_SINCRONIZADAS"]));
+            if ((this.tableVEICULO_VENDAS_NAO_SINCRONIZADAS != null)) {
+                this.tableVEICULO_VENDAS_NAO_SINCRONIZADAS.InitVars();
+                this.tableVEICULO_CLIENTE_GRID = ((VEICULO_CLIENTE_GRIDDataTable)(base.Tables["VEICULO_CLIENTE_GRID"]));
+            if ((this.tableVEICULO_CLIENTE_GRID != null)) {
+                this.tableVEICULO_CLIENTE_GRID.InitVars();
             }
+        }
+        }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -58,6 +66,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableVEICULO_CLIENTE = new VEICULO_CLIENTEDataTable();
             base.Tables.Add(this.tableVEICULO_CLIENTE);
+            this.tableVEICULO_VENDAS_NAO_SINCRONIZADAS = new VEICULO_VENDAS_NAO_SINCRONIZADASDataTable();
+            base.Tables.Add(this.tableVEICULO_VENDAS_NAO_SINCRONIZADAS);
+            this.tableVEICULO_CLIENTE_GRID = new VEICULO_CLIENTE_GRIDDataTable();
+            base.Tables.Add(this.tableVEICULO_CLIENTE_GRID);
         }
         
         /// <summary>

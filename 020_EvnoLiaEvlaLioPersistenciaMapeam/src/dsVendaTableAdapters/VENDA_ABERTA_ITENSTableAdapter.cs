@@ -1,0 +1,285 @@
+#pragma warning disable 1591
+
+namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class VENDA_ABERTA_ITENSTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::Devart.Data.PostgreSql.PgSqlDataAdapter _adapter;
+        
+        private global::Devart.Data.PostgreSql.PgSqlConnection _connection;
+        
+        private global::Devart.Data.PostgreSql.PgSqlTransaction customTransaction;
+        
+        private global::Devart.Data.PostgreSql.PgSqlCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public VENDA_ABERTA_ITENSTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        protected internal global::Devart.Data.PostgreSql.PgSqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public global::Devart.Data.PostgreSql.PgSqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        protected global::Devart.Data.PostgreSql.PgSqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        private void InitConnection() {
+            this._connection = new global::Devart.Data.PostgreSql.PgSqlConnection();
+            this._connection.ConnectionString = global::EvnoLia.EvlaLio.Persistencia.Properties.Settings.Default.FrenteCaixaConnectionString;
+        }
+        
+        /// <summary>
+        /// Liga todos os comandos do adapter à transação (e à conexão dela) aberta pelo chamador.
+        /// </summary>
+        public global::Devart.Data.PostgreSql.PgSqlTransaction CustomTransaction
+        {
+            set 
+            {
+                customTransaction = value;
+                CustomConnection = customTransaction.Connection;
+                if (this.Adapter.InsertCommand != null)
+                {
+                    this.Adapter.InsertCommand.Transaction = customTransaction;
+                }
+                if (this.Adapter.SelectCommand != null)
+                {
+                    this.Adapter.SelectCommand.Transaction = customTransaction;
+                }
+                if (this.Adapter.UpdateCommand != null)
+                {
+                    this.Adapter.UpdateCommand.Transaction = customTransaction;
+                }
+                if (this.Adapter.DeleteCommand != null)
+                {
+                    this.Adapter.DeleteCommand.Transaction = customTransaction;
+                }
+                for (int i = 0; i < this.CommandCollection.Length; i++)
+                {
+                    if (this.CommandCollection[i] != null)
+                    {
+                        this.CommandCollection[i].Transaction = customTransaction;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Set custom connection
+        /// </summary>
+        private global::Devart.Data.PostgreSql.PgSqlConnection CustomConnection
+        {
+            set
+            {
+                _connection = value;
+                if (this.Adapter.InsertCommand != null)
+                {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if (this.Adapter.SelectCommand != null)
+                {
+                    this.Adapter.SelectCommand.Connection = value;
+                }
+                if (this.Adapter.UpdateCommand != null)
+                {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                if (this.Adapter.DeleteCommand != null)
+                {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                for (int i = 0; i < this.CommandCollection.Length; i++)
+                {
+                    if (this.CommandCollection[i] != null)
+                    {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::Devart.Data.PostgreSql.PgSqlDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "VENDA_ABERTA_ITENS";
+            tableMapping.ColumnMappings.Add("id_venda", "id_venda");
+            tableMapping.ColumnMappings.Add("id_item_venda", "id_item_venda");
+            tableMapping.ColumnMappings.Add("id_item", "id_item");
+            tableMapping.ColumnMappings.Add("codigo", "codigo");
+            tableMapping.ColumnMappings.Add("descricao", "descricao");
+            tableMapping.ColumnMappings.Add("sigla_unidade", "sigla_unidade");
+            tableMapping.ColumnMappings.Add("decimais_quantidade", "decimais_quantidade");
+            tableMapping.ColumnMappings.Add("tipo_item", "tipo_item");
+            tableMapping.ColumnMappings.Add("quantidade", "quantidade");
+            tableMapping.ColumnMappings.Add("preco", "preco");
+            tableMapping.ColumnMappings.Add("total_bruto", "total_bruto");
+            tableMapping.ColumnMappings.Add("desconto", "desconto");
+            tableMapping.ColumnMappings.Add("desconto_automatico", "desconto_automatico");
+            tableMapping.ColumnMappings.Add("acrescimo", "acrescimo");
+            tableMapping.ColumnMappings.Add("acrescimo_automatico", "acrescimo_automatico");
+            tableMapping.ColumnMappings.Add("cancelado", "cancelado");
+            tableMapping.ColumnMappings.Add("id_abastecimento", "id_abastecimento");
+            tableMapping.ColumnMappings.Add("desconto_venda", "desconto_venda");
+            tableMapping.ColumnMappings.Add("desconto_automatico_venda", "desconto_automatico_venda");
+            tableMapping.ColumnMappings.Add("desconto_fidelidade", "desconto_fidelidade");
+            tableMapping.ColumnMappings.Add("acrescimo_venda", "acrescimo_venda");
+            tableMapping.ColumnMappings.Add("acrescimo_automatico_venda", "acrescimo_automatico_venda");
+            tableMapping.ColumnMappings.Add("total_venda", "total_venda");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::Devart.Data.PostgreSql.PgSqlCommand[2];
+            global::Devart.Data.PostgreSql.PgSqlParameter param;
+            this._commandCollection[0] = new global::Devart.Data.PostgreSql.PgSqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT v.id_venda, iv.id_item_venda, iv.id_item, i.codigo, i.descricao, i.sigla_unidade, i.decimais_quantidade, i.tipo_item,\r\niv.quantidade, iv.preco, iv.total_bruto, iv.desconto, iv.desconto_automatico, iv.acrescimo, iv.acrescimo_automatico, iv.cancelado, iv.id_abastecimento,\r\nv.desconto AS desconto_venda, v.desconto_automatico AS desconto_automatico_venda, v.desconto_fidelidade, v.acrescimo AS acrescimo_venda,\r\nv.acrescimo_automatico AS acrescimo_automatico_venda, v.total_venda\r\nFROM venda v\r\nINNER JOIN item_venda iv ON (iv.id_venda = v.id_venda)\r\nINNER JOIN item i ON (i.id_item = iv.id_item)";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1] = new global::Devart.Data.PostgreSql.PgSqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT v.id_venda, iv.id_item_venda, iv.id_item, i.codigo, i.descricao, i.sigla_unidade, i.decimais_quantidade, i.tipo_item,\r\niv.quantidade, iv.preco, iv.total_bruto, iv.desconto, iv.desconto_automatico, iv.acrescimo, iv.acrescimo_automatico, iv.cancelado, iv.id_abastecimento,\r\nv.desconto AS desconto_venda, v.desconto_automatico AS desconto_automatico_venda, v.desconto_fidelidade, v.acrescimo AS acrescimo_venda,\r\nv.acrescimo_automatico AS acrescimo_automatico_venda, v.total_venda\r\nFROM venda v\r\nINNER JOIN item_venda iv ON (iv.id_venda = v.id_venda)\r\nINNER JOIN item i ON (i.id_item = iv.id_item)\r\nWHERE (v.numero_cupom = :numero_cupom) AND (v.numero_serie_ecf = :numero_serie_ecf) AND (v.id_movimento_venda = :id_movimento_venda) AND (v.situacao IN (1, 2, 5))\r\nORDER BY iv.id_item_venda";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            param = new global::Devart.Data.PostgreSql.PgSqlParameter();
+            param.ParameterName = "numero_cupom";
+            param.DbType = global::System.Data.DbType.Int32;
+            param.PgSqlType = global::Devart.Data.PostgreSql.PgSqlType.Int;
+            param.IsNullable = true;
+            this._commandCollection[1].Parameters.Add(param);
+            param = new global::Devart.Data.PostgreSql.PgSqlParameter();
+            param.ParameterName = "numero_serie_ecf";
+            param.DbType = global::System.Data.DbType.AnsiString;
+            param.PgSqlType = global::Devart.Data.PostgreSql.PgSqlType.VarChar;
+            param.IsNullable = true;
+            this._commandCollection[1].Parameters.Add(param);
+            param = new global::Devart.Data.PostgreSql.PgSqlParameter();
+            param.ParameterName = "id_movimento_venda";
+            param.DbType = global::System.Data.DbType.AnsiString;
+            param.PgSqlType = global::Devart.Data.PostgreSql.PgSqlType.VarChar;
+            param.IsNullable = true;
+            this._commandCollection[1].Parameters.Add(param);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(dsVenda.VENDA_ABERTA_ITENSDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual dsVenda.VENDA_ABERTA_ITENSDataTable GetData() {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            dsVenda.VENDA_ABERTA_ITENSDataTable dataTable = new dsVenda.VENDA_ABERTA_ITENSDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual dsVenda.VENDA_ABERTA_ITENSDataTable ObtemDadosItensVendaAberta(int numero_cupom, string numero_serie_ecf, string id_movimento_venda) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(numero_cupom));
+            if ((numero_serie_ecf == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(numero_serie_ecf));
+            }
+            if ((id_movimento_venda == null)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((string)(id_movimento_venda));
+            }
+            dsVenda.VENDA_ABERTA_ITENSDataTable dataTable = new dsVenda.VENDA_ABERTA_ITENSDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+    }
+}
