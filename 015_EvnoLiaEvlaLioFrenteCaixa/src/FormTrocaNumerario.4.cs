@@ -259,7 +259,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				// list for this type.
 				if (vendaManualRecebimento.IdTipoRecebimento == 7)
 				{
-					using (FormRecebimentoNegociacaoTroca formRecebimentoNegociacaoTroca = new FormRecebimentoNegociacaoTroca(this.IdTrocaNumerario, this.totalEntrada, this.IdCliente))
+					using (FormRecebimentoValeFreteTroca formRecebimentoNegociacaoTroca = new FormRecebimentoValeFreteTroca(this.IdTrocaNumerario, this.totalEntrada, this.IdCliente))
 					{
 						formRecebimentoNegociacaoTroca.Owner = this;
 						formRecebimentoNegociacaoTroca.ObtemDadosRecebimento = new FormTrocaNumerario.delObtemDadosRecebimento(this.obtemDadosRecebimento);

@@ -261,7 +261,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 form.Owner = this;
                                 if (form.ShowDialog() == DialogResult.OK)
                                 {
-                                    if (form.opcao == OpcoesMenuConsultarResumoVenda.OpcaoConsultarResumoVenda)
+                                    if (form.opcao == FormMenuConsultarResumoVenda.TipoConsultaMenuPosto.vendas)
                                     {
                                         doConsultarResumoVenda();
                                     }
