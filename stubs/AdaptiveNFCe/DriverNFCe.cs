@@ -1,0 +1,704 @@
+// Stand-in for AdaptiveNFCe, the checkout's fiscal driver plug-in (terminal.driver_ecf "AdaptiveNFCe", or
+// "AdaptivePAFNFCe", which the checkout maps to it): it drives a thermal printer on a serial port and issues
+// NFC-e with the tax authority (SEFAZ), both outside. Sessao.InicializaECF loads this assembly by name and
+// takes its first type implementing EvnoLia.EvlaLio.DFe.IDFe. What this stand-in does instead:
+// - Printing: every document is appended as plain text to fiscal_impressao.txt; drawer kicks and QR codes
+//   are written there as lines too.
+// - Numbering: the sequential counter (COO, one number per printed document) and the fiscal coupon counter
+//   (CCF) are kept in fiscal_contadores.txt, so they go on across runs and instances.
+// - No NFC-e is sent anywhere: its "authorisation" is only this local numbering (the number taken when
+//   AbreCupom opens the coupon). No access key, protocol or contingency is made and the sale row in the
+//   database is left as the checkout wrote it; the printed DANFE says so.
+// - The open coupon / linked non-fiscal receipt is tracked in memory (a restart finds none open); status
+//   queries answer from that state; ObtemUltimaMensagemErro returns the error of the last failed call.
+// Settings, in AdaptiveNFCe.ini beside AdaptiveNFCe.dll (Chave=Valor lines): NumeroSerie and
+// IdModeloDocumentoNFCe (must match the terminal's row of table ecf), Pasta (folder of the two files;
+// empty = the folder of the dll, i.e. beside FrenteCaixa.exe).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using EvnoLia.EvlaLio.DFe;
+
+namespace AdaptiveNFCe
+{
+    public class DriverNFCe : IDFe
+    {
+        private const string ARQUIVO_CONFIGURACAO = "AdaptiveNFCe.ini";
+        private const string ARQUIVO_IMPRESSAO = "fiscal_impressao.txt";
+        private const string ARQUIVO_CONTADORES = "fiscal_contadores.txt";
+
+        // 80 mm paper, font A.
+        private const int LARGURA_FITA = 48;
+
+        private const int ERRO_ESTADO = 1;
+        private const int ERRO_ARQUIVO = 2;
+        private const int ERRO_CONFIGURACAO = 3;
+
+        // One lock for the process: the checkout makes a second instance for its background issuing
+        // thread, and both number documents from the same counter file and print to the same file.
+        private static readonly object trava = new object();
+
+        private enum Documento
+        {
+            Nenhum,
+            CupomFiscal,
+            ComprovanteVinculado
+        }
+
+        private readonly string pasta;
+        private readonly string numeroSerie;
+        private readonly string idModeloDocumentoNFCe;
+
+        private bool conectada;
+        private string portaSerialGaveta = string.Empty;
+
+        private Documento documentoAberto = Documento.Nenhum;
+        private int numeroDocumentoAberto;
+        private int ultimoCupomFechado;
+        private string cnpjCpfConsumidor = string.Empty;
+        private string nomeConsumidor = string.Empty;
+        private string enderecoConsumidor = string.Empty;
+
+        private int codigoUltimoErro;
+        private string mensagemUltimoErro = string.Empty;
+
+        public DriverNFCe()
+        {
+            string pastaDll = Path.GetDirectoryName(typeof(DriverNFCe).Assembly.Location);
+            IDictionary<string, string> valores = LeConfiguracao(Path.Combine(pastaDll, ARQUIVO_CONFIGURACAO));
+
+            string pastaConfigurada = Valor(valores, "Pasta");
+            pasta = pastaConfigurada.Length == 0 ? pastaDll : Path.Combine(pastaDll, pastaConfigurada);
+            numeroSerie = Valor(valores, "NumeroSerie");
+            idModeloDocumentoNFCe = Valor(valores, "IdModeloDocumentoNFCe");
+        }
+
+        #region Conexão e configuração
+
+        /// <summary>
+        /// Only records the connection (and the drawer port, written with each drawer kick): the
+        /// "printer" is the text file, always at hand.
+        /// </summary>
+        public bool ConectaImpressoraFiscal(string portaSerial, int velocidadeComunicacao, string modelo, int tipoImpressao, int espacamentoEntreLinhas, string portaSerialGaveta)
+        {
+            LimpaErro();
+            this.portaSerialGaveta = portaSerialGaveta ?? string.Empty;
+            conectada = true;
+            return true;
+        }
+
+        /// <summary>
+        /// The ECF row's configuration strings (NFC-e and SAT issuing settings) are for the authority,
+        /// which this stand-in does not reach: it only checks that its print folder exists.
+        /// </summary>
+        public bool ConfiguraImpressoraFiscal(string configuracao, string configuracaoSat)
+        {
+            LimpaErro();
+            if (!Directory.Exists(pasta))
+            {
+                return Falha(ERRO_CONFIGURACAO, "Pasta de impressão não encontrada: " + pasta);
+            }
+            return true;
+        }
+
+        public void DesconectaImpressoraFiscal()
+        {
+            conectada = false;
+        }
+
+        public bool VerificaSituacaoImpressoraFiscal(out bool impressoraOperante)
+        {
+            LimpaErro();
+            impressoraOperante = conectada && Directory.Exists(pasta);
+            return true;
+        }
+
+        public void ObtemUltimaMensagemErro(ref int codigoErro, ref string mensagemErro)
+        {
+            codigoErro = codigoUltimoErro;
+            mensagemErro = mensagemUltimoErro;
+        }
+
+        public int LarguraFitaDetalhe()
+        {
+            return LARGURA_FITA;
+        }
+
+        #endregion
+
+        #region Consultas
+
+        public bool ObtemDataHora(out DateTime dataHora)
+        {
+            LimpaErro();
+            dataHora = DateTime.Now;
+            return true;
+        }
+
+        /// <summary>
+        /// An NFC-e has no fiscal day to close (no reduction Z here): the movement date is the current
+        /// date of the device.
+        /// </summary>
+        public bool ObtemDataMovimento(out DateTime dataMovimento)
+        {
+            LimpaErro();
+            dataMovimento = DateTime.Today;
+            return true;
+        }
+
+        public bool ObtemNumeroSerieECF(out string numeroSerie)
+        {
+            LimpaErro();
+            numeroSerie = this.numeroSerie;
+            if (numeroSerie.Length == 0)
+            {
+                return Falha(ERRO_CONFIGURACAO, "Número de série não configurado em " + ARQUIVO_CONFIGURACAO + ".");
+            }
+            return true;
+        }
+
+        public bool ObtemContadorSequencial(out int contadorSequencial)
+        {
+            LimpaErro();
+            int contadorCupomFiscal;
+            return LeContadores(out contadorSequencial, out contadorCupomFiscal);
+        }
+
+        public bool ObtemContadorCupomFiscal(out int contadorCupomFiscal)
+        {
+            LimpaErro();
+            int contadorSequencial;
+            return LeContadores(out contadorSequencial, out contadorCupomFiscal);
+        }
+
+        /// <summary>
+        /// The number (COO) of the open fiscal coupon, 0 when none is open.
+        /// </summary>
+        public bool ObtemNumeroCupomAberto(out int numeroCupom)
+        {
+            LimpaErro();
+            numeroCupom = documentoAberto == Documento.CupomFiscal ? numeroDocumentoAberto : 0;
+            return true;
+        }
+
+        public string ObtemIdModeloDocumentoFiscalNFCe()
+        {
+            return idModeloDocumentoNFCe;
+        }
+
+        public bool VerificaCupomAberto(out bool cupomAberto)
+        {
+            LimpaErro();
+            cupomAberto = documentoAberto != Documento.Nenhum;
+            return true;
+        }
+
+        /// <summary>
+        /// IDFe hands the driver no items while a coupon is open (they are in the sale), so an open fiscal
+        /// coupon is always one without items as far as this driver knows.
+        /// </summary>
+        public bool VerificaCupomAberto(out bool cupomAberto, out bool cupomInicializadoSemItens)
+        {
+            LimpaErro();
+            cupomAberto = documentoAberto != Documento.Nenhum;
+            cupomInicializadoSemItens = documentoAberto == Documento.CupomFiscal;
+            return true;
+        }
+
+        #endregion
+
+        #region Cupom fiscal / NFC-e
+
+        public bool AbreCupom(string cnpjCpf, string nome, string endereco)
+        {
+            LimpaErro();
+            if (documentoAberto != Documento.Nenhum)
+            {
+                return Falha(ERRO_ESTADO, "Já existe um documento aberto (nº " + numeroDocumentoAberto + ").");
+            }
+
+            int coo;
+            if (!NovoDocumento(true, out coo))
+            {
+                return false;
+            }
+
+            List<string> linhas = Cabecalho("CUPOM FISCAL ABERTO - NFC-e", coo);
+            AdicionaConsumidor(linhas, cnpjCpf, nome, endereco);
+            if (!Imprime(linhas))
+            {
+                return false;
+            }
+
+            documentoAberto = Documento.CupomFiscal;
+            numeroDocumentoAberto = coo;
+            cnpjCpfConsumidor = cnpjCpf ?? string.Empty;
+            nomeConsumidor = nome ?? string.Empty;
+            enderecoConsumidor = endereco ?? string.Empty;
+            return true;
+        }
+
+        /// <summary>
+        /// Closes the open coupon as the sale's NFC-e and prints its DANFE (none for TipoImpressaoDANFE.Nao).
+        /// With no coupon open (a sale issued again by id) the DANFE takes a new number. Nothing is sent
+        /// to the authority, so there is never a contingency.
+        /// </summary>
+        public bool FechaCupom(int idVenda, IList<string> mensagem, TipoImpressaoDANFE tipoImpressaoDanfe, int quantidadeViasDanfe, string idUsuario, out bool contingencia, out string mensagemErro)
+        {
+            LimpaErro();
+            contingencia = false;
+            mensagemErro = string.Empty;
+
+            if (documentoAberto == Documento.ComprovanteVinculado)
+            {
+                Falha(ERRO_ESTADO, "Existe um comprovante não fiscal vinculado aberto (nº " + numeroDocumentoAberto + ").");
+                mensagemErro = mensagemUltimoErro;
+                return false;
+            }
+
+            bool cupomAberto = documentoAberto == Documento.CupomFiscal;
+
+            if (tipoImpressaoDanfe != TipoImpressaoDANFE.Nao && quantidadeViasDanfe > 0)
+            {
+                int numero = numeroDocumentoAberto;
+                if (!cupomAberto && !NovoDocumento(false, out numero))
+                {
+                    mensagemErro = mensagemUltimoErro;
+                    return false;
+                }
+
+                List<string> linhas = new List<string>();
+                for (int via = 1; via <= quantidadeViasDanfe; via++)
+                {
+                    linhas.AddRange(Cabecalho("DANFE NFC-e" + (tipoImpressaoDanfe == TipoImpressaoDANFE.Simplificado ? " SIMPLIFICADO" : string.Empty), numero));
+                    linhas.Add("NFC-e nº " + numero.ToString("D6") + "  Venda: " + idVenda);
+                    linhas.Add("Operador: " + (idUsuario ?? string.Empty));
+                    if (cupomAberto)
+                    {
+                        AdicionaConsumidor(linhas, cnpjCpfConsumidor, nomeConsumidor, enderecoConsumidor);
+                    }
+                    if (mensagem != null)
+                    {
+                        linhas.AddRange(mensagem);
+                    }
+                    linhas.Add(string.Empty.PadRight(LARGURA_FITA, '-'));
+                    linhas.Add("NUMERACAO LOCAL, SEM ENVIO A SEFAZ");
+                    linhas.Add("Via " + via + "/" + quantidadeViasDanfe);
+                }
+
+                if (!Imprime(linhas))
+                {
+                    mensagemErro = mensagemUltimoErro;
+                    return false;
+                }
+            }
+
+            if (cupomAberto)
+            {
+                ultimoCupomFechado = numeroDocumentoAberto;
+                FechaDocumento();
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Cancels the open coupon; with none open, the document numbered numeroCupom (for an NFC-e the
+        /// checkout passes the sale id), or the last coupon closed here when numeroCupom is 0, by printing
+        /// a cancellation document.
+        /// </summary>
+        public bool CancelaCupom(string motivo, IList<CDCCancelamento> comprovantesCancelamento, int numeroCupom, out string mensagemRetorno)
+        {
+            LimpaErro();
+            mensagemRetorno = string.Empty;
+
+            if (documentoAberto == Documento.CupomFiscal)
+            {
+                List<string> linhas = new List<string>();
+                linhas.Add("CUPOM FISCAL nº " + numeroDocumentoAberto.ToString("D6") + " CANCELADO");
+                linhas.Add("Motivo: " + (motivo ?? string.Empty));
+                if (!Imprime(linhas))
+                {
+                    mensagemRetorno = mensagemUltimoErro;
+                    return false;
+                }
+                mensagemRetorno = "Cupom fiscal nº " + numeroDocumentoAberto + " cancelado.";
+                FechaDocumento();
+                return true;
+            }
+
+            int numeroCancelado = numeroCupom != 0 ? numeroCupom : ultimoCupomFechado;
+            if (numeroCancelado == 0)
+            {
+                Falha(ERRO_ESTADO, "Não há cupom fiscal para cancelar.");
+                mensagemRetorno = mensagemUltimoErro;
+                return false;
+            }
+
+            int coo;
+            if (!NovoDocumento(false, out coo))
+            {
+                mensagemRetorno = mensagemUltimoErro;
+                return false;
+            }
+            List<string> cancelamento = Cabecalho("CANCELAMENTO", coo);
+            cancelamento.Add("Documento cancelado: nº " + numeroCancelado);
+            cancelamento.Add("Motivo: " + (motivo ?? string.Empty));
+            if (!Imprime(cancelamento))
+            {
+                mensagemRetorno = mensagemUltimoErro;
+                return false;
+            }
+
+            if (numeroCancelado == ultimoCupomFechado)
+            {
+                ultimoCupomFechado = 0;
+            }
+            mensagemRetorno = "Documento nº " + numeroCancelado + " cancelado.";
+            return true;
+        }
+
+        /// <summary>
+        /// The item total as the checkout itself computes it (quantity times price, rounded to cents),
+        /// for every item kind.
+        /// </summary>
+        public decimal CalculaTotalItem(decimal quantidade, decimal preco, int tipoItem)
+        {
+            return Math.Round(quantidade * preco, 2);
+        }
+
+        /// <summary>
+        /// percentual in percent (5 = 5 %), rounded to cents.
+        /// </summary>
+        public decimal CalculaValorAcrescimoDesconto(decimal valor, decimal percentual)
+        {
+            return Math.Round(valor * percentual / 100, 2);
+        }
+
+        #endregion
+
+        #region Documentos não fiscais
+
+        public bool ImprimeRelatorioGerencial(IList<string> linhas)
+        {
+            LimpaErro();
+            int coo;
+            if (!NovoDocumento(false, out coo))
+            {
+                return false;
+            }
+            List<string> relatorio = Cabecalho("RELATORIO GERENCIAL", coo);
+            relatorio.AddRange(linhas);
+            return Imprime(relatorio);
+        }
+
+        public bool AbreComprovanteNaoFiscalVinculado()
+        {
+            LimpaErro();
+            if (documentoAberto != Documento.Nenhum)
+            {
+                return Falha(ERRO_ESTADO, "Já existe um documento aberto (nº " + numeroDocumentoAberto + ").");
+            }
+
+            int coo;
+            if (!NovoDocumento(false, out coo) || !Imprime(Cabecalho("COMPROVANTE NAO FISCAL VINCULADO", coo)))
+            {
+                return false;
+            }
+            documentoAberto = Documento.ComprovanteVinculado;
+            numeroDocumentoAberto = coo;
+            return true;
+        }
+
+        /// <summary>
+        /// Prints into the open linked receipt; with none open, prints the lines as a whole receipt of
+        /// their own.
+        /// </summary>
+        public bool ImprimeComprovanteNaoFiscalVinculado(IList<string> linhas)
+        {
+            LimpaErro();
+            if (documentoAberto == Documento.ComprovanteVinculado)
+            {
+                return Imprime(linhas);
+            }
+
+            int coo;
+            if (!NovoDocumento(false, out coo))
+            {
+                return false;
+            }
+            List<string> comprovante = Cabecalho("COMPROVANTE NAO FISCAL VINCULADO", coo);
+            comprovante.AddRange(linhas);
+            return Imprime(comprovante);
+        }
+
+        public bool FechaComprovanteNaoFiscalVinculado()
+        {
+            LimpaErro();
+            if (documentoAberto != Documento.ComprovanteVinculado)
+            {
+                return Falha(ERRO_ESTADO, "Não há comprovante não fiscal vinculado aberto.");
+            }
+            if (!Imprime(new List<string> { "FIM DO COMPROVANTE nº " + numeroDocumentoAberto.ToString("D6") }))
+            {
+                return false;
+            }
+            FechaDocumento();
+            return true;
+        }
+
+        public bool FechaComprovanteSangriaSuprimento(TipoComprovanteSangriaSuprimento tipo, string registradorMovimento, string registradorPagamento, string denominacaoRegistradorPagamento, decimal valor, string informacaoAdicional)
+        {
+            LimpaErro();
+            int coo;
+            if (!NovoDocumento(false, out coo))
+            {
+                return false;
+            }
+            List<string> linhas = Cabecalho(tipo == TipoComprovanteSangriaSuprimento.Sangria ? "SANGRIA" : "SUPRIMENTO", coo);
+            linhas.Add("Registrador: " + registradorMovimento);
+            linhas.Add("Forma: " + registradorPagamento + " - " + denominacaoRegistradorPagamento);
+            linhas.Add("Valor: " + valor.ToString("N2", CultureInfo.GetCultureInfo("pt-BR")));
+            if (!string.IsNullOrEmpty(informacaoAdicional))
+            {
+                linhas.AddRange(informacaoAdicional.Split('\n'));
+            }
+            return Imprime(linhas);
+        }
+
+        public bool ImprimirQRCode(string qrCode)
+        {
+            return ImprimirQRCode(qrCode, null);
+        }
+
+        public bool ImprimirQRCode(string qrCode, string texto)
+        {
+            LimpaErro();
+            List<string> linhas = new List<string> { "[QR CODE] " + qrCode };
+            if (!string.IsNullOrEmpty(texto))
+            {
+                linhas.AddRange(texto.Split('\n'));
+            }
+            return Imprime(linhas);
+        }
+
+        /// <summary>
+        /// A text file has no bold: the text stays as it is, so the layout the caller worked out holds.
+        /// </summary>
+        public void FormataTextoNegrito(ref string texto)
+        {
+        }
+
+        /// <summary>
+        /// A text file cannot draw a barcode: the line says one is printed there and what it holds.
+        /// </summary>
+        public void FormataTextoCodigoBarras(ref string texto)
+        {
+            texto = "[CODIGO DE BARRAS] " + texto;
+        }
+
+        #endregion
+
+        #region Papel e gaveta
+
+        /// <summary>
+        /// A file never runs short of paper: false, the condition is absent.
+        /// </summary>
+        public bool VerificaPoucoPapel(out string mensagem)
+        {
+            mensagem = string.Empty;
+            return false;
+        }
+
+        /// <summary>
+        /// A file never runs out of paper: false, the condition is absent.
+        /// </summary>
+        public bool VerificaSemPapel(out string mensagem)
+        {
+            mensagem = string.Empty;
+            return false;
+        }
+
+        public bool AbreGaveta(int tipoImpressao)
+        {
+            LimpaErro();
+            return Imprime(new List<string> { "[GAVETA ABERTA] " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + (portaSerialGaveta.Length > 0 ? " porta " + portaSerialGaveta : string.Empty) });
+        }
+
+        /// <summary>
+        /// There is no drawer sensor: the drawer reads closed, so the checkout's wait for it ends.
+        /// </summary>
+        public bool VerificaGavetaAberta(int tipoImpressao, out bool gavetaAberta)
+        {
+            LimpaErro();
+            gavetaAberta = false;
+            return true;
+        }
+
+        #endregion
+
+        #region Arquivos
+
+        private List<string> Cabecalho(string titulo, int coo)
+        {
+            return new List<string>
+            {
+                string.Empty.PadRight(LARGURA_FITA, '='),
+                titulo,
+                "COO: " + coo.ToString("D6") + "  " + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture),
+                "ECF: " + numeroSerie,
+                string.Empty.PadRight(LARGURA_FITA, '-')
+            };
+        }
+
+        private static void AdicionaConsumidor(List<string> linhas, string cnpjCpf, string nome, string endereco)
+        {
+            if (!string.IsNullOrEmpty(cnpjCpf))
+            {
+                linhas.Add("CONSUMIDOR CPF/CNPJ: " + cnpjCpf);
+            }
+            if (!string.IsNullOrEmpty(nome))
+            {
+                linhas.Add(nome);
+            }
+            if (!string.IsNullOrEmpty(endereco))
+            {
+                linhas.Add(endereco);
+            }
+        }
+
+        private void FechaDocumento()
+        {
+            documentoAberto = Documento.Nenhum;
+            numeroDocumentoAberto = 0;
+            cnpjCpfConsumidor = string.Empty;
+            nomeConsumidor = string.Empty;
+            enderecoConsumidor = string.Empty;
+        }
+
+        private bool Imprime(IList<string> linhas)
+        {
+            string arquivo = Path.Combine(pasta, ARQUIVO_IMPRESSAO);
+            StringBuilder texto = new StringBuilder();
+            foreach (string linha in linhas)
+            {
+                texto.Append(linha).Append(Environment.NewLine);
+            }
+            try
+            {
+                lock (trava)
+                {
+                    File.AppendAllText(arquivo, texto.ToString(), Encoding.UTF8);
+                }
+                return true;
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                return Falha(ERRO_ARQUIVO, "Não foi possível imprimir em " + arquivo + ": " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Takes the next sequential number (and the next fiscal coupon number for a coupon) from the
+        /// counter file.
+        /// </summary>
+        private bool NovoDocumento(bool cupomFiscal, out int coo)
+        {
+            coo = 0;
+            string arquivo = Path.Combine(pasta, ARQUIVO_CONTADORES);
+            try
+            {
+                lock (trava)
+                {
+                    int ccf;
+                    if (!LeContadores(out coo, out ccf))
+                    {
+                        return false;
+                    }
+                    coo++;
+                    if (cupomFiscal)
+                    {
+                        ccf++;
+                    }
+                    File.WriteAllText(arquivo, "COO=" + coo + Environment.NewLine + "CCF=" + ccf + Environment.NewLine);
+                }
+                return true;
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                return Falha(ERRO_ARQUIVO, "Não foi possível gravar os contadores em " + arquivo + ": " + ex.Message);
+            }
+        }
+
+        private bool LeContadores(out int coo, out int ccf)
+        {
+            coo = 0;
+            ccf = 0;
+            string arquivo = Path.Combine(pasta, ARQUIVO_CONTADORES);
+            try
+            {
+                IDictionary<string, string> valores;
+                lock (trava)
+                {
+                    valores = LeConfiguracao(arquivo);
+                }
+                if ((valores.ContainsKey("COO") && !int.TryParse(valores["COO"], NumberStyles.None, CultureInfo.InvariantCulture, out coo)) ||
+                    (valores.ContainsKey("CCF") && !int.TryParse(valores["CCF"], NumberStyles.None, CultureInfo.InvariantCulture, out ccf)))
+                {
+                    return Falha(ERRO_ARQUIVO, "Contadores inválidos em " + arquivo + ".");
+                }
+                return true;
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                return Falha(ERRO_ARQUIVO, "Não foi possível ler os contadores em " + arquivo + ": " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Chave=Valor lines; blank lines and lines starting with '#', ';' or '[' are skipped. A missing
+        /// file gives no values.
+        /// </summary>
+        private static IDictionary<string, string> LeConfiguracao(string arquivo)
+        {
+            IDictionary<string, string> valores = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            if (!File.Exists(arquivo))
+            {
+                return valores;
+            }
+            foreach (string linha in File.ReadAllLines(arquivo))
+            {
+                string texto = linha.Trim();
+                int igual = texto.IndexOf('=');
+                if (texto.Length == 0 || texto[0] == '#' || texto[0] == ';' || texto[0] == '[' || igual < 1)
+                {
+                    continue;
+                }
+                valores[texto.Substring(0, igual).Trim()] = texto.Substring(igual + 1).Trim();
+            }
+            return valores;
+        }
+
+        private static string Valor(IDictionary<string, string> valores, string chave)
+        {
+            string valor;
+            return valores.TryGetValue(chave, out valor) ? valor : string.Empty;
+        }
+
+        private void LimpaErro()
+        {
+            codigoUltimoErro = 0;
+            mensagemUltimoErro = string.Empty;
+        }
+
+        private bool Falha(int codigo, string mensagem)
+        {
+            codigoUltimoErro = codigo;
+            mensagemUltimoErro = mensagem;
+            return false;
+        }
+
+        #endregion
+    }
+}
