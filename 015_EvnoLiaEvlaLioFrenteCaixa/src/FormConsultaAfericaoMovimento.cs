@@ -5,6 +5,12 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using EvnoLia.PelvaLio.Util;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsAfericaoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAfericaoTableAdapters;
+using dsBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
+using dsBombaCombustivelTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBombaCombustivelTableAdapters;
+using dsLocalEstoqueTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters;
+using dsUsuarioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -13,6 +13,8 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsDescontinuidadeEncerranteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerranteTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

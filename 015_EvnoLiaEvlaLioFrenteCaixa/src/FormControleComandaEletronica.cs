@@ -9,6 +9,10 @@ using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsItemPrevendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemPrevendaTableAdapters;
+using dsPrevendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
+using dsPrevendaTransferenciaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTransferenciaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -9,6 +9,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using dsMunicipioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
+using dsTipoLogradouroTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoLogradouroTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

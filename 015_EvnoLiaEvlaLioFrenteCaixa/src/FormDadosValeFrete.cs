@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
+using dsTipoRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -11,6 +11,7 @@ using System.Text.RegularExpressions;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
 using System.Collections;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

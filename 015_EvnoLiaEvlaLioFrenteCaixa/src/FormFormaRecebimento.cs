@@ -5,6 +5,11 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using NLog;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
+using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
+using dsTicketTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTicketTableAdapters;
+using dsTipoRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters;
 namespace EvnoLia.EvlaLio.FrenteCaixa {
     /// <summary>
     /// Formulário que realiza o recebimento no frente de caixa.

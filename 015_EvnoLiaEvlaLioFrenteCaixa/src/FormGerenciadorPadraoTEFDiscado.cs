@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
+using dsConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConcentradorTefTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using NLog;
+using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using System.Windows.Forms.VisualStyles;
+using dsUsuarioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

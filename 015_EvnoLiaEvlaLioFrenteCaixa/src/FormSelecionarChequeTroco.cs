@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using NLog;
+using dsChequeTrocoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsChequeTrocoTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

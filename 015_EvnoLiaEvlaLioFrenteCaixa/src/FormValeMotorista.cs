@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using NLog;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTicketTableAdapters;
+using dsTipoRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

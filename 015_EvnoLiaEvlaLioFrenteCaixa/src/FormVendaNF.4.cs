@@ -29,6 +29,9 @@ using System.IO.Ports;
 using System.Security.Policy;
 using IntegracaoCRMCyrefen;
 using MessagingToolkit.QRCode.Codec;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsRestricaoTipoRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRestricaoTipoRecebimentoTableAdapters;
+using dsTipoRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

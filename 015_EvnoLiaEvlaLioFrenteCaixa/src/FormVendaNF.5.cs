@@ -13,6 +13,9 @@ using static EvnoLia.EvlaLio.FrenteCaixa.FormVendaNF;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEmitenteChequeTableAdapters;
 using Devart.Data.PostgreSql;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsCondicaoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoVendaTableAdapters;
+using dsEmitenteChequeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEmitenteChequeTableAdapters;
 
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

@@ -11,6 +11,18 @@ using System.Data.Common;
 using System.Diagnostics;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsAutorizacaoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAutorizacaoVendaTableAdapters;
+using dsBandeiraConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBandeiraConcentradorTefTableAdapters;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsConversaoRegistradorEcfTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConversaoRegistradorEcfTableAdapters;
+using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
+using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
+using dsRedeConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRedeConcentradorTefTableAdapters;
+using dsTipoTransacaoConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoTransacaoConcentradorTefTableAdapters;
+using dsVeiculoClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVeiculoClienteTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     public partial class FrmFrenteCaixa : Form

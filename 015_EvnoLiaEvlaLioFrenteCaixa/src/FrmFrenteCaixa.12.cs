@@ -10,6 +10,8 @@ using System.IO.Ports;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using dsEmitenteChequeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEmitenteChequeTableAdapters;
+using dsUsuarioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

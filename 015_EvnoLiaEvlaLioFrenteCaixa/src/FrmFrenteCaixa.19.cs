@@ -15,6 +15,10 @@ using EvnoLia.EvlaLio.FrenteCaixa.Ipiranga;
 
 
 using System.Runtime;
+using dsAtendenteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
+using dsMunicipioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -18,6 +18,36 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsAtendenteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters;
+using dsBandeiraConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBandeiraConcentradorTefTableAdapters;
+using dsBandeiraTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBandeiraTefTableAdapters;
+using dsBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsContingenciaDFeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsContingenciaDFeTableAdapters;
+using dsConversaoRegistradorEcfTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConversaoRegistradorEcfTableAdapters;
+using dsECFTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
+using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
+using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
+using dsLocalEstoqueTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters;
+using dsMensagemPistaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMensagemPistaTableAdapters;
+using dsModeloDocumentoFiscalTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsModeloDocumentoFiscalTableAdapters;
+using dsMovimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
+using dsMunicipioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
+using dsNFCeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters;
+using dsParametroTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
+using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
+using dsRedeConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRedeConcentradorTefTableAdapters;
+using dsRedeTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRedeTefTableAdapters;
+using dsRestricaoItemClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRestricaoItemClienteTableAdapters;
+using dsTerminalTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
+using dsTipoTransacaoConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoTransacaoConcentradorTefTableAdapters;
+using dsTipoTransacaoTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoTransacaoTefTableAdapters;
+using dsTipoTributacaoEcfTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoTributacaoEcfTableAdapters;
+using dsUsuarioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
+using dsVeiculoClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVeiculoClienteTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -27,6 +27,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     using NLog;
     using RemObjects.SDK.Types;
     using static Sessao;
+    using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+    using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
+    using dsMotoristaClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMotoristaClienteTableAdapters;
+    using dsRestricaoMotoristaVeiculoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRestricaoMotoristaVeiculoTableAdapters;
+    using dsTipoRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters;
+    using dsVeiculoClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVeiculoClienteTableAdapters;
 
     /// <summary>
     /// Description of FrmFrenteCaixa.

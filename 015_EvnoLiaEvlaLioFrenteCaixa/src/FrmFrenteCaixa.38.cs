@@ -10,6 +10,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 	using System.Linq;
 	using System.Security.Cryptography;
+	using dsConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConcentradorTefTableAdapters;
+	using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
+	using dsMovimentoNumerarioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
+	using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
+	using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 	public partial class FrmFrenteCaixa : System.Windows.Forms.Form
 	{

@@ -24,6 +24,9 @@ using System.Linq.Expressions;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
 using System.Reflection.Emit;
 using System.Drawing.Drawing2D;
+using dsECFTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
+using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using dsNFCeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

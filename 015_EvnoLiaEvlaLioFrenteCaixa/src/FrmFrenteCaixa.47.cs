@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
+using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -5,6 +5,9 @@ using NLog;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using dsAbastecimentoExcluidoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoExcluidoTableAdapters;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -8,6 +8,11 @@ using NLog;
 using NLog.Common;
 using Sincronizador = EvnoLia.DordaRix.Sincronizador;
 using SincronizadorAdaptivePOS = EvnoLia.DordaRix.SincronizadorAdaptivePOS;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsItemPrevendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemPrevendaTableAdapters;
+using dsParcelaPrevendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParcelaPrevendaTableAdapters;
+using dsPrevendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

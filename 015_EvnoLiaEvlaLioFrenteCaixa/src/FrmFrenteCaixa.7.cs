@@ -6,6 +6,12 @@ using System.Windows.Forms;
 using EvnoLia.PelvaLio.Util;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using Devart.Data.PostgreSql;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsAfericaoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAfericaoTableAdapters;
+using dsBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;
+using dsBombaCombustivelTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBombaCombustivelTableAdapters;
+using dsHistoricoComunicacaoBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsHistoricoComunicacaoBicoTableAdapters;
+using dsLocalEstoqueTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -3,6 +3,8 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using System;
 using System.Threading;
 using System.Windows.Forms;
+using dsComboTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsComboTableAdapters;
+using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using System.Diagnostics;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 #pragma warning disable CS1572, CS1573, CS0067
 

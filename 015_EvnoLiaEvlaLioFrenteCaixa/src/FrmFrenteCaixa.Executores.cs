@@ -11,6 +11,11 @@ using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
 using Newtonsoft.Json;
 using EvnoLia.EvlaLio.IntegracaoFidelityClub;
+using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
+using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;
+using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

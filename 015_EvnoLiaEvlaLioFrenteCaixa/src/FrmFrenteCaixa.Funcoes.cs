@@ -11,6 +11,7 @@ using IntegracaoCRMCyrefen;
 using Newtonsoft.Json;
 using NLog;
 using System.Linq;
+using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

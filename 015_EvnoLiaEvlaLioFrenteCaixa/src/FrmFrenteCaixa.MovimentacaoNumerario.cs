@@ -2,6 +2,7 @@ using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.EvlaLio;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using System.Windows.Forms;
+using dsConversaoRegistradorEcfTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConversaoRegistradorEcfTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

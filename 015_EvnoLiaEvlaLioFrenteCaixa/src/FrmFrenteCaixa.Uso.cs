@@ -7,6 +7,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     using EvnoLia.EvlaLio.Persistencia;
     using EvnoLia.EvlaLio.Persistencia.Mapeamento;
     using NLog;
+    using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+    using dsMovimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
+    using dsTerminalPosWirelessTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalPosWirelessTableAdapters;
+    using dsTerminalTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
+    using dsUsuarioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
+    using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
     public partial class FrmFrenteCaixa : Form
     {

@@ -10,6 +10,11 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using dsAvisoClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAvisoClienteTableAdapters;
+using dsAvisoUsuarioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAvisoUsuarioTableAdapters;
+using dsConcentradorTefTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConcentradorTefTableAdapters;
+using dsMunicipioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
+using dsOcorrenciaTerminalTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsOcorrenciaTerminalTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

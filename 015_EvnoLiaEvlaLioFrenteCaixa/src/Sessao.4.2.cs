@@ -23,6 +23,8 @@ using NLog;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa;
 

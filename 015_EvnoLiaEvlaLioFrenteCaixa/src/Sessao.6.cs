@@ -22,6 +22,14 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Reflection;
 using System.Windows.Forms;
+using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
+using dsECFTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
+using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
+using dsMunicipioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
+using dsRecebimentoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
+using dsSisControleVersaoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsSisControleVersaoTableAdapters;
+using dsTerminalTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa;
 
