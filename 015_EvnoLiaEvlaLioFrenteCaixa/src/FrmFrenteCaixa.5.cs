@@ -228,7 +228,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
 
                         bool exigeInformacoesCliente = false;
-                        using (FormularioAbastecimento.FormDadosVenda selecionaClienteObrigatorio = new FormularioAbastecimento.FormDadosVenda())
+                        using (FormDadosVenda selecionaClienteObrigatorio = new FormDadosVenda())
                         {
                             exigeInformacoesCliente = selecionaClienteObrigatorio.VerificaExigenciaInformacoesCliente();
                         }
@@ -357,7 +357,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 }
                             }
 
-                            using (FormularioAbastecimento.FormDadosVenda frmDadosVenda = new FormularioAbastecimento.FormDadosVenda())
+                            using (FormDadosVenda frmDadosVenda = new FormDadosVenda())
                             {
                                 frmDadosVendaVO.ClienteRodape = dtCliente[0].nome;
                                 frmDadosVendaVO.CnpjCpfRodape = dtCliente[0].cnpj_cpf;
@@ -752,7 +752,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 // becomes "123450", so the value depends on the culture's N2
                                 // format. Any change here must match wherever the checksum is
                                 // checked.
-                                venda.checksum = AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(
+                                venda.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(
                                     venda.tipo_venda +
                                     venda.id_cliente +
                                     venda.numero_serie_ecf +
