@@ -571,7 +571,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columnid_bandeira_tef);
                 this.columntipo_captura = new global::System.Data.DataColumn("tipo_captura", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntipo_captura);
-                this.columnid_conta_financeira = new global::System.Data.DataColumn("id_conta_financeira", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnid_conta_financeira = new global::System.Data.DataColumn("id_conta_financeira", typeof(long), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_conta_financeira);
                 this.columnapi_pdv_key = new global::System.Data.DataColumn("api_pdv_key", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnapi_pdv_key);
@@ -1490,10 +1490,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string id_conta_financeira {
+            public long id_conta_financeira {
                 get {
                     try {
-                        return ((string)(this[this.tableFORMA_RECEBIMENTO.id_conta_financeiraColumn]));
+                        return ((long)(this[this.tableFORMA_RECEBIMENTO.id_conta_financeiraColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'id_conta_financeira\' in table \'FORMA_RECEBIMENTO\' is DBNull.", e);

@@ -1385,25 +1385,25 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columnaliquota_iss);
                 this.columnaliquota_pis = new global::System.Data.DataColumn("aliquota_pis", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnaliquota_pis);
-                this.columnbase_cofins = new global::System.Data.DataColumn("base_cofins", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_cofins = new global::System.Data.DataColumn("base_cofins", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_cofins);
-                this.columnbase_fcp = new global::System.Data.DataColumn("base_fcp", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_fcp = new global::System.Data.DataColumn("base_fcp", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_fcp);
-                this.columnbase_icms = new global::System.Data.DataColumn("base_icms", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_icms = new global::System.Data.DataColumn("base_icms", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_icms);
-                this.columnbase_icms_efet = new global::System.Data.DataColumn("base_icms_efet", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_icms_efet = new global::System.Data.DataColumn("base_icms_efet", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_icms_efet);
-                this.columnbase_icms_efet_reduzida = new global::System.Data.DataColumn("base_icms_efet_reduzida", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_icms_efet_reduzida = new global::System.Data.DataColumn("base_icms_efet_reduzida", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_icms_efet_reduzida);
-                this.columnbase_icms_reduzida = new global::System.Data.DataColumn("base_icms_reduzida", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_icms_reduzida = new global::System.Data.DataColumn("base_icms_reduzida", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_icms_reduzida);
-                this.columnbase_icms_st_retido = new global::System.Data.DataColumn("base_icms_st_retido", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_icms_st_retido = new global::System.Data.DataColumn("base_icms_st_retido", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_icms_st_retido);
-                this.columnbase_icms_substituicao = new global::System.Data.DataColumn("base_icms_substituicao", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_icms_substituicao = new global::System.Data.DataColumn("base_icms_substituicao", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_icms_substituicao);
-                this.columnbase_iss = new global::System.Data.DataColumn("base_iss", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_iss = new global::System.Data.DataColumn("base_iss", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_iss);
-                this.columnbase_pis = new global::System.Data.DataColumn("base_pis", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnbase_pis = new global::System.Data.DataColumn("base_pis", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnbase_pis);
                 this.columncancelado = new global::System.Data.DataColumn("cancelado", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncancelado);
@@ -1427,19 +1427,19 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columndesconto);
                 this.columndesconto_automatico = new global::System.Data.DataColumn("desconto_automatico", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndesconto_automatico);
-                this.columnfcp = new global::System.Data.DataColumn("fcp", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnfcp = new global::System.Data.DataColumn("fcp", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfcp);
-                this.columnicms = new global::System.Data.DataColumn("icms", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnicms = new global::System.Data.DataColumn("icms", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnicms);
                 this.columnicms_desoneracao = new global::System.Data.DataColumn("icms_desoneracao", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnicms_desoneracao);
                 this.columnicms_desoneracao_deduz_valor_item = new global::System.Data.DataColumn("icms_desoneracao_deduz_valor_item", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnicms_desoneracao_deduz_valor_item);
-                this.columnicms_efet = new global::System.Data.DataColumn("icms_efet", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnicms_efet = new global::System.Data.DataColumn("icms_efet", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnicms_efet);
-                this.columnicms_st_retido = new global::System.Data.DataColumn("icms_st_retido", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnicms_st_retido = new global::System.Data.DataColumn("icms_st_retido", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnicms_st_retido);
-                this.columnicms_substituicao = new global::System.Data.DataColumn("icms_substituicao", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnicms_substituicao = new global::System.Data.DataColumn("icms_substituicao", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnicms_substituicao);
                 this.columnid_abastecimento = new global::System.Data.DataColumn("id_abastecimento", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_abastecimento);
@@ -1483,7 +1483,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columniss);
                 this.columniss_retido = new global::System.Data.DataColumn("iss_retido", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columniss_retido);
-                this.columnnatureza_operacao_iss = new global::System.Data.DataColumn("natureza_operacao_iss", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnnatureza_operacao_iss = new global::System.Data.DataColumn("natureza_operacao_iss", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnatureza_operacao_iss);
                 this.columnpis = new global::System.Data.DataColumn("pis", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnpis);
@@ -1509,11 +1509,11 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columnacrescimo_regra_automatico);
                 this.columndesconto_regra_automatico = new global::System.Data.DataColumn("desconto_regra_automatico", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndesconto_regra_automatico);
-                this.columntransacao_paga_br_mania = new global::System.Data.DataColumn("transacao_paga_br_mania", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columntransacao_paga_br_mania = new global::System.Data.DataColumn("transacao_paga_br_mania", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntransacao_paga_br_mania);
                 this.columnpedido_compra = new global::System.Data.DataColumn("pedido_compra", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnpedido_compra);
-                this.columnid_remarcacao_item = new global::System.Data.DataColumn("id_remarcacao_item", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnid_remarcacao_item = new global::System.Data.DataColumn("id_remarcacao_item", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_remarcacao_item);
                 this.columnid_serie_item = new global::System.Data.DataColumn("id_serie_item", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_serie_item);
@@ -3138,10 +3138,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_cofins {
+            public decimal base_cofins {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_cofinsColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_cofinsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_cofins\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3154,10 +3154,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_fcp {
+            public decimal base_fcp {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_fcpColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_fcpColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_fcp\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3170,10 +3170,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_icms {
+            public decimal base_icms {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_icmsColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_icmsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_icms\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3186,10 +3186,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_icms_efet {
+            public decimal base_icms_efet {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_icms_efetColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_icms_efetColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_icms_efet\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3202,10 +3202,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_icms_efet_reduzida {
+            public decimal base_icms_efet_reduzida {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_icms_efet_reduzidaColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_icms_efet_reduzidaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_icms_efet_reduzida\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3218,10 +3218,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_icms_reduzida {
+            public decimal base_icms_reduzida {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_icms_reduzidaColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_icms_reduzidaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_icms_reduzida\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3234,10 +3234,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_icms_st_retido {
+            public decimal base_icms_st_retido {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_icms_st_retidoColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_icms_st_retidoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_icms_st_retido\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3250,10 +3250,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_icms_substituicao {
+            public decimal base_icms_substituicao {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_icms_substituicaoColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_icms_substituicaoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_icms_substituicao\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3266,10 +3266,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_iss {
+            public decimal base_iss {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_issColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_issColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_iss\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3282,10 +3282,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string base_pis {
+            public decimal base_pis {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.base_pisColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.base_pisColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'base_pis\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3474,10 +3474,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string fcp {
+            public decimal fcp {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.fcpColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.fcpColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'fcp\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3490,10 +3490,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string icms {
+            public decimal icms {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.icmsColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.icmsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'icms\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3538,10 +3538,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string icms_efet {
+            public decimal icms_efet {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.icms_efetColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.icms_efetColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'icms_efet\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3554,10 +3554,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string icms_st_retido {
+            public decimal icms_st_retido {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.icms_st_retidoColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.icms_st_retidoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'icms_st_retido\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3570,10 +3570,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string icms_substituicao {
+            public decimal icms_substituicao {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.icms_substituicaoColumn]));
+                        return ((decimal)(this[this.tableITEM_VENDA.icms_substituicaoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'icms_substituicao\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -3922,10 +3922,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int natureza_operacao_iss {
+            public string natureza_operacao_iss {
                 get {
                     try {
-                        return ((int)(this[this.tableITEM_VENDA.natureza_operacao_issColumn]));
+                        return ((string)(this[this.tableITEM_VENDA.natureza_operacao_issColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'natureza_operacao_iss\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -4130,10 +4130,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string transacao_paga_br_mania {
+            public bool transacao_paga_br_mania {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.transacao_paga_br_maniaColumn]));
+                        return ((bool)(this[this.tableITEM_VENDA.transacao_paga_br_maniaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'transacao_paga_br_mania\' in table \'ITEM_VENDA\' is DBNull.", e);
@@ -4162,10 +4162,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string id_remarcacao_item {
+            public global::System.Guid id_remarcacao_item {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM_VENDA.id_remarcacao_itemColumn]));
+                        return ((global::System.Guid)(this[this.tableITEM_VENDA.id_remarcacao_itemColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'id_remarcacao_item\' in table \'ITEM_VENDA\' is DBNull.", e);

@@ -745,7 +745,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             private void InitClass() {
                 this.columnid_prevenda = new global::System.Data.DataColumn("id_prevenda", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_prevenda);
-                this.columnid_condicao_pagamento = new global::System.Data.DataColumn("id_condicao_pagamento", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnid_condicao_pagamento = new global::System.Data.DataColumn("id_condicao_pagamento", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_condicao_pagamento);
                 this.columntipo_prevenda = new global::System.Data.DataColumn("tipo_prevenda", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntipo_prevenda);
@@ -1426,10 +1426,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string id_condicao_pagamento {
+            public global::System.Guid id_condicao_pagamento {
                 get {
                     try {
-                        return ((string)(this[this.tablePREVENDA.id_condicao_pagamentoColumn]));
+                        return ((global::System.Guid)(this[this.tablePREVENDA.id_condicao_pagamentoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'id_condicao_pagamento\' in table \'PREVENDA\' is DBNull.", e);

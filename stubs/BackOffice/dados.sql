@@ -390,3 +390,9 @@ INSERT INTO item_area_preparacao (id_item_area_preparacao, id_area_preparacao, i
 -- o Sem Parar continua desabilitado (semparar_habilitado = 'N') até a loja ligá-lo.
 UPDATE sis_parametro SET valor_alfanumerico = '127.0.0.1' WHERE id_parametro = 'eztech.ip_concentrador';
 UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1:8733/' WHERE id_parametro = 'url_servidor_semparar';
+-- Automação LanbeFen (stand-in stubs/LanbeFen) dos bicos 1 e 2: modelo, lados da bomba e o guid que o serviço 004 lê.
+UPDATE automacao_bomba SET denominacao = 'AUTOMACAO 1', modelo = 'CBC06', driver = 'LanbeFen', registro_excluido = 'N', identifica_cliente = 'N',
+	altera_preco_programado_local = 'S', altera_preco_programado_remoto = 'S', tipo_atualizacao_preco = 1 WHERE id_automacao_bomba = upper(md5('AUTOMACAO1'));
+UPDATE bico_combustivel SET lado_bomba = numero, permite_recebimento_cheque_a_prazo = 'S', permite_recebimento_cheque_a_vista = 'S', permite_recebimento_nota_a_prazo = 'S',
+	permite_recebimento_pagamento_antecipado = 'S', permite_recebimento_ticket = 'S', permite_recebimento_vale_frete = 'S' WHERE id_automacao_bomba = upper(md5('AUTOMACAO1'));
+UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO1')) WHERE id_parametro = 'lanbefen.guid_automacao';

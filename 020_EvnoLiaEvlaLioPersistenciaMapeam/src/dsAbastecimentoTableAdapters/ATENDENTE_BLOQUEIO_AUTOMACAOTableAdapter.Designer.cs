@@ -245,7 +245,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters {
             this._commandCollection[3].Parameters.Add(param);
             this._commandCollection[4] = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._commandCollection[4].Connection = this.Connection;
-            this._commandCollection[4].CommandText = @"SELECT ia.identificador_automacao, COUNT(*) AS quantidade_abastecimentos, SUM(a.quantidade) AS total_litragem, SUM(a.total) AS total_valor FROM abastecimento a INNER JOIN identificador_atendente ia ON (ia.id_atendente = a.id_atendente) WHERE a.situacao = 1 AND ia.identificador_automacao = :identificador_automacao AND a.data_abastecimento <= :data_abastecimento GROUP BY ia.identificador_automacao";
+            this._commandCollection[4].CommandText = @"SELECT ia.identificador_automacao, COUNT(*) AS quantidade_abastecimentos, SUM(a.quantidade) AS total_litragem, SUM(a.total) AS total_valor FROM abastecimento a INNER JOIN identificador_atendente ia ON (ia.id_atendente = a.id_atendente) INNER JOIN atendente at ON (at.id_atendente = ia.id_atendente) WHERE a.situacao = 1 AND ia.identificador_automacao = :identificador_automacao AND at.maximo_tempo_pendente > 0 AND a.data_abastecimento <= :data_abastecimento GROUP BY ia.identificador_automacao";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             param = new global::Devart.Data.PostgreSql.PgSqlParameter();
             param.ParameterName = "data_abastecimento";

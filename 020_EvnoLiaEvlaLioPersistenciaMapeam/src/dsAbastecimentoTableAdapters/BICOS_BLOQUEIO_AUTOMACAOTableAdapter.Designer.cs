@@ -246,7 +246,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters {
             this._commandCollection[3].Parameters.Add(param);
             this._commandCollection[4] = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._commandCollection[4].Connection = this.Connection;
-            this._commandCollection[4].CommandText = @"SELECT a.id_bico_combustivel, b.numero, COUNT(*) AS quantidade_abastecimentos, SUM(a.quantidade) AS total_litragem, SUM(a.total) AS total_valor FROM abastecimento a INNER JOIN bico_combustivel b ON (b.id_bico_combustivel = a.id_bico_combustivel) WHERE a.situacao = 1 AND a.id_bico_combustivel = :id_bico_combustivel AND a.data_abastecimento <= :data_abastecimento GROUP BY a.id_bico_combustivel, b.numero";
+            this._commandCollection[4].CommandText = @"SELECT a.id_bico_combustivel, b.numero, COUNT(*) AS quantidade_abastecimentos, SUM(a.quantidade) AS total_litragem, SUM(a.total) AS total_valor FROM abastecimento a INNER JOIN bico_combustivel b ON (b.id_bico_combustivel = a.id_bico_combustivel) WHERE a.situacao = 1 AND a.id_bico_combustivel = :id_bico_combustivel AND b.maximo_tempo_pendente > 0 AND a.data_abastecimento <= :data_abastecimento GROUP BY a.id_bico_combustivel, b.numero";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             param = new global::Devart.Data.PostgreSql.PgSqlParameter();
             param.ParameterName = "data_abastecimento";
@@ -333,7 +333,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters {
         }
         
         /// <summary>
-        /// Uma linha quando o bico tem abastecimento pendente feito até a data/hora limite.
+        /// Uma linha quando o bico tem limite de tempo e abastecimento pendente feito até a data/hora limite.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]

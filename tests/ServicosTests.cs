@@ -1,0 +1,136 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using Evnolia.Solralor.AutomacaoBomba.LanbeFen;
+using Evnolia.Solralor.SemParar;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Os serviços param tarefas estáticas (LISTEN/NOTIFY) ao parar: rodam sozinhos, depois das outras classes.</summary>
+    [CollectionDefinition("Servicos", DisableParallelization = true)]
+    public class ServicosColecao
+    {
+    }
+
+    /// <summary>Serviços 004 e 010 rodando como o mono-service os roda, sobre o banco local e os stand-ins de stubs/.</summary>
+    [Collection("Servicos")]
+    public class ServicosTests
+    {
+        private const int PortaSemParar = 18733;
+        private const int EstabelecimentoSemParar = 4321;
+        private static readonly Lazy<bool> servidorSemParar = new Lazy<bool>(() =>
+        {
+            // O stand-in do web service Sem Parar (stubs/SemParar) atende só o estabelecimento dado.
+            new Thread(() => SemPararServidor.ServidorSemParar.Main(new[] { PortaSemParar.ToString(), EstabelecimentoSemParar.ToString() })) { IsBackground = true }.Start();
+            Thread.Sleep(500);
+            return true;
+        });
+
+        public ServicosTests()
+        {
+            BancoDados.Garante();
+        }
+
+        private static string Sql(string sql)
+        {
+            return BancoDados.Consulta(BancoDados.Nome, sql);
+        }
+
+        /// <summary>Roda o serviço como o mono-service o roda (OnStart/OnStop) até a condição valer ou o tempo acabar.</summary>
+        private static void RodaServico(System.ServiceProcess.ServiceBase servico, Func<bool> ate, int segundos)
+        {
+            BindingFlags f = BindingFlags.Instance | BindingFlags.NonPublic;
+            servico.GetType().GetMethod("OnStart", f).Invoke(servico, new object[] { new string[0] });
+            try
+            {
+                DateTime limite = DateTime.Now.AddSeconds(segundos);
+                while (!ate() && DateTime.Now < limite)
+                    Thread.Sleep(300);
+            }
+            finally
+            {
+                servico.GetType().GetMethod("OnStop", f).Invoke(servico, null);
+            }
+        }
+
+        [Theory]
+        [InlineData(EstabelecimentoSemParar, "0")]
+        [InlineData(1111, "2")]
+        public void SemParar_AbastecimentoPendenteValidadoNoServidorOuMantidoPendente(int estabelecimento, string situacaoFinal)
+        {
+            Assert.True(servidorSemParar.Value);
+            Sql("UPDATE sis_parametro SET valor_alfanumerico = 'S' WHERE id_parametro = 'semparar_habilitado'");
+            Sql("UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1:" + PortaSemParar + "/' WHERE id_parametro = 'url_servidor_semparar'");
+            Sql("UPDATE sis_parametro SET valor_alfanumerico = '7', valor_numerico = 7 WHERE id_parametro = 'frentecaixa.identificacao_terminal_semparar'");
+            Sql("UPDATE sis_parametro SET valor_alfanumerico = '" + estabelecimento + "', valor_numerico = " + estabelecimento + " WHERE id_parametro = 'codigo_estabelecimento_semparar'");
+            string bico = Sql("SELECT upper(md5('h15.sp.bico'))"), tanque = Sql("SELECT upper(md5('h15.sp.tanque'))"), item = Sql("SELECT upper(md5('h15.sp.item'))"), bomba = Sql("SELECT upper(md5('h15.sp.bomba'))");
+            Sql("UPDATE abastecimento SET situacao_transacao_semparar = 1 WHERE situacao_transacao_semparar = 2");
+            Sql("DELETE FROM bico_combustivel WHERE id_bico_combustivel = '" + bico + "'");
+            Sql("INSERT INTO item (id_item, codigo, descricao, codigo_anp, registro_excluido) SELECT '" + item + "', 'h15sp', 'ETANOL', '810101001', 'N' WHERE NOT EXISTS (SELECT 1 FROM item WHERE id_item = '" + item + "')");
+            Sql("INSERT INTO local_estoque (id_local_estoque, id_item_tanque, registro_excluido) SELECT '" + tanque + "', '" + item + "', 'N' WHERE NOT EXISTS (SELECT 1 FROM local_estoque WHERE id_local_estoque = '" + tanque + "')");
+            Sql("INSERT INTO bomba_combustivel (id_bomba_combustivel, numero, registro_excluido) SELECT '" + bomba + "', 3, 'N' WHERE NOT EXISTS (SELECT 1 FROM bomba_combustivel WHERE id_bomba_combustivel = '" + bomba + "')");
+            Sql("INSERT INTO bico_combustivel (id_bico_combustivel, numero, id_bomba_combustivel, id_tanque, registro_excluido) VALUES ('" + bico + "', 5, '" + bomba + "', '" + tanque + "', 'N')");
+            string id = Sql("SELECT nextval('seq_chave_primaria')");
+            Sql("INSERT INTO abastecimento (id_abastecimento, id_bico_combustivel, quantidade, preco, total, encerrante, data_abastecimento, situacao, situacao_transacao_semparar) " +
+                "VALUES (" + id + ", '" + bico + "', 20.5, 4.99, 102.30, 12345.678, '2024-04-05 06:07:08', 1, 2)");
+
+            RodaServico(new SemPararService(), () => Sql("SELECT situacao_transacao_semparar FROM abastecimento WHERE id_abastecimento = " + id) != "2", situacaoFinal == "2" ? 4 : 30);
+
+            Assert.Equal(situacaoFinal, Sql("SELECT situacao_transacao_semparar FROM abastecimento WHERE id_abastecimento = " + id));
+            Assert.Equal(situacaoFinal == "0", Sql("SELECT coalesce(nsu, '') FROM abastecimento WHERE id_abastecimento = " + id) != "");
+        }
+
+        [Fact]
+        public void LanbeFen_AbastecimentoLidoDoConcentradorViraUmaLinhaDeAbastecimento()
+        {
+            // O stand-in do concentrador (stubs/LanbeFen) lê os abastecimentos de um arquivo na pasta LANBEFEN_DIR.
+            string pasta = Path.Combine(Path.GetTempPath(), "h15_lanbefen_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            Environment.SetEnvironmentVariable("LANBEFEN_DIR", pasta);
+            string bico = Sql("SELECT upper(md5('BICO1'))");
+            string encerrante = Sql("SELECT COALESCE(ultimo_encerrante_capturado, 0) + 12.345 FROM bico_combustivel WHERE id_bico_combustivel = '" + bico + "'");
+            File.WriteAllText(Path.Combine(pasta, "lanbefen_abastecimentos.txt"), "01;12.345;5.890;72.71;" + encerrante + Environment.NewLine);
+            string contagem = "SELECT COUNT(*) FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND quantidade = 12.345 AND encerrante = " + encerrante;
+
+            // O serviço recusa gravar se a sequência de chaves estiver atrás das chaves já gravadas (outros testes gravam chaves fixas).
+            Sql("SELECT setval('seq_chave_primaria', GREATEST((SELECT last_value FROM seq_chave_primaria), (SELECT MAX(m) FROM (SELECT MAX(id_venda) AS m FROM venda " +
+                "UNION ALL SELECT MAX(id_descontinuidade_encerrante) FROM descontinuidade_encerrante UNION ALL SELECT MAX(id_abastecimento) FROM abastecimento) AS r)))");
+            // A captura exige um movimento de venda aberto com data não anterior à do abastecimento.
+            string movimento = Sql("SELECT upper(md5('h15.lanbefen.movimento'))");
+            Sql("DELETE FROM movimento_venda WHERE id_movimento_venda = '" + movimento + "'");
+            Sql("INSERT INTO movimento_venda (id_movimento_venda, data_movimento, abertura, situacao) VALUES ('" + movimento + "', CURRENT_DATE, now(), 1)");
+            try
+            {
+                RodaServico(new LanbeFenService(), () => Sql(contagem) != "0", 90);
+            }
+            finally
+            {
+                Sql("DELETE FROM movimento_venda WHERE id_movimento_venda = '" + movimento + "'");
+            }
+
+            Assert.Equal("1", Sql(contagem));
+            Assert.Equal("72.71|1", Sql("SELECT total || '|' || situacao FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND quantidade = 12.345 AND encerrante = " + encerrante));
+            Assert.Equal(string.Empty, File.ReadAllText(Path.Combine(pasta, "lanbefen_abastecimentos.txt")).Trim());
+        }
+
+        [Fact]
+        public void LanbeFen_SemComunicacaoPorDezMinutosGravaPerdaNoHistoricoDoBico()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "h15_lanbefen_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            Environment.SetEnvironmentVariable("LANBEFEN_DIR", pasta);
+            // Enquanto este arquivo existe o stand-in do concentrador não responde.
+            File.WriteAllText(Path.Combine(pasta, "lanbefen_sem_comunicacao"), string.Empty);
+            string bico = Sql("SELECT upper(md5('BICO2'))");
+            Sql("DELETE FROM historico_comunicacao_bico WHERE id_bico_combustivel = '" + bico + "'");
+            Sql("UPDATE bico_combustivel SET ultima_verificacao_comunicacao = LOCALTIMESTAMP - interval '15 minutes' WHERE id_bico_combustivel = '" + bico + "'");
+            string perdas = "SELECT COUNT(*) FROM historico_comunicacao_bico WHERE tipo_historico = 1 AND id_bico_combustivel = '" + bico + "'";
+
+            RodaServico(new LanbeFenService(), () => Sql(perdas) != "0", 30);
+
+            Assert.Equal("1", Sql(perdas));
+        }
+    }
+}
