@@ -442,8 +442,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             voFormCliente.Natureza = (int)((ComboBoxCliente)comboBoxNatureza.SelectedItem).Valor;
             voFormCliente.Sexo = (int)((ComboBoxCliente)comboBoxSexo.SelectedItem).Valor;
             // An empty masked box still reads as "  /  /". Removing the slashes and trimming
-            // detects that case and stores an empty string instead.
-            voFormCliente.Nascimento = maskedTextBoxNascimento.Text.Trim().Replace("/", string.Empty).Trim().Equals(string.Empty) ? string.Empty : maskedTextBoxNascimento.Text;
+            // detects that case and stores no date instead.
+            voFormCliente.Nascimento = maskedTextBoxNascimento.Text.Trim().Replace("/", string.Empty).Trim().Equals(string.Empty) ? (DateTime?)null : Convert.ToDateTime(maskedTextBoxNascimento.Text);
             voFormCliente.Telefone = textBoxTelefone.Text;
             voFormCliente.Celular = textBoxCelular.Text;
             voFormCliente.Observacao = textBoxObservacao.Text;

@@ -296,7 +296,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 // This assumes the payment form lookup returns at least one row.
                                 // An empty table would throw here, and the outer catch would
                                 // report it.
-                                if (dtFr[0].id_tipo_recebimento == (short)IdTipoRecebimento.Dinheiro)
+                                if (dtFr[0].id_tipo_recebimento == TipoRecebimento.DINHEIRO)
                                 {
                                     using (var table = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters.MOVIMENTO_NUMERARIOTableAdapter())
                                     {
@@ -358,7 +358,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     dtFr = tableFr.ObtemDadosFormaRecebimentoPk(lancamento.IdFormaRecebimento);
                                 }
 
-                                if (dtFr[0].id_tipo_recebimento == (short)IdTipoRecebimento.Dinheiro)
+                                if (dtFr[0].id_tipo_recebimento == TipoRecebimento.DINHEIRO)
                                 {
                                     using (var table = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters.MOVIMENTO_NUMERARIOTableAdapter())
                                     {
@@ -445,7 +445,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            using (FormTrocaNumerario frm = new FormTrocaNumerario(false, ValidaTipoRecebimento, ObtemDadosCheque, converteRegistradoresMovimentoNumerario, RegistrarMovimentoNumerario, TipoRecebimentoPermiteChequeTroco))
+            using (FormTrocaNumerario frm = new FormTrocaNumerario(false, ValidaTipoRecebimento, ObtemDadosCheque, converteRegistradoresMovimentoNumerario, RegistrarMovimentoNumerario, TipoRecebimentoPermiteChequeTroco, null))
             {
                 // The editor is owned by the sales screen, not by this dialog. The list is
                 // reloaded only when the editor closes with OK.

@@ -510,7 +510,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         return;
                     #endregion
 
-                    IList<FormListarAutorizacaoVendaVO> listaLerAutorizacao = new List<FormListarAutorizacaoVendaVO>();
+                    IList<PDVCoreUtils.FormListarAutorizacaoVendaVO> listaLerAutorizacao = new List<PDVCoreUtils.FormListarAutorizacaoVendaVO>();
                     String msgErro;
                     // The list comes from the PDV core service. The error text it returns is not
                     // used on this path.

@@ -200,7 +200,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 using (var ta = new Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter())
                 {
-                    rsFormaRecebimento = ta.PesquisaFormaRecebimentoPorIdTipoRecebimento((int)Persistencia.Enums.TipoRecebimento.Dinheiro);
+                    rsFormaRecebimento = ta.PesquisaFormaRecebimentoPorIdTipoRecebimento(TipoRecebimento.DINHEIRO);
                 }
             }
 

@@ -345,7 +345,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				// For Shipay, error codes 800–899 show in the footer only, and polling carries on.
 				if (shipay && mensagemErroPix != null && mensagemErroPix.Codigo >= 800 && mensagemErroPix.Codigo <= 899)
 				{
-					Sessao.ExibeMensagemErro("Erro de comunicação", exibePopup: false, -1);
+					Sessao.ExibeMensagemErro("Erro de comunicação", popUp: false, -1);
 				}
 				if (shipay)
 				{
@@ -361,7 +361,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		private void doCancelarPagamentoPix()
 		{
 			logger.Trace(string.Empty);
-			Sessao.ExibeMensagemAviso("Parando consulta de pagamento", exibePopup: false);
+			Sessao.ExibeMensagemAviso("Parando consulta de pagamento", popUp: false);
 			cancelaThread = true;
 			// Waits for the poller to exit before querying. Otherwise it could set OK while the
 			// cancel questions are on screen.
@@ -388,7 +388,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					LigaThreadValidaPagamentoPix();
 					return;
 				}
-				Sessao.ExibeMensagemInformacao("Validando Cancelamento do Pagamento Shipay...", exibePopup: false);
+				Sessao.ExibeMensagemInformacao("Validando Cancelamento do Pagamento Shipay...", popUp: false);
 			}
 			else
 			{
@@ -402,7 +402,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					LigaThreadValidaPagamentoPix();
 					return;
 				}
-				Sessao.ExibeMensagemInformacao("Validando Cancelamento do Pagamento Pix...", exibePopup: false);
+				Sessao.ExibeMensagemInformacao("Validando Cancelamento do Pagamento Pix...", popUp: false);
 			}
 			// Queries again because the customer may have paid while the confirmation questions
 			// were open.
@@ -452,7 +452,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 						return;
 					case "DevolucaoPendente":
 					{
-						Sessao.ExibeMensagemInformacao("Pedido de estorno realizado, aguardando processamento da adquirente.", exibePopup: false, -1);
+						Sessao.ExibeMensagemInformacao("Pedido de estorno realizado, aguardando processamento da adquirente.", popUp: false, -1);
 						using FormEstornoShipay formEstornoShipay = new FormEstornoShipay(FormaRecebimento, RetornoQRCode.IdTransacao);
 						formEstornoShipay.Owner = this;
 						if (formEstornoShipay.ShowDialog() == DialogResult.OK)
@@ -494,7 +494,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				}
 				if (shipay)
 				{
-					Sessao.ExibeMensagemInformacao("Cancelar pedido de pagamento PIX Shipay...", exibePopup: false);
+					Sessao.ExibeMensagemInformacao("Cancelar pedido de pagamento PIX Shipay...", popUp: false);
 					CancelaEstornaResponse cancelaEstornaResponse2 = FrmFrenteCaixa.CancelarQRCodePagamento(RetornoQRCode.IdTransacao, FormaRecebimento, out mensagemErroPix);
 					if (mensagemErroPix != null)
 					{
@@ -515,7 +515,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 						break;
 					case "DevolucaoPendente":
 					{
-						Sessao.ExibeMensagemInformacao("Pedido de cancelamento realizado, porem pendente até o processamento.", exibePopup: false, -1);
+						Sessao.ExibeMensagemInformacao("Pedido de cancelamento realizado, porem pendente até o processamento.", popUp: false, -1);
 						bool flag = false;
 						// Polls every 2 s until Situacao is 4 or 5. Situacao 3 closes with OK
 						// instead.
@@ -584,7 +584,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				return;
 			}
 			timer1.Stop();
-			Sessao.ExibeMensagemInformacao("Validando o Pagamento Pix, QRCode expirado...", exibePopup: false);
+			Sessao.ExibeMensagemInformacao("Validando o Pagamento Pix, QRCode expirado...", popUp: false);
 			cancelaThread = true;
 			// Stops the poller before the final query so only one status check decides the result.
 			while (threadVerificaPagamentoPix != null && threadVerificaPagamentoPix.IsAlive)

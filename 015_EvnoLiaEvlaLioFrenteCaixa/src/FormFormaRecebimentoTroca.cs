@@ -461,11 +461,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // CurrentRow is set whenever RowCount is above zero, which the check just above
                 // guarantees.
-                bool permiteTroco = (((DataRowView)gridFormaRecebimento.CurrentRow.DataBoundItem).Row as dsFormaRecebimento.FORMAS_RECEBIMENTO_GRIDRow).permite_troco;
+                bool permiteTroco = (((DataRowView)gridFormaRecebimento.CurrentRow.DataBoundItem).Row as dsFormaRecebimento.FORMAS_RECEBIMENTO_GRIDRow).permite_troco.Equals("S");
 
                 using (FORMA_RECEBIMENTOTableAdapter adapter = new FORMA_RECEBIMENTOTableAdapter())
                 {
-                    dt = adapter.ObtemDadosFormaRecebimentoPk(((DataRowView)gridFormaRecebimento.CurrentRow.DataBoundItem).Row.Field<int>("id_forma_recebimento"));
+                    dt = adapter.ObtemDadosFormaRecebimentoPk(((DataRowView)gridFormaRecebimento.CurrentRow.DataBoundItem).Row.Field<string>("id_forma_recebimento"));
                 }
 
                 // In pre-selection mode the choice is only returned through FormVO and the session
@@ -478,10 +478,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 for (int i = 0; i < gridFormaRecebimento.Rows.Count; i++)
                 {
-                    int codigo = ((DataRowView)gridFormaRecebimento.Rows[i].DataBoundItem).Row.Field<int>("id_forma_recebimento");
+                    string codigo = ((DataRowView)gridFormaRecebimento.Rows[i].DataBoundItem).Row.Field<string>("id_forma_recebimento");
                     if (codigo == Sessao.FormaRecebimento.id_forma_recebimento)
                     {
-                        bool permiteTrocoChequePrazo = (((DataRowView)gridFormaRecebimento.Rows[i].DataBoundItem).Row as dsFormaRecebimento.FORMAS_RECEBIMENTO_GRIDRow).permite_troco;
+                        bool permiteTrocoChequePrazo = (((DataRowView)gridFormaRecebimento.Rows[i].DataBoundItem).Row as dsFormaRecebimento.FORMAS_RECEBIMENTO_GRIDRow).permite_troco.Equals("S");
                     }
                 }
 

@@ -19,13 +19,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             InitializeComponent();
         }
 
-        public IList<FormListarAutorizacaoVendaVO> ListaAutorizacaoVenda { get; set; }
+        public IList<EvnoLia.PDVCoreClient.PDVCoreUtils.FormListarAutorizacaoVendaVO> ListaAutorizacaoVenda { get; set; }
 
         private void FormListarAutorizacaoVenda_Load(object sender, EventArgs e)
         {
             logger.Trace(String.Empty);
 
-            IList<FormListarAutorizacaoVendaVO> lista = ListaAutorizacaoVenda ?? new List<FormListarAutorizacaoVendaVO>();
+            IList<EvnoLia.PDVCoreClient.PDVCoreUtils.FormListarAutorizacaoVendaVO> lista = ListaAutorizacaoVenda ?? new List<EvnoLia.PDVCoreClient.PDVCoreUtils.FormListarAutorizacaoVendaVO>();
             gridAutorizacoes.DataSource = lista.OrderBy(a => a.Numero).ToList();
 
             var primeira = lista.FirstOrDefault();

@@ -245,7 +245,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 // previous attendant of the last cheque moved.
                                 nomeUsuarioAnterior = taUsuario.ObtemDadosUsuario(idUsuarioOrigem)[0].nome.ToString();
 
-                                rowTTransferencia.id_transferencia_responsavel_cheque = Guid.NewGuid();
+                                rowTTransferencia.id_transferencia_responsavel_cheque = Guid.NewGuid().ToString().Replace("-", "").ToUpper();
                                 rowTTransferencia.id_cheque_troco = chequeTroco[0].id_cheque_troco;
                                 rowTTransferencia.id_usuario_anterior = idUsuarioOrigem;
                                 rowTTransferencia.id_usuario_atual = idUsuarioDestino;

@@ -289,7 +289,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             decimal valorRecebido = Convert.ToDecimal(txtTotalRecebimentos.Text);
 
             if (!CalcularDescontosAcrescimosRecebimento(IdTipoRecebimentoValeFrete, Sessao.FormaRecebimento.id_forma_recebimento, string.Empty, dtCliente, dtVenda, recebimento,
-                                                        valorRecebido, false, false, ValesFrete, 0))
+                                                        ref valorRecebido, false, false, ValesFrete, 0))
             {
                 return;
             }
@@ -320,7 +320,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // The second call passes true where the first passed false; it runs after
                 // ObtemDadosRecebimento has filled in the recebimento.
                 if (!CalcularDescontosAcrescimosRecebimento(IdTipoRecebimentoValeFrete, Sessao.FormaRecebimento.id_forma_recebimento, string.Empty, dtCliente, dtVenda, recebimento,
-                                                            valorRecebido, true, false, ValesFrete, 0))
+                                                            ref valorRecebido, true, false, ValesFrete, 0))
                 {
                     return;
                 }
@@ -362,7 +362,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 string idUsuarioAlcadaVenda;
                 string observacaoLoginSupervisor;
-                if (!ValidaTipoRecebimento(this, IdTipoRecebimentoValeFrete, dicRecebimento[recebimento.IdPessoaFinanceiro], Sessao.ValorTotalVenda, exibirMensagemAlcadaVenda, out idUsuarioAlcadaVenda, out observacaoLoginSupervisor))
+                if (!ValidaTipoRecebimento(this, IdTipoRecebimentoValeFrete, dicRecebimento[recebimento.IdPessoaFinanceiro], Sessao.ValorTotalVenda, exibirMensagemAlcadaVenda, out idUsuarioAlcadaVenda, out observacaoLoginSupervisor, string.Empty))
                 {
                     // When validation is refused, the sale conditions are recomputed before
                     // leaving. The voucher is not added in that case.

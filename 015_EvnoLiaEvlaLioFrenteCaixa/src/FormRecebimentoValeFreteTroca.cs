@@ -364,7 +364,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // Validates the summary for the new voucher's party. The key is always present
                     // because the new voucher is in novalista.
                     if (!ValidaTipoRecebimento(this, 7, dic[recebimento.IdPessoaFinanceiro], 
-                        valorTotalTroca, false, out idUsuario, out observacao))
+                        valorTotalTroca, false, out idUsuario, out observacao, this.idCliente))
                     {
                         return;
                     }
@@ -407,7 +407,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     if (rec.IdTipoRecebimento == 7)
                     {
-                        foreach (VoRecebimento valeFrete in rec.ValeFrete)
+                        foreach (VoRecebimento valeFrete in rec.Negociacao)
                         {
                             // Copies field by field so that removing a row here does not change
                             // the session's receipt. The per-item maps are still shared
@@ -435,7 +435,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             novoRecebimentoValeFrete.DrItemVendaDesconto = valeFrete.DrItemVendaDesconto;
                             novoRecebimentoValeFrete.DrItemVendaAcrescimo = valeFrete.DrItemVendaAcrescimo;
                             // A new empty child list, so the copy does not carry nested vouchers.
-                            novoRecebimentoValeFrete.ValeFrete = new List<VoRecebimento>();
+                            novoRecebimentoValeFrete.Negociacao = new List<VoRecebimento>();
                         
                             lstRecebimentosDiferencaVenda.Add(novoRecebimentoValeFrete);
                         }

@@ -485,47 +485,47 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     totalRecebido += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
 
                     #region calcula total
-                    if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.DINHEIRO)
+                    if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.ESPECIE_CAIXA)
                     {
                         totalEspecie += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdEspecie++;
                     }
-                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.CHEQUE)
+                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.CHEQUE)
                     {
                         totalChequeAVista += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdChequeAVista++;
                     }
-                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.CHEQUEPRE)
+                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.CHEQUE_PRE)
                     {
                         totalChequePre += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdChequePre++;
                     }
-                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.CARTAOCREDITO)
+                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO)
                     {
                         totalCredito += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdCredito++;
                     }
-                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.CARTAODEBITO)
+                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO)
                     {
                         totalDebito += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdDebito++;
                     }
-                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.APRAZO)
+                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.APRAZO)
                     {
                         totalAPrazo += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdAPrazo++;
                     }
-                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.VALEFRETE)
+                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.VALE_FRETE)
                     {
                         totalValeFrete += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdValeFrete++;
                     }
-                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.TICKET)
+                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.TICKET)
                     {
                         totalTicket += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdTicket++;
                     }
-                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == (int)PDVCoreClient.IntegracaoCyrefen.Caixa.enumTipoRecebimento.PAGAMENTOANTECIPADO)
+                    else if (((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).IdTipoRecebimento == TipoRecebimento.PAGAMENTO_ANTECIPADO)
                     {
                         totalPagamentoAntecipado += ((EvnoLia.PDVCoreClient.Model.ConferenciaRecebimentos)this.gridRecebimentos.Rows[i].DataBoundItem).ValorRecebido;
                         qtdPagamentoAntecipado++;

@@ -618,7 +618,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     {
                                         // This local hides the field of the same name, which is
                                         // why the field is written through this. below.
-                                        int idFormaRecebimento = formPesquisaFormaRecebimento.FormVO.IdFormaRecebimento;
+                                        string idFormaRecebimento = formPesquisaFormaRecebimento.FormVO.IdFormaRecebimento;
                                         taFormaReceb = ta.ObtemDadosFormaRecebimentoPk(idFormaRecebimento);
                                         this.idFormaRecebimento = taFormaReceb[0].id_forma_recebimento;
                                         RegistradorOriginal = taFormaReceb[0].registrador_pagamento;

@@ -282,7 +282,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // 2 = out) and the value with separators stripped. For example, 1.234,50
                         // formatted as N2 becomes "123450". Changing any part or the order breaks
                         // matching with checksums already stored.
-                        LancamentoTroca.Checksum = PelvaLioHelper.GeraMD5(IdTrocaNumerario.ToString() + (dtForma.Count > 0 ? dtForma[0].id_tipo_recebimento : 0).ToString() + (dtForma.Count > 0 ? dtForma[0].id_forma_recebimento : string.Empty) + LancamentoTroca.RecebimentoPagamento.ToString() + LancamentoTroca.ValorTroca.ToString("N2").Replace(".", "").Replace(",", "") + ChecksumSalt);
+                        LancamentoTroca.Checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(IdTrocaNumerario.ToString() + (dtForma.Count > 0 ? dtForma[0].id_tipo_recebimento : 0).ToString() + (dtForma.Count > 0 ? dtForma[0].id_forma_recebimento : string.Empty) + LancamentoTroca.RecebimentoPagamento.ToString() + LancamentoTroca.ValorTroca.ToString("N2").Replace(".", "").Replace(",", "") + ChecksumSalt);
 
                         obj.IdLancamentoTrocaNumerario = AutoIncrementLancamentoTrocaNumerario++;
                         Lancamentos.Add(LancamentoTroca);
@@ -372,7 +372,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // Same checksum layout as the entry loop. dtForma is reset for each
                             // row, so a payout with no payment form hashes with type 0 and an
                             // empty form id.
-                            LancamentoTroca.Checksum = PelvaLioHelper.GeraMD5(IdTrocaNumerario.ToString() + (dtForma.Count > 0 ? dtForma[0].id_tipo_recebimento : 0).ToString() + (dtForma.Count > 0 ? dtForma[0].id_forma_recebimento : string.Empty) + LancamentoTroca.RecebimentoPagamento.ToString() + LancamentoTroca.ValorTroca.ToString("N2").Replace(".", "").Replace(",", "") + ChecksumSalt);
+                            LancamentoTroca.Checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(IdTrocaNumerario.ToString() + (dtForma.Count > 0 ? dtForma[0].id_tipo_recebimento : 0).ToString() + (dtForma.Count > 0 ? dtForma[0].id_forma_recebimento : string.Empty) + LancamentoTroca.RecebimentoPagamento.ToString() + LancamentoTroca.ValorTroca.ToString("N2").Replace(".", "").Replace(",", "") + ChecksumSalt);
 
                             // This is always true here because of the outer check. The entry
                             // number is assigned only for new rows.

@@ -101,7 +101,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // The identification checks above run on every call, but a sale already finished or
             // saved as a quote returns here. This keeps a repeated call from spreading the
             // discount over the items a second time.
-            if (VendaTable[0].situacao == (int)EvnoLia.EvlaLio.Utils.Helper.SituacaoVenda.Finalizada || VendaTable[0].situacao == (int)EvnoLia.EvlaLio.Utils.Helper.SituacaoVenda.VendaOrcamento)
+            if (VendaTable[0].situacao == SituacaoVenda.FINALIZADA || VendaTable[0].situacao == (int)EvnoLia.EvlaLio.Utils.Helper.SituacaoVenda.VendaOrcamento)
                 return true;
 
             dsItemVenda.TOTAL_VENDADataTable TotalVendaTable;
@@ -247,7 +247,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // The prior status is kept so the sale can be reopened if the item tax
                     // validation below fails.
                     situacaoVendaOriginal = VendaRow.situacao;
-                    VendaRow.situacao = (int)EvnoLia.EvlaLio.Utils.Helper.SituacaoVenda.Finalizada;
+                    VendaRow.situacao = SituacaoVenda.FINALIZADA;
                     // The TEF discount is taken off the sale total, and total_item is kept equal
                     // to it.
                     VendaRow.total_venda = VendaRow.total_venda - descontoTefVenda;
@@ -280,7 +280,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     + VendaRow.total_venda.ToString("N2").Replace(".", "").Replace(",", "")
                                     + VendaRow.cliente_rodape
                                     + VendaRow.cnpj_cpf_rodape
-                                    + ((VendaRow.situacao == (int)EvnoLia.EvlaLio.Utils.Helper.SituacaoVenda.Cancelada) ? "S" : "N")
+                                    + ((VendaRow.situacao == SituacaoVenda.CANCELADA) ? "S" : "N")
                                     + VendaRow.chave_acesso_nfce
                                     + VendaRow.numero_protocolo_nfce
                                     + VendaRow.contingencia_offline

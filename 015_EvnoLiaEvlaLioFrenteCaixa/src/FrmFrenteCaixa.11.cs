@@ -779,7 +779,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             // checked again. Amounts go through "N2" and then have
                                             // '.' and ',' removed, so 1234.56 becomes "123456" in
                                             // a culture using either separator.
-                                            wtDadosVenda[0].checksum = Util.AdaptiveFWHelper.GeraMD5(wtDadosVenda[0].tipo_venda +
+                                            wtDadosVenda[0].checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(wtDadosVenda[0].tipo_venda +
                                                                                                 wtDadosVenda[0].id_cliente +
                                                                                                 wtDadosVenda[0].numero_serie_ecf +
                                                                                                 wtDadosVenda[0].numero_cupom +
@@ -898,7 +898,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // fields. Any later change to those columns without recomputing it leaves a
                     // row whose checksum no longer matches. The field order and "N2" formatting
                     // must stay identical to the voucher branch above.
-                    row.checksum = Util.AdaptiveFWHelper.GeraMD5(row.tipo_venda +
+                    row.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(row.tipo_venda +
                                                                  row.id_cliente +
                                                                  row.numero_serie_ecf +
                                                                  row.numero_cupom +

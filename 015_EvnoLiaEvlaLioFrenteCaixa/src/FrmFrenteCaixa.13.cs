@@ -115,7 +115,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     dsVenda.VENDADataTable dtVenda = new dsVenda.VENDADataTable();
                     using (VENDATableAdapter adapter = new VENDATableAdapter())
                     {
-                        dtVenda = adapter.ObtemDadosVendaAberta((decimal)Sessao.NumeroCupomAberto, (decimal)Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
+                        dtVenda = adapter.ObtemDadosVendaAberta(Sessao.NumeroCupomAberto, Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
                     }
                     dsItemVenda.ITEM_VENDADataTable dtItemVenda = new dsItemVenda.ITEM_VENDADataTable();
                     using (ITEM_VENDATableAdapter adap = new ITEM_VENDATableAdapter())
@@ -333,8 +333,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     {
                         using (dsVendaTableAdapters.VENDATableAdapter adapterVenda = new dsVendaTableAdapters.VENDATableAdapter())
                         {
-                            dsVenda.VENDADataTable tabelaVenda = adapterVenda.ObtemDadosVendaAberta((decimal)Sessao.NumeroCupomAberto,
-                                                                                                    (decimal)Sessao.MovimentoVenda.id_movimento_venda,
+                            dsVenda.VENDADataTable tabelaVenda = adapterVenda.ObtemDadosVendaAberta(Sessao.NumeroCupomAberto,
+                                                                                                    Sessao.MovimentoVenda.id_movimento_venda,
                                                                                                     Sessao.NumeroSerieEcf);
                             if (tabelaVenda.Count > 0 && !tabelaVenda[0].Isid_usuario_desconto_acrescimoNull()
                                 && !usuarioAcrescimoDesconto.Equals(tabelaVenda[0].id_usuario_desconto_acrescimo))
@@ -391,8 +391,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     {
                         using (dsVendaTableAdapters.VENDATableAdapter adapterVenda = new dsVendaTableAdapters.VENDATableAdapter())
                         {
-                            dsVenda.VENDADataTable tabelaVenda = adapterVenda.ObtemDadosVendaAberta((decimal)Sessao.NumeroCupomAberto,
-                                                                                                    (decimal)Sessao.MovimentoVenda.id_movimento_venda,
+                            dsVenda.VENDADataTable tabelaVenda = adapterVenda.ObtemDadosVendaAberta(Sessao.NumeroCupomAberto,
+                                                                                                    Sessao.MovimentoVenda.id_movimento_venda,
                                                                                                     Sessao.NumeroSerieEcf);
                             if (tabelaVenda.Count > 0 && !tabelaVenda[0].Isid_usuario_desconto_acrescimoNull()
                                 && !usuarioAcrescimoDesconto.Equals(tabelaVenda[0].id_usuario_desconto_acrescimo))

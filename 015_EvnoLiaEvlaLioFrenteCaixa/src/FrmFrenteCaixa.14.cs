@@ -513,7 +513,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                                    new delObtemDadosCheque(ObtemDadosCheque),
                                                                                    new delConverteRegistradoresMovimentoNumerario(converteRegistradoresMovimentoNumerario),
                                                                                    new delRegistrarMovimentoNumerario(RegistrarMovimentoNumerario),
-                                                                                   new delTipoRecebimentoPermiteChequeTroco(tipoRecebimentoPermiteChequeTroco));
+                                                                                   new delTipoRecebimentoPermiteChequeTroco(tipoRecebimentoPermiteChequeTroco), null);
             // The form is disposed in finally so its handle is released even if the dialog throws.
             try
             {

@@ -542,7 +542,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         {
                             // The printer-specific payment register conversion is preferred;
                             // without one the method's own register is used.
-                            _dtConversao = _taConversaoRegistradorEcf.ObtemDadosConversaoRegistradorEcf(Sessao.NumeroSerieEcf, (int)TiposRecebimento.FormaRecebimento, Sessao.FormaRecebimento.registrador_pagamento);
+                            _dtConversao = _taConversaoRegistradorEcf.ObtemDadosConversaoRegistradorEcf(Sessao.NumeroSerieEcf, 2, Sessao.FormaRecebimento.registrador_pagamento);
                         }
 
                         if (_dtConversao.Count > 0)
@@ -554,7 +554,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if (_dtr.tipo_item == (int)TiposItem.Servico)
+                if (_dtr.tipo_item == TipoItem.SERVICO)
                     Sessao.TemServico = true;
             }
             #region recupera as informações do cliente
@@ -794,7 +794,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 dtFormaRecebimento = regForRecebimentoTA.ObtemDadosFormaRecebimentoPk(dtDados[0].id_forma_recebimento);
                             }
 
-                            FormaRecebimento _formaRecebimento = new EvnoLia.PDVCoreClient.Model.FormaRecebimento()
+                            FormaRecebimento _formaRecebimento = new FormaRecebimento()
                             {
                                 IDFormaRecebimento = dtFormaRecebimento[0].id_forma_recebimento,
                                 IDContaFinanceira = dtFormaRecebimento[0].id_conta_financeira,
@@ -844,7 +844,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     // If validation of the type or installments fails, the saved
                                     // totals are restored and the receipt is recorded as
                                     // cancelled.
-                                    if (!FinalizaValidacaoTipoRecebimento((int)TiposRecebimento.Dinheiro, _voRecebimento, Sessao.ValorTotalVenda, _finalizar))
+                                    if (!FinalizaValidacaoTipoRecebimento(TipoRecebimento.DINHEIRO, _voRecebimento, Sessao.ValorTotalVenda, _finalizar))
                                     {
                                         Sessao.RetornaDadosSalvosPreCalculo();
 

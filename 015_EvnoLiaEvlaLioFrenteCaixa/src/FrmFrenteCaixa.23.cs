@@ -22,7 +22,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// <param name="pagamento">Dados do pagamento</param>
         /// <param name="formaRecebimento">Forma de recebimento Pix</param>
         /// <param name="msgErro">Mensagem de erro</param>
-        public static PDVCoreClient.Model.PagamentoResponse GerarQRCodePagamentoPix(PDVCoreClient.Model.PagamentoRequest pagamento, PDVCoreClient.Model.FormaRecebimento formaRecebimento, out MensagemErroPix msgErro)
+        public static PagamentoResponse GerarQRCodePagamentoPix(PagamentoRequest pagamento, FormaRecebimento formaRecebimento, out MensagemErroPix msgErro)
         {
             // Contract shared by the four Pix methods: on success the deserialized response is
             // returned and msgErro stays null; on failure null is returned and msgErro is set,
@@ -53,7 +53,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     throw new Exception(token.MensagemErro);
                 }
 
-                var pixRequest = new PDVCoreClient.Model.PixAdaptiveRequest()
+                var pixRequest = new PixAdaptiveRequest()
                 {
                     FormaRecebimento = formaRecebimento,
                     PagamentoRequest = pagamento
@@ -68,7 +68,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     var jsonData = Task.Run(async () => await response.Content.ReadAsStringAsync()).Result;
                     logger.Debug($"json={jsonData}");
 
-                    var dataResponse = JsonConvert.DeserializeObject<PDVCoreClient.Model.PagamentoResponse>(jsonData);
+                    var dataResponse = JsonConvert.DeserializeObject<PagamentoResponse>(jsonData);
                     // The raw response text is kept with the object so the exact server payload
                     // can be logged or stored later alongside the parsed fields.
                     dataResponse.Json = jsonData;
@@ -104,7 +104,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// <param name="idTransacao">Id da transação gerado na criação do pagamento</param>
         /// <param name="formaRecebimento">Forma de recebimento Pix</param>
         /// <param name="msgErro">Mensagem de erro</param>
-        public static PDVCoreClient.Model.ConsultaResponse ConsultarStatusTransacaoPix(string idTransacao, PDVCoreClient.Model.FormaRecebimento formaRecebimento, out MensagemErroPix msgErro)
+        public static ConsultaResponse ConsultarStatusTransacaoPix(string idTransacao, FormaRecebimento formaRecebimento, out MensagemErroPix msgErro)
         {
             logger.Trace(string.Empty);
             msgErro = null;
@@ -122,7 +122,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     throw new Exception(token.MensagemErro);
                 }
 
-                var pixRequest = new PDVCoreClient.Model.PixAdaptiveRequest()
+                var pixRequest = new PixAdaptiveRequest()
                 {
                     FormaRecebimento = formaRecebimento,
                     IdTransacao = idTransacao
@@ -137,7 +137,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     var jsonData = Task.Run(async () => await response.Content.ReadAsStringAsync()).Result;
                     logger.Debug($"json={jsonData}");
 
-                    var dataResponse = JsonConvert.DeserializeObject<PDVCoreClient.Model.ConsultaResponse>(jsonData);
+                    var dataResponse = JsonConvert.DeserializeObject<ConsultaResponse>(jsonData);
                     dataResponse.Json = jsonData;
 
                     return dataResponse;
@@ -166,7 +166,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// Cancels a generated QR code by its transaction id through the same request, response and
         /// error contract as the other Pix calls.
         /// </summary>
-        public static PDVCoreClient.Model.CancelaEstornaResponse CancelarQRCodePagamento(string idTransacao, PDVCoreClient.Model.FormaRecebimento formaRecebimento, out MensagemErroPix msgErro)
+        public static CancelaEstornaResponse CancelarQRCodePagamento(string idTransacao, FormaRecebimento formaRecebimento, out MensagemErroPix msgErro)
         {
             logger.Trace(string.Empty);
             msgErro = null;
@@ -184,7 +184,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     throw new Exception(token.MensagemErro);
                 }
 
-                var pixRequest = new PDVCoreClient.Model.PixAdaptiveRequest()
+                var pixRequest = new PixAdaptiveRequest()
                 {
                     FormaRecebimento = formaRecebimento,
                     IdTransacao = idTransacao
@@ -199,7 +199,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     var jsonData = Task.Run(async () => await response.Content.ReadAsStringAsync()).Result;
                     logger.Debug($"json={jsonData}");
 
-                    var dataResponse = JsonConvert.DeserializeObject<PDVCoreClient.Model.CancelaEstornaResponse>(jsonData);
+                    var dataResponse = JsonConvert.DeserializeObject<CancelaEstornaResponse>(jsonData);
                     dataResponse.Json = jsonData;
 
                     return dataResponse;
@@ -225,7 +225,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// Refunds an already-paid Pix transaction, whereas CancelarQRCodePagamento targets a QR
         /// code by the same id. Both share the response type and error handling.
         /// </summary>
-        public static PDVCoreClient.Model.CancelaEstornaResponse EstornarPagamento(string idTransacao, PDVCoreClient.Model.FormaRecebimento formaRecebimento, out MensagemErroPix msgErro)
+        public static CancelaEstornaResponse EstornarPagamento(string idTransacao, FormaRecebimento formaRecebimento, out MensagemErroPix msgErro)
         {
             logger.Trace(string.Empty);
             msgErro = null;
@@ -243,7 +243,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     throw new Exception(token.MensagemErro);
                 }
 
-                var pixRequest = new PDVCoreClient.Model.PixAdaptiveRequest()
+                var pixRequest = new PixAdaptiveRequest()
                 {
                     FormaRecebimento = formaRecebimento,
                     IdTransacao = idTransacao
@@ -258,7 +258,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     var jsonData = Task.Run(async () => await response.Content.ReadAsStringAsync()).Result;
                     logger.Debug($"json={jsonData}");
 
-                    var dataResponse = JsonConvert.DeserializeObject<PDVCoreClient.Model.CancelaEstornaResponse>(jsonData);
+                    var dataResponse = JsonConvert.DeserializeObject<CancelaEstornaResponse>(jsonData);
                     dataResponse.Json = jsonData;
 
                     return dataResponse;

@@ -104,7 +104,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // detalhes is a JSON string nested inside the outer JSON with its quotes
                         // escaped. Unescaping \" back to " makes it parseable as RetornoDetalhe. A
                         // failure here stops the issue and leaves the sale untouched.
-                        retornoPPF = JsonConvert.DeserializeObject<RetornoDetalhe>(JsonConvert.DeserializeObject<Retorno>(transacaoConfirmada.First().RetornoTransacao).detalhes.Replace("\\\"", "\""));
+                        retornoPPF = JsonConvert.DeserializeObject<RetornoDetalhe>(JsonConvert.DeserializeObject<Ipiranga.Retorno>(transacaoConfirmada.First().RetornoTransacao).detalhes.Replace("\\\"", "\""));
                     }
                     catch (Exception ex)
                     {

@@ -77,10 +77,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     // Deleting and then inserting under the same MD5 key keeps a single row per
                     // id. The latest message for an id replaces the earlier one.
-                    adapter.Delete(PelvaLioHelper.GeraMD5(id.ToString()));
+                    adapter.Delete(EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(id.ToString()));
                     Persistencia.Mapeamento.dsMensagemPista.MENSAGEM_PISTADataTable dataTable = new Persistencia.Mapeamento.dsMensagemPista.MENSAGEM_PISTADataTable();
                     Persistencia.Mapeamento.dsMensagemPista.MENSAGEM_PISTARow row = dataTable.NewMENSAGEM_PISTARow();
-                    row.id_mensagem_pista = PelvaLioHelper.GeraMD5(id.ToString());
+                    row.id_mensagem_pista = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(id.ToString());
                     row.codigo = codigo;
                     row.descricao = mensagem;
                     row.sugestao = sugestao;

@@ -409,7 +409,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // location, the open receipt's location is reused. If the receipt has
                         // none, the operator has to pick one, and cancelling that dialog stops the
                         // item.
-                        if (Sessao.Parametros<int>("tratamento_local_estoque") == (int)eTratamentoLocalEstoque.ApenasVenda &&
+                        if (Sessao.Parametros<int>("tratamento_local_estoque") == (int)DBConstantesAdaptive.TRATAMENTO_LOCAL_ESTOQUE.POR_ITEM_NO_FRONT &&
                             dtMovimentoVenda[0].Isid_local_estoqueNull())
                         {
                             if (numeroCupom != 0)
@@ -447,7 +447,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         if (!dtMovimentoVenda[0].Isid_local_estoqueNull())
                             idLocalEstoqueItem = dtMovimentoVenda[0].id_local_estoque;
 
-                        if (Sessao.Parametros<int>("tratamento_local_estoque") == (int)eTratamentoLocalEstoque.ApenasTransferencia)
+                        if (Sessao.Parametros<int>("tratamento_local_estoque") == (int)DBConstantesAdaptive.TRATAMENTO_LOCAL_ESTOQUE.POR_ANALISE_COMPRA)
                             idLocalEstoque = Sessao.Parametros<string>("id_local_estoque");
 
                         if (!idLocalEstoque.Equals(string.Empty))

@@ -27,6 +27,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     using NLog;
     using RemObjects.SDK.Types;
     using static Sessao;
+    using static EvnoLia.IntegracaoSiTef.SiTef;
     using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
     using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
     using dsMotoristaClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMotoristaClienteTableAdapters;
@@ -617,7 +618,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                     // Called right after the start attempt, whether it succeeded
                                     // or not.
-                                    MostrouMensagemSitef();
+                                    MostrouMensagemSitef(false);
 
                                     if (!inicioTransacao)
                                     {
@@ -824,7 +825,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             {
                                 // Cleared before and after the form-of-payment dialog, so that a
                                 // choice made here is not left in the shared property.
-                                FormaRecebimento = null;
+                                Sessao.FormaRecebimento = null;
 
                                 dsFormaRecebimento.FORMA_RECEBIMENTODataTable dtFormaRecebimento;
 
@@ -872,7 +873,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 }
 
                                 // Cleared again after the selection.
-                                FormaRecebimento = null;
+                                Sessao.FormaRecebimento = null;
 
                                 if (dtFormaRecebimento[0].permite_parcelamento.Equals("S"))
                                 {
@@ -1460,7 +1461,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             inicioTransacao = IniciaTransacaoCredito(voRecebimento.ValorRecebido, cooAtualizacao, dataHoraTrabalho, NomeUsuarioLogado, configuracoesSiTef, out mensagemErro);
                                         }
 
-                                        MostrouMensagemSitef();
+                                        MostrouMensagemSitef(false);
 
                                         if (!inicioTransacao)
                                         {
@@ -1995,7 +1996,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             inicioTransacao = IniciaTransacaoCredito(voRecebimento.ValorRecebido, cooAtualizacao, dataHoraTrabalho, NomeUsuarioLogado, configuracoesSiTef, out mensagemErro);
                                         }
 
-                                        MostrouMensagemSitef();
+                                        MostrouMensagemSitef(false);
 
                                         if (!inicioTransacao)
                                         {
@@ -2167,7 +2168,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                 if (Terminal.tef_ativado.Equals("N") || voRecebimento.TefSelecionado.id_tipo_concentrador_tef == TEF_SEM_TEF)
                                 {
-                                    FormaRecebimento = null;
+                                    Sessao.FormaRecebimento = null;
 
                                     dsFormaRecebimento.FORMA_RECEBIMENTODataTable dtFormaRecebimento;
 
@@ -2210,7 +2211,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         }
                                     }
 
-                                    FormaRecebimento = null;
+                                    Sessao.FormaRecebimento = null;
 
                                     // Starts at one installment. The prompt may only change it
                                     // when the form allows installments.

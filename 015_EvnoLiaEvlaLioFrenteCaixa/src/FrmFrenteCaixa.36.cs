@@ -42,7 +42,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
         /// after commit. A non-null prevenda or comanda suppresses the success message.
         /// </summary>
         private void RegistrarMovimentoNumerario(VoMovimentoNumerario voMovimento, bool exibeMsgSucesso, EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util.PrevendaVO prevenda, EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util.PrevendaComandaVendaVO comanda) {
-            this.logger.Trace(string.Empty);
+            logger.Trace(string.Empty);
 
             // The failure text depends on the movement type and is shown on every error path. Any
             // type not listed keeps an empty message.
@@ -617,7 +617,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             //DEBUG;
                             int cooAntesRegistroMovimento;
                             Sessao.InterfaceDFe.ObtemContadorSequencial(out cooAntesRegistroMovimento);
-                            this.logger.Trace("cooAntesRegistroMovimento=" + cooAntesRegistroMovimento.ToString());
+                            logger.Trace("cooAntesRegistroMovimento=" + cooAntesRegistroMovimento.ToString());
                             #endregion
 
                             // Cash movements without a card are registered directly as a
@@ -645,7 +645,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                 //DEBUG;
                                 int cooDepoisRegistroMovimento;
                                 Sessao.InterfaceDFe.ObtemContadorSequencial(out cooDepoisRegistroMovimento);
-                                this.logger.Trace("cooDepoisRegistroMovimento=" + cooDepoisRegistroMovimento.ToString());
+                                logger.Trace("cooDepoisRegistroMovimento=" + cooDepoisRegistroMovimento.ToString());
                                 #endregion
 
                                 Sessao.ExibeMensagemErro(mensagem);

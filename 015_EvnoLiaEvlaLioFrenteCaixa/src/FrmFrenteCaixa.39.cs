@@ -420,7 +420,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             logger.Info("tipoFidelidade=" + tipoFidelidade);
 
                             //Cancelamento Fidelidade
-                            if (tipoFidelidade == (int)TipoFidelidade.FIDELITYCLUB || VendaDataTable[0].tipo_transacao == TipoTransacaoFidelity.DESCONTO_CARTAO_LESAO)
+                            if (tipoFidelidade == (int)TipoFidelidade.FIDELITYCLUB || VendaDataTable[0].tipo_transacao == (int)TipoTransacao.PreFidelity)
                             {
                                 dsCliente.CLIENTEDataTable ClienteDataTable = taCliente.ObtemDadosClientePk(VendaDataTable[0].id_cliente);
                                 if (VendaDataTable.Count > 0 && !VendaDataTable[0].Iscartao_fidelidadeNull())

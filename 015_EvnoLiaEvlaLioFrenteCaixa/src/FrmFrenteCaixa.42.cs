@@ -655,14 +655,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if (dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NFCe && v.situacao == (int)Sessao.SituacaoVenda.PendenciaEmissaoTef).Count() > 0)
+                if (dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NFCe && v.situacao == SituacaoVenda.PROCESSA_VENDA_TEF_VENDA_REJEITADA).Count() > 0)
                 {
                     naoEncerrada = true;
                     Sessao.ExibeMensagemAviso("Existem vendas pendentes de emissão do TEF ou de Erro de XML. As vendas devem ser emitidas ou canceladas para fechar o movimento de venda.", true);
                     return false;
                 }
 
-                if (dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NFCe && v.situacao == (int)Sessao.SituacaoVenda.AguardandoCancelamento).Count() > 0)
+                if (dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NFCe && v.situacao == SituacaoVenda.CANCELAMENTO_NFCE_NFE_INICIADO).Count() > 0)
                 {
                     naoEncerrada = true;
                     Sessao.ExibeMensagemAviso("Existem vendas em processo de cancelamento, é necessário finalizar o cancelamento.", true);
@@ -699,7 +699,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             bool processouTodas = true;
             foreach (dsVenda.VENDARow venda in vendas)
             {
-                if (venda.situacao == (int)Sessao.SituacaoVenda.AguardandoCancelamento)
+                if (venda.situacao == SituacaoVenda.CANCELAMENTO_NFCE_NFE_INICIADO)
                 {
                     using (FormCancelaVendaManual frmCancelaVendaManual = new FormCancelaVendaManual(new delValidaCancelamentoVenda(ValidaCancelamentoVenda), new delCancelaVenda(cancelaVenda)))
                     {
@@ -709,7 +709,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
                 }
-                else if (venda.situacao == (int)Sessao.SituacaoVenda.ProcessadaDFe)
+                else if (venda.situacao == SituacaoVenda.FINALIZACAO_NFCE_NFE_INICIADA)
                 {
                     if (doNFeCupom(venda.id_venda, null, string.Empty, true, false) == false)
                     {

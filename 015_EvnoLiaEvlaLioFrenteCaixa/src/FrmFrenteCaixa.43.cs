@@ -24,7 +24,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// guid so the back office can tie it to its header. Each kept item costs one item query,
         /// plus two more when it has a nozzle and one more when it has a refuelling id.
         /// </summary>
-        private List<ItemVendaVO> obtemDadosItemVenda(int IdVenda, string guidVenda)
+        private List<EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO> obtemDadosItemVenda(int IdVenda, string guidVenda)
         {
             logger.Trace(string.Empty);
             logger.Debug(string.Format("{0}={1}", "IdVenda", IdVenda));
@@ -35,7 +35,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 dataTable = tableAdapter.PesquisaItemVendaPorIdVenda(IdVenda);
             }
 
-            List<ItemVendaVO> list = new List<ItemVendaVO>();
+            List<EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO> list = new List<EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO>();
             foreach (dsItemVenda.ITEM_VENDARow iTEMRow in dataTable)
             {
                 // Cancelled items are marked "S". Any other value, including an unexpected one, is
@@ -90,7 +90,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // nozzle, and also when the ItemNFCe column is null. IdAbastecimento is always
                     // sent empty; IsAbastecimento alone marks a refuelling item. Utilizado always
                     // starts false.
-                    list.Add(new ItemVendaVO
+                    list.Add(new EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO
                     {
                         GuidVenda = guidVenda,
                         IdItemVenda = Convert.ToInt64(iTEMRow.id_item_venda),

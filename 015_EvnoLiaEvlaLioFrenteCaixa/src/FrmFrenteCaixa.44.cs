@@ -137,7 +137,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     {
                                         GuidMunicipio = drMunicipio.id_municipio,
                                         Nome = drMunicipio.nome,
-                                        CodigoIbge = drMunicipio.codigo_ibge,
+                                        CodigoIbge = Convert.ToInt64(drMunicipio.codigo_ibge),
                                         SiglaUf = drMunicipio.sigla_uf
                                     });
 

@@ -124,7 +124,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // The stored transaction return holds a JSON envelope whose detalhes field
                         // is itself JSON with escaped quotes. The quotes are unescaped before the
                         // second deserialization, and only the first matching transaction is used.
-                        retDetalhe = JsonConvert.DeserializeObject<RetornoDetalhe>(JsonConvert.DeserializeObject<Retorno>(transacaoVendaProFrota.First().RetornoTransacao).detalhes.Replace("\\\"", "\""));
+                        retDetalhe = JsonConvert.DeserializeObject<RetornoDetalhe>(JsonConvert.DeserializeObject<Ipiranga.Retorno>(transacaoVendaProFrota.First().RetornoTransacao).detalhes.Replace("\\\"", "\""));
                         string idClienteProFrotas = string.Empty;
                         // Without a registered fleet-card customer the invoice cannot be issued,
                         // so the sale is aborted and the result of that abort is returned.
@@ -413,7 +413,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     recebimentoVendaTableAdapter.CustomTransaction = trans;
 
                                     dsItemVenda.ITEM_VENDADataTable dtItemVenda = itemVendaTableAdapter.PesquisaItemVendaPorIdVenda(Convert.ToInt32(venda.IdVenda));
-                                    foreach (ItemVendaVO itemEmitido in vendaEmitida.Item)
+                                    foreach (EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO itemEmitido in vendaEmitida.Item)
                                     {
                                         foreach (dsItemVenda.ITEM_VENDARow rowItem in dtItemVenda)
                                         {
@@ -516,7 +516,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             {
                                 itemVendaTableAdapter.CustomTransaction = trans;
                                 dsItemVenda.ITEM_VENDADataTable dtItemVendaCfop = itemVendaTableAdapter.PesquisaItemVendaPorIdVenda(Convert.ToInt32(venda.IdVenda));
-                                foreach (ItemVendaVO itemEmitido in vendaEmitida.Item)
+                                foreach (EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO itemEmitido in vendaEmitida.Item)
                                 {
                                     foreach (dsItemVenda.ITEM_VENDARow rowItem in dtItemVendaCfop)
                                     {

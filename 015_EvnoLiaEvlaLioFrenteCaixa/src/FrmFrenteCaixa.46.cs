@@ -222,7 +222,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     // Services carry the municipal share; every other item type carries the state
                     // share, never both.
-                    if (dsItem[0].tipo_item == (int)ETipoItem.Servico)
+                    if (dsItem[0].tipo_item == TipoItem.SERVICO)
                     {
                         vlItemTribMun = Math.Round(item.total_item * dsItem[0].carga_tributaria_municipal / 100, 2, MidpointRounding.ToEven);
                         vlTotalTribMun += vlItemTribMun;
@@ -437,17 +437,17 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     // These three internal types take precedence over the payment-type code and
                     // always print as "Outros-..." labels.
-                    if (row.id_tipo_recebimento == (int)ETipoRecebimento.ValeFrete)
+                    if (row.id_tipo_recebimento == TipoRecebimento.VALE_FRETE)
                     {
                         strTipoPagamento += "-Vale Frete";
                         // For Vale Frete the form name takes the place of the card brand.
                         bandeira = row.denominacao_forma.ToUpper();
                     }
-                    else if (row.id_tipo_recebimento == (int)ETipoRecebimento.Ticket)
+                    else if (row.id_tipo_recebimento == TipoRecebimento.TICKET)
                     {
                         strTipoPagamento += "-Ticket";
                     }
-                    else if (row.id_tipo_recebimento == (int)ETipoRecebimento.PagamentoAntecipado)
+                    else if (row.id_tipo_recebimento == TipoRecebimento.PAGAMENTO_ANTECIPADO)
                     {
                         strTipoPagamento += "-Pagamento Antecipado";
                     }

@@ -329,7 +329,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
 								// configuracao_impressao_rodape is a bit mask. Each footer block
 								// is printed only when its flag bit is set.
-								if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)SessaoImpressaoRelatorios.DadosImpressaoRodape.CLIENTE) == (int)SessaoImpressaoRelatorios.DadosImpressaoRodape.CLIENTE) && !dtVenda[0].cliente_rodape.Replace(" ", "").Equals(string.Empty))
+								if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.CLIENTE) == (int)InformacoesRodapeCupom.CLIENTE) && !dtVenda[0].cliente_rodape.Replace(" ", "").Equals(string.Empty))
 								{
 									// Long customer lines wrap the same way as the debt text.
 									string clienteApelido = "Cliente: " + dtCliente[0].codigo + "-" + dtVenda[0].cliente_rodape;
@@ -349,7 +349,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 										printStringsPrazo.Add(string.Format("CNPJ/CPF: [{0}]", dtVenda[0].cnpj_cpf_rodape));
 								}
 
-								if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)SessaoImpressaoRelatorios.DadosImpressaoRodape.ENDERECO_CLIENTE) == (int)SessaoImpressaoRelatorios.DadosImpressaoRodape.ENDERECO_CLIENTE) && Sessao.EnderecoCliente.Length > 0)
+								if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.ENDERECO_CLIENTE) == (int)InformacoesRodapeCupom.ENDERECO_CLIENTE) && Sessao.EnderecoCliente.Length > 0)
 								{
 									int linhas = 0;
 
@@ -480,7 +480,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 										}
 									}
 
-									if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)SessaoImpressaoRelatorios.DadosImpressaoRodape.DADOS_VEICULO) == (int)SessaoImpressaoRelatorios.DadosImpressaoRodape.DADOS_VEICULO))
+									if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.PLACA_ODOMETRO) == (int)InformacoesRodapeCupom.PLACA_ODOMETRO))
 									{
 										if (!dtVenda[0].placa.Replace(" ", "").Equals(string.Empty) || !dtVenda[0].unidade_consumidora.Replace(" ", "").Equals(string.Empty) || dtVenda[0].odometro != 0)
 										{
@@ -510,7 +510,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
 									string obs = string.Empty;
 
-									if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)SessaoImpressaoRelatorios.DadosImpressaoRodape.DADOS_MOTORISTA) == (int)SessaoImpressaoRelatorios.DadosImpressaoRodape.DADOS_MOTORISTA))
+									if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO))
 									{
 										if (!dtVenda[0].motorista.Replace(" ", "").Equals(string.Empty) || !dtVenda[0].numero_autorizacao.Replace(" ", "").Equals(string.Empty))
 										{

@@ -174,7 +174,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                         else
                         {
-                            DadosNFeEmitida dadosNFeEmitida = (DadosNFeEmitida)BinaryUtil.DeserializaObjeto(bufferDadosNFe);
+                            EvnoLia.DordaRix.SincronizadorEvlaLio.Util.DadosNFeEmitida dadosNFeEmitida = (EvnoLia.DordaRix.SincronizadorEvlaLio.Util.DadosNFeEmitida)BinaryUtil.DeserializaObjeto(bufferDadosNFe);
                             if (doAtualizarVendaNFe(Convert.ToInt32(idVenda), Convert.ToInt32(tipoVenda), dadosNFeEmitida, notaImpressa))
                             {
                                 if (dadosNFeEmitida.Situacao.Equals(1))
@@ -209,7 +209,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             return false;
         }
 
-        private bool doAtualizarVendaNFe(int idVenda, int tipoVenda, DadosNFeEmitida dadosNFe, bool notaImpressa)
+        private bool doAtualizarVendaNFe(int idVenda, int tipoVenda, EvnoLia.DordaRix.SincronizadorEvlaLio.Util.DadosNFeEmitida dadosNFe, bool notaImpressa)
         {
 
             using (VENDATableAdapter taVenda = new VENDATableAdapter())

@@ -1959,7 +1959,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     Placa = ""
                 });
 
-                resetBindings(bindingSourceAbastecimento);
+                resetBindings(bindingSourceAbastecimento, null);
 
                 gridRefresh(gridAbastecimentos);
             }

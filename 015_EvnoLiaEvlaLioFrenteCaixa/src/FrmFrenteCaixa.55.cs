@@ -261,7 +261,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 newRow.guid_abastecimento = Guid.NewGuid().ToString().Replace("-", "").ToUpper();
                 // The row is marked MANUAL. The delete path refuses any dispense not marked this
                 // way.
-                newRow.tipo_abastecimento = (int)DominioTipoAbastecimento.MANUAL;
+                newRow.tipo_abastecimento = TipoAbastecimento.MANUAL;
                 // The capture time is set equal to the dispense time, because a manual entry has
                 // no separate capture. Server time is used for the dispense time.
                 newRow.data_abastecimento = Sessao.ObtemDataHoraServidor();
@@ -305,7 +305,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // The date is cut to whole seconds. Each decimal is formatted with "N3" and then
                 // has both "." and "," removed, so only digits remain whatever the culture; 1234.5
                 // becomes "1,234.500" and then "1234500".
-                newRow.checksum = AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(newRow.guid_abastecimento +
+                newRow.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(newRow.guid_abastecimento +
                                                                 new DateTime(newRow.data_abastecimento.Year, newRow.data_abastecimento.Month, newRow.data_abastecimento.Day, newRow.data_abastecimento.Hour, newRow.data_abastecimento.Minute, newRow.data_abastecimento.Second).ToString("yyyyMMddHHmmss") +
                                                                 newRow.id_bico_combustivel +
                                                                 newRow.encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", "") +
@@ -387,7 +387,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 var bico = bicoAdapter.ObtemDadosBicoPk(abastecimento.id_bico_combustivel);
                 // Only manual dispenses on nozzles without automation may be deleted. Otherwise
                 // the method returns before anything is written.
-                if (!bico[0].Isid_automacao_bombaNull() || abastecimento.tipo_abastecimento != (int)DominioTipoAbastecimento.MANUAL)
+                if (!bico[0].Isid_automacao_bombaNull() || abastecimento.tipo_abastecimento != TipoAbastecimento.MANUAL)
                 {
                     Sessao.ExibeMensagemErro("Não é possível excluir abastecimento de bico com automação e/ou que não seja do tipo manual.");
                     return;
@@ -417,7 +417,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // The deletion record's checksum uses a different date layout ("dd-MM-yyyy
                 // HH:mm:ss") from the dispense checksum. Anything that verifies it must use this
                 // same layout.
-                excluido.checksum = AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(excluido.guid_abastecimento +
+                excluido.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(excluido.guid_abastecimento +
                                                                 new DateTime(excluido.data_exclusao.Year, excluido.data_exclusao.Month, excluido.data_exclusao.Day, excluido.data_exclusao.Hour, excluido.data_exclusao.Minute, excluido.data_exclusao.Second).ToString("dd-MM-yyyy HH:mm:ss") +
                                                                 excluido.sincronizacao +
                                                                 "CHAVE_CHECKSUM_PLACEHOLDER");
@@ -448,7 +448,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // a re-chained row gets a checksum built the same way as a freshly
                             // inserted one. Unlike the insert path, it is recomputed from the
                             // row's stored data_abastecimento, so the date part does not change.
-                            abast.checksum = AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(abast.guid_abastecimento +
+                            abast.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(abast.guid_abastecimento +
                                                                 new DateTime(abast.data_abastecimento.Year, abast.data_abastecimento.Month, abast.data_abastecimento.Day, abast.data_abastecimento.Hour, abast.data_abastecimento.Minute, abast.data_abastecimento.Second).ToString("yyyyMMddHHmmss") +
                                                                 abast.id_bico_combustivel +
                                                                 abast.encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", "") +

@@ -241,7 +241,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 // with "N3" is "1.234,500" or "1,234.500", and both become
                                 // "1234500".
                                 rowGeracao.versao_registro = Persistencia.Sequence.ObtemProximoIdVersao();
-                                rowGeracao.checksum = AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(rowGeracao.guid_abastecimento +
+                                rowGeracao.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(rowGeracao.guid_abastecimento +
                                     rowGeracao.data_abastecimento.ToString("yyyyMMddHHmmss") +
                                     rowGeracao.id_bico_combustivel +
                                     rowGeracao.encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", "") +
@@ -334,9 +334,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
 
                 Persistencia.Mapeamento.dsAbastecimento.ABASTECIMENTODataTable dataTableAbastecimento;
-                using (Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter tableAdapterAbastecimento = new Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
+                using (Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter tableAdapterAbastecimentoAtual = new Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
                 {
-                    dataTableAbastecimento = tableAdapterAbastecimento.ObtemDadosAbastecimentoPk(((AbastecimentoVO)gridAbastecimentos.CurrentRow.DataBoundItem).IdAbastecimento);
+                    dataTableAbastecimento = tableAdapterAbastecimentoAtual.ObtemDadosAbastecimentoPk(((AbastecimentoVO)gridAbastecimentos.CurrentRow.DataBoundItem).IdAbastecimento);
                 }
                 if (dataTableAbastecimento.Count == 0)
                 {
@@ -462,7 +462,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // The deletion log covers the guid, the date formatted as "dd-MM-yyyy
                             // HH:mm:ss", and the synchronisation flag. Changing that format or
                             // these fields breaks agreement with the stored checksum.
-                            chk = AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(rowAbastExcluido.guid_abastecimento +
+                            chk = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(rowAbastExcluido.guid_abastecimento +
                                     rowAbastExcluido.data_exclusao.ToString("dd-MM-yyyy HH:mm:ss") +
                                     rowAbastExcluido.sincronizacao
                                    + "<CHECKSUM_SALT>");

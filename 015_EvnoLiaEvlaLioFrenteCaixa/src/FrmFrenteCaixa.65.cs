@@ -689,7 +689,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 recebimentoVo.RecalculoBin = true;
 
                                 var precalculoPainelPdv = Sessao.ValorRecebidoPreCalculo;
-                                if (!doCalcularDescontosAcrescimosRecebimento(recebimentoVo.IdTipoRecebimento, string.Empty, recebimentoVo.BinCartao, Sessao.DtClientePreCalculo, Sessao.DtVendaPreCalculo, recebimentoVo, ref precalculoPainelPdv))
+                                if (!doCalcularDescontosAcrescimosRecebimento(recebimentoVo.IdTipoRecebimento, string.Empty, recebimentoVo.BinCartao, Sessao.DtClientePreCalculo, Sessao.DtVendaPreCalculo, recebimentoVo, ref precalculoPainelPdv, false, false, null))
                                 {
                                     // If the recalculation fails, the method returns false in the
                                     // middle of the session without sending an answer.
@@ -1136,7 +1136,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
 
-                    if (funcionalidade == FuncionalidadeSiTef.VendaProduto || Sessao.RecargaCelularSitef)
+                    if (funcionalidade == FuncionalidadeSiTef.Cartao || Sessao.RecargaCelularSitef)
                     {
                         dsFormaRecebimento.FORMA_RECEBIMENTODataTable dtFormaRecebimento = new dsFormaRecebimento.FORMA_RECEBIMENTODataTable();
                         string nomeRedeTef = redeTef;
@@ -1356,7 +1356,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // The amount is worked out again after confirmation. It must match the
                             // amount sent to the gateway, using the same cap on what is still
                             // owed, or the sale is cancelled.
-                            if (!doCalcularDescontosAcrescimosRecebimento(recebimentoVo.IdTipoRecebimento, string.Empty, recebimentoVo.BinCartao, Sessao.DtClientePreCalculo, Sessao.DtVendaPreCalculo, recebimentoVo, ref precalculoPainelPdv, true))
+                            if (!doCalcularDescontosAcrescimosRecebimento(recebimentoVo.IdTipoRecebimento, string.Empty, recebimentoVo.BinCartao, Sessao.DtClientePreCalculo, Sessao.DtVendaPreCalculo, recebimentoVo, ref precalculoPainelPdv, true, false, null))
                             {
                                 return false;
                             }

@@ -133,7 +133,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // Only a sale or a phone top-up reads the current transaction data. Every other
                 // function returns true at the end once its receipts are stored.
-                if (funcionalidade == FuncionalidadeScope.Venda || funcionalidade == FuncionalidadeScope.RecargaCelular)
+                if (funcionalidade == FuncionalidadeScope.Cartao || funcionalidade == FuncionalidadeScope.RecargaCelular)
                 {
                     logger.Debug("ObtemDadosTransacaoAtual");
                     ScopeAPI.DadosTransacao dadosTransacao =
@@ -364,7 +364,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         new dsConversaoRegistradorEcfTableAdapters.CONVERSAO_REGISTRADOR_ECFTableAdapter())
                     {
                         dsConversaoRegistradorEcf.CONVERSAO_REGISTRADOR_ECFDataTable tblConversao =
-                            adapter.ObtemDadosConversaoRegistradorEcf((String)Sessao.NumeroSerieEcf, 2, (Int32)tblFormaRecebimento[0].registrador_pagamento);
+                            adapter.ObtemDadosConversaoRegistradorEcf((String)Sessao.NumeroSerieEcf, 2, tblFormaRecebimento[0].registrador_pagamento);
                         // If a conversion row exists for this ECF serial number, it replaces the
                         // payment register and its name.
                         if (tblConversao.Count > 0)

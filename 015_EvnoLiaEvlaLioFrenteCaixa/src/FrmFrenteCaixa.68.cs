@@ -333,7 +333,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // for the same row. Here the COO field is always the literal "0" because
                         // numero_coo_impressao was just set to 0, and the coupon number falls back
                         // to "0" when no sale row exists.
-                        preVendaDataTable[0].checksum = AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(preVendaDataTable[0].id_prevenda.ToString() + preVendaDataTable[0].tipo_prevenda.ToString()
+                        preVendaDataTable[0].checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(preVendaDataTable[0].id_prevenda.ToString() + preVendaDataTable[0].tipo_prevenda.ToString()
                             + preVendaDataTable[0].id_cliente + preVendaDataTable[0].numero_prevenda.ToString() + preVendaDataTable[0].data_prevenda.ToString("yyyyMMddHHmmss")
                             + (preVendaDataTable[0].Isnumero_serie_ecf_baixaNull() ? "" : preVendaDataTable[0].numero_serie_ecf_baixa) + preVendaDataTable[0].numero_ccf.ToString()
                             + preVendaDataTable[0].total_prevenda.ToString("N2").Replace(",", "").Replace(".", "") + (preVendaDataTable[0].Isdata_impressaoNull() ? "00000000000000" :
@@ -501,7 +501,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // coupon number is read from vendaDataTable without a count check, and the
                         // COO field uses the stored value. Both sites must change together or rows
                         // written by one will not match the other.
-                        preVendaDataTable[0].checksum = AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(preVendaDataTable[0].id_prevenda.ToString() + preVendaDataTable[0].tipo_prevenda.ToString()
+                        preVendaDataTable[0].checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(preVendaDataTable[0].id_prevenda.ToString() + preVendaDataTable[0].tipo_prevenda.ToString()
                             + preVendaDataTable[0].id_cliente + preVendaDataTable[0].numero_prevenda.ToString() + preVendaDataTable[0].data_prevenda.ToString("yyyyMMddHHmmss")
                             + (preVendaDataTable[0].Isnumero_serie_ecf_baixaNull() ? "" : preVendaDataTable[0].numero_serie_ecf_baixa) + preVendaDataTable[0].numero_ccf.ToString()
                             + preVendaDataTable[0].total_prevenda.ToString("N2").Replace(",", "").Replace(".", "") + (preVendaDataTable[0].Isdata_impressaoNull() ? "00000000000000" :
@@ -645,7 +645,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     antigaObterHoraOficial = DateTime.Now;
 
                     DateTime horaOficial;
-                    if (AdaptiveFW.Util.AdaptiveFWHelper.ObtemHoraOficial(out horaOficial))
+                    if (EvnoLia.PelvaLio.Util.AdaptiveFWHelper.ObtemHoraOficial(out horaOficial))
                     {
                         // The offset is local minus official; for a local clock 30 s fast the
                         // offset is +30 s and the display subtracts it.

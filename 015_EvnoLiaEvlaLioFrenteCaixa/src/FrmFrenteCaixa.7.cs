@@ -32,7 +32,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       bool situacaoImpressora;
       if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.VerificaSituacaoImpressoraFiscal(out situacaoImpressora)))
       {
-        int num23 = (int) Sessao.ExibeMensagemErro("Não foi possível verificar a situação do ECF");
+        Sessao.ExibeMensagemErro("Não foi possível verificar a situação do ECF");
         Sessao.EcfInoperante = true;
       }
       else
@@ -107,7 +107,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             mensagemRegistrando.AppendLine("como aferição?");
             if (!flag)
             {
-              int num1 = (int) Sessao.ExibeMensagemErro(messageErro.ToString());
+              Sessao.ExibeMensagemErro(messageErro.ToString());
               if (!Sessao.ValidaAcessoUsuario(5116, true, Sessao.IdUsuarioLogado, true))
                 return;
             }
@@ -146,7 +146,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                   }
                   if (qtdeAfericao[key] > 3)
                   {
-                    int num1 = (int) Sessao.ExibeMensagemErro("Não é permitido baixar mais de 3 aferições para o bico [" + afericao.Bico + "], quando o bico esta sem comunicação.");
+                    Sessao.ExibeMensagemErro("Não é permitido baixar mais de 3 aferições para o bico [" + afericao.Bico + "], quando o bico esta sem comunicação.");
                     return;
                   }
                 }
@@ -159,7 +159,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                   dsHistoricoComunicacaoBico.HISTORICO_COMUNICACAO_BICODataTable minhasConfiguracoes = historicoBicoTa.VerificaUltimoHistoricoBico(idBicoCombustivel);
                   if (minhasConfiguracoes.Rows.Count > 0 && minhasConfiguracoes[0].tipo_historico == 1)
                   {
-                    int num1 = (int) Sessao.ExibeMensagemErro("Não é permitido baixar o abastecimento de R$ " + afericao.Total.ToString("N2") + " como aferição, pois o bico esta sem comunicação e o sistema não esta em contingencia total.");
+                    Sessao.ExibeMensagemErro("Não é permitido baixar o abastecimento de R$ " + afericao.Total.ToString("N2") + " como aferição, pois o bico esta sem comunicação e o sistema não esta em contingencia total.");
                     return;
                   }
                 }
@@ -214,7 +214,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 dsAbastecimento.ABASTECIMENTODataTable toExec = abastecimentoTemp.ObtemDadosAbastecimentoPendente(abastecimentoVO.IdAbastecimento, Sessao.Terminal.id_terminal);
                 if (toExec.Count == 0)
                 {
-                  int num23 = (int) Sessao.ExibeMensagemAviso("Não foi possível capturar o abastecimento. A baixa do abastecimento pode ter sido iniciada ou o abastecimento pode ter sido marcado em outro terminal ou o movimento de venda foi fechado em outro terminal.", true);
+                  Sessao.ExibeMensagemAviso("Não foi possível capturar o abastecimento. A baixa do abastecimento pode ter sido iniciada ou o abastecimento pode ter sido marcado em outro terminal ou o movimento de venda foi fechado em outro terminal.", true);
                   transaction.Rollback();
                   return;
                 }
@@ -225,7 +225,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     bico = bicoTa.ObtemDadosBico(toExec[0].id_bico_combustivel);
                   if (bico.Count == 0)
                   {
-                    int num2 = (int) Sessao.ExibeMensagemErro("Não foi possível encontrar o bico.", true);
+                    Sessao.ExibeMensagemErro("Não foi possível encontrar o bico.", true);
                     transaction.Rollback();
                     return;
                   }
@@ -301,13 +301,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               Sessao.LimpaIdUsuarioMaster();
               transaction.Commit();
               Sessao.RelatorioAfericaoBico(afericoes);
-              int num24 = (int) Sessao.ExibeMensagemInformacao("Aferição registrada com sucesso!", true);
+              Sessao.ExibeMensagemInformacao("Aferição registrada com sucesso!", true);
             }
             catch (Exception msg)
             {
               transaction.Rollback();
               FrmFrenteCaixa.logger.Debug(msg.ToString());
-              int num23 = (int) Sessao.ExibeMensagemErro("Não foi possível registrar a aferição. " + msg.Message, true);
+              Sessao.ExibeMensagemErro("Não foi possível registrar a aferição. " + msg.Message, true);
             }
           }
           finally

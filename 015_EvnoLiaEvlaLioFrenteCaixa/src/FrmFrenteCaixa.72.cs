@@ -185,7 +185,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // The payment screen is opened before the payment is recorded with the key's
                     // type. Type 1 is passed here and must stay equal to the type checked above.
                     doEfetuarRecebimento();
-                    doRegistraRecebimento(1, false, true);
+                    doRegistraRecebimento(1, false, true, true);
                     return;
                 }
 
@@ -219,7 +219,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
                     doEfetuarRecebimento();
-                    doRegistraRecebimento(5, false, true);
+                    doRegistraRecebimento(5, false, true, true);
                     return;
                 }
 
@@ -254,7 +254,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
                     doEfetuarRecebimento();
-                    doRegistraRecebimento(4, false, true);
+                    doRegistraRecebimento(4, false, true, true);
                     return;
                 }
 
@@ -328,7 +328,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (Sessao.TerminalIpiranga || Sessao.VerificaIntegracaoPremmia())
                         doRecebimentoCheque();
                     else
-                        doRegistraRecebimento(2, false, true);
+                        doRegistraRecebimento(2, false, true, true);
                     return;
                 }
 
@@ -399,7 +399,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     doEfetuarRecebimento();
                     // PIX is recorded with type 20, not the type 1 checked above. The stored
                     // method type and the recorded type differ here by design of this branch.
-                    doRegistraRecebimento(20, false, true);
+                    doRegistraRecebimento(20, false, true, true);
                     return;
                 }
 
@@ -437,7 +437,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (Sessao.TerminalIpiranga || Sessao.VerificaIntegracaoPremmia())
                         doRecebimentoChequePreAbasteceAiOuPremmia();
                     else
-                        doRegistraRecebimento(3, false, true);
+                        doRegistraRecebimento(3, false, true, true);
                     return;
                 }
 
@@ -470,7 +470,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
                     doEfetuarRecebimento();
-                    doRegistraRecebimento(6, false, true);
+                    doRegistraRecebimento(6, false, true, true);
                     return;
                 }
 
@@ -504,7 +504,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
                     doEfetuarRecebimento();
-                    doRegistraRecebimento(9, false, true);
+                    doRegistraRecebimento(9, false, true, true);
                     return;
                 }
             }

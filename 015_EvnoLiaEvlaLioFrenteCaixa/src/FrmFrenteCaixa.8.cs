@@ -126,7 +126,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             foreach (dsRecebimentoVenda.RECEBIMENTO_VENDARow recebimentoVendaRow in recebimentoVendaDataTable.Rows) {
 
                 // Cancelled receipts produce no slip at all.
-                if (recebimentoVendaRow.cancelado.Equals(CsdFormaRecebimento.N)) {
+                if (recebimentoVendaRow.cancelado.Equals(Sessao.NAO)) {
                     formaRecebimentoDataTable.Clear();
                     using (dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter formaRecebimentoTableAdapter = new dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter()) {
                         formaRecebimentoDataTable = formaRecebimentoTableAdapter.ObtemDadosFormaRecebimentoPk(recebimentoVendaRow.id_forma_recebimento);
@@ -240,7 +240,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 	                        // receipt in the same sale is classified without it.
 	                        Sessao.FormaRecebimentoShipay = null;
                     }
-                    else if (formaRecebimentoDataTable[0].imprimir_comprovante_venda.Equals(CsdFormaRecebimento.S) && dtCliente[0].imprimir_comprovante_venda.Equals(CsdCliente.S)) {
+                    else if (formaRecebimentoDataTable[0].imprimir_comprovante_venda.Equals(Sessao.SIM) && dtCliente[0].imprimir_comprovante_venda.Equals(Sessao.SIM)) {
                         for (int i = 0; i < formaRecebimentoDataTable[0].quantidade_vias_comprovante; i++) {
                             IList<string> comprovantesVendaTmp = new List<string>();
 

@@ -88,7 +88,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // commas removed, e.g. 1.234,50 becomes "123450". Discounts and surcharges
                         // are summed before formatting. Changing any field, its order or its
                         // format makes every existing sale fail this check.
-                        if (vendaRow.checksum != AdaptiveFW.Util.AdaptiveFWHelper.GeraMD5(vendaRow.tipo_venda.ToString() + vendaRow.id_cliente + (vendaRow.Isnumero_serie_ecfNull() ? string.Empty : vendaRow.numero_serie_ecf) + vendaRow.numero_cupom.ToString() + vendaRow.data_cupom.ToString("yyyyMMddHHmmss") + vendaRow.numero_ccf.ToString() + vendaRow.total_item.ToString("N2").Replace(".", "").Replace(",", "") + (vendaRow.desconto + vendaRow.desconto_ajuste + vendaRow.desconto_automatico + vendaRow.desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") + (vendaRow.acrescimo + vendaRow.acrescimo_ajuste + vendaRow.acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") + vendaRow.total_venda.ToString("N2").Replace(".", "").Replace(",", "") + vendaRow.cliente_rodape + vendaRow.cnpj_cpf_rodape + (vendaRow.situacao == 4 ? "S" : "N") + vendaRow.chave_acesso_nfce + vendaRow.numero_protocolo_nfce + vendaRow.contingencia_offline + "CHAVE_CHECKSUM_VENDA_PLACEHOLDER"))
+                        if (vendaRow.checksum != EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(vendaRow.tipo_venda.ToString() + vendaRow.id_cliente + (vendaRow.Isnumero_serie_ecfNull() ? string.Empty : vendaRow.numero_serie_ecf) + vendaRow.numero_cupom.ToString() + vendaRow.data_cupom.ToString("yyyyMMddHHmmss") + vendaRow.numero_ccf.ToString() + vendaRow.total_item.ToString("N2").Replace(".", "").Replace(",", "") + (vendaRow.desconto + vendaRow.desconto_ajuste + vendaRow.desconto_automatico + vendaRow.desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") + (vendaRow.acrescimo + vendaRow.acrescimo_ajuste + vendaRow.acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") + vendaRow.total_venda.ToString("N2").Replace(".", "").Replace(",", "") + vendaRow.cliente_rodape + vendaRow.cnpj_cpf_rodape + (vendaRow.situacao == 4 ? "S" : "N") + vendaRow.chave_acesso_nfce + vendaRow.numero_protocolo_nfce + vendaRow.contingencia_offline + "CHAVE_CHECKSUM_VENDA_PLACEHOLDER"))
                         {
                             if (!background)
                                 Sessao.ExibeMensagemErro("Não será permitido continuar esta venda pois os dados da venda foram corrompidos ou adulterados.", true);
@@ -214,47 +214,47 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                 break;
                                             }
 
-                                            if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.FianceiraSacado)
+                                            if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.APRAZO)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5075);//Log que deixou venda com fianceira sacado manual
                                             }
-                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.CartaoDebito)
+                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.PAGAMENTO_ANTECIPADO)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5152);//Log que deixou venda com cartão débito manual
                                             }
-                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.FinanceiraCredito)
+                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.CARTAO_CREDITO)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5074);//Log que deixou venda com fianceira crédito manual
                                             }
-                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.CartaoCreditoCondominio)
+                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.CARTAO_DEBITO)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5089);//Log que deixou venda com cartão de crédito Condominio manual
                                             }
-                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.CartaoLoja)
+                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.CHEQUE)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5072);//Log que deixou venda com cartão de loja manual
                                             }
-                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.Cheque)
+                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.CHEQUE_PRE)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5073);//Log que deixou venda com cheque manual
                                             }
-                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.Dinheiro)
+                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.ESPECIE_CAIXA)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5071);//Log que deixou venda com dinheiro manual
                                             }
-                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.CobrarNaLoja)
+                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.TICKET)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5077);//Log que deixou venda Cobrar Na Loja manual
                                             }
-                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == (int)FrmBaixarVenda.TipoRecebimento.Voucher)
+                                            else if (dtFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.VALE_FRETE)
                                             {
                                                 contador--;
                                                 logsPermissaoDeixarManual.Add(5076);//Log que deixou venda Voucher manual

@@ -428,7 +428,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void PreencheDadosPrevenda(decimal rateioValor = 0)
         {
             logger.Trace(String.Empty);
-            FitaDetalhePrevenda.LimpaFitaDetalhe();
+            FitaDetalhePrevenda.LimpaFitaDetalhe(false);
             ShowDisplayDadosPrevenda(true);
 
             if (Sessao.Prevenda.IDCondicaoPagamento != Guid.Empty)
@@ -568,13 +568,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         {
                             p.Valor = p.Valor + (diferencaTotalParcela - totalRateio);
                         }
-                        FitaDetalhePrevenda.AdicionaParcela(p.QuantidadeParcelas, DenominacaoTipoRecebimento(p.IDTipoRecebimento), p.Valor);
+                        FitaDetalhePrevenda.AdicionaParcela(p.QuantidadeParcelas, DenominacaoTipoRecebimento(p.IDTipoRecebimento), p.Valor, false);
                     }
                 }
 
                 // All receiving options are locked first, then only the payment types allowed by
                 // the payment condition are unlocked.
-                BloqueiaLiberaRecebimentos();
+                BloqueiaLiberaRecebimentos(-1, false);
                 foreach (TipoRecebimentoCondicaoPagamentoVO tcp in Sessao.Prevenda.CondicaoPagamento.TipoRecebimento)
                 {
                     BloqueiaLiberaRecebimentos(tcp.IDTipoRecebimento, true);

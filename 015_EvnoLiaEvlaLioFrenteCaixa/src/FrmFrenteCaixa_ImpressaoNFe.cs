@@ -189,7 +189,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     // Services carry municipal tax and goods carry state tax. An item never adds
                     // to both.
-                    if (itemDataTable[0].tipo_item == (int) TipoItemEnum.Servico)
+                    if (itemDataTable[0].tipo_item == TipoItem.SERVICO)
                     {
                         carga_tributaria_taxa_municipal =
                             Math.Round(item.total_item * itemDataTable[0].carga_tributaria_municipal / 100,
@@ -509,7 +509,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
 
                 EscPosUtil.ImprimeTexto(
-                    "Nimbus Retail - " + PelvaLioHelper.GetMainVersion() + " - www.nimbusretail.example", true, true);
+                    "Nimbus Retail - " + EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GetMainVersion() + " - www.nimbusretail.example", true, true);
                 // Three blank lines feed the paper past the cutter so that the last text is not
                 // cut.
                 EscPosUtil.ImprimeTexto(espacoEmBranco, true, true);

@@ -50,7 +50,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return false;
             }
 
-            if (!Sessao.ValidaAcessoUsuario((int)DBConstantesAdaptive.FUNCAO.REGISTRA_VENDA_ITEM, true, true))
+            if (!Sessao.ValidaAcessoUsuario(FuncionalidadeEcf.REGISTRAR_VENDAS, true, true))
             {
                 return false;
             }
@@ -994,11 +994,11 @@ logger.Debug(String.Format("voItemVenda.Quantidade={0}", voItemVenda.Quantidade)
                     {
                         if (Sessao.Parametros<int>("solicita_atendente_venda") == (int)DBConstantes.SOLICITA_ATENDENTE.NO_ATENDENTE_LOGADO_NO_INICIO_DA_VENDA ||
                             Sessao.Parametros<int>("solicita_atendente_venda") == (int)DBConstantes.SOLICITA_ATENDENTE.NO_ATENDENTE_LOGADO_NO_PRIMEIRO_ITEM ||
-                            Sessao.Parametros<int>("solicita_atendente_venda") == (int)DBConstantes.SOLICITA_ATENDENTE.OBTER_DO_USUARIO_LOGADO ||
-                            Sessao.Parametros<int>("solicita_atendente_venda") == (int)DBConstantes.SOLICITA_ATENDENTE.OBTER_DO_ITEM)
+                            Sessao.Parametros<int>("solicita_atendente_venda") == (int)TipoSolicitacaoAtendenteVenda.UtilizaAtendenteUsuario ||
+                            Sessao.Parametros<int>("solicita_atendente_venda") == (int)TipoSolicitacaoAtendenteVenda.SolicitaItemPagaComissao)
                         {
                             if (Sessao.NumeroCupomAberto != 0 &&
-                                Sessao.Parametros<int>("solicita_atendente_venda") != (int)DBConstantes.SOLICITA_ATENDENTE.OBTER_DO_USUARIO_LOGADO &&
+                                Sessao.Parametros<int>("solicita_atendente_venda") != (int)TipoSolicitacaoAtendenteVenda.UtilizaAtendenteUsuario &&
                                 Sessao.Parametros<string>("permite_multiplos_atendentes").Equals("N"))
                             {
                                 using (VENDATableAdapter adapter = new VENDATableAdapter())
@@ -1052,11 +1052,11 @@ logger.Debug(String.Format("voItemVenda.Quantidade={0}", voItemVenda.Quantidade)
 
                             if (itemVendaRegistro.IdAtendente.Equals(string.Empty))
                             {
-                                if (Sessao.Parametros<int>("solicita_atendente_venda") == (int)DBConstantes.SOLICITA_ATENDENTE.OBTER_DO_USUARIO_LOGADO)
+                                if (Sessao.Parametros<int>("solicita_atendente_venda") == (int)TipoSolicitacaoAtendenteVenda.UtilizaAtendenteUsuario)
                                 {
                                     itemVendaRegistro.IdAtendente = Sessao.IdAtendenteUsuarioLogado;
                                 }
-                                else if (Sessao.Parametros<int>("solicita_atendente_venda") == (int)DBConstantes.SOLICITA_ATENDENTE.OBTER_DO_ITEM)
+                                else if (Sessao.Parametros<int>("solicita_atendente_venda") == (int)TipoSolicitacaoAtendenteVenda.SolicitaItemPagaComissao)
                                 {
                                     if (dtItem[0].paga_comissao.Equals("S"))
                                     {

@@ -454,7 +454,7 @@ public static partial class Sessao
         return true;
     }
 
-    public static bool VerificaUsuarioLogado(bool exibeMensagem)
+    public static bool VerificaUsuarioLogado(bool exibeMensagem = false)
     {
         logger.Trace(string.Empty);
 

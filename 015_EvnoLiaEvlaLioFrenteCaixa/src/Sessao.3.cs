@@ -378,7 +378,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                         dataRow.id_municipio = idMunicipio;
                         dataRow.nome = nome;
-                        dataRow.codigo_ibge = CodigoIbge;
+                        dataRow.codigo_ibge = CodigoIbge.ToString();
                         dataRow.sigla_uf = uf;
 
                         dataTable.AddMUNICIPIORow(dataRow);

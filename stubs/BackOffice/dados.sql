@@ -312,7 +312,7 @@ FROM	(VALUES
 ('tamanho_codigo_balanca', 3, '0'),
 ('tamanho_codigo_item', 3, '0'),
 ('tamanho_informacao', 3, '0'),
-('tempo_bloqueio_por_ociosidade_frente_caixa', 3, '0'),
+('tempo_bloqueio_por_ociosidade_frente_caixa', 3, NULL),
 ('texto_rodape_linha_1', 1, ''),
 ('texto_rodape_linha_2', 1, ''),
 ('texto_rodape_linha_3', 1, ''),
