@@ -28,10 +28,10 @@ namespace Tests
                 $"Host={BancoDados.Host};Port={BancoDados.Porta};Database={BancoDados.Nome};Username={BancoDados.Usuario};Password={BancoDados.Senha}"))
             {
                 servidor.Inicia();
-                SincronizadorUtil.SincronizadorUtil.UrlSincronizador = servidor.Url;
+                EvnoLia.EvlaLio.FrenteCaixa.SincronizadorUtil.UrlSincronizador = servidor.Url;
 
                 ConsultaTicket ticket = new ConsultaTicket() { IdTicket = idTicket, Reservar = true };
-                ticket = SincronizadorUtil.SincronizadorUtil.ConsultaTicket(ticket).Result;
+                ticket = EvnoLia.EvlaLio.FrenteCaixa.SincronizadorUtil.ConsultaTicket(ticket).Result;
 
                 Assert.Equal(erroEsperado, ticket.MensagemErro);
             }

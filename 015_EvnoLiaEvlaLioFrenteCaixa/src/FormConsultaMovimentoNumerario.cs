@@ -8,7 +8,6 @@ using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
 using NLog;
-using SincronizadorUtil;
 using static EvnoLia.EvlaLio.FrenteCaixa.FrmFrenteCaixa;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

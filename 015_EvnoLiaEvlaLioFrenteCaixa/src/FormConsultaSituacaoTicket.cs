@@ -87,7 +87,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     Sessao.ExibeMensagemInformacao("Aguardando retorno módulo retaguarda...", false, -1);
 
-                    consultaTicket = System.Threading.Tasks.Task.Run(async () => await SincronizadorUtil.SincronizadorUtil.ConsultaTicket(consultaTicket)).Result;
+                    consultaTicket = System.Threading.Tasks.Task.Run(async () => await SincronizadorUtil.ConsultaTicket(consultaTicket)).Result;
 
                     if (consultaTicket.MensagemErro != null && !consultaTicket.MensagemErro.Equals(string.Empty))
                     {

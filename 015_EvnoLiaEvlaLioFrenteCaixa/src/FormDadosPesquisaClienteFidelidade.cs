@@ -7,7 +7,6 @@ using EvnoLia.EvlaLio.IntegracaoFidelityClub;
 using Devart.Data;
 using Devart.Data.PostgreSql;
 using NLog;
-using SincronizadorUtil;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -134,7 +134,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            this.acaoSelecionada = SiTef.ACAO.ACAO_CONFIRMA;
+            this.acaoSelecionada = SiTef.ACAO.PROXIMO_ESTADO;
             this.DialogResult = DialogResult.OK;
         }
 
@@ -152,7 +152,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // Escape does nothing while the cancel button is hidden.
             if (!buttonCancelar.Visible)
                 return;
-            this.acaoSelecionada = SiTef.ACAO.ACAO_CANCELA;
+            this.acaoSelecionada = SiTef.ACAO.CANCELAR_VENDA;
             this.DialogResult = DialogResult.OK;
         }
 
@@ -171,7 +171,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // F12 does nothing while the return button is hidden.
             if (!buttonRetornar.Visible)
                 return;
-            this.acaoSelecionada = SiTef.ACAO.ACAO_RETORNA;
+            this.acaoSelecionada = SiTef.ACAO.ESTADO_ANTERIOR;
             this.DialogResult = DialogResult.OK;
         }
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.PelvaLio.Util;
 using RemObjects.SDK.Types;
-using SincronizadorUtil;
 using EvnoLia.EvlaLio.Persistencia;
 using System.Data.Common;
 using Devart.Data.PostgreSql;
@@ -467,7 +466,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             try
                             {
                                 Sessao.ExibeMensagemInformacao("Configurando conexão com o módulo retaguarda...", false, -1);
-                                SincronizadorUtil.SincronizadorUtil.ConfiguraConexao();
+                                SincronizadorUtil.ConfiguraConexao();
                             }
                             catch (Exception exc)
                             {
@@ -498,7 +497,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             try
                             {
                                 Sessao.ExibeMensagemInformacao("Aguardando retorno do módulo retaguarda...", false, -1);
-                                if (SincronizadorUtil.SincronizadorUtil.SincronizadorService.CancelaNFe(Sessao.Parametros<string>("identificacao_servidor"), wVendaDataTable[0].guid_venda, wVendaDataTable[0].tipo_venda, versaoLayout, motivo_cancelamento, out cancelaSefaz, out erroNFe, out bArquivo))
+                                if (SincronizadorUtil.SincronizadorService.CancelaNFe(Sessao.Parametros<string>("identificacao_servidor"), wVendaDataTable[0].guid_venda, wVendaDataTable[0].tipo_venda, versaoLayout, motivo_cancelamento, out cancelaSefaz, out erroNFe, out bArquivo))
                                 {
                                     Sessao.ExibeMensagemInformacao("Cancelamento de NF-e " + wVendaDataTable[0].numero_cupom.ToString() + " realizado com sucesso", true);
                                     logger.Info("CanceladaSEFAZ = " + cancelaSefaz.ToString());

@@ -451,7 +451,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				this.bindingSourceEntrada.DataSource = this.ListaValorEntrada;
 				this.gridTrocaValorEntrada.Refresh();
 				// Totals are recalculated after the grid is rebound so they reflect the new list.
-				base.calcularConsumacaoNegociacao(false, false);
+				this.calcularConsumacaoNegociacao(false, false);
 				this.atualizaTotal();
 			}
 		}
@@ -608,7 +608,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			this.bindingSourceEntrada.DataSource = null;
 			this.bindingSourceEntrada.DataSource = this.ListaValorEntrada;
 			this.gridTrocaValorEntrada.Refresh();
-			base.calcularConsumacaoNegociacao(false, false);
+			this.calcularConsumacaoNegociacao(false, false);
 			this.atualizaTotal();
 		}
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using EvnoLia.EvlaLio.Persistencia.Enumeracao;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
@@ -27,7 +28,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
             // Only a new exchange or one still in draft may take new outgoing values; a confirmed
             // exchange is read-only.
-            if (IdTrocaNumerario.HasValue && Troca.Situacao != (int)EnumSituacaoTrocaNumerario.Rascunho)
+            if (IdTrocaNumerario.HasValue && Troca.Situacao != (int)SituacaoTrocaNumerario.RASCUNHO)
             {
                 Sessao.ExibeMensagemErro(this, "Não é possível alterar a troca de numerário pois já foi confirmada.");
                 return;

@@ -368,7 +368,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (Sessao.MovimentoVenda.tipo_movimento_venda == (int)TipoMovimentoVenda.Aberto ||
                         Sessao.MovimentoVenda.tipo_movimento_venda == (int)TipoMovimentoVenda.SemAbastecimentos)
                     {
-                        if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)TipoFiltroAbastecimentoMovimento.PorAtendente &&
+                        if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)TipoFiltroAbastecimento.ATENDENTE &&
                         rowAbastecimento.Isid_atendenteNull() == false && !rowAbastecimento.id_atendente.Equals(Sessao.IdAtendenteUsuarioLogado))
                         {
                             Sessao.ExibeMensagemErro(this, "O atendente do movimento de venda é diferente do atendente do abastecimento. Não será permitido baixar este abastecimento neste movimento de venda.", true);

@@ -130,7 +130,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
 
                 // Loyalty benefits of this kind rule out any further discount on the sale.
-                if (Sessao.DadosVoucher != null && Sessao.DadosVoucher.IsFidelidade(eValeFidelidade.OFERTAESUA))
+                if (Sessao.DadosVoucher != null && Sessao.DadosVoucher.IsFidelidade((int)TipoFidelidade.OFERTA_SUA))
                 {
                     Sessao.ExibeMensagemAviso("A venda possui benefícios do Oferta é Sua, não é possível aplicar novos descontos.", false, 5000);
                     return;

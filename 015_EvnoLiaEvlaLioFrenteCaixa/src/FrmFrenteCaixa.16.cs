@@ -9,7 +9,6 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 using MessagingToolkit.QRCode.Codec;
 using NLog;
-using SincronizadorUtil;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

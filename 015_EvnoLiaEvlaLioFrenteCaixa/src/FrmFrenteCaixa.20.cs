@@ -4,7 +4,6 @@ using IntegracaoCRMCyrefen;
 using MessagingToolkit.QRCode.Codec;
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using SincronizadorUtil;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

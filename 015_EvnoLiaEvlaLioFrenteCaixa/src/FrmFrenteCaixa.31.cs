@@ -7,7 +7,6 @@ using Devart.Data.PostgreSql;
 using MessagingToolkit.QRCode.Codec;
 using Newtonsoft.Json;
 using NLog;
-using SincronizadorUtil;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -245,7 +244,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // The dispensing is marked as released and flagged for synchronisation
                             // with a new record version. Its movement is set to the open sales
                             // movement.
-                            dtAbastecimento[0].situacao = (int)AbastecimentoController.SituacaoAbastecimento.Liberado;
+                            dtAbastecimento[0].situacao = (int)AbastecimentoVO.Situacao.Liberado;
 
                             // A GUID that is blank or only spaces is replaced by a new GUID made
                             // of 32 uppercase hex characters with no braces or hyphens.

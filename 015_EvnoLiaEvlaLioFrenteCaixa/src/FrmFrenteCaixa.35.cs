@@ -21,7 +21,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     using EvnoLia.IntegracaoDTef;
     using EvnoLia.IntegracaoScope;
     using EvnoLia.IntegracaoSiTef;
-    using EvnoLia.SincronizadorUtil;
     using MessagingToolkit.QRCode.Codec;
     using Newtonsoft.Json;
     using NLog;

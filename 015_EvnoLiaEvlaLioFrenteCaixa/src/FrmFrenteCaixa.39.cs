@@ -77,7 +77,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // NFC-e sales are still queued, because then a background job may transmit this sale
             // while it is being cancelled. Every other case takes lock 1013 and only serialises
             // cancellations against each other.
-            bool necessitaLockDB = VendaDataTable[0].tipo_venda == (int)TipoVenda.NFCE && (Sessao.ObtemTipoContingenciaAberta() != TipoContingencia.NORMAL || taVenda.ObtemVendasNFCeAguardandoProcessamento().Select(v => v).Count() > 0);
+            bool necessitaLockDB = VendaDataTable[0].tipo_venda == (int)TipoVenda.NFCE && (Sessao.ObtemTipoContingenciaAberta() != TipoContingenciaDFe.NenhumaContingenciaAberta || taVenda.ObtemVendasNFCeAguardandoProcessamento().Select(v => v).Count() > 0);
             logger.Info("necessitaLockDB=" + necessitaLockDB);
 
             // The reason is cut to its first 254 characters, presumably to fit the stored column.

@@ -24,7 +24,6 @@ using System.Diagnostics;
 using MessagingToolkit.QRCode.Codec;
 using EvnoLia.PDVCoreClient;
 using System.Windows.Forms.ComponentModel;
-using SincronizadorUtil;
 using System.Drawing.Text;
 using dsAbastecimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters;
 using dsBicoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters;

@@ -639,7 +639,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 dsVenda.VENDADataTable dtVenda = adp.ObtemNFeEmProcessoFinalOuCancelamento(Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
 
                 //Apenas as vendas do tipo NF-e(3) finalizadas, NFC-e (11)
-                EnumerableRowCollection<dsVenda.VENDARow> rows = dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NotaFiscalEletronica || v.tipo_venda == (int)Sessao.TipoVenda.NFCPaulista);
+                EnumerableRowCollection<dsVenda.VENDARow> rows = dtVenda.Where(v => v.tipo_venda == (int)TipoVenda.NotaFiscalEletronica || v.tipo_venda == (int)TipoVenda.NFCPaulista);
                 bool naoEncerrada = false;
 
                 // Even when this processing succeeds, naoEncerrada is set, so the method can still

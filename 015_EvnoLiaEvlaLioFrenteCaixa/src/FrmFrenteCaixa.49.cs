@@ -318,7 +318,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     if (tipoVenda == (int)Enums.TipoVendaEnum.Venda && !Sessao.ProcedimentoPAFECFEmExecucao)
                     {
-                        if (Sessao.Parametros<int>("tipo_geracao_ponto") != (int)Sessao.EnumTipoGeracaoPonto.NAO_GERAR_PONTO)
+                        if (Sessao.Parametros<int>("tipo_geracao_ponto") != (int)TipoGeracaoPonto.NaoGera)
                         {
                             Sessao.ObtemPontuacaoVenda(idVenda);
                         }

@@ -16,7 +16,6 @@ using EvnoLia.IntegracaoSiTef;
 using Devart.Data.PostgreSql;
 using NLog;
 using NLog.Fluent;
-using SincronizadorUtil;
 using System;
 using System.Collections.Generic;
 using System.Data;

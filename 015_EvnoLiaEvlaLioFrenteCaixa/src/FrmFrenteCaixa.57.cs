@@ -5,7 +5,6 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 using IntegracaoCRMCyrefen;
 using Newtonsoft.Json.Linq;
 using RemObjects.SDK;
-using SincronizadorUtil;
 using System;
 using System.Data;
 using System.Data.SqlClient;

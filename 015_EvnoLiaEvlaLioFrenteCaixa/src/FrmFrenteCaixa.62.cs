@@ -13,7 +13,6 @@ using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
-using SincronizadorUtil;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Runtime.InteropServices;

@@ -136,7 +136,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
 
             // Only BaixarDAV lists DAV documents. Every other option lists ordinary pre-sales.
-            Sincronizador.Server.TipoPrevenda tipo = Sincronizador.Server.TipoPrevenda.PreVenda;
+            Sincronizador.Server.TipoPrevenda tipo = Sincronizador.Server.TipoPrevenda.Prevenda;
 
             if (opcao == FormMenuPrevenda.OpcoesPrevenda.BaixarDAV)
             {

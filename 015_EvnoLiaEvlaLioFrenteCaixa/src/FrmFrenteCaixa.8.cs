@@ -11,7 +11,7 @@ using Devart.Data.PostgreSql;
 using IntegracaoCRMCyrefen;
 using MessagingToolkit.QRCode.Codec;
 using NLog;
-using Sincronizador = EvnoLia.EvlaLio.SincronizadorUtil.Sincronizador;
+using Sincronizador = EvnoLia.EvlaLio.FrenteCaixa.SincronizadorUtil;
 using dsAtendenteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters;
 using dsFormaRecebimentoTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters;
 using dsItemTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;

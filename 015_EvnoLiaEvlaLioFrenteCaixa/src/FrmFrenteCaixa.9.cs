@@ -11,7 +11,6 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using Microsoft.CSharp;
 using Newtonsoft.Json;
 using NLog;
-using SincronizadorUtil;
 using MessagingToolkit.QRCode.Codec;
 using System.Net.Http;
 using dsItemVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemVendaTableAdapters;

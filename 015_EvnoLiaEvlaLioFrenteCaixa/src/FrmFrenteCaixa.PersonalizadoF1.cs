@@ -273,7 +273,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             Sessao.TicketsTroco = new List<VoTrocoValeFrete>();
             Sessao.TrocoNegociacao = new List<VoTrocoValeFrete> ();
             Sessao.IdUsuarioLiberacaoTicketValeCredito = string.Empty;
-            FitaDetalheRecebimento.DesfazPreRegistrosRecebimento();
+            FitaDetalhe.DesfazPreRegistrosRecebimento();
         }
         #endregion
 

@@ -22,6 +22,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// <summary>
         /// This member has no summary and no mapped flag.
         /// </summary>
-        NaoFaturados = 3
+        NaoFaturados = 3,
+
+        /// <summary>
+        /// Other name of Cancelamento: the F2 button "Desfazimento de Venda" of FormAdmCRMCyrefen.
+        /// </summary>
+        Desfazimento = Cancelamento
     }
 }

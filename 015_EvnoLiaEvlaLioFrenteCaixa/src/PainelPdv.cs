@@ -13,6 +13,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		PainelInicioTotem,
 		PainelTotem,
 		PainelRecebimentoTotem,
-		ListaPendencias
+		ListaPendencias,
+		// Set by no screen: only tested, so the test always passes.
+		OUTROS,
+
+		// Other names of the start panel, the one that shows the options grid (layGridOpcoesSistema).
+		Normal = PainelInicial,
+		PainelInicioVenda = PainelInicial
 	}
 }

@@ -683,7 +683,7 @@ public static partial class Sessao
 
                             dsVenda.VENDARow vrow = dt[0];
 
-                            vrow.situacao = (int)VendaSituacaoEnum.LIVRE;
+                            vrow.situacao = SituacaoVenda.FINALIZADA;
                             vrow.fim_venda = date;
                             //cálculo do tempo
                             vrow.duracao_venda = (int)date.Subtract(vrow.data_cupom).TotalSeconds < 0 ? 0 : (int)date.Subtract(vrow.data_cupom).TotalSeconds;

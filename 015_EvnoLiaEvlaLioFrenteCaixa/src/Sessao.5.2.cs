@@ -18,7 +18,6 @@ using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
 using Newtonsoft.Json;
 using NLog;
-using SincronizadorUtil;
 using System.IO.Ports;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using ConfiguracaoServidorVO = EvnoLia.EvlaLio.FrenteCaixa.ConfiguracaoServidorVO;

@@ -19,7 +19,6 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTerminalTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 using NLog;
-using SincronizadorUtil;
 using EvnoLia.PDVCoreClient;
 using EvnoLia.PDVCoreClient.Model;
 using EvnoLia.EvlaLio.Persistencia;

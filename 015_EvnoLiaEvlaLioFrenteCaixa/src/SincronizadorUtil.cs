@@ -10,7 +10,7 @@ using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 
-namespace SincronizadorUtil
+namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     /// <summary>
     /// Client of the back-office synchronizer server. The fiscal calls go through the generated

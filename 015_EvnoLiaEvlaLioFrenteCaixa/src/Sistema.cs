@@ -85,5 +85,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         public const int ACESSO_CANCELAR_VENDA_COM_CONTA_DE_MESA = 5114;
         public const int ACESSO_CANCELA_ITEM_RECARGA = 5155;
         public const int ACESSO_CANCELA_VENDA_NO_EXTERNO = 5190;
+        // "Permite cancelar venda com abastecimento pago com TEF WIFI": asked when a fuelling of the
+        // sale was paid on a wireless POS or in cash.
+        public const int ACESSO_AVISOS_CANCELA_VENDA_ABASTECIMENTO = FuncionalidadeEcf.PERMITE_CANCELAR_VENDA_COM_TEF_WIFI;
     }
 }

@@ -10,5 +10,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int PENDENTE = 0x1;
 		public const int EMITIDO_DFN = 0x2;
 		public const int AFERICAO = 0x4;
+
+		// A dispense settled by a sale: the manual sale (FrenteCaixa.FormVendaNF.cs) creates its offline
+		// dispenses with 2 and then marks every linked dispense with this value.
+		public const int VendaBaixada = EMITIDO_DFN;
 	}
 }

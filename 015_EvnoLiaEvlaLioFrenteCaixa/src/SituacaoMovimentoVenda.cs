@@ -8,5 +8,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int ABERTO = 0x1;
 		public const int FECHADO = 0x2;
 		public const int RECONHECIDO_PELO_RETAGUARDA = 0x3;
+
+		// Other name of the situation above used by the callers.
+		public const int Fechado = FECHADO;
 	}
 }

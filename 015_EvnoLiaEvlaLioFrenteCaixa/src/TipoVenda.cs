@@ -23,6 +23,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		NFCE = NFCe,
 		SAT = CFeSAT,
 		SAT_FISCAL = CFeSAT,
-		NFSE = NotaFiscalDeServico
+		NFSE = NotaFiscalDeServico,
+		// A parking sale is an 11 carrying the parking integration data (FormCancelaVendaManual.cs
+		// tests tipo_venda == 11 with retorno_integracao_estacionamento and ticket_integracao_cancela).
+		ESTACIONAMENTO = NotaFiscalDeServico,
+		// "Apenas as vendas do tipo NF-e(3) finalizadas, NFC-e (11)" (FrmFrenteCaixa.42.cs).
+		NFCPaulista = NotaFiscalDeServico
 	}
 }

@@ -6,6 +6,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	public enum TipoVisualizacao
 	{
 		Edicao,
-		Inclusao
+		Inclusao,
+
+		// Other name of editing used by the callers (FormCadastroCliente).
+		Alteracao = Edicao
 	}
 }

@@ -1,0 +1,17 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+	/// <summary>
+	/// Kinds of the change values chosen with a receipt (FormVendaNF.5.cs).
+	/// </summary>
+	public static class Recebimento
+	{
+		/// <summary>
+		/// VoTrocoValeFrete.TipoValor: VALE is the "Ticket Vale Crédito" (0, as VoTipoTroco.TICKET);
+		/// the other kinds are cheques.
+		/// </summary>
+		public enum VoTipoTrocoValeFrete
+		{
+			VALE = VoTipoTroco.TICKET
+		}
+	}
+}
