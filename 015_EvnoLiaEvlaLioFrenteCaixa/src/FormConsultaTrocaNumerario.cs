@@ -428,7 +428,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             catch (Exception ex)
             {
                 logger.Error(ex.ToString());
-                Sessao.ExibeMensagemErro("Não foi possível cancelar: " + ex.Message, exibirErrorLog: true);
+                Sessao.ExibeMensagemErro("Não foi possível cancelar: " + ex.Message);
             }
 
             // The list is refreshed after success, after a caught exception, and after a failed

@@ -617,7 +617,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             logger.Trace(string.Empty);
             dsPrevendaTableAdapters.PREVENDATableAdapter taPrevenda = new dsPrevendaTableAdapters.PREVENDATableAdapter();
             dsItemPrevendaTableAdapters.ITEM_PREVENDATableAdapter taItensPervenda = new dsItemPrevendaTableAdapters.ITEM_PREVENDATableAdapter();
-            dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter taAbastecimento = new AdaptivePOS.Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter();
+            dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter taAbastecimento = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter();
 
             taPrevenda.Connection.Open();
             try

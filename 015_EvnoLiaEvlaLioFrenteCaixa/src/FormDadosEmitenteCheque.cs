@@ -1,4 +1,5 @@
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
+using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using Newtonsoft.Json;
 using NLog;

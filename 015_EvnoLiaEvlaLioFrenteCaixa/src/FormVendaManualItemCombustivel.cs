@@ -90,7 +90,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     IdBicoCombustivel = bico.id_bico_combustivel,
                     IdItem = bico.Isid_itemNull() ? string.Empty : bico.id_item,
                     Preco = bico.IsprecoNull() ? 0 : bico.preco,
-                    Descricao = (bico.IsnumeroNull() ? string.Empty : bico.numero.Trim()) + " - " + (bico.IsdenominacaoNull() ? string.Empty : bico.denominacao.Trim())
+                    Descricao = (bico.IsnumeroNull() ? string.Empty : bico.numero.ToString()) + " - " + (bico.IsdenominacaoNull() ? string.Empty : bico.denominacao.Trim())
                 });
             }
 

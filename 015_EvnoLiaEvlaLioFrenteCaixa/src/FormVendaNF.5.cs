@@ -322,7 +322,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 dsCliente.CLIENTEDataTable dtCliente = ta.ObtemDadosCliente(voVenda.IdCliente);
 
                 dsCondicaoVendaTableAdapters.CONDICAO_VENDATableAdapter taCondicaoVenda = new dsCondicaoVendaTableAdapters.CONDICAO_VENDATableAdapter();
-                IList<VoCondicaoVenda> condicoes = taCondicaoVenda.ObtemCondicaoVendaPorCliente(dtCliente[0].id_cliente, dtCliente[0].id_classe_cliente.Trim(), Sessao.ObtemDataHoraServidor());
+                dsCondicaoVenda.CONDICAO_VENDADataTable condicoes = taCondicaoVenda.ObtemCondicaoVendaPorCliente(dtCliente[0].id_cliente, dtCliente[0].id_classe_cliente.Trim(), Sessao.ObtemDataHoraServidor());
                 
                 // Having sale conditions for this customer only adds the extra permission 5103. It
                 // does not block the discount on its own.

@@ -818,7 +818,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             _voRecebimento.IdTipoRecebimento = dtFormaRecebimento[0].id_tipo_recebimento;
                             _voRecebimento.IdFormaRecebimento = dtFormaRecebimento[0].id_forma_recebimento;
 
-                            using (FormExibeQRCode _frmExibeQRCode = new FormExibeQRCode(_retorno, TipoQRCode.PixAdaptive, "QRCode de Pagamento Pix"))
+                            using (FormExibeQRCode _frmExibeQRCode = new FormExibeQRCode(_retorno, TipoQRCode.PixAdaptive, "QRCode de Pagamento Pix", false))
                             {
                                 _frmExibeQRCode.RetornoQRCode = _retorno;
                                 

@@ -453,7 +453,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     #region Consultar categoria do item
 
-                    int categoria = rowItem.id_categoria_item;
+                    string categoria = rowItem.id_categoria_item;
 
                     Sessao.ExibeMensagemInformacao("Consultando a categoria do item...", false, -1);
 

@@ -169,7 +169,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // every pass.
                 while (true)
                 {
-                    using (FormCadastroCliente frmCd = new FormCadastroCliente(cpfPreenchido: true))
+                    using (FormCadastroCliente frmCd = new FormCadastroCliente(cadastroComDados: true))
                     {
                         frmCd.Owner = this;
                         frmCd.VoForm = voCliente;

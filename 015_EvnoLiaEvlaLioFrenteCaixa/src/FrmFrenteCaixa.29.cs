@@ -463,7 +463,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     // vd is passed by ref and may be replaced or updated by fechaCupom. The SAT
                     // checks below therefore read vd, not the row loaded earlier.
-                    bool fechouCupom = fechaCupom(true, impressoraFiscal, false, ref vd, CLIENTE[0], 0, RODAPE, false, new Sessao.ViasDANFE { TipoImpDanfe = DFe.TipoImpressaoDANFE.ImpressaoDANFECupom, QuantidadeViasDanfe = 1 }, ref isSAT, ref outNFCeRetorno, out eventoRetorno, out jsonSAT, out chaveAcesso);
+                    bool fechouCupom = fechaCupom(true, impressoraFiscal, false, ref vd, CLIENTE, 0, RODAPE, false, new Sessao.ViasDANFE { TipoImpDanfe = DFe.TipoImpressaoDANFE.ImpressaoDANFECupom, QuantidadeViasDanfe = 1 }, ref isSAT, ref outNFCeRetorno, out eventoRetorno, out jsonSAT, out chaveAcesso);
 
                     logger.Info("fechouCupom=" + fechouCupom.ToString());
 

@@ -248,7 +248,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 						venda.total_venda.ToString("N2").Replace(".", "").Replace(",", ""), // 9
 						venda.cliente_rodape, // 10
 						venda.cnpj_cpf_rodape, // 11
-						venda.situacao == (int)Venda.Status.CupomCancelado ? "S" : "N", // 12
+						venda.situacao == SituacaoVenda.CANCELADA ? "S" : "N", // 12
 						venda.chave_acesso_nfce, // 13
 						venda.numero_protocolo_nfce, // 14
                         venda.contingencia_offline,
@@ -723,7 +723,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 						+ (venda.acrescimo + venda.acrescimo_ajuste + venda.acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
 						venda.total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
 						venda.cliente_rodape + venda.cnpj_cpf_rodape +
-						(venda.situacao == (int)Venda.Status.CupomCancelado ? "S" : "N") + venda.chave_acesso_nfce +
+						(venda.situacao == SituacaoVenda.CANCELADA ? "S" : "N") + venda.chave_acesso_nfce +
 						venda.numero_protocolo_nfce + venda.contingencia_offline + "CHECKSUM_SALT_PLACEHOLDER")
 						;
 

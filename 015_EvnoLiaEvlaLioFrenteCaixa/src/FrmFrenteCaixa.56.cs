@@ -189,7 +189,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 rowGeracao.total = abast.Total;
                                 rowGeracao.encerrante = abast.EncerranteFinal;
                                 rowGeracao.encerrante_inicial = abast.EncerranteInicial;
-                                rowGeracao.id_automacao_bomba = dataTableAbastecimento[0].Isid_automacao_bombaNull() ? (int?)null : dataTableAbastecimento[0].id_automacao_bomba;
+                                rowGeracao.id_automacao_bomba = dataTableAbastecimento[0].Isid_automacao_bombaNull() ? (string)null : dataTableAbastecimento[0].id_automacao_bomba;
                                 rowGeracao.retorno_automacao = string.Empty;
                                 rowGeracao.duracao_abastecimento = 0;
                                 rowGeracao.placa = string.Empty;

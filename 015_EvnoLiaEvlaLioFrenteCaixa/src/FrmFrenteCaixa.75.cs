@@ -365,7 +365,7 @@ public partial class FrmFrenteCaixa : Form
                         // Session state is reset and the open sale is loaded again only after the
                         // commit, so the screen shows what was actually stored.
                         Sessao.InicializaDadosVenda(recuperando: false, somentePAF: true);
-                        RecuperaVendaAberta(retornandoTela: true);
+                        RecuperaVendaAberta(retornoVenda: true);
                         return true;
                     }
                     catch (Exception arg)

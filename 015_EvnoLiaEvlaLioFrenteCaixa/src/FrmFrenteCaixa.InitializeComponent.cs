@@ -504,7 +504,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // 
             // bindingSourceAbastecimento
             // 
-            this.bindingSourceAbastecimento.DataSource = typeof(EvnoLia.EvlaLio.Persistencia.AbastecimentoVO);
+            this.bindingSourceAbastecimento.DataSource = typeof(EvnoLia.EvlaLio.FrenteCaixa.AbastecimentoVO);
             // 
             // panelItem
             // 

@@ -372,7 +372,7 @@ public static partial class Sessao
                         logger.Error(sincronizador.MensagemErro);
                         // A server error message is rethrown here so the catch below shows the
                         // connection error and returns false.
-                        throw new AdaptiveERPServerException(sincronizador.MensagemErro);
+                        throw new DordaRixServerException(sincronizador.MensagemErro);
                     }
                     if (listaErros.Count > 0)
                     {

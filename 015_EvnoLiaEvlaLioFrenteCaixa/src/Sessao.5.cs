@@ -644,7 +644,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         dsFormaRecebimento.FORMA_RECEBIMENTODataTable dtFormaRecebimento;
                         using (FORMA_RECEBIMENTOTableAdapter daFormaRecebimento = new FORMA_RECEBIMENTOTableAdapter())
                         {
-                            dtFormaRecebimento = daFormaRecebimento.PesquisaFormaRecebimentoPorIdTipoRecebimento((int)EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoFormaRecebimento.id_tipo_forma_recebimento.DINHEIRO);
+                            dtFormaRecebimento = daFormaRecebimento.PesquisaFormaRecebimentoPorIdTipoRecebimento(EvnoLia.EvlaLio.FrenteCaixa.TipoRecebimento.DINHEIRO);
                         }
 
                         for (int iCount = 0; iCount < dtFormaRecebimento.Count; iCount++)
