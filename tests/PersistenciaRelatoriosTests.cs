@@ -6,6 +6,7 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsComandaEletronicaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemPrevendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsPrevendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRelatorioVendaTableAdapters;
+using ABASTECIMENTO_GRIDTableAdapter = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTO_GRIDTableAdapter;
 using Xunit;
 
 namespace Tests
@@ -148,6 +149,25 @@ namespace Tests
                 Assert.Single(adapter.ObtemComandaEletronicaNumero(917042));
                 var porCodigo = adapter.ObtemComandaEletronicaCodigoIdentificacao("RFID917041").Single();
                 Assert.Equal(porCodigo.id_comanda_eletronica, adapter.ObtemComandaEletronicaPK(porCodigo.id_comanda_eletronica).Single().id_comanda_eletronica);
+            }
+        }
+
+        [Fact]
+        public void GradeAbastecimentos_ListaPendentesDoTerminal_FiltroPorBicoExcluiOutroBico()
+        {
+            Sql("DELETE FROM abastecimento WHERE id_abastecimento BETWEEN 926001 AND 926009; DELETE FROM bico_combustivel WHERE id_bico_combustivel LIKE 'H26B%'");
+            Sql("INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, registro_excluido) VALUES ('H26B1', 81, 'BICO H26 1', 'N'), ('H26B2', 82, 'BICO H26 2', 'N')");
+            Sql("INSERT INTO abastecimento (id_abastecimento, id_bico_combustivel, situacao, marcador, data_abastecimento, preco, quantidade, total) VALUES " +
+                "(926001, 'H26B1', 1, 'N', '2001-02-03 10:00', 5, 2, 10), (926002, 'H26B2', 1, 'N', '2001-02-03 11:00', 5, 4, 20), (926003, 'H26B1', 2, 'N', '2001-02-03 12:00', 5, 6, 30)");
+
+            using (var adapter = new ABASTECIMENTO_GRIDTableAdapter())
+            {
+                var todos = adapter.PesquisaAbastecimentoGeralTerminal("H26T1", "", "", "", "", "", "").Where(a => a.id_abastecimento / 10 == 92600);
+                Assert.Equal(new[] { 926001, 926002 }, todos.Select(a => a.id_abastecimento));
+                Assert.Equal(81, todos.First().numero);
+
+                var porBico = adapter.PesquisaAbastecimentoGeralTerminal("H26T1", "", "", "H26B1", "H26B1", "", "");
+                Assert.Equal(926001, porBico.Single().id_abastecimento);
             }
         }
     }

@@ -318,6 +318,7 @@ CREATE TABLE bico_combustivel (
 	permite_recebimento_pagamento_antecipado varchar,
 	permite_recebimento_ticket varchar,
 	permite_recebimento_vale_frete varchar,
+	permite_baixa_automatica varchar DEFAULT 'S',
 	CONSTRAINT pk_bico_combustivel PRIMARY KEY (id_bico_combustivel)
 );
 
@@ -332,6 +333,7 @@ CREATE TABLE bomba_combustivel (
 CREATE TABLE categoria_item (
 	id_categoria_item char(32) NOT NULL,
 	id_categoria_item_pai char(32),
+	denominacao varchar,
 	CONSTRAINT pk_categoria_item PRIMARY KEY (id_categoria_item)
 );
 
@@ -728,9 +730,9 @@ CREATE TABLE identificador_atendente (
 CREATE TABLE item (
 	id_item char(32) NOT NULL,
 	calculo_custo_pendente varchar,
-	carga_tributaria_estadual varchar,
-	carga_tributaria_federal varchar,
-	carga_tributaria_municipal varchar,
+	carga_tributaria_estadual numeric,
+	carga_tributaria_federal numeric,
+	carga_tributaria_municipal numeric,
 	codigo varchar,
 	codigo_anp varchar,
 	codigo_barra varchar,

@@ -11,6 +11,7 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsRecebimentoVendaTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVeiculoClienteTableAdapters;
 using EvnoLia.PDVCoreClient;
 using static EvnoLia.PDVCoreClient.PDVCoreUtils;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoClienteTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

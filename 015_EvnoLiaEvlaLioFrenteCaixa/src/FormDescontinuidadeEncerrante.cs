@@ -23,6 +23,8 @@ using taDESCONTINUIDADE_ENCERRANTE = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsD
 using taITEM = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters.ITEMTableAdapter;
 using taLOCAL_ESTOQUE = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters.LOCAL_ESTOQUETableAdapter;
 using taMOVIMENTO_VENDA = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBombaCombustivelTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

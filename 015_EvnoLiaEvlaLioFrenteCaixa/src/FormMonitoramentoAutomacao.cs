@@ -18,6 +18,7 @@ using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 using Newtonsoft.Json;
 using NLog;
+using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMensagemPista;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

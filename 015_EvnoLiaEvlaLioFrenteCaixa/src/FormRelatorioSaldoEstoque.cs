@@ -7,6 +7,8 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLocalEstoqueTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
 using NLog;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItem;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

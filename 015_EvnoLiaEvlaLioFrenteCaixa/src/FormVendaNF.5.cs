@@ -16,6 +16,7 @@ using Devart.Data.PostgreSql;
 using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsClienteTableAdapters;
 using dsCondicaoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoVendaTableAdapters;
 using dsEmitenteChequeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEmitenteChequeTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
 
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

@@ -10,6 +10,8 @@ using System.Linq;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsModeloDocumentoFiscalTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -33,6 +33,9 @@ using dsLocalEstoqueTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsLo
 using dsMunicipioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
 using dsParametroTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBombaCombustivelTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
 
 
 namespace EvnoLia.EvlaLio.FrenteCaixa

@@ -45,6 +45,9 @@ using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimento;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBandeiraTef;
 using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoTransacaoTef;
+using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConversaoRegistradorEcf;
+using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItem;
+using static EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMotoristaCliente;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -9,6 +9,7 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
 using System.Threading.Tasks;
 using System.Diagnostics;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -21,6 +21,7 @@ using System.Data.Common;
 using System.Data;
 using Devart.Data.PostgreSql;
 using System.Net.Http;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

@@ -29,6 +29,7 @@ using System.Net.Http.Headers;
 using Newtonsoft.Json.Linq;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     public partial class FrmFrenteCaixa

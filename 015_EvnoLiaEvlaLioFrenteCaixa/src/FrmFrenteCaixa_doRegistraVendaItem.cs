@@ -18,6 +18,7 @@ using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemComboTableAdapters;
 using EvnoLia.PDVCoreClient.Model;
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

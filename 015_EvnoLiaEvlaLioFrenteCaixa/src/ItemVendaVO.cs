@@ -8,6 +8,7 @@ using EvnoLia.EvlaLio.FrenteCaixa.Properties;
 using EvnoLia.EvlaLio.Persistencia;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters;
 using NLog;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

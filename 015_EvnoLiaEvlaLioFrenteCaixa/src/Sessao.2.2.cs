@@ -16,6 +16,7 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa;
 

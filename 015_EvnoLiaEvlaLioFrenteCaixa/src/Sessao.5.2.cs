@@ -21,6 +21,8 @@ using NLog;
 using System.IO.Ports;
 using EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util;
 using ConfiguracaoServidorVO = EvnoLia.EvlaLio.FrenteCaixa.ConfiguracaoServidorVO;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoVendaAplicadaItemVendaTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa;
 

@@ -30,6 +30,11 @@ using Devart.Data.PostgreSql;
 using Newtonsoft.Json;
 using System.IO.Compression;
 using System.Xml.Serialization;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsConcentradorTefTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsUsuarioTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBancoTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {

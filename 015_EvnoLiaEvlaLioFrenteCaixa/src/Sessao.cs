@@ -28,6 +28,8 @@ using System.Text.RegularExpressions;
 using System.IO.Compression;
 using EvnoLia.PDVCoreClient.Model;
 using EvnoLia.IntegracaoSiTef;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsECFTableAdapters;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoNumerarioTableAdapters;
 
 #endregion
 

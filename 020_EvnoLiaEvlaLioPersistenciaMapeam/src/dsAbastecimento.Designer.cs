@@ -53,6 +53,26 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars() {
+            this.tableRELATORIO_AFERICAO = ((RELATORIO_AFERICAODataTable)(base.Tables["RELATORIO_AFERICAO"]));
+            if ((this.tableRELATORIO_AFERICAO != null)) {
+                this.tableRELATORIO_AFERICAO.InitVars();
+            }
+            this.tableABASTECIMENTOS_PENDENTES_PAF_ECF = ((ABASTECIMENTOS_PENDENTES_PAF_ECFDataTable)(base.Tables["ABASTECIMENTOS_PENDENTES_PAF_ECF"]));
+            if ((this.tableABASTECIMENTOS_PENDENTES_PAF_ECF != null)) {
+                this.tableABASTECIMENTOS_PENDENTES_PAF_ECF.InitVars();
+            }
+            this.tableABASTECIMENTO_PENDENTE_BICO = ((ABASTECIMENTO_PENDENTE_BICODataTable)(base.Tables["ABASTECIMENTO_PENDENTE_BICO"]));
+            if ((this.tableABASTECIMENTO_PENDENTE_BICO != null)) {
+                this.tableABASTECIMENTO_PENDENTE_BICO.InitVars();
+            }
+            this.tableVERIFICACAO_QUEBRA_CONTINUIDADE = ((VERIFICACAO_QUEBRA_CONTINUIDADEDataTable)(base.Tables["VERIFICACAO_QUEBRA_CONTINUIDADE"]));
+            if ((this.tableVERIFICACAO_QUEBRA_CONTINUIDADE != null)) {
+                this.tableVERIFICACAO_QUEBRA_CONTINUIDADE.InitVars();
+            }
+            this.tableABASTECIMENTO_GRID = ((ABASTECIMENTO_GRIDDataTable)(base.Tables["ABASTECIMENTO_GRID"]));
+            if ((this.tableABASTECIMENTO_GRID != null)) {
+                this.tableABASTECIMENTO_GRID.InitVars();
+            }
             this.tableABASTECIMENTO = ((ABASTECIMENTODataTable)(base.Tables["ABASTECIMENTO"]));
             if ((this.tableABASTECIMENTO != null)) {
                 this.tableABASTECIMENTO.InitVars();
@@ -93,6 +113,16 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableATENDENTE_BLOQUEIO_AUTOMACAO);
             this.tableABASTECIMENTO_SEMPARAR = new ABASTECIMENTO_SEMPARARDataTable();
             base.Tables.Add(this.tableABASTECIMENTO_SEMPARAR);
+            this.tableABASTECIMENTO_GRID = new ABASTECIMENTO_GRIDDataTable();
+            base.Tables.Add(this.tableABASTECIMENTO_GRID);
+            this.tableVERIFICACAO_QUEBRA_CONTINUIDADE = new VERIFICACAO_QUEBRA_CONTINUIDADEDataTable();
+            base.Tables.Add(this.tableVERIFICACAO_QUEBRA_CONTINUIDADE);
+            this.tableABASTECIMENTO_PENDENTE_BICO = new ABASTECIMENTO_PENDENTE_BICODataTable();
+            base.Tables.Add(this.tableABASTECIMENTO_PENDENTE_BICO);
+            this.tableABASTECIMENTOS_PENDENTES_PAF_ECF = new ABASTECIMENTOS_PENDENTES_PAF_ECFDataTable();
+            base.Tables.Add(this.tableABASTECIMENTOS_PENDENTES_PAF_ECF);
+            this.tableRELATORIO_AFERICAO = new RELATORIO_AFERICAODataTable();
+            base.Tables.Add(this.tableRELATORIO_AFERICAO);
         }
         
         /// <summary>

@@ -42,6 +42,14 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars() {
+            this.tableBICO_DIFERENCA_ENCERRANTE = ((BICO_DIFERENCA_ENCERRANTEDataTable)(base.Tables["BICO_DIFERENCA_ENCERRANTE"]));
+            if ((this.tableBICO_DIFERENCA_ENCERRANTE != null)) {
+                this.tableBICO_DIFERENCA_ENCERRANTE.InitVars();
+            }
+            this.tableBICO_RELATORIO_ENCERRANTES = ((BICO_RELATORIO_ENCERRANTESDataTable)(base.Tables["BICO_RELATORIO_ENCERRANTES"]));
+            if ((this.tableBICO_RELATORIO_ENCERRANTES != null)) {
+                this.tableBICO_RELATORIO_ENCERRANTES.InitVars();
+            }
             this.tableBICO_COMBUSTIVEL_GRID = ((BICO_COMBUSTIVEL_GRIDDataTable)(base.Tables["BICO_COMBUSTIVEL_GRID"]));
             if ((this.tableBICO_COMBUSTIVEL_GRID != null)) {
                 this.tableBICO_COMBUSTIVEL_GRID.InitVars();
@@ -64,6 +72,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableBICO_COMBUSTIVEL_GRID);
             this.tableBICO_COMBUSTIVEL = new BICO_COMBUSTIVELDataTable();
             base.Tables.Add(this.tableBICO_COMBUSTIVEL);
+            this.tableBICO_RELATORIO_ENCERRANTES = new BICO_RELATORIO_ENCERRANTESDataTable();
+            base.Tables.Add(this.tableBICO_RELATORIO_ENCERRANTES);
+            this.tableBICO_DIFERENCA_ENCERRANTE = new BICO_DIFERENCA_ENCERRANTEDataTable();
+            base.Tables.Add(this.tableBICO_DIFERENCA_ENCERRANTE);
         }
         
         /// <summary>
@@ -222,7 +234,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             private void InitClass() {
                 this.columnid_bico_combustivel = new global::System.Data.DataColumn("id_bico_combustivel", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_bico_combustivel);
-                this.columnnumero = new global::System.Data.DataColumn("numero", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnnumero = new global::System.Data.DataColumn("numero", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnumero);
                 this.columndenominacao = new global::System.Data.DataColumn("denominacao", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndenominacao);
@@ -293,10 +305,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string numero {
+            public int numero {
                 get {
                     try {
-                        return ((string)(this[this.tableBICO_COMBUSTIVEL_GRID.numeroColumn]));
+                        return ((int)(this[this.tableBICO_COMBUSTIVEL_GRID.numeroColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'numero\' in table \'BICO_COMBUSTIVEL_GRID\' is DBNull.", e);

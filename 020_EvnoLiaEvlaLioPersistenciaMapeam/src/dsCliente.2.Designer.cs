@@ -42,6 +42,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars() {
+            this.tableNEGOCIACOES_CLIENTE_GRID = ((NEGOCIACOES_CLIENTE_GRIDDataTable)(base.Tables["NEGOCIACOES_CLIENTE_GRID"]));
+            if ((this.tableNEGOCIACOES_CLIENTE_GRID != null)) {
+                this.tableNEGOCIACOES_CLIENTE_GRID.InitVars();
+            }
             this.tableCLIENTE = ((CLIENTEDataTable)(base.Tables["CLIENTE"]));
             if ((this.tableCLIENTE != null)) {
                 this.tableCLIENTE.InitVars();
@@ -65,6 +69,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableCLIENTE);
             this.tablePRECO_CLIENTE = new PRECO_CLIENTEDataTable();
             base.Tables.Add(this.tablePRECO_CLIENTE);
+            this.tableNEGOCIACOES_CLIENTE_GRID = new NEGOCIACOES_CLIENTE_GRIDDataTable();
+            base.Tables.Add(this.tableNEGOCIACOES_CLIENTE_GRID);
         }
         
         /// <summary>

@@ -53,6 +53,18 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars() {
+            this.tableRELATORIO_SALDO_ESTOQUE = ((RELATORIO_SALDO_ESTOQUEDataTable)(base.Tables["RELATORIO_SALDO_ESTOQUE"]));
+            if ((this.tableRELATORIO_SALDO_ESTOQUE != null)) {
+                this.tableRELATORIO_SALDO_ESTOQUE.InitVars();
+            }
+            this.tableCATEGORIA_ITEM = ((CATEGORIA_ITEMDataTable)(base.Tables["CATEGORIA_ITEM"]));
+            if ((this.tableCATEGORIA_ITEM != null)) {
+                this.tableCATEGORIA_ITEM.InitVars();
+            }
+            this.tableITEM_ESTOQUE_PAF = ((ITEM_ESTOQUE_PAFDataTable)(base.Tables["ITEM_ESTOQUE_PAF"]));
+            if ((this.tableITEM_ESTOQUE_PAF != null)) {
+                this.tableITEM_ESTOQUE_PAF.InitVars();
+            }
             this.tableITEM = ((ITEMDataTable)(base.Tables["ITEM"]));
             if ((this.tableITEM != null)) {
                 this.tableITEM.InitVars();
@@ -75,6 +87,12 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableITEM);
             this.tableITEM_GRID = new ITEM_GRIDDataTable();
             base.Tables.Add(this.tableITEM_GRID);
+            this.tableITEM_ESTOQUE_PAF = new ITEM_ESTOQUE_PAFDataTable();
+            base.Tables.Add(this.tableITEM_ESTOQUE_PAF);
+            this.tableCATEGORIA_ITEM = new CATEGORIA_ITEMDataTable();
+            base.Tables.Add(this.tableCATEGORIA_ITEM);
+            this.tableRELATORIO_SALDO_ESTOQUE = new RELATORIO_SALDO_ESTOQUEDataTable();
+            base.Tables.Add(this.tableRELATORIO_SALDO_ESTOQUE);
         }
         
         /// <summary>
@@ -675,11 +693,11 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columnid_item);
                 this.columncalculo_custo_pendente = new global::System.Data.DataColumn("calculo_custo_pendente", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncalculo_custo_pendente);
-                this.columncarga_tributaria_estadual = new global::System.Data.DataColumn("carga_tributaria_estadual", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columncarga_tributaria_estadual = new global::System.Data.DataColumn("carga_tributaria_estadual", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncarga_tributaria_estadual);
-                this.columncarga_tributaria_federal = new global::System.Data.DataColumn("carga_tributaria_federal", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columncarga_tributaria_federal = new global::System.Data.DataColumn("carga_tributaria_federal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncarga_tributaria_federal);
-                this.columncarga_tributaria_municipal = new global::System.Data.DataColumn("carga_tributaria_municipal", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columncarga_tributaria_municipal = new global::System.Data.DataColumn("carga_tributaria_municipal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncarga_tributaria_municipal);
                 this.columncodigo = new global::System.Data.DataColumn("codigo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncodigo);
@@ -1087,10 +1105,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string carga_tributaria_estadual {
+            public decimal carga_tributaria_estadual {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM.carga_tributaria_estadualColumn]));
+                        return ((decimal)(this[this.tableITEM.carga_tributaria_estadualColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'carga_tributaria_estadual\' in table \'ITEM\' is DBNull.", e);
@@ -1103,10 +1121,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string carga_tributaria_federal {
+            public decimal carga_tributaria_federal {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM.carga_tributaria_federalColumn]));
+                        return ((decimal)(this[this.tableITEM.carga_tributaria_federalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'carga_tributaria_federal\' in table \'ITEM\' is DBNull.", e);
@@ -1119,10 +1137,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public string carga_tributaria_municipal {
+            public decimal carga_tributaria_municipal {
                 get {
                     try {
-                        return ((string)(this[this.tableITEM.carga_tributaria_municipalColumn]));
+                        return ((decimal)(this[this.tableITEM.carga_tributaria_municipalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'carga_tributaria_municipal\' in table \'ITEM\' is DBNull.", e);

@@ -592,7 +592,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columnabertura);
                 this.columnfechamento = new global::System.Data.DataColumn("fechamento", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnfechamento);
-                this.columnsituacao = new global::System.Data.DataColumn("situacao", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsituacao = new global::System.Data.DataColumn("situacao", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsituacao);
                 this.columnid_usuario = new global::System.Data.DataColumn("id_usuario", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_usuario);
@@ -1304,10 +1304,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int situacao {
+            public string situacao {
                 get {
                     try {
-                        return ((int)(this[this.tableMOVIMENTO_VENDA_GRID.situacaoColumn]));
+                        return ((string)(this[this.tableMOVIMENTO_VENDA_GRID.situacaoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'situacao\' in table \'MOVIMENTO_VENDA_GRID\' is DBNull.", e);

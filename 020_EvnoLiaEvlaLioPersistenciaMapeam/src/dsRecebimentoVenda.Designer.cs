@@ -119,6 +119,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars() {
+            this.tableCHEQUE_RECEBIMENTO_VENDA = ((CHEQUE_RECEBIMENTO_VENDADataTable)(base.Tables["CHEQUE_RECEBIMENTO_VENDA"]));
+            if ((this.tableCHEQUE_RECEBIMENTO_VENDA != null)) {
+                this.tableCHEQUE_RECEBIMENTO_VENDA.InitVars();
+            }
             this.tableRECEBIMENTO_VENDA = ((RECEBIMENTO_VENDADataTable)(base.Tables["RECEBIMENTO_VENDA"]));
             if ((this.tableRECEBIMENTO_VENDA != null)) {
                 this.tableRECEBIMENTO_VENDA.InitVars();
@@ -177,6 +181,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             base.Tables.Add(this.tableVALOR_TROCO_RECEBIMENTO);
             this.tableMAX_RECEBIMENTO_VENDA = new MAX_RECEBIMENTO_VENDADataTable();
             base.Tables.Add(this.tableMAX_RECEBIMENTO_VENDA);
+            this.tableCHEQUE_RECEBIMENTO_VENDA = new CHEQUE_RECEBIMENTO_VENDADataTable();
+            base.Tables.Add(this.tableCHEQUE_RECEBIMENTO_VENDA);
         }
         
         /// <summary>

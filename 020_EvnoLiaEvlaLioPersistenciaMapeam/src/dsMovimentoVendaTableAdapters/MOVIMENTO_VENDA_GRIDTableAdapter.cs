@@ -194,7 +194,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMovimentoVendaTableAdapters 
             global::Devart.Data.PostgreSql.PgSqlParameter param;
             this._commandCollection[0] = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT mv.id_movimento_venda, mv.id_terminal, mv.numero_movimento, mv.data_movimento, mv.abertura, mv.fechamento, mv.situacao, mv.id_usuario, u.nome AS operador, mv.tipo_movimento_venda\r\nFROM movimento_venda mv LEFT OUTER JOIN usuario u ON (u.id_usuario = mv.id_usuario)\r\nWHERE (mv.data_movimento >= :data_inicial) AND (mv.data_movimento < CAST(:data_final AS DATE) + 1)\r\nORDER BY mv.abertura DESC";
+            this._commandCollection[0].CommandText = "SELECT mv.id_movimento_venda, mv.id_terminal, mv.numero_movimento, mv.data_movimento, mv.abertura, mv.fechamento, CASE mv.situacao WHEN 1 THEN 'ABERTO' WHEN 2 THEN 'FECHADO' WHEN 3 THEN 'RECONHECIDO PELO RETAGUARDA' ELSE '' END AS situacao, mv.id_usuario, u.nome AS operador, mv.tipo_movimento_venda\r\nFROM movimento_venda mv LEFT OUTER JOIN usuario u ON (u.id_usuario = mv.id_usuario)\r\nWHERE (mv.data_movimento >= :data_inicial) AND (mv.data_movimento < CAST(:data_final AS DATE) + 1)\r\nORDER BY mv.abertura DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             param = new global::Devart.Data.PostgreSql.PgSqlParameter();
             param.ParameterName = "data_inicial";
