@@ -82,18 +82,9 @@ namespace Tests
             Assert.Equal(situacaoFinal == "0", Sql("SELECT coalesce(nsu, '') FROM abastecimento WHERE id_abastecimento = " + id) != "");
         }
 
-        [Fact]
-        public void LanbeFen_AbastecimentoLidoDoConcentradorViraUmaLinhaDeAbastecimento()
+        /// <summary>Roda o serviço de automação até a condição valer, com o que a captura de abastecimentos exige no banco.</summary>
+        private static void RodaCaptura(System.ServiceProcess.ServiceBase servico, Func<bool> ate)
         {
-            // O stand-in do concentrador (stubs/LanbeFen) lê os abastecimentos de um arquivo na pasta LANBEFEN_DIR.
-            string pasta = Path.Combine(Path.GetTempPath(), "h15_lanbefen_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(pasta);
-            Environment.SetEnvironmentVariable("LANBEFEN_DIR", pasta);
-            string bico = Sql("SELECT upper(md5('BICO1'))");
-            string encerrante = Sql("SELECT COALESCE(ultimo_encerrante_capturado, 0) + 12.345 FROM bico_combustivel WHERE id_bico_combustivel = '" + bico + "'");
-            File.WriteAllText(Path.Combine(pasta, "lanbefen_abastecimentos.txt"), "01;12.345;5.890;72.71;" + encerrante + Environment.NewLine);
-            string contagem = "SELECT COUNT(*) FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND quantidade = 12.345 AND encerrante = " + encerrante;
-
             // O serviço recusa gravar se a sequência de chaves estiver atrás das chaves já gravadas (outros testes gravam chaves fixas).
             Sql("SELECT setval('seq_chave_primaria', GREATEST((SELECT last_value FROM seq_chave_primaria), (SELECT MAX(m) FROM (SELECT MAX(id_venda) AS m FROM venda " +
                 "UNION ALL SELECT MAX(id_descontinuidade_encerrante) FROM descontinuidade_encerrante UNION ALL SELECT MAX(id_abastecimento) FROM abastecimento) AS r)))");
@@ -103,16 +94,78 @@ namespace Tests
             Sql("INSERT INTO movimento_venda (id_movimento_venda, data_movimento, abertura, situacao) VALUES ('" + movimento + "', CURRENT_DATE, now(), 1)");
             try
             {
-                RodaServico(new LanbeFenService(), () => Sql(contagem) != "0", 90);
+                RodaServico(servico, ate, 90);
             }
             finally
             {
                 Sql("DELETE FROM movimento_venda WHERE id_movimento_venda = '" + movimento + "'");
             }
+        }
 
-            Assert.Equal("1", Sql(contagem));
-            Assert.Equal("72.71|1", Sql("SELECT total || '|' || situacao FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND quantidade = 12.345 AND encerrante = " + encerrante));
-            Assert.Equal(string.Empty, File.ReadAllText(Path.Combine(pasta, "lanbefen_abastecimentos.txt")).Trim());
+        /// <summary>
+        /// Alimenta o stand-in do concentrador (stubs/LanbeFen, arquivo na pasta LANBEFEN_DIR) com os abastecimentos dados
+        /// e roda o 004 até o concentrador não ter mais nenhum a ler.
+        /// </summary>
+        private static void RodaLanbeFen(params string[] abastecimentos)
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "h15_lanbefen_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            Environment.SetEnvironmentVariable("LANBEFEN_DIR", pasta);
+            string arquivo = Path.Combine(pasta, "lanbefen_abastecimentos.txt");
+            File.WriteAllLines(arquivo, abastecimentos);
+
+            int leiturasVazias = 0;
+            // O stand-in regrava o arquivo a cada leitura confirmada: vazio em duas leituras seguidas = todos lidos.
+            RodaCaptura(new LanbeFenService(), () => (File.ReadAllText(arquivo).Trim().Length == 0 ? ++leiturasVazias : leiturasVazias = 0) > 1);
+            Assert.Equal(string.Empty, File.ReadAllText(arquivo).Trim());
+        }
+
+        /// <summary>Último encerrante capturado do bico (o que o 004 compara) mais os litros dados, como texto.</summary>
+        private static string EncerranteApos(string bico, string litros)
+        {
+            return Sql("SELECT COALESCE(MAX(encerrante), 0) + " + litros + " FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND tipo_abastecimento <> 6");
+        }
+
+        [Fact]
+        public void LanbeFen_AbastecimentoLidoDoConcentradorViraUmaLinhaDeAbastecimentoEUmNotify()
+        {
+            string bico = Sql("SELECT upper(md5('BICO1'))");
+            string encerrante = EncerranteApos(bico, "12.345");
+            string linha = "SELECT id_abastecimento || '|' || total || '|' || situacao FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND quantidade = 12.345 AND encerrante = " + encerrante;
+            var avisos = new System.Collections.Generic.List<string>();
+            using (var escuta = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Username=postgres;Password=postgres;Database=" + BancoDados.Nome))
+            {
+                escuta.Open();
+                escuta.Notification += (s, e) => avisos.Add(e.Payload);
+                using (var listen = new Npgsql.NpgsqlCommand("LISTEN abastecimento", escuta))
+                    listen.ExecuteNonQuery();
+
+                RodaLanbeFen("01;12.345;5.890;72.71;" + encerrante);
+
+                while (escuta.Wait(1000))
+                {
+                }
+            }
+
+            string[] gravado = Sql(linha).Split('|');
+            Assert.Equal(new[] { "72.71", "1" }, new[] { gravado[1], gravado[2] });
+            Assert.Contains("INSERT;" + gravado[0], avisos);
+        }
+
+        [Theory]
+        [InlineData(false, "1", "0")]
+        [InlineData(true, "2", "1")]
+        public void LanbeFen_AbastecimentoRepetidoDescartadoESaltoDeEncerranteGravaDescontinuidade(bool salto, string abastecimentos, string descontinuidades)
+        {
+            // Limite de salto do 004: automacao_bomba.quantidad_max_abasteciment_auto (1000 nos dados), no máximo 2000 litros.
+            string bico = Sql("SELECT upper(md5('BICO1'))"), litros = salto ? "7.100" : "7.200", total = salto ? "35.50" : "36.00";
+            string primeiro = "01;" + litros + ";5.000;" + total + ";" + EncerranteApos(bico, litros);
+            string segundo = salto ? "01;" + litros + ";5.000;" + total + ";" + EncerranteApos(bico, "3000 + 2 * " + litros) + ";" + EncerranteApos(bico, "3000 + " + litros) : primeiro;
+
+            RodaLanbeFen(primeiro, segundo);
+
+            Assert.Equal(abastecimentos, Sql("SELECT COUNT(*) FROM abastecimento WHERE tipo_abastecimento = 1 AND id_bico_combustivel = '" + bico + "' AND quantidade = " + litros));
+            Assert.Equal(descontinuidades, Sql("SELECT COUNT(*) FROM descontinuidade_encerrante WHERE id_bico_combustivel = '" + bico + "' AND encerrante_anterior = " + primeiro.Split(';')[4]));
         }
 
         [Fact]
@@ -131,6 +184,51 @@ namespace Tests
             RodaServico(new LanbeFenService(), () => Sql(perdas) != "0", 30);
 
             Assert.Equal("1", Sql(perdas));
+        }
+
+        private static readonly Lazy<string> pastaEZClient = new Lazy<string>(() =>
+        {
+            // O stand-in do EZClient (stubs/EZClient, libezclient.so pelo dllmap) lê os bicos uma vez por processo: uma pasta só.
+            string pasta = Path.Combine(Path.GetTempPath(), "h29_ezclient_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            File.WriteAllText(Path.Combine(pasta, "ezclient_bicos.txt"), "3;2;1;3.000;0" + Environment.NewLine);
+            Environment.SetEnvironmentVariable("EZCLIENT_DIR", pasta);
+            return pasta;
+        });
+
+        [Theory]
+        [InlineData("", "10.009|30.00")]
+        [InlineData("RECALCULA_TOTAL", "10.009|30.03")]
+        [InlineData("RECALCULA_TOTAL_TRUNCANDO", "10.009|30.02")]
+        [InlineData("RECALCULA_QUANTIDADE", "10.001|30.00")]
+        [InlineData("RECALCULA_QUANTIDADE_TRUNCANDO", "10.003|30.00")]
+        public void Eztech_EntregaDoConcentradorViraUmAbastecimentoRecalculadoConformeAConfiguracao(string configuracao, string gravado)
+        {
+            string pasta = pastaEZClient.Value, bico = Sql("SELECT upper(md5('BICO3'))");
+            Sql("UPDATE sis_parametro SET valor_alfanumerico = '" + configuracao + "' WHERE id_parametro = 'eztech.configuracao'");
+            string encerrante = EncerranteApos(bico, "10.009"), arquivo = Path.Combine(pasta, "ezclient_abastecimentos.txt");
+            // A bomba entrega 10,009 l a 3,000 e informa o total 30,00 (o produto é 30,027).
+            File.WriteAllText(arquivo, "3;10.009;3.000;30.00;" + encerrante + Environment.NewLine);
+            string linha = "SELECT CAST(quantidade AS numeric(13,3)) || '|' || CAST(total AS numeric(13,2)) FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND encerrante = " + encerrante;
+
+            RodaCaptura(new Evnolia.Solralor.AutomacaoBomba.Eztech.EztechService(), () => Sql(linha) != string.Empty && File.ReadAllText(arquivo).Trim().Length == 0);
+
+            Assert.Equal(gravado, Sql(linha));
+        }
+
+        [Fact]
+        public void Eztech_AlteracaoDePrecoProgramadaChegaAoConcentrador()
+        {
+            string log = Path.Combine(pastaEZClient.Value, "ezclient_comandos.log"), bico = Sql("SELECT upper(md5('BICO3'))"), comando = Sql("SELECT upper(md5('h29.eztech.preco'))");
+            Sql("DELETE FROM alteracao_preco_programado WHERE id_alteracao_preco_programado = '" + comando + "'");
+            Sql("INSERT INTO alteracao_preco_programado (id_alteracao_preco_programado, id_bico_combustivel, id_usuario_solicitacao, preco, situacao, tipo_solicitacao, data_solicitacao, registro_excluido) " +
+                "SELECT '" + comando + "', '" + bico + "', MIN(id_usuario), 3.456, 1, 2, LOCALTIMESTAMP, 'N' FROM usuario");
+            string situacao = "SELECT situacao FROM alteracao_preco_programado WHERE id_alteracao_preco_programado = '" + comando + "'";
+
+            RodaServico(new Evnolia.Solralor.AutomacaoBomba.Eztech.EztechService(), () => Sql(situacao) != "1", 60);
+
+            Assert.Contains("SetHosePrices hose=1 price1=3.4560", File.ReadAllText(log));
+            Assert.NotEqual("1", Sql(situacao));
         }
     }
 }

@@ -6,7 +6,7 @@ dotnet build Solution.slnx -c Release -v q -nologo || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 MONO_IOMAP=all xvfb-run -a mono "$runner" tests/bin/Release/Tests.dll -noshadow -noappdomain "$@" | tee /tmp/xunit.out
 rc=$?
-line=$(grep -E '^=== TEST EXECUTION SUMMARY ===' -A5 /tmp/xunit.out | grep -E 'Total: ' | tail -1)
+line=$(grep -a -E '^=== TEST EXECUTION SUMMARY ===' -A5 /tmp/xunit.out | grep -a -E 'Total: ' | tail -1)
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
 failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
 skipped=$(echo "$line" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')

@@ -381,7 +381,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
 
                         //Validar se o abastecimento já não existe
-                        var midAbastecimento = new[] { new { CampoBico = LanbeFen.ListaBicos[numeroBico].IdBicoCombustivel, Lit = litragem, RetornoAutomacao = retornoAutomacao } };
+                        var midAbastecimento = new[] { new { id_bico_combustivel = LanbeFen.ListaBicos[numeroBico].IdBicoCombustivel, quantidade = litragem, retorno_automacao = retornoAutomacao } };
                         // A delivery counts as already recorded when a row with the same delivery
                         // date, the same JSON of nozzle id, volume and raw automation return, and
                         // the same meter reading exists. In that case it is discarded as handled

@@ -132,7 +132,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                     this.obtemDataHoraBanco();
 
                     var listaTemp = new[] {
-                            new { CampoBico = dtBico[0].id_bico_combustivel, Lit = litragem, RetornoAutomacao = retornoAutomacao },
+                            new { id_bico_combustivel = dtBico[0].id_bico_combustivel, quantidade = litragem, retorno_automacao = retornoAutomacao },
                         };
 
                     // The duplicate test matches on the day, a JSON of nozzle id, volume and pump

@@ -518,7 +518,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     //encerrante. Se Existir avisar que o abastecimento ja foi gerado 
                     var listaPesquisaAbastecimento = new[]
                     {
-                        new { IdBicoCombustivel = dtBico[0].id_bico_combustivel, Quantidade = rowDescontinuidade.encerrante_atual - rowDescontinuidade.encerrante_anterior , RetornoAutomacao = "" }
+                        new { id_bico_combustivel = dtBico[0].id_bico_combustivel, quantidade = rowDescontinuidade.encerrante_atual - rowDescontinuidade.encerrante_anterior , retorno_automacao = "" }
                     };
 
                     dsAbastecimento.ABASTECIMENTODataTable dtAbastecimentoExiste = taAbastecimento.PesquisaAbastecimentoDuplicado(dataCaptura.Date, JsonConvert.SerializeObject(listaPesquisaAbastecimento), dtBico[0].ultimo_encerrante_capturado + (rowDescontinuidade.encerrante_atual - rowDescontinuidade.encerrante_anterior));

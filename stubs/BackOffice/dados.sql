@@ -396,3 +396,13 @@ UPDATE automacao_bomba SET denominacao = 'AUTOMACAO 1', modelo = 'CBC06', driver
 UPDATE bico_combustivel SET lado_bomba = numero, permite_recebimento_cheque_a_prazo = 'S', permite_recebimento_cheque_a_vista = 'S', permite_recebimento_nota_a_prazo = 'S',
 	permite_recebimento_pagamento_antecipado = 'S', permite_recebimento_ticket = 'S', permite_recebimento_vale_frete = 'S' WHERE id_automacao_bomba = upper(md5('AUTOMACAO1'));
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO1')) WHERE id_parametro = 'lanbefen.guid_automacao';
+-- Máximo de litros por abastecimento da automação 1: o 004 e o 008 o leem (sem nulo) para decidir a descontinuidade de encerrante.
+UPDATE automacao_bomba SET quantidad_max_abasteciment_auto = 1000 WHERE id_automacao_bomba = upper(md5('AUTOMACAO1'));
+-- Automação EZTech (serviço 008, stand-in stubs/EZClient) com o bico 3 na bomba 2: o guid que o 008 lê; o concentrador é 127.0.0.1.
+INSERT INTO automacao_bomba (id_automacao_bomba, denominacao, driver, modelo, registro_excluido, identifica_cliente, altera_preco_programado_local, altera_preco_programado_remoto,
+	tipo_atualizacao_preco, quantidad_max_abasteciment_auto) VALUES (upper(md5('AUTOMACAO2')), 'AUTOMACAO 2', 'EzTech', 'EZForecourt', 'N', 'N', 'S', 'S', 1, 1000);
+INSERT INTO bomba_combustivel (id_bomba_combustivel, numero, registro_excluido) VALUES (upper(md5('BOMBA2')), 2, 'N');
+INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba_combustivel, id_tanque, id_automacao_bomba, codigo_bico_automacao, nivel_preco, lado_bomba,
+	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
+(upper(md5('BICO3')), 3, 'BICO 3 GASOLINA', upper(md5('BOMBA2')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO2')), '03', 1, 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
+UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO2')) WHERE id_parametro = 'eztech.guid_automacao';
