@@ -54,6 +54,12 @@ namespace Tests
             Exige(Psql("postgres", $"-v ON_ERROR_STOP=1 -c \"DROP DATABASE IF EXISTS {banco} WITH (FORCE)\" -c \"CREATE DATABASE {banco}\""), "CREATE DATABASE");
         }
 
+        /// <summary>Consulta no banco dos testes (Nome).</summary>
+        public static string Sql(string sql)
+        {
+            return Consulta(Nome, sql);
+        }
+
         /// <summary>Valor (texto) da primeira coluna da primeira linha da consulta.</summary>
         public static string Consulta(string banco, string sql)
         {

@@ -20,16 +20,11 @@ namespace Tests
             BancoDados.Garante();
         }
 
-        private static void Sql(string sql)
-        {
-            BancoDados.Consulta(BancoDados.Nome, sql);
-        }
-
         [Fact]
         public void Parametros_LeCadaTipoDeValorNaSuaColuna()
         {
-            Sql("DELETE FROM sis_parametro WHERE id_parametro LIKE 'teste_h6.%'");
-            Sql("INSERT INTO sis_parametro (id_parametro, tipo_valor, valor_alfanumerico, valor_numerico, valor_data_hora, valor_binario, valor_jsonb) VALUES " +
+            BancoDados.Sql("DELETE FROM sis_parametro WHERE id_parametro LIKE 'teste_h6.%'");
+            BancoDados.Sql("INSERT INTO sis_parametro (id_parametro, tipo_valor, valor_alfanumerico, valor_numerico, valor_data_hora, valor_binario, valor_jsonb) VALUES " +
                 "('teste_h6.texto', 1, 'abc', 9, NULL, NULL, NULL), ('teste_h6.decimal', 2, 'x', 12.5, NULL, NULL, NULL), " +
                 "('teste_h6.inteiro', 3, 'x', 7, NULL, NULL, NULL), ('teste_h6.data', 4, 'x', 1, '2024-05-06 07:08:09', NULL, NULL), " +
                 "('teste_h6.binario', 5, 'x', 1, NULL, '\\x0102', NULL), ('teste_h6.json', 6, 'x', 1, NULL, NULL, '{\"a\": 1}'), " +
@@ -49,8 +44,8 @@ namespace Tests
         [Fact]
         public void SalvaParametroComputador_ValorDoComputadorPrevaleceSobreOGeral()
         {
-            Sql("DELETE FROM sis_parametro WHERE id_parametro LIKE 'teste_h6.maquina%'");
-            Sql("INSERT INTO sis_parametro (id_parametro, tipo_valor, valor_alfanumerico) VALUES ('teste_h6.maquina', 1, 'geral')");
+            BancoDados.Sql("DELETE FROM sis_parametro WHERE id_parametro LIKE 'teste_h6.maquina%'");
+            BancoDados.Sql("INSERT INTO sis_parametro (id_parametro, tipo_valor, valor_alfanumerico) VALUES ('teste_h6.maquina', 1, 'geral')");
 
             PARAMETROTableAdapter.SalvaParametroComputador("teste_h6.maquina", "deste computador");
 
@@ -71,7 +66,7 @@ namespace Tests
                 // The LISTEN is issued by the background task; notifications sent before it are lost, so send until one arrives.
                 for (int i = 0; i < 50 && !chegou.IsSet; i++)
                 {
-                    Sql("SELECT pg_notify('teste_h6', 'ola')");
+                    BancoDados.Sql("SELECT pg_notify('teste_h6', 'ola')");
                     chegou.Wait(200);
                 }
             }

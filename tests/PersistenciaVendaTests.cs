@@ -18,31 +18,26 @@ namespace Tests
             BancoDados.Garante();
         }
 
-        private static string Sql(string sql)
-        {
-            return BancoDados.Consulta(BancoDados.Nome, sql);
-        }
-
         private static int NovaVenda(string movimento, string serie, int situacao)
         {
             int id = Sequence.ObtemProximoIdChavePrimaria();
-            Sql($"INSERT INTO venda (id_venda, id_movimento_venda, numero_serie_ecf, numero_cupom, situacao, tipo_venda, total_venda, data_cupom) VALUES ({id}, '{movimento}', '{serie}', {id}, {situacao}, 5, 470, now())");
+            BancoDados.Sql($"INSERT INTO venda (id_venda, id_movimento_venda, numero_serie_ecf, numero_cupom, situacao, tipo_venda, total_venda, data_cupom) VALUES ({id}, '{movimento}', '{serie}', {id}, {situacao}, 5, 470, now())");
             return id;
         }
 
         private static void NovoRecebimento(int idVenda, int id, string forma, decimal recebido, decimal troco, string cancelado)
         {
-            Sql($"INSERT INTO recebimento_venda (id_venda, id_recebimento_venda, id_forma_recebimento, valor_recebido, valor_troco, cancelado, pagamento_finalizado) VALUES ({idVenda}, {id}, '{forma}', {recebido}, {troco}, '{cancelado}', 'S')");
+            BancoDados.Sql($"INSERT INTO recebimento_venda (id_venda, id_recebimento_venda, id_forma_recebimento, valor_recebido, valor_troco, cancelado, pagamento_finalizado) VALUES ({idVenda}, {id}, '{forma}', {recebido}, {troco}, '{cancelado}', 'S')");
         }
 
         [Fact]
         public void VendaAberta_ItensRecebimentosEProximosIds()
         {
             string mov = "MOV_H16_" + Sequence.ObtemProximoIdChavePrimaria();
-            string idItem = Sql("SELECT id_item FROM item ORDER BY codigo LIMIT 1");
+            string idItem = BancoDados.Sql("SELECT id_item FROM item ORDER BY codigo LIMIT 1");
             int aberta = NovaVenda(mov, "SERIE_H16", 1);
             int cancelada = NovaVenda(mov, "SERIE_H16", 4);
-            Sql("INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento) SELECT 'FR_H16_VALE_FRETE', 'H16VF', 'VALE FRETE', 7 WHERE NOT EXISTS (SELECT 1 FROM forma_recebimento WHERE id_forma_recebimento = 'FR_H16_VALE_FRETE')");
+            BancoDados.Sql("INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento) SELECT 'FR_H16_VALE_FRETE', 'H16VF', 'VALE FRETE', 7 WHERE NOT EXISTS (SELECT 1 FROM forma_recebimento WHERE id_forma_recebimento = 'FR_H16_VALE_FRETE')");
 
             // Item ids restart at 1 in every sale (the next id is the item count + 1), so both sales hold an item 1.
             using (var ta = new ITEM_VENDATableAdapter())
@@ -82,7 +77,7 @@ namespace Tests
             // A freight voucher on the open coupon blocks its recovery until that receipt is cancelled.
             var recebimentosAbertos = new TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter();
             Assert.Equal(1, recebimentosAbertos.ObtemRecebimentoValeFrete(aberta, "SERIE_H16", mov).Count);
-            Sql($"UPDATE recebimento_venda SET cancelado = 'S' WHERE id_venda = {aberta}");
+            BancoDados.Sql($"UPDATE recebimento_venda SET cancelado = 'S' WHERE id_venda = {aberta}");
             Assert.Equal(0, recebimentosAbertos.ObtemRecebimentoValeFrete(aberta, "SERIE_H16", mov).Count);
         }
 
@@ -103,7 +98,7 @@ namespace Tests
             Assert.Equal(0, comprovante.ObtemUltimoComprovanteNumerario(serie).Count);
             foreach (int numero in new[] { 7, 4 })
             {
-                Sql($"INSERT INTO movimento_numerario (id_movimento_numerario, numero_serie_ecf, numero_comprovante, data_comprovante, tipo_movimento, situacao, valor_movimento) VALUES (upper(md5(random()::text)), '{serie}', {numero}, now(), 1, 2, 1)");
+                BancoDados.Sql($"INSERT INTO movimento_numerario (id_movimento_numerario, numero_serie_ecf, numero_comprovante, data_comprovante, tipo_movimento, situacao, valor_movimento) VALUES (upper(md5(random()::text)), '{serie}', {numero}, now(), 1, 2, 1)");
             }
             Assert.Equal(7, comprovante.ObtemUltimoComprovanteNumerario(serie)[0].numero_comprovante);
         }
@@ -112,11 +107,11 @@ namespace Tests
         public void SomasDoMovimento_SoContamMovimentosConfirmadosEVendasNaoCanceladas()
         {
             string mov = "MOV_H16S_" + Sequence.ObtemProximoIdChavePrimaria();
-            string forma = Sql("SELECT id_forma_recebimento FROM forma_recebimento WHERE id_tipo_recebimento = 1 ORDER BY codigo LIMIT 1");
+            string forma = BancoDados.Sql("SELECT id_forma_recebimento FROM forma_recebimento WHERE id_tipo_recebimento = 1 ORDER BY codigo LIMIT 1");
             // Withdrawal 100 and expense 20 confirmed, a withdrawal of 50 refused by the printer (situacao 3), float 30.
             foreach (var (tipo, situacao, valor) in new[] { (1, 2, 100), (1, 3, 50), (7, 2, 20), (2, 2, 30) })
             {
-                Sql($"INSERT INTO movimento_numerario (id_movimento_numerario, id_movimento_venda, id_forma_recebimento, tipo_movimento, situacao, valor_movimento) VALUES (upper(md5(random()::text)), '{mov}', '{forma}', {tipo}, {situacao}, {valor})");
+                BancoDados.Sql($"INSERT INTO movimento_numerario (id_movimento_numerario, id_movimento_venda, id_forma_recebimento, tipo_movimento, situacao, valor_movimento) VALUES (upper(md5(random()::text)), '{mov}', '{forma}', {tipo}, {situacao}, {valor})");
             }
             int venda = NovaVenda(mov, "SERIE_H16", 3);
             NovoRecebimento(venda, 1, forma, 500m, 30m, "N");

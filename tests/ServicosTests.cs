@@ -33,11 +33,6 @@ namespace Tests
             BancoDados.Garante();
         }
 
-        private static string Sql(string sql)
-        {
-            return BancoDados.Consulta(BancoDados.Nome, sql);
-        }
-
         /// <summary>Roda o serviço como o mono-service o roda (OnStart/OnStop) até a condição valer ou o tempo acabar.</summary>
         private static void RodaServico(System.ServiceProcess.ServiceBase servico, Func<bool> ate, int segundos)
         {
@@ -61,44 +56,44 @@ namespace Tests
         public void SemParar_AbastecimentoPendenteValidadoNoServidorOuMantidoPendente(int estabelecimento, string situacaoFinal)
         {
             Assert.True(servidorSemParar.Value);
-            Sql("UPDATE sis_parametro SET valor_alfanumerico = 'S' WHERE id_parametro = 'semparar_habilitado'");
-            Sql("UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1:" + PortaSemParar + "/' WHERE id_parametro = 'url_servidor_semparar'");
-            Sql("UPDATE sis_parametro SET valor_alfanumerico = '7', valor_numerico = 7 WHERE id_parametro = 'frentecaixa.identificacao_terminal_semparar'");
-            Sql("UPDATE sis_parametro SET valor_alfanumerico = '" + estabelecimento + "', valor_numerico = " + estabelecimento + " WHERE id_parametro = 'codigo_estabelecimento_semparar'");
-            string bico = Sql("SELECT upper(md5('h15.sp.bico'))"), tanque = Sql("SELECT upper(md5('h15.sp.tanque'))"), item = Sql("SELECT upper(md5('h15.sp.item'))"), bomba = Sql("SELECT upper(md5('h15.sp.bomba'))");
-            Sql("UPDATE abastecimento SET situacao_transacao_semparar = 1 WHERE situacao_transacao_semparar = 2");
-            Sql("DELETE FROM bico_combustivel WHERE id_bico_combustivel = '" + bico + "'");
-            Sql("INSERT INTO item (id_item, codigo, descricao, codigo_anp, registro_excluido) SELECT '" + item + "', 'h15sp', 'ETANOL', '810101001', 'N' WHERE NOT EXISTS (SELECT 1 FROM item WHERE id_item = '" + item + "')");
-            Sql("INSERT INTO local_estoque (id_local_estoque, id_item_tanque, registro_excluido) SELECT '" + tanque + "', '" + item + "', 'N' WHERE NOT EXISTS (SELECT 1 FROM local_estoque WHERE id_local_estoque = '" + tanque + "')");
-            Sql("INSERT INTO bomba_combustivel (id_bomba_combustivel, numero, registro_excluido) SELECT '" + bomba + "', 3, 'N' WHERE NOT EXISTS (SELECT 1 FROM bomba_combustivel WHERE id_bomba_combustivel = '" + bomba + "')");
-            Sql("INSERT INTO bico_combustivel (id_bico_combustivel, numero, id_bomba_combustivel, id_tanque, registro_excluido) VALUES ('" + bico + "', 5, '" + bomba + "', '" + tanque + "', 'N')");
-            string id = Sql("SELECT nextval('seq_chave_primaria')");
-            Sql("INSERT INTO abastecimento (id_abastecimento, id_bico_combustivel, quantidade, preco, total, encerrante, data_abastecimento, situacao, situacao_transacao_semparar) " +
+            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = 'S' WHERE id_parametro = 'semparar_habilitado'");
+            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1:" + PortaSemParar + "/' WHERE id_parametro = 'url_servidor_semparar'");
+            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = '7', valor_numerico = 7 WHERE id_parametro = 'frentecaixa.identificacao_terminal_semparar'");
+            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = '" + estabelecimento + "', valor_numerico = " + estabelecimento + " WHERE id_parametro = 'codigo_estabelecimento_semparar'");
+            string bico = BancoDados.Sql("SELECT upper(md5('h15.sp.bico'))"), tanque = BancoDados.Sql("SELECT upper(md5('h15.sp.tanque'))"), item = BancoDados.Sql("SELECT upper(md5('h15.sp.item'))"), bomba = BancoDados.Sql("SELECT upper(md5('h15.sp.bomba'))");
+            BancoDados.Sql("UPDATE abastecimento SET situacao_transacao_semparar = 1 WHERE situacao_transacao_semparar = 2");
+            BancoDados.Sql("DELETE FROM bico_combustivel WHERE id_bico_combustivel = '" + bico + "'");
+            BancoDados.Sql("INSERT INTO item (id_item, codigo, descricao, codigo_anp, registro_excluido) SELECT '" + item + "', 'h15sp', 'ETANOL', '810101001', 'N' WHERE NOT EXISTS (SELECT 1 FROM item WHERE id_item = '" + item + "')");
+            BancoDados.Sql("INSERT INTO local_estoque (id_local_estoque, id_item_tanque, registro_excluido) SELECT '" + tanque + "', '" + item + "', 'N' WHERE NOT EXISTS (SELECT 1 FROM local_estoque WHERE id_local_estoque = '" + tanque + "')");
+            BancoDados.Sql("INSERT INTO bomba_combustivel (id_bomba_combustivel, numero, registro_excluido) SELECT '" + bomba + "', 3, 'N' WHERE NOT EXISTS (SELECT 1 FROM bomba_combustivel WHERE id_bomba_combustivel = '" + bomba + "')");
+            BancoDados.Sql("INSERT INTO bico_combustivel (id_bico_combustivel, numero, id_bomba_combustivel, id_tanque, registro_excluido) VALUES ('" + bico + "', 5, '" + bomba + "', '" + tanque + "', 'N')");
+            string id = BancoDados.Sql("SELECT nextval('seq_chave_primaria')");
+            BancoDados.Sql("INSERT INTO abastecimento (id_abastecimento, id_bico_combustivel, quantidade, preco, total, encerrante, data_abastecimento, situacao, situacao_transacao_semparar) " +
                 "VALUES (" + id + ", '" + bico + "', 20.5, 4.99, 102.30, 12345.678, '2024-04-05 06:07:08', 1, 2)");
 
-            RodaServico(new SemPararService(), () => Sql("SELECT situacao_transacao_semparar FROM abastecimento WHERE id_abastecimento = " + id) != "2", situacaoFinal == "2" ? 4 : 30);
+            RodaServico(new SemPararService(), () => BancoDados.Sql("SELECT situacao_transacao_semparar FROM abastecimento WHERE id_abastecimento = " + id) != "2", situacaoFinal == "2" ? 4 : 30);
 
-            Assert.Equal(situacaoFinal, Sql("SELECT situacao_transacao_semparar FROM abastecimento WHERE id_abastecimento = " + id));
-            Assert.Equal(situacaoFinal == "0", Sql("SELECT coalesce(nsu, '') FROM abastecimento WHERE id_abastecimento = " + id) != "");
+            Assert.Equal(situacaoFinal, BancoDados.Sql("SELECT situacao_transacao_semparar FROM abastecimento WHERE id_abastecimento = " + id));
+            Assert.Equal(situacaoFinal == "0", BancoDados.Sql("SELECT coalesce(nsu, '') FROM abastecimento WHERE id_abastecimento = " + id) != "");
         }
 
         /// <summary>Roda o serviço de automação até a condição valer, com o que a captura de abastecimentos exige no banco.</summary>
         private static void RodaCaptura(System.ServiceProcess.ServiceBase servico, Func<bool> ate)
         {
             // O serviço recusa gravar se a sequência de chaves estiver atrás das chaves já gravadas (outros testes gravam chaves fixas).
-            Sql("SELECT setval('seq_chave_primaria', GREATEST((SELECT last_value FROM seq_chave_primaria), (SELECT MAX(m) FROM (SELECT MAX(id_venda) AS m FROM venda " +
+            BancoDados.Sql("SELECT setval('seq_chave_primaria', GREATEST((SELECT last_value FROM seq_chave_primaria), (SELECT MAX(m) FROM (SELECT MAX(id_venda) AS m FROM venda " +
                 "UNION ALL SELECT MAX(id_descontinuidade_encerrante) FROM descontinuidade_encerrante UNION ALL SELECT MAX(id_abastecimento) FROM abastecimento) AS r)))");
             // A captura exige um movimento de venda aberto com data não anterior à do abastecimento.
-            string movimento = Sql("SELECT upper(md5('h15.lanbefen.movimento'))");
-            Sql("DELETE FROM movimento_venda WHERE id_movimento_venda = '" + movimento + "'");
-            Sql("INSERT INTO movimento_venda (id_movimento_venda, data_movimento, abertura, situacao) VALUES ('" + movimento + "', CURRENT_DATE, now(), 1)");
+            string movimento = BancoDados.Sql("SELECT upper(md5('h15.lanbefen.movimento'))");
+            BancoDados.Sql("DELETE FROM movimento_venda WHERE id_movimento_venda = '" + movimento + "'");
+            BancoDados.Sql("INSERT INTO movimento_venda (id_movimento_venda, data_movimento, abertura, situacao) VALUES ('" + movimento + "', CURRENT_DATE, now(), 1)");
             try
             {
                 RodaServico(servico, ate, 90);
             }
             finally
             {
-                Sql("DELETE FROM movimento_venda WHERE id_movimento_venda = '" + movimento + "'");
+                BancoDados.Sql("DELETE FROM movimento_venda WHERE id_movimento_venda = '" + movimento + "'");
             }
         }
 
@@ -123,13 +118,13 @@ namespace Tests
         /// <summary>Último encerrante capturado do bico (o que o 004 compara) mais os litros dados, como texto.</summary>
         private static string EncerranteApos(string bico, string litros)
         {
-            return Sql("SELECT COALESCE(MAX(encerrante), 0) + " + litros + " FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND tipo_abastecimento <> 6");
+            return BancoDados.Sql("SELECT COALESCE(MAX(encerrante), 0) + " + litros + " FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND tipo_abastecimento <> 6");
         }
 
         [Fact]
         public void LanbeFen_AbastecimentoLidoDoConcentradorViraUmaLinhaDeAbastecimentoEUmNotify()
         {
-            string bico = Sql("SELECT upper(md5('BICO1'))");
+            string bico = BancoDados.Sql("SELECT upper(md5('BICO1'))");
             string encerrante = EncerranteApos(bico, "12.345");
             string linha = "SELECT id_abastecimento || '|' || total || '|' || situacao FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND quantidade = 12.345 AND encerrante = " + encerrante;
             var avisos = new System.Collections.Generic.List<string>();
@@ -147,7 +142,7 @@ namespace Tests
                 }
             }
 
-            string[] gravado = Sql(linha).Split('|');
+            string[] gravado = BancoDados.Sql(linha).Split('|');
             Assert.Equal(new[] { "72.71", "1" }, new[] { gravado[1], gravado[2] });
             Assert.Contains("INSERT;" + gravado[0], avisos);
         }
@@ -158,14 +153,14 @@ namespace Tests
         public void LanbeFen_AbastecimentoRepetidoDescartadoESaltoDeEncerranteGravaDescontinuidade(bool salto, string abastecimentos, string descontinuidades)
         {
             // Limite de salto do 004: automacao_bomba.quantidad_max_abasteciment_auto (1000 nos dados), no máximo 2000 litros.
-            string bico = Sql("SELECT upper(md5('BICO1'))"), litros = salto ? "7.100" : "7.200", total = salto ? "35.50" : "36.00";
+            string bico = BancoDados.Sql("SELECT upper(md5('BICO1'))"), litros = salto ? "7.100" : "7.200", total = salto ? "35.50" : "36.00";
             string primeiro = "01;" + litros + ";5.000;" + total + ";" + EncerranteApos(bico, litros);
             string segundo = salto ? "01;" + litros + ";5.000;" + total + ";" + EncerranteApos(bico, "3000 + 2 * " + litros) + ";" + EncerranteApos(bico, "3000 + " + litros) : primeiro;
 
             RodaLanbeFen(primeiro, segundo);
 
-            Assert.Equal(abastecimentos, Sql("SELECT COUNT(*) FROM abastecimento WHERE tipo_abastecimento = 1 AND id_bico_combustivel = '" + bico + "' AND quantidade = " + litros));
-            Assert.Equal(descontinuidades, Sql("SELECT COUNT(*) FROM descontinuidade_encerrante WHERE id_bico_combustivel = '" + bico + "' AND encerrante_anterior = " + primeiro.Split(';')[4]));
+            Assert.Equal(abastecimentos, BancoDados.Sql("SELECT COUNT(*) FROM abastecimento WHERE tipo_abastecimento = 1 AND id_bico_combustivel = '" + bico + "' AND quantidade = " + litros));
+            Assert.Equal(descontinuidades, BancoDados.Sql("SELECT COUNT(*) FROM descontinuidade_encerrante WHERE id_bico_combustivel = '" + bico + "' AND encerrante_anterior = " + primeiro.Split(';')[4]));
         }
 
         [Fact]
@@ -176,14 +171,14 @@ namespace Tests
             Environment.SetEnvironmentVariable("LANBEFEN_DIR", pasta);
             // Enquanto este arquivo existe o stand-in do concentrador não responde.
             File.WriteAllText(Path.Combine(pasta, "lanbefen_sem_comunicacao"), string.Empty);
-            string bico = Sql("SELECT upper(md5('BICO2'))");
-            Sql("DELETE FROM historico_comunicacao_bico WHERE id_bico_combustivel = '" + bico + "'");
-            Sql("UPDATE bico_combustivel SET ultima_verificacao_comunicacao = LOCALTIMESTAMP - interval '15 minutes' WHERE id_bico_combustivel = '" + bico + "'");
+            string bico = BancoDados.Sql("SELECT upper(md5('BICO2'))");
+            BancoDados.Sql("DELETE FROM historico_comunicacao_bico WHERE id_bico_combustivel = '" + bico + "'");
+            BancoDados.Sql("UPDATE bico_combustivel SET ultima_verificacao_comunicacao = LOCALTIMESTAMP - interval '15 minutes' WHERE id_bico_combustivel = '" + bico + "'");
             string perdas = "SELECT COUNT(*) FROM historico_comunicacao_bico WHERE tipo_historico = 1 AND id_bico_combustivel = '" + bico + "'";
 
-            RodaServico(new LanbeFenService(), () => Sql(perdas) != "0", 30);
+            RodaServico(new LanbeFenService(), () => BancoDados.Sql(perdas) != "0", 30);
 
-            Assert.Equal("1", Sql(perdas));
+            Assert.Equal("1", BancoDados.Sql(perdas));
         }
     }
 }
