@@ -26,7 +26,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// </summary>
         public enum SituacaoEnumVO
         {
-            COMPLETO = SituacaoAbastecimento.PENDENTE
+            COMPLETO = SituacaoAbastecimento.PENDENTE,
+            CANCELADO = 5 // no value shown in the code; distinct from the others (0-4, 7)
         }
 
         /// <summary>

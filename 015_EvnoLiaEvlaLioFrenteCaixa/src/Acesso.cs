@@ -15,6 +15,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         // "Fechar Movimento"
         DependenciasFechamentoMovimento = 5012,
         // "Permite Fechar Movimento de Outro Operador"
-        FecharMovimentosVoluntariamenteGlobalSistema = 5117
+        FecharMovimentosVoluntariamenteGlobalSistema = 5117,
+        // "Permite Conciliar Bicos Sem Automação" (FormConfirmaEncerrantesBicosManual)
+        ConciliaDados = 5129
     }
 }

@@ -90,7 +90,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Access to the reconciliation screen is checked on every attempt, before any row is
             // read.
-            if (!Sessao.ValidaAcessoUsuario((int)EvnoLia.EvlaLio.Acesso.TelasProtegidas.ConciliaDados, true, true))
+            if (!Sessao.ValidaAcessoUsuario((int)Acesso.ConciliaDados, true, true))
                 return;
 
             // With no rows CurrentRow is null, so this guard must come before reading the selected

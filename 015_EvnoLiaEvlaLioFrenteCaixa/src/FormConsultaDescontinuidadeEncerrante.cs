@@ -199,14 +199,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 
                         dsAbastecimento.ABASTECIMENTORow rw = taABASTECIMENTO.ObtemDadosAbastecimentoPk(dtDescontinuidade[0].id_abastecimento)[0];
-                        rw.tipo_abastecimento = (int)Abastecimento.ETiposDeAbastecimento.Nenhum;
+                        rw.tipo_abastecimento = TipoAbastecimento.NENHUM;
                         rw.quantidade = 0;
                         rw.preco = 0;
                         rw.preco_original = 0;
                         rw.acrescimo = 0;
                         rw.desconto = 0;
                         rw.total = 0;
-                        rw.situacao = (int)Abastecimento.ESituacao.Pendente;
+                        rw.situacao = SituacaoAbastecimento.DESCONTINUIDADE_PENDENTE;
                         rw.Setid_terminalNull();
                         rw.Setid_movimento_vendaNull();
                         rw.marcador = "N";

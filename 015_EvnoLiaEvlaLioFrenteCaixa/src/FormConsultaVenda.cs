@@ -558,7 +558,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             if (venda[0].tipo_venda != (int)TipoVenda.NFCe)
             {
                 if ((venda[0].tipo_venda == (int)TipoVenda.NotaFiscalEletronica) &&
-                    (venda[0].situacao == VendaSituacao.FechadaContingenciaOffline))
+                    (venda[0].situacao == SituacaoVenda.FechadaContingenciaOffline))
                 {
                     dsTerminal.TERMINALRow rowTerminal;
                     using (dsTerminalTableAdapters.TERMINALTableAdapter taTerminal = new dsTerminalTableAdapters.TERMINALTableAdapter())
@@ -583,7 +583,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                         // The user's name is added only for non-daily movements; date and
                         // three-digit movement number (e.g. 7 becomes "007") are always added.
-                        if (rowMovimentoVenda.tipo_movimento_venda != MovimentoVendaTipoMovimentoVenda.Diario)
+                        if (rowMovimentoVenda.tipo_movimento_venda != TipoMovimentoVenda.POR_TERMINAL)
                         {
                             using (dsUsuarioTableAdapters.USUARIOTableAdapter taUsuario = new dsUsuarioTableAdapters.USUARIOTableAdapter())
                             {
@@ -692,7 +692,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                                 if ((rowVendaSubstituida != null) &&
                                     (rowVendaSubstituida.contingencia_offline.Equals("S")) &&
-                                    (rowVendaSubstituida.situacao == VendaSituacao.FechadaContingenciaOffline) &&
+                                    (rowVendaSubstituida.situacao == SituacaoVenda.FechadaContingenciaOffline) &&
                                     (Sessao.InterfaceDFe.FechaCupom(rowVendaSubstituida.id_venda, new List<string>(), EvnoLia.EvlaLio.DFe.TipoImpressaoDANFE.Nao, 0, Sessao.IdUsuarioLogado, out contingencia, out erro)))
                                 {
                                     aviso = "A venda selecionada foi reprocessada.";
@@ -752,7 +752,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     ((Sessao.IsCFeSAT) &&
                     (row.cancelada.Equals("N")) &&
                     (row.situacao_original == SituacaoVenda.PROCESSA_VENDA_TEF_VENDA_REJEITADA) &&
-                    (row.tipo_venda == VendaTipo.VendaND));
+                    (row.tipo_venda == (int)TipoVenda.CFeSAT));
 
             // D6 pads the receipt number to six digits, e.g. 42 shows as "000042", matching the
             // grid column format.
@@ -764,13 +764,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // Under SAT, F4 only processes NF-e sales left in offline contingency; for every
                 // other row the button is hidden and doProcessarNFCe returns early.
                 this.btnF4.Visible =
-                    this.btnF4.Enabled = (row.tipo_venda == (int)TipoVenda.NotaFiscalEletronica) && (row.situacao_original == VendaSituacao.FechadaContingenciaOffline);
+                    this.btnF4.Enabled = (row.tipo_venda == (int)TipoVenda.NotaFiscalEletronica) && (row.situacao_original == SituacaoVenda.FechadaContingenciaOffline);
 
                 this.btnF4.Text = this.btnF4.Enabled ? "F4 - Processar NF-e" : "F4 - Processar NFC-e";
             }
 
             this.btnReimprimirDANFE.Visible =
-                this.btnReimprimirDANFE.Enabled = row.tipo_venda == (int)TipoVenda.NFCe || row.tipo_venda == VendaTipo.VendaND ||
+                this.btnReimprimirDANFE.Enabled = row.tipo_venda == (int)TipoVenda.NFCe || row.tipo_venda == (int)TipoVenda.CFeSAT ||
                                                   row.tipo_venda == (int)TipoVenda.NotaFiscalEletronica;
         }
 

@@ -323,7 +323,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 dsPrevenda.PREVENDADataTable dtPrevendaDestino = new dsPrevenda.PREVENDADataTable();
                                 dsPrevenda.PREVENDARow prevendaDestino = dtPrevendaDestino.NewPREVENDARow();
                                 prevendaDestino.id_prevenda = prevendaComandaDestino.IdPrevenda;
-                                prevendaDestino.tipo_prevenda = (int)E_TipoVenda.Tipo_DANFE_NFCe;
+                                prevendaDestino.tipo_prevenda = (int)SessaoImpressaoRelatorios.TipoPreVenda.Comanda;
                                 prevendaDestino.id_cliente = Sessao.Parametros<string>("id_consumidor_padrao"); //Usado consumidor padrao
                                 // The tab number and the record version come from sequences. These
                                 // are not rolled back with the transaction, so a failed transfer
@@ -345,7 +345,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 prevendaDestino.renavam = "";
                                 prevendaDestino.odometro = 0;
                                 prevendaDestino.numero_coo_impressao = 0;
-                                prevendaDestino.situacao = (int)E_Situacao.Pendente;
+                                prevendaDestino.situacao = (int)SituacaoPrevenda.ATIVA;
                                 prevendaDestino.observacao = "PDV";
                                 prevendaDestino.data_inclusao = DateTime.Now;
                                 prevendaDestino.id_usuario_inclusao = Sessao.IdUsuarioLogado;

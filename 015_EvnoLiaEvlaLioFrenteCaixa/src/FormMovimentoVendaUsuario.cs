@@ -143,7 +143,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			foreach (MovimentoVendaUsuario mov in usuariosSelecionados)
 			{
 				Object getIdAtendente = usuarioTableAdapter.ObtemIdAtendente(mov.IdUsuario);
-				if (Sessao.Parametros<int>("tipo_movimento_venda") == (int)tipo_movimento_venda.Orcamento || Sessao.Parametros<int>("tipo_movimento_venda") == (int)tipo_movimento_venda.Pedido)
+				if (Sessao.Parametros<int>("tipo_movimento_venda") == TipoMovimentoVenda.POR_OPERADOR || Sessao.Parametros<int>("tipo_movimento_venda") == TipoMovimentoVenda.POR_OPERADOR_COM_CONTROLE_IDENTIFICADOR)
 				{
 					// With order or quote movements and attendant filtering, a user without an
 					// attendant stops the batch. In other movement types such a user passes and

@@ -120,13 +120,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             }
 
                             string msg = string.Empty;
-                            int result = (int)EvnoLia.IntegracaoDTef.Enumerador.GerenciadorTefRetorno.SUCESSO;
+                            int result = TEFDiscado.RET_OK;
 
                             // ConfirmaTransacao is called again for as long as it returns SUCCESS,
                             // and any message it returns is shown on each pass. The loop ends only
                             // when the manager returns something other than SUCCESS, so a manager
                             // that kept returning SUCCESS would keep this loop running.
-                            while (result == (int)EvnoLia.IntegracaoDTef.Enumerador.GerenciadorTefRetorno.SUCESSO)
+                            while (result == TEFDiscado.RET_OK)
                             {
                                 result = ((FrmFrenteCaixa)Owner).tefDiscado.ConfirmaTransacao(out msg);
                                 if (!msg.IsNullOrEmpty())
@@ -142,7 +142,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     #region gerenciador TEF POS await
 
                     else if (Sessao.Terminal.tef_ativado.Equals("S") && rec.SelecionouTef &&
-                        rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Gerenciador_Tef_POS_Await)
+                        rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope)
                     {
                         if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO || rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO)
                         {
@@ -766,7 +766,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 #region TEF DTef / TEF POS / SiTef
                                 if (rec.SelecionouTef)
                                 {
-                                    if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Gerenciador_Tef_POS_Await || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
+                                    if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
                                     {
                                         // During a SiTef top-up, only card slips are printed.
                                         if (!Sessao.RecargaCelularSitef || (Sessao.RecargaCelularSitef && (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO || rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO)))
@@ -795,7 +795,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                 // SiTef and POS print a separate second copy when
                                                 // one exists. DTef prints only the first.
                                                 if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef ||
-                                                    rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.Gerenciador_Tef_POS_Await)
+                                                    rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope)
                                                 {
                                                     if (rec.SegundaViaComprovanteTEF != null && !rec.SegundaViaComprovanteTEF.Equals(string.Empty))
                                                     {

@@ -739,8 +739,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Cheques is true for any cheque or loose-cheque receipt. The second flag is true for
             // cash or note receipts.
-            bool Cheques = recebimentos.Where(r => r.IdTipoRecebimento == (int)TiposRecebimentos.Cheque || r.IdTipoRecebimento == (int)TiposRecebimentos.ChequeAvulso).Count() > 0;
-            bool Cartoes = recebimentos.Where(r => r.IdTipoRecebimento == (int)TiposRecebimentos.Dinheiro || r.IdTipoRecebimento == (int)TiposRecebimentos.Nota).Count() > 0;
+            bool Cheques = recebimentos.Where(r => r.IdTipoRecebimento == TipoRecebimento.CHEQUE || r.IdTipoRecebimento == TipoRecebimento.CHEQUE_PRE).Count() > 0;
+            bool Cartoes = recebimentos.Where(r => r.IdTipoRecebimento == TipoRecebimento.DINHEIRO || r.IdTipoRecebimento == TipoRecebimento.APRAZO).Count() > 0;
 
             bool ConfirmaTransacao = false;
 

@@ -367,8 +367,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     //caso exista o parametro de filtrar os abastecimentos pelo atendente na venda e o movimento de venda filtrar por atendente
                     //verifica se o atendente do abastecimento é o mesmo do movimento de venda, caso nao, nao permite a baixa do abastecimento na venda
 
-                    if (Sessao.MovimentoVenda.tipo_movimento_venda == (int)TipoMovimentoVenda.Aberto ||
-                        Sessao.MovimentoVenda.tipo_movimento_venda == (int)TipoMovimentoVenda.SemAbastecimentos)
+                    if (Sessao.MovimentoVenda.tipo_movimento_venda == TipoMovimentoVenda.POR_OPERADOR ||
+                        Sessao.MovimentoVenda.tipo_movimento_venda == TipoMovimentoVenda.POR_OPERADOR_COM_CONTROLE_IDENTIFICADOR)
                     {
                         if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)TipoFiltroAbastecimento.ATENDENTE &&
                         rowAbastecimento.Isid_atendenteNull() == false && !rowAbastecimento.id_atendente.Equals(Sessao.IdAtendenteUsuarioLogado))

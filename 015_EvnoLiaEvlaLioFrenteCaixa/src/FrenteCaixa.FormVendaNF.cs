@@ -550,7 +550,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                             rowABASTECIMENTO.id_abastecimento = itemVO.IdAbastecimento;
                             rowABASTECIMENTO.guid_abastecimento = Guid.NewGuid().ToString().Replace("-", "").ToUpper();
-                            rowABASTECIMENTO.tipo_abastecimento = (int)TipoAbastecimento.ContingenciaOffline;
+                            rowABASTECIMENTO.tipo_abastecimento = TipoAbastecimento.MANUAL;
 
                             rowABASTECIMENTO.data_abastecimento = Sessao.ObtemDataHoraServidor();
                             rowABASTECIMENTO.data_captura = rowABASTECIMENTO.data_abastecimento;
@@ -584,7 +584,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             rowABASTECIMENTO.Setid_movimento_vendaNull();
                             rowABASTECIMENTO.marcador = "N";
                             rowABASTECIMENTO.sincronizacao = "N";
-                            rowABASTECIMENTO.situacao_transacao_semparar = (int)SituacaoTransacaoSemParar.Pendente;
+                            rowABASTECIMENTO.situacao_transacao_semparar = (int)SituacaoTransacaoSemParar.NaoValidada;
                             rowABASTECIMENTO.ordem = 0;
                             // This first checksum has no sale guid. It is recomputed with the guid
                             // when the dispense is marked as sold.

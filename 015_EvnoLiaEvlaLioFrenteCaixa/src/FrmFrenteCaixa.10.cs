@@ -101,7 +101,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // The identification checks above run on every call, but a sale already finished or
             // saved as a quote returns here. This keeps a repeated call from spreading the
             // discount over the items a second time.
-            if (VendaTable[0].situacao == SituacaoVenda.FINALIZADA || VendaTable[0].situacao == (int)EvnoLia.EvlaLio.Utils.Helper.SituacaoVenda.VendaOrcamento)
+            if (VendaTable[0].situacao == SituacaoVenda.FINALIZADA || VendaTable[0].situacao == SituacaoVenda.ORCAMENTO)
                 return true;
 
             dsItemVenda.TOTAL_VENDADataTable TotalVendaTable;

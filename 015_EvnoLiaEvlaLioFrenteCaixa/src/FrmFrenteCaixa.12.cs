@@ -219,7 +219,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 return;
             }
-            if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoConcentradorTef.TectoTEF)
+            if (voRecebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.InterfacePadrao)
             {
                 doFuncoesAdministrativasTEF(voRecebimento.TefSelecionado);
             }

@@ -80,14 +80,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     // The && binds tighter than ||, so the contingency checks apply only to
                     // NaoFoiPossivelFinalizarVenda, not to the two finalized states.
-                    if (((_dtVenda[0].situacao == (int)SituacaoVenda.FINALIZADA) || (_dtVenda[0].situacao == (int)SituacoesVenda.FinalizadaContingencia))
-                        || (_dtVenda[0].situacao == (int)SituacoesVenda.NaoFoiPossivelFinalizarVenda) && _dtVenda[0].contingencia_offline.Equals(Sessao.NAO) && _dtVenda[0].Isid_contingencia_dfeNull())
+                    if (((_dtVenda[0].situacao == (int)SituacaoVenda.FINALIZADA) || (_dtVenda[0].situacao == (int)SituacaoVenda.FinalizadaContingencia))
+                        || (_dtVenda[0].situacao == (int)SituacaoVenda.NaoFoiPossivelFinalizarVenda) && _dtVenda[0].contingencia_offline.Equals(Sessao.NAO) && _dtVenda[0].Isid_contingencia_dfeNull())
                     {
                         _numeroCupom = _dtVenda[0].numero_cupom;
 
                         // A receipt number of zero is accepted only for invoice-generation sales;
                         // any other sale without a number is cancelled and recovery stops.
-                        if (_numeroCupom == 0 && _dtVenda[0].tipo_venda != (int)TiposVenda.GeracaoFatura) //erro gravissimo do sistema, cancelar essa venda
+                        if (_numeroCupom == 0 && _dtVenda[0].tipo_venda != (int)TipoVenda.GeracaoFatura) //erro gravissimo do sistema, cancelar essa venda
                         {
                             Sessao.ExibeMensagemErro("Foi encontrada uma venda sem numero a mesma será cancelada [" + _dtVenda[0].id_venda.ToString() + "]");
                             cancelaVenda(_dtVenda[0].id_venda, false, false, false, "Venda em aberto sem numero gravado.");
@@ -246,7 +246,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // For ClearSalePayGo a 32-character bandeira code is used as the
                             // receipt method key itself; every other case is resolved by network,
                             // brand and transaction type.
-                            if ((_dtAbastecimento[0].id_tipo_concentrador_tef != (int)TiposConcentradorTef.ClearSalePayGo)
+                            if ((_dtAbastecimento[0].id_tipo_concentrador_tef != (int)TipoTef.SDK)
                                     || (_codigo_bandeira_tef.Length != 32))
                             {
                                 // Repeats the lookup while no receipt method matches; each failed
@@ -591,7 +591,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Loyalty data is restored only for non-return sales that have both a loyalty response
             // and a voucher code.
-            if (((_dtVenda[0].tipo_transacao != (int)TiposTransacao.Devolucao && !(_dtVenda[0].Isretorno_fidelidadeNull()))
+            if (((_dtVenda[0].tipo_transacao != (int)TipoTransacao.Devolucao && !(_dtVenda[0].Isretorno_fidelidadeNull()))
                 && !string.IsNullOrEmpty(_dtVenda[0].retorno_fidelidade.Trim())) && !(_dtVenda[0].Isvoucher_fidelidadeNull())
                 && !string.IsNullOrEmpty(_dtVenda[0].voucher_fidelidade.Trim()))
             {

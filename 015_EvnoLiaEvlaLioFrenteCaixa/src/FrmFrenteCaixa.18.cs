@@ -110,7 +110,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 Cep = dadosemissao.Endereco.Cep,
                 Municipio = dadosemissao.Endereco.Cidade,
                 Natureza = 2,
-                TipoEmissao = (int)ClienteFormaPagamento.Normal
+                TipoEmissao = (int)TipoEmissaoDocumentoFiscal.UsarPadraoSistema
             };
 
             // With this test endpoint configured, the name is replaced by the text required for

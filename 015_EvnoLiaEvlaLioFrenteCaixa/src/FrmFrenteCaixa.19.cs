@@ -378,8 +378,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             if (!StatusObjetos.ConsultarResumoVenda) { return; }
             // The choice menu appears only for the two payment-related movement types. Other types
             // go straight to the sales summary.
-            if (Sessao.Parametros<int>("tipo_movimento_venda") == (int)TipoMovimentoVendaPagamento.VendaPagamento ||
-                Sessao.Parametros<int>("tipo_movimento_venda") == (int)TipoMovimentoVendaPagamento.VendaExibirPagamento)
+            if (Sessao.Parametros<int>("tipo_movimento_venda") == TipoMovimentoVenda.POR_OPERADOR ||
+                Sessao.Parametros<int>("tipo_movimento_venda") == TipoMovimentoVenda.POR_OPERADOR_COM_CONTROLE_IDENTIFICADOR)
             {
                 using (FormMenuConsultarResumoVenda frm = new FormMenuConsultarResumoVenda())
                 {
@@ -747,7 +747,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void lblCartaoCreditoTotem_Click(object sender, EventArgs e)
         {
             logger.Trace(string.Empty);
-            Sessao.IdTipoRecebimentoTotem = (int)ConstTipoRecebimentoTotem.Credito;
+            Sessao.IdTipoRecebimentoTotem = (int)EnumTipoCartao.Credito;
             // The totem receipt type is set in the session first, and the matching receipt type is
             // then passed in. The two must refer to the same card kind.
             this.doRegistraRecebimentoTotem(TipoRecebimento.CARTAO_CREDITO, false, new ItemVendaVO());
@@ -756,7 +756,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void lblCartaoDebitoTotem_Click(object sender, EventArgs e)
         {
             logger.Trace(string.Empty);
-            Sessao.IdTipoRecebimentoTotem = (int)ConstTipoRecebimentoTotem.Debito;
+            Sessao.IdTipoRecebimentoTotem = (int)EnumTipoCartao.Debito;
             this.doRegistraRecebimentoTotem(TipoRecebimento.CARTAO_DEBITO, false, new ItemVendaVO());
         }
 

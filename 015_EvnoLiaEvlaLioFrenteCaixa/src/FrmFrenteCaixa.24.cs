@@ -25,7 +25,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             string cpfCliente = Sessao.CpfClienteKmv;
             if (string.IsNullOrEmpty(cpfCliente)) {
                 // Obter o CPF do cliente a partir do voucher, caso de Fidelidade MC ou QR Code
-                if (Sessao.DadosVoucher?.IsFidelidade((int)RetornoValidarVoucher.EnumFidelidade.McQrCode) is true && vendaRow.Isvoucher_fidelidadeNull() is false && vendaRow.voucher_fidelidade.Length == 11)
+                if (Sessao.DadosVoucher?.IsFidelidade((int)TipoFidelidade.McQrCode) is true && vendaRow.Isvoucher_fidelidadeNull() is false && vendaRow.voucher_fidelidade.Length == 11)
                     cpfCliente = vendaRow.voucher_fidelidade;
 
                 // Obter o CPF do cliente via informado nos dados do RODAPE
@@ -37,7 +37,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // The dialog opens whenever the voucher is not MC/QR Code loyalty, including
                     // when the CPF already came from the footer, so the operator validates or
                     // replaces it there.
-                    if (Sessao.DadosVoucher?.IsFidelidade((int)RetornoValidarVoucher.EnumFidelidade.McQrCode) is not true) {
+                    if (Sessao.DadosVoucher?.IsFidelidade((int)TipoFidelidade.McQrCode) is not true) {
                         IppJornada ippJornada = null;
                         DialogResult resultado;
                         using (var frm = new FormIppJornadaValidacao(obterCPFVipAbasteceAi)) {

@@ -293,7 +293,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (!Sessao.VerificaUsuarioLogado(true))
                     return;
 
-                if (!Sessao.ValidaAcessoUsuario(Op.FCA_DEV_EST_CANC, false, true))
+                if (!Sessao.ValidaAcessoUsuario(FuncionalidadeEcf.ADM_SHIPAY, false, true))
                     return;
 
                 if (!Sessao.VerificaEcfConectada(true))

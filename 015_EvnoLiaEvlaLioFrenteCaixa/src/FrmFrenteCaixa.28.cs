@@ -152,7 +152,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (!this.ValidaCertificadoDigital((dtContingencia.Count > 0), out contingenciaMensagemErro))
                 {
                     // 3-Aviso
-                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", contingenciaMensagemErro, string.Empty, (int)MensagemPistaTipo.Aviso);
+                    this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", contingenciaMensagemErro, string.Empty, (int)TipoMensagemPista.Informacao);
                     // Nothing has been locked or written yet, so returning here leaves no state to
                     // undo.
                     return false;
@@ -814,7 +814,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 itemVendaVO.IdBicoCombustivel = dtAbastecimento[0].id_bico_combustivel;
                 itemVendaVO.TipoItem = dtItem[0].tipo_item;
                 // Flags a fueling that was closed with a manual contingency receipt.
-                itemVendaVO.CupomFiscalAbastecimentoContingencia = (dtAbastecimento[0].situacao == (int)StatusAbastecimento.FinalizadoCupomFiscalManual);
+                itemVendaVO.CupomFiscalAbastecimentoContingencia = (dtAbastecimento[0].situacao == SituacaoAbastecimento.CUPOM_FISCAL_MANUAL);
                 itemVendaVO.SiglaUnidade = dtItem[0].sigla_unidade;
 
                 itemVendaVO.CargaTributaria = dtItem[0].carga_tributaria_federal + dtItem[0].carga_tributaria_estadual + dtItem[0].carga_tributaria_municipal;
@@ -1053,7 +1053,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     dtAbastecimento = abastecimentoAdapter.ObtemDadosAbastecimentoPk(itemVendaVO.IdAbastecimento);
 
                     // Finalizado OK
-                    dtAbastecimento[0].situacao = (int)StatusAbastecimento.FinalizadoOk;
+                    dtAbastecimento[0].situacao = SituacaoAbastecimento.VendaBaixada;
 
                     // A missing GUID is created before hashing, because the new checksum depends
                     // on it.
@@ -1171,7 +1171,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     string codigoTipoTransacaoTefProcessaVendaTEF = dtAbastecimento[0].codigo_tipo_transacao_tef.Trim();
 
                     //Autorização via meio de pagamento, exceto a SemParar
-                    if (dtAbastecimento[0].id_tipo_concentrador_tef != (int)IdTipoConcentradorTEF.SemParar || codigoBandeiraTefProcessaVendaTEF.Length != 32)
+                    if (dtAbastecimento[0].id_tipo_concentrador_tef != (int)TipoTef.SDK || codigoBandeiraTefProcessaVendaTEF.Length != 32)
                     {
                         dtFormaRecebimento = formaRecebimentoAdapter.ObtemFormaTEF(dtAbastecimento[0].id_tipo_concentrador_tef, codigoRedeTefProcessaVendaTEF, codigoBandeiraTefProcessaVendaTEF, codigoTipoTransacaoTefProcessaVendaTEF);
 
@@ -1486,7 +1486,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 transaction.Rollback();
                 logger.Debug(ex.ToString());
 
-                this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", ex.Message, string.Empty, (int)MensagemPistaTipo.Aviso);
+                this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", ex.Message, string.Empty, (int)TipoMensagemPista.Informacao);
 
                 // numeroCupom is nonzero once a number has been reserved, so the model counter is
                 // restored only in that case.

@@ -481,8 +481,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // attendant dialog.
                         if ((!Sessao.PrevendaCancelamento) && voItemTmp.IdAtendente.Equals(string.Empty))
                         {
-                            if (Sessao.Parametros<int>("solicita_atendente_venda") == (int)eConfigSolicitaAtendenteVenda.Sim ||
-                                Sessao.Parametros<int>("solicita_atendente_venda") == (int)eConfigSolicitaAtendenteVenda.SimQueSejaDiferente)
+                            if (Sessao.Parametros<int>("solicita_atendente_venda") == (int)DBConstantes.SOLICITA_ATENDENTE.NO_ATENDENTE_LOGADO_NO_INICIO_DA_VENDA ||
+                                Sessao.Parametros<int>("solicita_atendente_venda") == (int)DBConstantes.SOLICITA_ATENDENTE.NO_ATENDENTE_LOGADO_NO_PRIMEIRO_ITEM)
                             {
                                 if (numeroCupom != 0 && Sessao.Parametros<string>("permite_multiplos_atendentes").Equals("N"))
                                 {

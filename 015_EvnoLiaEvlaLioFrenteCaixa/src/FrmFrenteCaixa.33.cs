@@ -384,7 +384,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 										{
 											Sessao.ExibeMensagemInformacao(msgFid);
 										}
-									} while (retornoFid == (int)stTefMaisTarde.Prosseguir);
+									} while (retornoFid == TEFDiscado.RET_OK);
 
 									#endregion
 								}
@@ -554,7 +554,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 												SiTef.FinalizaTransacao(false, Convert.ToInt32(Sessao.PrevendaComanda.Numero),
 													dsVenda[0].data_cupom);
 												recebimento.StatusTransacaoSitef = StatusTransacaoSitef.Cancelado;
-												if (dsVenda[0].situacao != (int)Venda.Status.NaoConfirmada)
+												if (dsVenda[0].situacao != SituacaoVenda.NaoConfirmada)
 												{
 													doCancelarVenda(false, false);
 												}

@@ -599,8 +599,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                         this.fechaSessaoSCOPE(true);
                                     } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == 1) {
                                         string mensagemErro = string.Empty;
-                                        int ret = (int)LinxTef.REPETE;
-                                        while (ret == (int)LinxTef.REPETE) {
+                                        int ret = TEFDiscado.RET_OK;
+                                        while (ret == TEFDiscado.RET_OK) {
                                             ret = tefDiscado.ConfirmaTransacao(out mensagemErro);
 
                                             if (!mensagemErro.Equals(string.Empty)) {

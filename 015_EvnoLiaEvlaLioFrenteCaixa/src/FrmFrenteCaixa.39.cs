@@ -343,7 +343,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // Linked pre-sales are reopened here when the first one is a return,
                             // or when the pre-sale cancellation mode is off. The first row decides
                             // for the whole list.
-                            if (PrevendaDataTable.Count > 0 && (PrevendaDataTable[0].tipo_prevenda == (int)TipoPrevenda.DEVOLUCAO || (PrevendaDataTable[0].tipo_prevenda != (int)TipoPrevenda.DEVOLUCAO && !Sessao.PrevendaCancelamento)))
+                            if (PrevendaDataTable.Count > 0 && (PrevendaDataTable[0].tipo_prevenda == (int)EvnoLia.DordaRix.Sincronizador.Server.TipoPrevenda.DEVOLUCAO || (PrevendaDataTable[0].tipo_prevenda != (int)EvnoLia.DordaRix.Sincronizador.Server.TipoPrevenda.DEVOLUCAO && !Sessao.PrevendaCancelamento)))
                             {
                                 foreach (dsPrevenda.PREVENDARow prevenda in PrevendaDataTable)
                                 {
@@ -393,7 +393,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     PrevendaDataTable = taPrevida.ObtemPrevendasVinculadasVenda(VendaDataTable[0].id_venda);
                                     foreach (dsPrevenda.PREVENDARow prevenda in PrevendaDataTable)
                                     {
-                                        if (prevenda.tipo_prevenda != (int)TipoPrevenda.DEVOLUCAO)
+                                        if (prevenda.tipo_prevenda != (int)EvnoLia.DordaRix.Sincronizador.Server.TipoPrevenda.DEVOLUCAO)
                                         {
                                             prevenda.situacao = (int)SituacaoPrevenda.POSSIVEL_APLICAR_PROMOCAO;
                                             prevenda.numero_ccf = VendaDataTable[0].numero_ccf;

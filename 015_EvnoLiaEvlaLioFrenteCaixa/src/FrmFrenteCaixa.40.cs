@@ -717,7 +717,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 logger.Info("Liberando Lock...");
                 // The lock is released even when an earlier step returned or threw.
-                adapterAbastecimento.UnlockDB(Constantes.Lockpid.LOCKPID_ABERTURA_MOVIMENTO_VENDA);
+                adapterAbastecimento.UnlockDB((int)FormAguardaLiberacaoLockDB.TipoLockDB.MovimentoVenda);
                 logger.Info("Lock Liberado.");
                 // This flag is cleared every time the opening finishes, whether it succeeded or
                 // not.

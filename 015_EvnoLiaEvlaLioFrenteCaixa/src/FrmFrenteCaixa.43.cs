@@ -86,7 +86,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
 
                     // Optional string keys map to string.Empty when null, and optional tax-type
-                    // and CST keys map to a null long?. Pump data maps to 0 when the item has no
+                    // and CST keys map to null. Pump data maps to 0 when the item has no
                     // nozzle, and also when the ItemNFCe column is null. IdAbastecimento is always
                     // sent empty; IsAbastecimento alone marks a refuelling item. Utilizado always
                     // starts false.
@@ -136,12 +136,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         CodigoCfop = iTEMRow.codigo_cfop,
                         Cfop = iTEMRow.cfop,
                         IdCstIcms = iTEMRow.Isid_cst_icmsNull()
-                                        ? new long?()
-                                        : (long)(int?)iTEMRow.id_cst_icms,
+                                        ? null
+                                        : iTEMRow.id_cst_icms,
                         NaturezaOperacaoIss = iTEMRow.natureza_operacao_iss,
                         IdTipoTributacao = iTEMRow.Isid_tipo_tributacao_icmsNull()
-                                               ? new long?()
-                                               : (long)(int?)iTEMRow.id_tipo_tributacao_icms,
+                                               ? null
+                                               : iTEMRow.id_tipo_tributacao_icms,
                         BaseIcms = iTEMRow.base_icms,
                         BaseIcmsReduzida = iTEMRow.base_icms_reduzida,
                         AliquotaIcms = iTEMRow.aliquota_icms,
@@ -151,20 +151,20 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         BaseIcmsStRetido = iTEMRow.base_icms_st_retido,
                         IcmsStRetido = iTEMRow.icms_st_retido,
                         IdTipoTributacaoPis = iTEMRow.Isid_tipo_tributacao_pisNull()
-                                                  ? new long?()
-                                                  : (long)(int?)iTEMRow.id_tipo_tributacao_pis,
+                                                  ? null
+                                                  : iTEMRow.id_tipo_tributacao_pis,
                         IdCstPis = iTEMRow.Isid_cst_pisNull()
-                                       ? new long?()
-                                       : (long)(int?)iTEMRow.id_cst_pis,
+                                       ? null
+                                       : iTEMRow.id_cst_pis,
                         BasePis = iTEMRow.base_pis,
                         AliquotaPis = iTEMRow.aliquota_pis,
                         Pis = iTEMRow.pis,
                         IdTipoTributacaoCofins = iTEMRow.Isid_tipo_tributacao_cofinsNull()
-                                                     ? new long?()
-                                                     : (long)(int?)iTEMRow.id_tipo_tributacao_cofins,
+                                                     ? null
+                                                     : iTEMRow.id_tipo_tributacao_cofins,
                         IdCstCofins = iTEMRow.Isid_cst_cofinsNull()
-                                          ? new long?()
-                                          : (long)(int?)iTEMRow.id_cst_cofins,
+                                          ? null
+                                          : iTEMRow.id_cst_cofins,
                         BaseCofins = iTEMRow.base_cofins,
                         AliquotaCofins = iTEMRow.aliquota_cofins,
                         Cofins = iTEMRow.cofins,
@@ -179,16 +179,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         vEncFin = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IsencerranteNull() ? 0 : itemNFCeDataTable[0].encerrante),
                         dataAbastecimento = (iTEMRow.Isid_abastecimentoNull() ? new DateTime?() : abastecimentoTable[0].data_abastecimento),
                         IdTipoTributacaoAliquotaVendaConsumidor = (iTEMRow.Isid_tipo_tributacao_aliquota_venda_consumidorNull()
-                                                                       ? new long?()
-                                                                       : (long)(int?)iTEMRow.
+                                                                       ? null
+                                                                       : iTEMRow.
                                                                                      id_tipo_tributacao_aliquota_venda_consumidor),
                         BaseIcmsEfet = iTEMRow.base_icms_efet,
                         BaseIcmsEfetReduzida = iTEMRow.base_icms_efet_reduzida,
                         AliquotaIcmsEfet = iTEMRow.aliquota_icms_efet,
                         IcmsEfet = iTEMRow.icms_efet,
                         IdTipoTributacaoAliquotaFCP = (iTEMRow.Isid_tipo_tributacao_aliquota_fcpNull()
-                                                                       ? new long?()
-                                                                       : (long)(int?)iTEMRow.
+                                                                       ? null
+                                                                       : iTEMRow.
                                                                                      id_tipo_tributacao_aliquota_fcp),
                         BaseFcp = iTEMRow.base_fcp,
                         AliquotaFcp = iTEMRow.aliquota_fcp,

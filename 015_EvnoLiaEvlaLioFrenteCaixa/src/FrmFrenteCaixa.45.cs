@@ -9,6 +9,7 @@ using EvnoLia.PDVCoreClient.Model;
 using Devart.Data.PostgreSql;
 using Newtonsoft.Json;
 using NLog;
+using RemObjects.SDK.Exceptions;
 using RemObjects.SDK.Types;
 using System;
 using System.Collections.Generic;
@@ -739,7 +740,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     dsPrevenda.PREVENDADataTable dtPrevenda = tableAdapter.ObtemPrevendasVinculadasVenda(Convert.ToInt32(venda.IdVenda));
                                     foreach (dsPrevenda.PREVENDARow row in dtPrevenda)
                                     {
-                                        row.situacao = (int)SITUACAO_PREVENDA.IMPRESSA;
+                                        row.situacao = (int)SituacaoPrevenda.IMPRESSA;
                                         row.numero_serie_ecf_baixa = Sessao.NumeroSerieEcf;
                                         row.numero_ccf = 0;
                                         row.id_venda = idVenda;

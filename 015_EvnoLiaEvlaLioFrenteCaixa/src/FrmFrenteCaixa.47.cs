@@ -279,12 +279,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // Store terminals always print the vehicle, driver, consumption and attendant
                 // section. PDV terminals print it only when a pre-sale is linked to the sale.
-                if (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == TipoTerminal.Loja || (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == (int)Enumeradores.TipoTerminal.PDV && prevendaVinculada != null))
+                if (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == TipoTerminal.Loja || (Sessao.Parametros<int>(ParametroPDV.tipo_terminal) == TipoTerminal.CHECK_OUT && prevendaVinculada != null))
                 {
                     string linhaObtomeReciboPlaca = string.Empty;
                     // Plate data from a pre-sale of plate type takes priority. When it is present,
                     // the plate and odometer fields stored on the sale itself are not printed.
-                    if (prevendaVinculada != null && prevendaVinculada.Tipo == (int)Enumeradores.TipoPrevenda.UTILIZAR_PLACA)
+                    if (prevendaVinculada != null && prevendaVinculada.Tipo == (int)EvnoLia.DordaRix.Sincronizador.Server.TipoPrevenda.PreVendaCombustivel)
                     {
                         if (!prevendaVinculada.Placa.Equals(string.Empty))
                         {

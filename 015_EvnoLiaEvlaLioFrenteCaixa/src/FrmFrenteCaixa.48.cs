@@ -371,7 +371,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
 								// The vehicle block applies only to point-of-sale terminals, or to
 								// order-entry terminals working in pre-sale mode.
-								if ((Sessao.Parametros<int>("tipo_terminal") == (int)EvnoLia.EvlaLio.Persistencia.Mapeamento.TerminalTipoTerminal.Ponto_Venda) || ((Sessao.Parametros<int>("tipo_terminal") == (int)EvnoLia.EvlaLio.Persistencia.Mapeamento.TerminalTipoTerminal.Entrada_Pedido) && Sessao.EhPrevenda))
+								if ((Sessao.Parametros<int>("tipo_terminal") == TipoTerminal.POSTO) || ((Sessao.Parametros<int>("tipo_terminal") == TipoTerminal.CHECK_OUT) && Sessao.EhPrevenda))
 								{
 									PrevendaVO _prevenda = null;
 									dsPrevenda.PREVENDADataTable dtPrevendaVinculada;

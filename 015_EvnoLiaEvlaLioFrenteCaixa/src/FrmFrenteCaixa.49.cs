@@ -310,13 +310,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     tr.Commit();
 
-                    if (tipoVenda == (int)Enums.TipoVendaEnum.Venda && !notaImpressa)
+                    if (tipoVenda == (int)TipoVenda.NotaFiscalEletronica && !notaImpressa)
                     {
                         dsVenda.TICKET_VENDADataTable dtTicketVenda = new TICKET_VENDATableAdapter().ObtemTicketValeCreditoVenda(dtVenda[0].id_venda);
                         imprimirTicketTrocoTermica(dtTicketVenda, dtVenda);
                     }
 
-                    if (tipoVenda == (int)Enums.TipoVendaEnum.Venda && !Sessao.ProcedimentoPAFECFEmExecucao)
+                    if (tipoVenda == (int)TipoVenda.NotaFiscalEletronica && !Sessao.ProcedimentoPAFECFEmExecucao)
                     {
                         if (Sessao.Parametros<int>("tipo_geracao_ponto") != (int)TipoGeracaoPonto.NaoGera)
                         {
@@ -324,7 +324,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
 
-                    if (tipoVenda == (int)Enums.TipoVendaEnum.Venda && !notaImpressa)
+                    if (tipoVenda == (int)TipoVenda.NotaFiscalEletronica && !notaImpressa)
                     {
                         // Imprime Reconhecimento da Dívida.
                         if (Sessao.Parametros<int>("define_comprovante_reconhecimento_divida_impresso") == (int)Sessao.DefComprovanteReconhecimentoDividaImpresso.VIA_IMPRESSORA_TERMICA)
@@ -454,8 +454,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (!Sessao.VerificaUsuarioLogado(true))
                     return;
 
-                if (Sessao.Parametros<int>("tipo_terminal") == (int)Sessao.EnumTipoTerminal.CONTROLE_BICO)
-                    if (!Sessao.ValidaAcessoUsuario(Sessao.OpcoesPdv.ControleBico, true, true))
+                if (Sessao.Parametros<int>("tipo_terminal") == TipoTerminal.POSTO)
+                    if (!Sessao.ValidaAcessoUsuario(FuncionalidadeEcf.PERMITE_ABRIR_TELA_COMANDA_ELETRONICA, true, true))
                         return;
 
                 using (FormControleComandaEletronica iForm = new FormControleComandaEletronica(doGeraRelatorio))

@@ -535,7 +535,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 Sessao.ExibeMensagemErro("Não é permitido emitir uma Nota Fiscal Eletrônica no PDV (Cliente nota Uso e Consumo).", true);
                                 return false;
                             }
-                            if (!Sessao.ValidaAcessoUsuario((Int32)eOpcoes.AssociarNFEAVenda, true, true))
+                            if (!Sessao.ValidaAcessoUsuario(FuncionalidadeEcf.EMITIR_NOTA_FISCAL_ELETRONICA, true, true))
                             {
                                 return false;
                             }
@@ -765,7 +765,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     venda.total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                                     venda.cliente_rodape +
                                     venda.cnpj_cpf_rodape +
-                                    (venda.situacao == (int)eSituacao.Finalizada ? "S" : "N") +
+                                    (venda.situacao == SituacaoVenda.FINALIZADA ? "S" : "N") +
                                     venda.chave_acesso_nfce +
                                     venda.numero_protocolo_nfce +
                                     venda.contingencia_offline + "CHECKSUM_SALT_PLACEHOLDER");

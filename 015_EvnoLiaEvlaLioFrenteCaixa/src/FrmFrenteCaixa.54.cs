@@ -237,7 +237,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
             // A toll-tag transaction that is still being validated blocks the fueling until the
             // toll tag service confirms it.
-            if (abastecimentoDataTableCapturaAbastecimento[0].situacao_transacao_semparar == (int)ConsultaTransacaoViaPosto_CodigoResposta.TransacaoNaoEncontratadaTentarNovamenteMaisTarde)
+            if (abastecimentoDataTableCapturaAbastecimento[0].situacao_transacao_semparar == (int)SituacaoTransacaoSemParar.NaoValidada)
             {
                 Sessao.ExibeMensagemErro("Não é permitido baixar o abastecimento de R$ " + abastecimentoDataTableCapturaAbastecimento[0].total.ToString("N2") + " pois ainda não foi validado pelo Sem Parar.");
                 return false;
@@ -867,7 +867,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         vendaDataTable[0].total_venda.ToString("N2").Replace(".", "").Replace(",", ""),
                                         vendaDataTable[0].cliente_rodape,
                                         vendaDataTable[0].cnpj_cpf_rodape,
-                                        vendaDataTable[0].situacao == (int)EnumSituacaoVenda.Gravado_Sucesso ? "S" : "N",
+                                        vendaDataTable[0].situacao == SituacaoVenda.FINALIZADA ? "S" : "N",
                                         vendaDataTable[0].chave_acesso_nfce,
                                         vendaDataTable[0].numero_protocolo_nfce,
                                         vendaDataTable[0].contingencia_offline,
@@ -1065,7 +1065,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 itemVendaVOSupermercado.TempoAbastecimento = abastecimentoDataTableCapturaAbastecimento[0].duracao_abastecimento;
                 itemVendaVOSupermercado.IdBicoCombustivel = abastecimentoDataTableCapturaAbastecimento[0].id_bico_combustivel;
                 itemVendaVOSupermercado.TipoItem = itemDataTable[0].tipo_item;
-                itemVendaVOSupermercado.CupomFiscalAbastecimentoContingencia = abastecimentoDataTableCapturaAbastecimento[0].situacao == (int)EnumSituacaoAbastecimento.Contingencia;
+                itemVendaVOSupermercado.CupomFiscalAbastecimentoContingencia = abastecimentoDataTableCapturaAbastecimento[0].situacao == SituacaoAbastecimento.CUPOM_FISCAL_MANUAL;
 
                 if (itemPrevendaComanda != null && !itemPrevendaComanda.IdAtendente.Equals(string.Empty))
                 {
@@ -1749,7 +1749,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         using (var formaRecebimentoTableAdapter = new FORMA_RECEBIMENTOTableAdapter())
                         {
                             formaRecebimentoDataTableTef = formaRecebimentoTableAdapter.ObtemFormaTEF(
-                                (int)EvnoLia.EvlaLio.Persistencia.Enumeracao.EnumTipoConcentradorTEF.SemParar,
+                                (int)TipoTef.SDK,
                                 "SEMPARAR",
                                 "SEMPARAR",
                                 "SEMPARAR");
@@ -1776,7 +1776,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             "SEMPARAR",
                             "SEMPARAR",
                             "SEMPARAR",
-                            (int)EvnoLia.EvlaLio.Persistencia.Enumeracao.EnumTipoConcentradorTEF.SemParar))
+                            (int)TipoTef.SDK))
                         {
                             formFormaRecebimento.Owner = this;
 
@@ -1944,8 +1944,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // A fueling whose status is no longer available or awaiting payment is taken off the
             // pending list. Only IdAbastecimento matters for the removal; the other fields are
             // filled only so the object is complete.
-            if (abastecimentoDataTableCapturaAbastecimento[0].situacao != (int)EnumSituacaoAbastecimento.Disponivel
-                && abastecimentoDataTableCapturaAbastecimento[0].situacao != (int)EnumSituacaoAbastecimento.AgRecebimento)
+            if (abastecimentoDataTableCapturaAbastecimento[0].situacao != (int)AbastecimentoVO.Situacao.Liberado
+                && abastecimentoDataTableCapturaAbastecimento[0].situacao != (int)AbastecimentoVO.Situacao.BaixaParcial)
             {
                 removeObjetoBinding(bindingSourceAbastecimento, new AbastecimentoVO
                 {

@@ -293,9 +293,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 newRow.ordem = 0;
                 // A new manual dispense starts free, unsynced and without card, toll-tag or cash
                 // payment data.
-                newRow.situacao = (int)DominioSituacaoAbastecimento.LIVRE;
+                newRow.situacao = (int)AbastecimentoVO.Situacao.Liberado;
                 newRow.quebra_continuidade_verificada = DominioSimNao.N.ToString();
-                newRow.situacao_transacao_semparar = (int)DominioSituacaoTransacaoSemParar.NAO_CONCILIADO;
+                newRow.situacao_transacao_semparar = (int)SituacaoTransacaoSemParar.NaoEncontrada;
                 newRow.Setid_terminalNull();
                 newRow.Setid_movimento_vendaNull();
                 newRow.marcador = DominioSimNao.N.ToString();

@@ -364,7 +364,7 @@ public partial class FrmFrenteCaixa : Form
                         customTransaction.Commit();
                         // Session state is reset and the open sale is loaded again only after the
                         // commit, so the screen shows what was actually stored.
-                        Sessao.InicializaDadosVenda(recuperando: false, somentePAF: true);
+                        Sessao.InicializaDadosVenda(false, true);
                         RecuperaVendaAberta(retornoVenda: true);
                         return true;
                     }

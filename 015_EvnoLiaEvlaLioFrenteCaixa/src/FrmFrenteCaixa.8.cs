@@ -284,7 +284,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             comprovantesVendaTmp.Add(string.Empty.PadRight(largura));
                             // The debt acknowledgement and signature block are added only for
                             // receipt types that require credit.
-                            if (tipoRecebimentoDataTable[0].exige_credito.Equals(CsdTipoRecebimento.S)) {
+                            if (tipoRecebimentoDataTable[0].exige_credito.Equals(Constantes.S)) {
                                 string tmp = "RECONHECO E PAGAREI NO PRAZO ESTIPULADO EM CONTRATO/ACORDO OS PRODUTOS E/OU SERVICOS CONSTANTES " +
                                     "NO CUPOM FISCAL NR " + vendaDataTable[0].numero_cupom.ToString("D6") + " EMITIDO EM " + vendaDataTable[0].data_cupom.ToString("dd/MM/yyyy") +
                                     ", REFERENTE A";

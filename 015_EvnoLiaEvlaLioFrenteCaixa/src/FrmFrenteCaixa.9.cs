@@ -205,7 +205,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     // Vehicle lines come from the pre-sale only when it is a fuel pre-sale. If
                     // placaPosto is filled here, the plate/odometer block below is skipped, which
                     // avoids printing the plate twice.
-                    if (prevenda != null && prevenda.Tipo == (long)ETipoPreVenda.PreVendaCombustivel ) {
+                    if (prevenda != null && prevenda.Tipo == (long)EvnoLia.DordaRix.Sincronizador.Server.TipoPrevenda.PreVendaCombustivel ) {
                         if (!prevenda.Placa.Equals(String.Empty)) {
                             placaPosto += "PLACA: " + vendaRow.placa.Replace(" ", "").ToUpper();
                         }

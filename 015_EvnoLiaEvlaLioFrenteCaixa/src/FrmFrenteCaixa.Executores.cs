@@ -307,7 +307,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         try
                                         {
                                             venda.CustomTransaction = db;
-                                            vendaRow.situacao = (int)FrmBaixarVenda.SituacaoVenda.SaidaEstoque;
+                                            vendaRow.situacao = SituacaoVenda.SAIDA_ESTOQUE;
                                             venda.Update(vendaRow);
                                             
                                             db.Commit();

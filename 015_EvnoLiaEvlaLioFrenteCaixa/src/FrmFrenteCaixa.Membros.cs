@@ -51,6 +51,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private const int FUNCIONALIDADE_RECEBIMENTO_PRE_PAGAMENTO = 5176;
         private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA_PERMITE_CRIAR_NOVO_TITULO_COM_SALDO_RESTANTE = 5170;
         private const int FUNCIONALIDADE_RECEMENTO_FATURA_ALTERA_VENCIMENTO_DO_NOVO_TITULO_GERADO = 5171;
+        // The invoice receipt on the lane and its rights by the title's origin (35.cs): no code
+        // shown for these; the next free ids after 5190.
+        private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA = 5191;
+        private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA_NOTA_PRODUTO = 5192;
+        private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA_NOTA_SERVICO = 5193;
+        private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA_IMPOSTO_NOTA_PRODUTO = 5194;
+        private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA_IMPOSTO_NOTA_SERVICO = 5195;
+
+        // TituloFinanceiroVO.TipoTitulo and NaturezaOrigem/NaturezaTitulo codes of the back
+        // office: no value shown in the code; distinct from each other.
+        private const int TIPO_TITULO_IMPOSTO = 1;
+        private const int NATUREZA_ORIGEM_NOTA_FISCAL_PRODUTO = 1;
+        private const int NATUREZA_ORIGEM_NOTA_FISCAL_SERVICO = 2;
         // The right FormValeMotorista demands for a voucher without prior authorization (5082);
         // the logged user who holds it is the author of such a voucher.
         private const int FUNCIONALIDADE_CONCEDER_DESCONTO = 5082;

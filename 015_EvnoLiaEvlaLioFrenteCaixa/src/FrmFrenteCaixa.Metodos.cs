@@ -241,8 +241,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     return false;
                 }
 
-                if (Sessao.MovimentoVenda.tipo_movimento_venda == (int)EnumTipoMovimentoVenda.Combustiveis || Sessao.MovimentoVenda.tipo_movimento_venda == (int)EnumTipoMovimentoVenda.Conveniencia) {
-                    if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)EnumTipoFiltroAbastecimento.NenhumFiltroAbastecimento) {
+                if (Sessao.MovimentoVenda.tipo_movimento_venda == TipoMovimentoVenda.POR_OPERADOR || Sessao.MovimentoVenda.tipo_movimento_venda == TipoMovimentoVenda.POR_OPERADOR_COM_CONTROLE_IDENTIFICADOR) {
+                    if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == TipoFiltroAbastecimento.EXIBE_TODOS) {
                         //se o parametro indicar que o atendente do usuario é igual do responsavel do item tem que validar se o turno dele é valido, se sim define o atendente
                         if (itemAtual.IdAtendente.Equals(string.Empty)) {
                             string mensagemHorario;

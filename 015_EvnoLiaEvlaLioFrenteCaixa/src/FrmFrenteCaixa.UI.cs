@@ -129,7 +129,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_RECARGA);
                     }
 
-                    // tipo_item 1 (fuel), 2 and 3 each add one right; any other type adds none.
+                    // tipo_item 1 (product), 2 (service) and 3 (fuel) each add one right; any other type adds none.
                     if (dtItem[0].tipo_item == 1) {
                         cont--;
                         listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_ABASTECIDO);

@@ -303,7 +303,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             // covers a coupon recorded as finalized that may still
                                             // revert.
                                             if (dt2[0].situacao == SituacaoVenda.ABERTA ||
-                                                dt2[0].situacao == (int)Sessao.SituacaoVenda.PagamentoParcial ||
+                                                dt2[0].situacao == SituacaoVenda.PagamentoParcial ||
                                                 (dt2[0].situacao == SituacaoVenda.FINALIZADA &&
                                                 dt2[0].contingencia_offline.Equals("N") &&
                                                 dt2[0].Isid_contingencia_dfeNull()))//Quando o cupom é autorizado o DependenciaServico insere diretamente como status FINALIZADA não passando pelo processo de PagamentoParcial em caso de erro volta para o valor que esta no Dt2[0].situacao 

@@ -26,7 +26,8 @@ public static class MensagemPistaUtil
 		suspensaoAtiva = false;
 		string json;
 		List<MensagemPista> list = new List<MensagemPista>();
-		if (PDVCoreUtils.ObterMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.AutomacaoServicoWindows, "008", TipoMensagem.TipoMensagemAlerta, out json))
+		// Origin 3 is the one the pump automation services write (004/008); kind 1 is the message for the operator.
+		if (PDVCoreUtils.ObterMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.Automacao, "008", TipoMensagem.Mensagem, out json))
 		{
 			try
 			{
@@ -45,7 +46,7 @@ public static class MensagemPistaUtil
 		{
 			return false;
 		}
-		if (PDVCoreUtils.ObterMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.AutomacaoServicoWindows, "009", TipoMensagem.TipoMensagemAlerta, out json))
+		if (PDVCoreUtils.ObterMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.Automacao, "009", TipoMensagem.Mensagem, out json))
 		{
 			try
 			{
@@ -109,12 +110,12 @@ public static class MensagemPistaUtil
 		logger.Info("hibernacaoAtiva=" + hibernacaoAtiva);
 		logger.Info("suspensaoAtiva=" + suspensaoAtiva);
 		logger.Info("idTerminal=" + idTerminal);
-		if (hibernacaoAtiva && !PDVCoreUtils.DeletarMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.AutomacaoServicoWindows, "008", TipoMensagem.TipoMensagemAlerta, out var mensagemRetorno))
+		if (hibernacaoAtiva && !PDVCoreUtils.DeletarMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.Automacao, "008", TipoMensagem.Mensagem, out var mensagemRetorno))
 		{
 			logger.Error("Erro ao deletar mensagemPista");
 			logger.Error("retorno=" + mensagemRetorno);
 		}
-		if (suspensaoAtiva && !PDVCoreUtils.DeletarMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.AutomacaoServicoWindows, "009", TipoMensagem.TipoMensagemAlerta, out mensagemRetorno))
+		if (suspensaoAtiva && !PDVCoreUtils.DeletarMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.Automacao, "009", TipoMensagem.Mensagem, out mensagemRetorno))
 		{
 			logger.Error("Erro ao deletar mensagemPista");
 			logger.Error("retorno=" + mensagemRetorno);

@@ -8,7 +8,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     {
         // "Salvar Negociação"
         CriarNegociacao = 5184,
+        // "Editar Negociação": opens a negotiation of the list in FormTrocaNumerario
+        ConsultaTrocaNumerario_Negociacao = 5185,
         // "Cancelar Troca de Numerário / Negociação"
-        CancelarTrocaNumerario_Negociacao = 5186
+        CancelarTrocaNumerario_Negociacao = 5186,
+        // "Baixar Negociação na Venda": takes the chosen negotiation into the sale
+        ConfirmarNegociacao = 5187
     }
 }

@@ -815,7 +815,7 @@ public static partial class Sessao
             // session copy, and dt[0] expects that row to exist.
             dt = da.ObtemDadosMovimentoVendaPk(movimentoVendaRow.id_movimento_venda);
 
-            if (Parametros<int>("tipo_terminal") != (int)TerminalTipoEnum.OFFICE &&
+            if (Parametros<int>("tipo_terminal") != TipoTerminal.OFFICE &&
                 Parametros<string>("permitir_fechar_caixa_dia_seguinte") == "S")
             {
                 // With the next-day closing option on non-OFFICE terminals, a shift dated today or

@@ -51,6 +51,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         public const int TIME_OUT_PADRAO_AVISO = 3000;
         public const int TIME_OUT_PADRAO_INFORMACAO = 3000;
 
+        // ESC/POS "FS p 1 0": prints the logo stored in the printer (as 002 EscPosUtil.ImprimeLogo).
+        public const string LOGO_ESTAB = "\u001Cp\u0001\u0000";
+
         #endregion
 
         #region [ Mensagens ]

@@ -18,7 +18,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         public enum SituacaoVenda
         {
             Finalizada = FrenteCaixa.SituacaoVenda.FINALIZADA,
-            Cancelada = FrenteCaixa.SituacaoVenda.CANCELADA
+            Cancelada = FrenteCaixa.SituacaoVenda.CANCELADA,
+            Orcamento = FrenteCaixa.SituacaoVenda.ORCAMENTO,
+            CupomContingencia = FrenteCaixa.SituacaoVenda.FinalizadaContingencia,
+            PreVendaPendente = FrenteCaixa.SituacaoVenda.PRE_VENDA_PENDENTE
         }
 
         public enum SituacaoMovimentoVenda
@@ -55,7 +58,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             CartaoDebito = FrenteCaixa.TipoRecebimento.CARTAO_DEBITO,
             // The on-account sale ("Venda Recebida à Prazo", right 5075).
             Fatura = FrenteCaixa.TipoRecebimento.APRAZO,
-            Ticket = FrenteCaixa.TipoRecebimento.TICKET
+            Ticket = FrenteCaixa.TipoRecebimento.TICKET,
+            Outros = FrenteCaixa.TipoRecebimento.OUTROS,
+            IntegracaoDTef = FrenteCaixa.TipoRecebimento.INTEGRACAO_DTEF,
+            Fidelidade = FrenteCaixa.TipoRecebimento.FIDELIDADE
         }
 
         public enum ConcentradorTef
@@ -75,13 +81,26 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         public const int ACESSO_CANCELA_VENDA_ABERTA = 5018;
         public const int ACESSO_CANCELA_ITEM_VENDIDO = 5019;
         public const int ACESSO_CANCELA_VENDA = 5034;
-        public const int ACESSO_CANCELA_ITEM_ABASTECIDO = 5038;
+        // Item rights by item.tipo_item (FrmFrenteCaixa.UI.cs): 1 product "Cancelar Venda de
+        // Produtos", 2 service "Cancelar Venda de Serviços", 3 fuel "Cancelar Venda de Combustíveis".
+        public const int ACESSO_CANCELA_ITEM_ABASTECIDO = 5036;
+        public const int ACESSO_CANCELA_ITEM_MENU_FISCAL = 5037;
+        public const int ACESSO_CANCELA_ITEM_CONTROLE_ESTOQUE = 5038;
+        // NF-e in contingency of an older shift: "Desfazer NFC-e em Contingência Offline Pendente de
+        // Outro Movimento de Venda".
+        public const int ACESSO_CANCELA_VENDA_ANTIGA = 5110;
         public const int ACESSO_CANCELA_RECEB_DINHEIRO = 5071;
         public const int ACESSO_CANCELA_RECEB_CHEQUE = 5072;
         public const int ACESSO_CANCELA_RECEB_CARTAO_CREDITO = 5074;
         public const int ACESSO_CANCELA_RECEB_CONTA = 5075;
         public const int ACESSO_CANCELA_RECEB_TICKET = 5077;
         public const int ACESSO_CANCELA_RECEB_CARTAO_DEBITO = 5089;
+        // No code shown for these receipt kinds; codes with no description in
+        // Sessao.inicializaDescricaoFuncionalidade.
+        public const int ACESSO_CANCELA_RECEB_OUTROS = 5097;
+        public const int ACESSO_CANCELA_RECEB_DTEF = 5098;
+        public const int ACESSO_CANCELA_RECEB_CONTA_FINANCEIRA = 5099;
+        public const int ACESSO_CANCELA_RECEB_FIDELIDADE = 5100;
         public const int ACESSO_CANCELAR_VENDA_COM_CONTA_DE_MESA = 5114;
         public const int ACESSO_CANCELA_ITEM_RECARGA = 5155;
         public const int ACESSO_CANCELA_VENDA_NO_EXTERNO = 5190;

@@ -9,6 +9,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	/// </summary>
 	public enum SituacaoPrevenda
 	{
-		ATIVA = 1
+		ATIVA = 1,
+		// Tied to the sale that took it in (numero_serie_ecf_baixa, numero_ccf, id_venda), as
+		// FrmFrenteCaixa.50.cs writes it: 2 Baixada.
+		Finalizada = 2,
+		Concluida = Finalizada,
+
+		// No value shown in the code for these; distinct from the others.
+		INTEGRACAO = 10,
+		POSSIVEL_APLICAR_PROMOCAO = 11,
+		AguardandoConfirmacaoPagamento = 12,
+		IMPRESSA = 13
 	}
 }

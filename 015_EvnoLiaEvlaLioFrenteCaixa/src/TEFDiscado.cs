@@ -497,9 +497,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (!config.ToUpper().Contains("HABILITA_TODAS_TRANSACOES"))
                 {
                     Conteudo.Add("730-000 = " + ((short)OperacaoCartao.Pagamento).ToString());
-                    if (idTipoRecebimento == (int)TipoRecebimentoVenda.TICKET_ALIMENTACAO)
+                    if (idTipoRecebimento == TipoRecebimento.TICKET_ALIMENTACAO)
                         Conteudo.Add("731-000 = " + ((int)EnumTipoCartao.TicketAlimentacao).ToString());
-                    else if (idTipoRecebimento == (int)TipoRecebimentoVenda.TICKET_REFEICAO)
+                    else if (idTipoRecebimento == TipoRecebimento.TICKET_REFEICAO)
                         Conteudo.Add("731-000 = " + ((int)EnumTipoCartao.TicketRefeicao).ToString());
                 }
             }

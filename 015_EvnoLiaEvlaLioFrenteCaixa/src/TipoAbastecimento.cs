@@ -12,5 +12,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int MANUAL = 0x4;
 		public const int POR_DESCONTINUIDADE_CONFIRMADA_POR_TROCA_CPU = 0x5;
 		public const int POR_DESCONTINUIDADE_CONFIRMADA_DESMEMBRADO = 0x6;
+
+		// No kind: a discontinuity row put back unconfirmed. No value shown in the code; distinct from the others.
+		public const int NENHUM = 0x0;
 	}
 }

@@ -18,6 +18,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int ALNETRA = 0x14;
 		public const int PRE_PAGAMENTO = 0x1E;
 
+		// No value shown in the code for these; distinct from the others.
+		public const int OUTROS = 0x1F;
+		public const int INTEGRACAO_DTEF = 0x20;
+		public const int FIDELIDADE = 0x21;
+		public const int FIDELIDADE_VR = 0x22;
+		public const int DEVOLUCAO_VR = 0x23;
+		public const int VALE_TROCA = 0x24;
+		public const int DINHEIRO_MOEDA_ESTRANGEIRA = 0x25;
+		public const int CHEQUE_MOEDA_ESTRANGEIRA = 0x26;
+		public const int TICKET_ALIMENTACAO = 0x27;
+		public const int TICKET_REFEICAO = 0x28;
+
 		// Other spellings of the codes above used by the callers.
 		public const int Especie = ESPECIE_CAIXA;
 		public const int DINHEIRO = ESPECIE_CAIXA;
@@ -27,5 +39,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int CartaoCredito = CARTAO_CREDITO;
 		public const int CartaoDebito = CARTAO_DEBITO;
 		public const int AlneTra = ALNETRA;
+		// The "Ticket Vale Crédito" of the cash exchange is code 8 (FormTrocaNumerario.cs).
+		public const int VALE_CREDITO = TICKET;
 	}
 }

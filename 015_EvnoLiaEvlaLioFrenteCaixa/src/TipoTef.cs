@@ -12,6 +12,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		Sitef,
 		DTef,
 		CRMCyrefen,
+		// 6: the wireless POS whose fuelings may carry the receipt form id as a 32-character
+		// brand code; the same check names it 6 (54.cs), SemParar (28.cs) and ClearSalePayGo (15.cs).
 		SDK,
 		AME,
 		MercadoPago,

@@ -7,6 +7,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	public enum TipoTransacao
 	{
 		Normal = 0,
-		PreFidelity = 4
+		// The loyalty sale that is never resumed (FrmFrenteCaixa.16.cs tests tipo_transacao 1).
+		IniciaFidelity = 1,
+		PreFidelity = 4,
+		// No value shown in the code; distinct from the others.
+		Devolucao = 5
 	}
 }

@@ -28,6 +28,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		// tests tipo_venda == 11 with retorno_integracao_estacionamento and ticket_integracao_cancela).
 		ESTACIONAMENTO = NotaFiscalDeServico,
 		// "Apenas as vendas do tipo NF-e(3) finalizadas, NFC-e (11)" (FrmFrenteCaixa.42.cs).
-		NFCPaulista = NotaFiscalDeServico
+		NFCPaulista = NotaFiscalDeServico,
+
+		// No value shown in the code for these; distinct from the others.
+		RPSFISCAL = 0xC,
+		NOTA_PRAZO = 0xD,
+		NOTA_PRAZO_EVENTUAL = 0xE,
+		OfflineEmitidaApenasXML = 0xF,
+		GeracaoFatura = 0x10
 	}
 }

@@ -317,7 +317,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // The first row is assumed to exist for the given pre-sale id.
                     var prevendaTable = prevendaAdptr.ObtemPrevendaId(prevendaComanda.IdPrevenda);
 
-                    prevendaTable[0].situacao = (long)SituacaoPrevenda.Concluida;
+                    prevendaTable[0].situacao = (int)SituacaoPrevenda.Concluida;
                     prevendaTable[0].numero_serie_ecf_baixa = Sessao.NumeroSerieEcf;
                     prevendaTable[0].numero_ccf = vendaTable[0].numero_ccf;
                     // "N" marks the row as not yet synchronized after this change.

@@ -177,6 +177,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             private global::System.Data.DataColumn columnsaldo_estoque_total;
             
+            private global::System.Data.DataColumn columndecimais_quantidade;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public RELATORIO_SALDO_ESTOQUEDataTable() {
@@ -261,6 +263,14 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public global::System.Data.DataColumn decimais_quantidadeColumn {
+                get {
+                    return this.columndecimais_quantidade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -306,6 +316,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 this.columnid_categoria_item = base.Columns["id_categoria_item"];
                 this.columndenominacao_categoria = base.Columns["denominacao_categoria"];
                 this.columnsaldo_estoque_total = base.Columns["saldo_estoque_total"];
+                this.columndecimais_quantidade = base.Columns["decimais_quantidade"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -325,6 +336,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columndenominacao_categoria);
                 this.columnsaldo_estoque_total = new global::System.Data.DataColumn("saldo_estoque_total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsaldo_estoque_total);
+                this.columndecimais_quantidade = new global::System.Data.DataColumn("decimais_quantidade", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndecimais_quantidade);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -546,6 +559,22 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 }
                 set {
                     this[this.tableRELATORIO_SALDO_ESTOQUE.saldo_estoque_totalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+            public int decimais_quantidade {
+                get {
+                    try {
+                        return ((int)(this[this.tableRELATORIO_SALDO_ESTOQUE.decimais_quantidadeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'decimais_quantidade\' in table \'RELATORIO_SALDO_ESTOQUE\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRELATORIO_SALDO_ESTOQUE.decimais_quantidadeColumn] = value;
                 }
             }
             

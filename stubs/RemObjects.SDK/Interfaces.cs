@@ -105,3 +105,16 @@ namespace RemObjects.SDK
         }
     }
 }
+
+namespace RemObjects.SDK.Exceptions
+{
+    /// <summary>
+    /// Raised on the client when the server does not know the method called.
+    /// </summary>
+    public class ServiceUnknownMethodException : ServerException
+    {
+        public ServiceUnknownMethodException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,6 +1,7 @@
 // Stand-in for RemObjects SDK's IpHttpClientChannel (the library is not served here): posts the
 // message (plain layout of BinMessage) to TargetUrl over HTTP and reads the reply into the same
-// message. An error reply from the server is raised as ServerException.
+// message. An error reply from the server is raised as ServerException, a method the server does
+// not know (HTTP 404) as ServiceUnknownMethodException.
 using System;
 using System.IO;
 using System.Net;
@@ -45,10 +46,19 @@ namespace RemObjects.SDK
             }
 
             MemoryStream resposta = new MemoryStream();
-            using (HttpWebResponse retorno = (HttpWebResponse)requisicao.GetResponse())
-            using (Stream recebido = retorno.GetResponseStream())
+            try
             {
-                recebido.CopyTo(resposta);
+                using (HttpWebResponse retorno = (HttpWebResponse)requisicao.GetResponse())
+                using (Stream recebido = retorno.GetResponseStream())
+                {
+                    recebido.CopyTo(resposta);
+                }
+            }
+            catch (WebException ex) when ((ex.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.NotFound)
+            {
+                // the server has no such method (or path)
+                using (StreamReader leitor = new StreamReader(ex.Response.GetResponseStream()))
+                    throw new Exceptions.ServiceUnknownMethodException(leitor.ReadToEnd());
             }
             resposta.Position = 0;
             message.ReadFromStream(resposta);

@@ -111,6 +111,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters {
             tableMapping.ColumnMappings.Add("id_categoria_item", "id_categoria_item");
             tableMapping.ColumnMappings.Add("denominacao_categoria", "denominacao_categoria");
             tableMapping.ColumnMappings.Add("saldo_estoque_total", "saldo_estoque_total");
+            tableMapping.ColumnMappings.Add("decimais_quantidade", "decimais_quantidade");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -121,7 +122,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters {
             this._commandCollection[0] = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = @"SELECT	r.*
-FROM	(SELECT	i.id_item, i.codigo, i.codigo_barra, i.descricao, i.id_categoria_item, COALESCE(c.denominacao, '') AS denominacao_categoria,
+FROM	(SELECT	i.id_item, i.codigo, i.codigo_barra, i.descricao, i.id_categoria_item, COALESCE(c.denominacao, '') AS denominacao_categoria, COALESCE(i.decimais_quantidade, 0) AS decimais_quantidade,
 		CASE WHEN :id_local_estoque = '' THEN COALESCE(i.saldo_estoque_total, 0)
 		ELSE COALESCE((SELECT SUM(s.saldo) FROM saldo_item AS s WHERE s.id_item = i.id_item AND s.id_local_estoque = :id_local_estoque), 0) END AS saldo_estoque_total
 	FROM	item AS i

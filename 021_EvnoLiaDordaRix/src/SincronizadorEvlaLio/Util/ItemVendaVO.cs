@@ -188,19 +188,19 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         }
 
         /// <summary>
-        /// Nullable, so "no CST set" stays distinct from a code of zero.
+        /// The tax keys are the char(32) ids of item_venda; null when none is set.
         /// </summary>
-        private Int64? idCstIcms;
+        private string idCstIcms;
 
-        public Int64? IdCstIcms
+        public string IdCstIcms
         {
             get { return this.idCstIcms; }
             set { this.idCstIcms = value; }
         }
 
-        private Int64? idTipoTributacao;
+        private string idTipoTributacao;
 
-        public Int64? IdTipoTributacao
+        public string IdTipoTributacao
         {
             get { return this.idTipoTributacao; }
             set { this.idTipoTributacao = value; }
@@ -254,17 +254,17 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
             set { this.pis = value; }
         }
 
-        private Int64? idCstPis;
+        private string idCstPis;
 
-        public Int64? IdCstPis
+        public string IdCstPis
         {
             get { return this.idCstPis; }
             set { this.idCstPis = value; }
         }
 
-        private Int64? idTipoTributacaoPis;
+        private string idTipoTributacaoPis;
 
-        public Int64? IdTipoTributacaoPis
+        public string IdTipoTributacaoPis
         {
             get { return this.idTipoTributacaoPis; }
             set { this.idTipoTributacaoPis = value; }
@@ -294,25 +294,25 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
             set { this.cofins = value; }
         }
 
-        private Int64? idCstCofins;
+        private string idCstCofins;
 
-        public Int64? IdCstCofins
+        public string IdCstCofins
         {
             get { return this.idCstCofins; }
             set { this.idCstCofins = value; }
         }
 
-        private Int64? idTipoTributacaoCofins;
+        private string idTipoTributacaoCofins;
 
-        public Int64? IdTipoTributacaoCofins
+        public string IdTipoTributacaoCofins
         {
             get { return this.idTipoTributacaoCofins; }
             set { this.idTipoTributacaoCofins = value; }
         }
 
-        public Int64? IdTipoTributacaoAliquotaVendaConsumidor { get; set; }
+        public string IdTipoTributacaoAliquotaVendaConsumidor { get; set; }
 
-        public Int64? IdTipoTributacaoAliquotaFCP { get; set; }
+        public string IdTipoTributacaoAliquotaFCP { get; set; }
 
         public decimal BaseIcmsEfet { get; set; }
 
@@ -327,6 +327,8 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         public decimal AliquotaFcp { get; set; }
 
         public decimal Fcp { get; set; }
+
+        public string PedidoCompra { get; set; }
 
         /// <summary>
         /// These lowercase dispense members are nullable and stay null on lines that are not fuel.

@@ -32,6 +32,8 @@ namespace EvnoLia.EvlaLio.Persistencia
             public const int NotaAPrazo = 6;
             public const int ValeFrete = 7;
             public const int Ticket = 8;
+            // The ticket key of the negotiation (F7, btnTicket).
+            public const int TicketParaPagar = 8;
             public const int PagamentoAntecipado = 9;
         }
     }

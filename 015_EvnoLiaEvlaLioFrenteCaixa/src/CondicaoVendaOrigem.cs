@@ -1,0 +1,11 @@
+namespace EvnoLia.EvlaLio.FrenteCaixa
+{
+	/// <summary>
+	/// condicao_venda.origem_condicao: 0 a condition of the back office, 1 a Scanntech promotion
+	/// (FormListaCondicoesAplicadas.cs, FrmFrenteCaixa.14.cs).
+	/// </summary>
+	public enum CondicaoVendaOrigem
+	{
+		SCANNTECH = 1
+	}
+}
