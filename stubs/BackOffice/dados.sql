@@ -24,13 +24,13 @@ INSERT INTO terminal (id_terminal, denominacao, nome_computador, numero_terminal
 	registrador_sangria, registrador_suprimento, registrador_vale_motorista, registrador_recebimento_titulo, registrador_adiantamento_recebi, registrador_pagamento_despesa,
 	porta_leitor_identificacao, porta_serial_pinpad)
 VALUES (:'id_terminal', 'CAIXA 01', upper(:'terminal'), 1, 'AdaptiveNFCe', 'NFC-e', 'N', 'S',
-	'N', 'N', 0, 1, 0, 0,
+	'N', 'N', 0, 1, 0, 1,
 	'N', 'N', 0,
 	'SANGRIA', 'SUPRIMENTO', 'VALE MOTORISTA', 'RECEBIMENTO', 'ADIANTAMENTO', 'DESPESA',
 	'', '');
 
-INSERT INTO ecf (id_ecf, numero_serie_ecf, numero_sequencial_ecf, modelo, configuracao, indicador_mf_adicional, id_modelo_documento_nfce, id_modelo_doc_contingencia_nfce) VALUES
-(upper(md5('ECF001')), substring(:'id_terminal' from 0 for 23), 1, 'NFC-e', '', 'N', upper(md5('MODELO65')), upper(md5('MODELO65')));
+INSERT INTO ecf (id_ecf, numero_serie_ecf, numero_sequencial_ecf, modelo, configuracao, indicador_mf_adicional, id_modelo_documento_nfce, id_modelo_doc_contingencia_nfce, configuracao_sat, registro_excluido) VALUES
+(upper(md5('ECF001')), substring(:'id_terminal' from 0 for 23), 1, 'NFC-e', '', 'N', upper(md5('MODELO65')), upper(md5('MODELO65')), '', 'N');
 
 INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, tipo) VALUES
 (upper(md5('MODELO65')), 65), (upper(md5('MODELO55')), 55);
@@ -104,10 +104,11 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
 (upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N');
 
--- Concentradores TEF do terminal (tipo 3: SiTef dos terminais POS, codigo da loja em LOJA=)
-INSERT INTO concentrador_tef (id_concentrador_tef, id_terminal, id_tipo_concentrador_tef, denominacao, configuracao, registro_excluido) VALUES
-(upper(md5('CONCENTRADORDISCADO')), :'id_terminal', 1, 'TEF DISCADO', '', 'N'),
-(upper(md5('CONCENTRADORSITEFPOS')), :'id_terminal', 3, 'SITEF POS', 'LOJA=00000000;TERMINAL=POS00001', 'N');
+-- Concentradores TEF do terminal (tipo 1: TEF discado, troca de arquivos com o gerenciador padrao em <diretorio>/req e
+-- <diretorio>/resp; tipo 3: SiTef dos terminais POS, codigo da loja em LOJA=)
+INSERT INTO concentrador_tef (id_concentrador_tef, id_terminal, id_tipo_concentrador_tef, denominacao, configuracao, diretorio_gerenciador_padrao, registro_excluido) VALUES
+(upper(md5('CONCENTRADORDISCADO')), :'id_terminal', 1, 'TEF DISCADO', '', '/tmp/TEF_DIAL', 'N'),
+(upper(md5('CONCENTRADORSITEFPOS')), :'id_terminal', 3, 'SITEF POS', 'ENDERECO_SERVIDOR=127.0.0.1;LOJA=00000000;TERMINAL=POS00001', NULL, 'N');
 
 -- Terminal POS de pista do IntegracaoPosSitef (007): o navegador e identificado pelo endereco das requisicoes
 INSERT INTO terminal_pos_wireless (id_terminal_pos_wireless, numero_identificacao, registro_excluido) VALUES

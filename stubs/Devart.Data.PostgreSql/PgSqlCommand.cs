@@ -1,7 +1,8 @@
 // Stand-in for Devart dotConnect for PostgreSQL, handing every call on to Npgsql.
 // PgSqlCommand: runs its text through an NpgsqlCommand on the wrapped connection. As with Devart's
 // UnpreparedExecute=True (set in every connection string of the project), each ':name' of a known
-// parameter outside quotes, comments and '::' casts is replaced by the parameter's value as an SQL literal,
+// parameter outside quotes, comments and '::' casts, and each unnamed '?' (the parameters in order), is
+// replaced by the parameter's value as an SQL literal,
 // so the server types the value by its place in the statement. Readers are read to the end at once
 // (Devart's FetchAll), so the connection is free for the next command while a reader is still open.
 using System;
@@ -140,14 +141,16 @@ namespace Devart.Data.PostgreSql
             return comando;
         }
 
-        /// <summary>Puts each known ':name' (outside quotes, comments and '::') as a literal into the text.</summary>
+        /// <summary>Puts each known ':name' (outside quotes, comments and '::'), and each unnamed '?' (the
+        /// parameters in order), as a literal into the text.</summary>
         internal static string MontaTexto(string sql, PgSqlParameterCollection parametros)
         {
-            if (parametros.Count == 0 || sql.IndexOf(':') < 0)
+            if (parametros.Count == 0 || (sql.IndexOf(':') < 0 && sql.IndexOf('?') < 0))
                 return sql;
             StringBuilder sb = new StringBuilder(sql.Length + 64);
             int n = sql.Length;
             int i = 0;
+            int posicional = 0;
             while (i < n)
             {
                 char c = sql[i];
@@ -202,6 +205,12 @@ namespace Devart.Data.PostgreSql
                 else if (c == ':' && prox == ':')
                 {
                     fim = i + 2;
+                }
+                else if (c == '?' && posicional < parametros.Count)
+                {
+                    sb.Append(Literal(parametros[posicional++]));
+                    i++;
+                    continue;
                 }
                 else if (c == ':' && InicioNome(prox))
                 {
