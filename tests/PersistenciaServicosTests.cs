@@ -98,6 +98,8 @@ namespace Tests
                 Assert.Equal(0, ta.ObtemIdentBloqueioAbastecimentosPermitidos("H15CARTAO001", 2m).Count);
                 Assert.Equal(0, ta.ObtemIdentBloqueioValorPendente("H15CARTAO001", 60m).Count);
             }
+            // the attendant has no atendente row: left behind, this identifier stops every pass of 004/008
+            BancoDados.Sql("DELETE FROM identificador_atendente WHERE id_atendente = '" + atendente + "'");
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace Tests
     {
     }
 
-    /// <summary>Serviços 004 e 010 rodando como o mono-service os roda, sobre o banco local e os stand-ins de stubs/.</summary>
+    /// <summary>Serviços 004, 008 e 010 rodando como o mono-service os roda, sobre o banco local e os stand-ins de stubs/.</summary>
     [Collection("Servicos")]
     public class ServicosTests
     {
@@ -179,6 +179,51 @@ namespace Tests
             RodaServico(new LanbeFenService(), () => BancoDados.Sql(perdas) != "0", 30);
 
             Assert.Equal("1", BancoDados.Sql(perdas));
+        }
+
+        private static readonly Lazy<string> pastaEZClient = new Lazy<string>(() =>
+        {
+            // O stand-in do EZClient (stubs/EZClient, libezclient.so pelo dllmap) lê os bicos uma vez por processo: uma pasta só.
+            string pasta = Path.Combine(Path.GetTempPath(), "h29_ezclient_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            File.WriteAllText(Path.Combine(pasta, "ezclient_bicos.txt"), "3;2;1;3.000;0" + Environment.NewLine);
+            Environment.SetEnvironmentVariable("EZCLIENT_DIR", pasta);
+            return pasta;
+        });
+
+        [Theory]
+        [InlineData("", "10.009|30.00")]
+        [InlineData("RECALCULA_TOTAL", "10.009|30.03")]
+        [InlineData("RECALCULA_TOTAL_TRUNCANDO", "10.009|30.02")]
+        [InlineData("RECALCULA_QUANTIDADE", "10.001|30.00")]
+        [InlineData("RECALCULA_QUANTIDADE_TRUNCANDO", "10.003|30.00")]
+        public void Eztech_EntregaDoConcentradorViraUmAbastecimentoRecalculadoConformeAConfiguracao(string configuracao, string gravado)
+        {
+            string pasta = pastaEZClient.Value, bico = BancoDados.Sql("SELECT upper(md5('BICO3'))");
+            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = '" + configuracao + "' WHERE id_parametro = 'eztech.configuracao'");
+            string encerrante = EncerranteApos(bico, "10.009"), arquivo = Path.Combine(pasta, "ezclient_abastecimentos.txt");
+            // A bomba entrega 10,009 l a 3,000 e informa o total 30,00 (o produto é 30,027).
+            File.WriteAllText(arquivo, "3;10.009;3.000;30.00;" + encerrante + Environment.NewLine);
+            string linha = "SELECT CAST(quantidade AS numeric(13,3)) || '|' || CAST(total AS numeric(13,2)) FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND encerrante = " + encerrante;
+
+            RodaCaptura(new Evnolia.Solralor.AutomacaoBomba.Eztech.EztechService(), () => BancoDados.Sql(linha) != string.Empty && File.ReadAllText(arquivo).Trim().Length == 0);
+
+            Assert.Equal(gravado, BancoDados.Sql(linha));
+        }
+
+        [Fact]
+        public void Eztech_AlteracaoDePrecoProgramadaChegaAoConcentrador()
+        {
+            string log = Path.Combine(pastaEZClient.Value, "ezclient_comandos.log"), bico = BancoDados.Sql("SELECT upper(md5('BICO3'))"), comando = BancoDados.Sql("SELECT upper(md5('h29.eztech.preco'))");
+            BancoDados.Sql("DELETE FROM alteracao_preco_programado WHERE id_alteracao_preco_programado = '" + comando + "'");
+            BancoDados.Sql("INSERT INTO alteracao_preco_programado (id_alteracao_preco_programado, id_bico_combustivel, id_usuario_solicitacao, preco, situacao, tipo_solicitacao, data_solicitacao, registro_excluido) " +
+                "SELECT '" + comando + "', '" + bico + "', MIN(id_usuario), 3.456, 1, 2, LOCALTIMESTAMP, 'N' FROM usuario");
+            string situacao = "SELECT situacao FROM alteracao_preco_programado WHERE id_alteracao_preco_programado = '" + comando + "'";
+
+            RodaServico(new Evnolia.Solralor.AutomacaoBomba.Eztech.EztechService(), () => BancoDados.Sql(situacao) != "1", 60);
+
+            Assert.Contains("SetHosePrices hose=1 price1=3.4560", File.ReadAllText(log));
+            Assert.NotEqual("1", BancoDados.Sql(situacao));
         }
     }
 }
