@@ -14,7 +14,7 @@ namespace Tests
     /// Frente de caixa (015) como o README o inicia: FrenteCaixa.exe em processo próprio no display Xvfb da
     /// execução, com o Adaptive.ini do banco dos testes, a chave EAD desta máquina, o PDVCore substituto
     /// (certificado e broadcast.json) e o diretório do TEF discado. As janelas são lidas e respondidas pelo
-    /// xdotool: os avisos da partida (fontes, gerenciador do TEF, PinPad, arquivo da UF) fechados com Enter,
+    /// xdotool: os avisos da partida (fontes, gerenciador do TEF, PinPad) fechados com Enter,
     /// o login feito com o usuário ADMIN.
     /// </summary>
     [Collection(nameof(ConfiguradorTests))]
@@ -28,6 +28,7 @@ namespace Tests
             BancoDados.Garante();
             Exige(BancoDados.Executa(BancoDados.GravaIni, $"\"{Pasta}\" {BancoDados.Host} {BancoDados.Nome} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta}"));
             Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ChaveEAD", "gera-chave-ead.sh")}\" \"{Pasta}\"", null));
+            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ConfigUF", "gera-config-uf.sh")}\" \"{Pasta}\"", null));
             Directory.CreateDirectory("/tmp/TEF_DIAL/req");
             Directory.CreateDirectory("/tmp/TEF_DIAL/resp");
 

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -6,7 +7,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     /// <summary>
     /// Button that never takes keyboard focus when clicked.
     /// </summary>
-    public class BotaoSemFoco : Button
+    public class BotaoSemFoco : Button, IButtonControl
     {
         private Color disabledForeColor = SystemColors.GrayText;
 
@@ -23,6 +24,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             // Not selectable, so focus stays where it was, such as on a grid.
             this.SetStyle(ControlStyles.Selectable, false);
+        }
+
+        /// <summary>
+        /// Esc and Enter click a form's CancelButton/AcceptButton through this call, which
+        /// Button.PerformClick skips on a control that cannot be selected; the dialog buttons
+        /// ("Esc - Cancelar") derive from this class, so it clicks anyway.
+        /// </summary>
+        void IButtonControl.PerformClick()
+        {
+            this.OnClick(EventArgs.Empty);
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -63,6 +63,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         lista.Add( new formVO( row.id_local_estoque, row.denominacao ) );
       }
       bindingSource1.DataSource = lista;
+      // The grid is bound only here, once the list is set: bound earlier, Mono's grid keeps the
+      // empty column bindings of the list-less source and shows blank rows.
       dataGridView1.DataSource = bindingSource1;
     }
 
@@ -173,7 +175,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
             this.colDenominacao});
-      this.dataGridView1.DataSource = this.bindingSource1;
       estiloCelulas.Alignment = DataGridViewContentAlignment.MiddleLeft;
       estiloCelulas.BackColor = SystemColors.Window;
       estiloCelulas.Font = new Font("Nunito Sans SemiBold", 8.999998F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));

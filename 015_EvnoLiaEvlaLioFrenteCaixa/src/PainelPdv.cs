@@ -13,12 +13,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		PainelInicioTotem,
 		PainelTotem,
 		PainelRecebimentoTotem,
-		ListaPendencias,
 		// Set by no screen: only tested, so the test always passes.
 		OUTROS,
 
 		// Other names of the start panel, the one that shows the options grid (layGridOpcoesSistema).
 		Normal = PainelInicial,
-		PainelInicioVenda = PainelInicial
+		PainelInicioVenda = PainelInicial,
+		// doRegistrarVendas (12.cs) opens the sale screen when called from this panel.
+		ListaPendencias = PainelInicial
 	}
 }

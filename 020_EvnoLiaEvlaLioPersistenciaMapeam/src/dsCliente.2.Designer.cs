@@ -1022,6 +1022,9 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             private void InitClassComplemento() {
                 this.columnexige_pedido_compra = new global::System.Data.DataColumn("exige_pedido_compra", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnexige_pedido_compra);
+                // The adapters' queries do not return this column; a row read by them requires no
+                // purchase order.
+                this.columnexige_pedido_compra.DefaultValue = ((string)("N"));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

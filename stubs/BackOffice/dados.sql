@@ -92,9 +92,9 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 -- Tipos de recebimento e formas de recebimento
 INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, recebe_com_restricao, permite_troco, permite_consumidor, permite_adiantamento, permite_pre_pagamento,
 	permite_sangria_deposito, permite_suprimento, recebimento_minimo, recebimento_maximo, troco_maximo, abastecimentos_permitidos, intervalo_abastecimento_venda, tempo_maximo_abastecimento, percentual_venda_minima) VALUES
-(1, 'DINHEIRO', 'N', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 0, 999999, 999999, 0, 0, 0, 0),
-(5, 'CARTAO DE DEBITO', 'N', 'N', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
-(4, 'CARTAO DE CREDITO', 'N', 'N', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
+(1, 'DINHEIRO', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 0, 999999, 999999, 0, 0, 0, 0),
+(5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
+(4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
 (6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0);
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
@@ -103,6 +103,7 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 (upper(md5('FORMADEBITO')), '2', 'DEBITO TEF', 5, '04', 'Cartao Debito', 1, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
 (upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N');
+UPDATE forma_recebimento SET id_pessoa_financeiro = '';
 
 -- Concentradores TEF do terminal (tipo 1: TEF discado, troca de arquivos com o gerenciador padrao em <diretorio>/req e
 -- <diretorio>/resp; tipo 3: SiTef dos terminais POS, codigo da loja em LOJA=)
@@ -127,7 +128,7 @@ FROM	(VALUES
 ('ativar_solicitacao_suprimento_sangria_abertura_fechamento_movimento_venda', 1, 'N'),
 ('bloquear_insercao_nsu_duplicado_mesmo_dia', 1, 'N'),
 ('bloqueia_venda_produto_e_servico_mesma_venda', 3, '0'),
-('campos_imprimir_relatorio_venda', 3, '0'),
+('campos_imprimir_relatorio_venda', 3, '2097151'),
 ('casas_decimais_informacao', 3, '0'),
 ('chave_acesso_terminal_ipp', 1, ''),
 ('chave_secreta_abertura_pinpad', 1, ''),
@@ -260,7 +261,7 @@ FROM	(VALUES
 ('nome_empresa', 1, 'Posto Local de Testes'),
 ('numero_linhas_espaco_nota_prazo', 3, '0'),
 ('numero_maximo_digitos_nsu', 3, '0'),
-('numero_maximo_item_venda', 3, '0'),
+('numero_maximo_item_venda', 3, '990'),
 ('numero_token_nfce', 3, '0'),
 ('password_br_mania', 1, ''),
 ('permite_abrir_movimento_com_intervalo_de_dias_sem_movimento', 1, 'N'),
@@ -296,8 +297,8 @@ FROM	(VALUES
 ('quantidade_vias_cpvt_sangria', 3, '0'),
 ('quantidade_vias_cpvt_suprimento', 3, '0'),
 ('quantidade_vias_cpvt_vale_motor', 3, '0'),
-('saldo_aviso_sangria', 2, '0'),
-('saldo_exige_sangria', 2, '0'),
+('saldo_aviso_sangria', 2, '4000'),
+('saldo_exige_sangria', 2, '5000'),
 ('semparar_habilitado', 1, 'N'),
 ('senha_certificado_digital_nfce', 1, ''),
 ('senha_integracao_estacionamento', 1, ''),
@@ -319,7 +320,7 @@ FROM	(VALUES
 ('texto_rodape_linha_3', 1, ''),
 ('texto_rodape_linha_4', 1, ''),
 ('texto_rodape_linha_5', 1, ''),
-('tipo_certificado_digital', 3, '0'),
+('tipo_certificado_digital', 3, '2'),
 ('tipo_emissao_documento_fiscal_pessoa_fisica', 3, '0'),
 ('tipo_emissao_nfe_uso_consumo', 3, '0'),
 ('tipo_filtro_abastecimento', 3, '0'),
@@ -356,8 +357,8 @@ FROM	(VALUES
 ('valor_maximo_troca_numerario', 2, '0'),
 ('valor_maximo_troca_numerario_dia', 2, '0'),
 ('valor_maximo_troco_pix', 2, '0'),
-('valor_maximo_venda_nfc_sat_com_consumidor_identificado', 2, '0'),
-('valor_maximo_venda_nfc_sat_sem_consumidor_identificado', 2, '0'),
+('valor_maximo_venda_nfc_sat_com_consumidor_identificado', 2, '200000'),
+('valor_maximo_venda_nfc_sat_sem_consumidor_identificado', 2, '10000'),
 ('valor_unitario_ponto', 2, '0'),
 ('verificar_estoque_combustivel', 1, 'N'),
 ('verificar_estoque_produto', 1, 'N'),
@@ -407,3 +408,9 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
 (upper(md5('BICO3')), 3, 'BICO 3 GASOLINA', upper(md5('BOMBA2')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO2')), '03', 1, 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO2')) WHERE id_parametro = 'eztech.guid_automacao';
+
+-- Dados de venda dos itens lidos pelo checkout ao vender (embalagem, comissao, controle de estoque, item de frota, carga tributaria, CFOP)
+UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '', paga_comissao = 'N', tipo_controle_estoque = 0, guid_item_frota = '',
+	carga_tributaria_federal = 0, carga_tributaria_estadual = 0, carga_tributaria_municipal = 0,
+	cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5.656' ELSE '5.102' END, codigo_cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5656' ELSE '5102' END,
+	cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6.656' ELSE '6.102' END, codigo_cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6656' ELSE '6102' END;

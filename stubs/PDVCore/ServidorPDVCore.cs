@@ -4,6 +4,9 @@
 // /api/...                  Bearer token required; the routes of the checkout's start:
 //   GET /api/v1/emissordfe/valida-configuracao/<computador>   (EmissorDFe)
 //   GET /api/v1/fidelidade/obterfidelidadesativas            (Fidelidades)
+//   POST /api/v1/itemvenda/validarrestricaovendaitemvenda, POST /api/v1/recebimentovenda/
+//        validarrestricaovendarecebimentovenda, GET /api/v1/venda/validarrestricaovenda/<id>  (RestricoesVenda)
+//   POST /api/v2/aplicaCondicoesVenda                        (CondicoesVenda)
 // Any other route is refused with 404 and {"mensagem": ...}, the error body 019 reads.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -108,6 +111,23 @@ namespace PDVCore
                 {
                     Escreve(contexto, new Fidelidades(conexao).ObtemAtivas(out JObject retorno), retorno);
                 }
+                else if (rota == "POST /api/v2/aplicaCondicoesVenda")
+                {
+                    Escreve(contexto, new CondicoesVenda(conexao).Aplica(JObject.Parse(Corpo(requisicao)), out JObject retorno), retorno);
+                }
+                else if (rota == "POST /api/v1/recebimentovenda/validarrestricaovendarecebimentovenda")
+                {
+                    Escreve(contexto, 200, "application/json", JArray.FromObject(new RestricoesVenda(conexao).ValidaRecebimento(JObject.Parse(Corpo(requisicao)))).ToString(Formatting.None));
+                }
+                else if (rota.StartsWith("GET /api/v1/venda/validarrestricaovenda/", StringComparison.Ordinal))
+                {
+                    int idVenda = int.Parse(rota.Substring("GET /api/v1/venda/validarrestricaovenda/".Length));
+                    Escreve(contexto, 200, "application/json", JArray.FromObject(new RestricoesVenda(conexao).ValidaVenda(idVenda)).ToString(Formatting.None));
+                }
+                else if (rota == "POST /api/v1/itemvenda/validarrestricaovendaitemvenda")
+                {
+                    Escreve(contexto, 200, "application/json", JArray.FromObject(new RestricoesVenda(conexao).ValidaItemVenda(JObject.Parse(Corpo(requisicao)))).ToString(Formatting.None));
+                }
                 else
                 {
                     Escreve(contexto, 404, Mensagem("Este PDVCore (stand-in) não atende " + rota + "."));
@@ -139,6 +159,14 @@ namespace PDVCore
             {
                 retorno = Mensagem("Banco de dados indisponível: " + ex.Message);
                 return 503;
+            }
+        }
+
+        private static string Corpo(HttpListenerRequest requisicao)
+        {
+            using (StreamReader leitor = new StreamReader(requisicao.InputStream, Encoding.UTF8))
+            {
+                return leitor.ReadToEnd();
             }
         }
 
