@@ -48,6 +48,20 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Guarda o ambiente do processo: o Environment do Mono não pode ser lido (ProcessStartInfo.EnvironmentVariables)
+        /// enquanto outra thread de teste o altera.
+        /// </summary>
+        public static readonly object Ambiente = new object();
+
+        public static void DefineVariavel(string nome, string valor)
+        {
+            lock (Ambiente)
+            {
+                Environment.SetEnvironmentVariable(nome, valor);
+            }
+        }
+
         /// <summary>Apaga e cria vazio o banco informado.</summary>
         public static void Recria(string banco)
         {
@@ -87,8 +101,13 @@ namespace Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            psi.EnvironmentVariables["PGPASSWORD"] = Senha;
-            using (var p = Process.Start(psi))
+            Process processo;
+            lock (Ambiente)
+            {
+                psi.EnvironmentVariables["PGPASSWORD"] = Senha;
+                processo = Process.Start(psi);
+            }
+            using (var p = processo)
             {
                 var erro = p.StandardError.ReadToEndAsync();
                 string saida = p.StandardOutput.ReadToEnd();

@@ -55,7 +55,7 @@ namespace Tests
                             if (janela.Value == "Alerta" || janela.Value == "Atenção" || janela.Value == "Erro")
                             {
                                 avisos.Add(janela.Value);
-                                Xdotool($"key --window {janela.Key} Return");
+                                Responde(janela.Key);
                             }
                             else if (janela.Value == "Login do Usuário")
                             {
@@ -86,6 +86,25 @@ namespace Tests
                     Directory.Delete(config, true);
                 }
             }
+        }
+
+        static string respondido;
+
+        /// <summary>
+        /// Enter no diálogo; se o mesmo diálogo continua aberto (o Mono sem gerenciador de janelas às vezes não
+        /// entrega a tecla), antes um clique no botão OK (ou Sim).
+        /// </summary>
+        internal static void Responde(string dialogo)
+        {
+            if (dialogo == respondido)
+            {
+                foreach (var ok in Janelas().Where(j => j.Value == "OK" || j.Value == "Sim" || j.Value == "Yes"))
+                {
+                    Xdotool($"mousemove --window {ok.Key} 5 5 click 1");
+                }
+            }
+            Xdotool($"key --window {dialogo} Return");
+            respondido = dialogo;
         }
 
         /// <summary>Id e nome de cada janela do display.</summary>

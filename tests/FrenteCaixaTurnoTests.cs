@@ -69,7 +69,7 @@ namespace Tests
                         if (dialogo.Key != null)
                         {
                             avisos.Add(dialogo.Value);
-                            Xdotool($"key --window {dialogo.Key} Return");
+                            FrenteCaixaTests.Responde(dialogo.Key);
                             continue;
                         }
                         var login = janelas.FirstOrDefault(j => j.Value == "Login do Usuário");

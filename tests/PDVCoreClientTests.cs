@@ -58,7 +58,7 @@ namespace Tests
 
         public PDVCoreServidorTeste()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+            BancoDados.DefineVariavel("XDG_CONFIG_HOME", config);
             var tcp = new TcpListener(IPAddress.Loopback, 0);
             tcp.Start();
             Porta = ((IPEndPoint)tcp.LocalEndpoint).Port;
@@ -135,7 +135,7 @@ namespace Tests
         public void Dispose()
         {
             listener.Close();
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configAnterior);
+            BancoDados.DefineVariavel("XDG_CONFIG_HOME", configAnterior);
             Directory.Delete(config, true);
         }
     }

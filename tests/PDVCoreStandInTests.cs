@@ -64,7 +64,7 @@ namespace Tests
         static string PastaConfiguracaoMono()
         {
             string anterior = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "pdvcore-standin-" + Guid.NewGuid().ToString("N")));
+            BancoDados.DefineVariavel("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "pdvcore-standin-" + Guid.NewGuid().ToString("N")));
             try
             {
                 var sistema = typeof(HttpWebRequest).Assembly;
@@ -74,7 +74,7 @@ namespace Tests
             }
             finally
             {
-                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", anterior);
+                BancoDados.DefineVariavel("XDG_CONFIG_HOME", anterior);
             }
         }
 
@@ -87,8 +87,11 @@ namespace Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
-            psi.EnvironmentVariables["XDG_CONFIG_HOME"] = config;
-            return Process.Start(psi);
+            lock (BancoDados.Ambiente)
+            {
+                psi.EnvironmentVariables["XDG_CONFIG_HOME"] = config;
+                return Process.Start(psi);
+            }
         }
 
         public void Dispose()

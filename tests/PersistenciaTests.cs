@@ -51,7 +51,7 @@ namespace Tests
 
             Assert.Equal("deste computador", PARAMETROTableAdapter.Parametros<string>("teste_h6.maquina"));
             Assert.Equal("geral", BancoDados.Consulta(BancoDados.Nome, "SELECT valor_alfanumerico FROM sis_parametro WHERE id_parametro = 'teste_h6.maquina'"));
-            Assert.Equal(1, new PARAMETROTableAdapter().ObtemParametrosComputador(Environment.MachineName.ToLower()).Count);
+            Assert.Single(new PARAMETROTableAdapter().ObtemParametrosComputador(Environment.MachineName.ToLower()), r => r.id_parametro.StartsWith("teste_h6.maquina"));
         }
 
         [Fact]

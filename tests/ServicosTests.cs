@@ -105,7 +105,7 @@ namespace Tests
         {
             string pasta = Path.Combine(Path.GetTempPath(), "h15_lanbefen_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
-            Environment.SetEnvironmentVariable("LANBEFEN_DIR", pasta);
+            BancoDados.DefineVariavel("LANBEFEN_DIR", pasta);
             string arquivo = Path.Combine(pasta, "lanbefen_abastecimentos.txt");
             File.WriteAllLines(arquivo, abastecimentos);
 
@@ -168,7 +168,7 @@ namespace Tests
         {
             string pasta = Path.Combine(Path.GetTempPath(), "h15_lanbefen_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
-            Environment.SetEnvironmentVariable("LANBEFEN_DIR", pasta);
+            BancoDados.DefineVariavel("LANBEFEN_DIR", pasta);
             // Enquanto este arquivo existe o stand-in do concentrador não responde.
             File.WriteAllText(Path.Combine(pasta, "lanbefen_sem_comunicacao"), string.Empty);
             string bico = BancoDados.Sql("SELECT upper(md5('BICO2'))");
@@ -187,7 +187,7 @@ namespace Tests
             string pasta = Path.Combine(Path.GetTempPath(), "h29_ezclient_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(pasta);
             File.WriteAllText(Path.Combine(pasta, "ezclient_bicos.txt"), "3;2;1;3.000;0" + Environment.NewLine);
-            Environment.SetEnvironmentVariable("EZCLIENT_DIR", pasta);
+            BancoDados.DefineVariavel("EZCLIENT_DIR", pasta);
             return pasta;
         });
 
