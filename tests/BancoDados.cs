@@ -39,9 +39,7 @@ namespace Tests
                 {
                     return;
                 }
-                Recria(Nome);
-                Exige(Executa(UpgradeBD, $"{Host} {Nome} {Usuario} {Senha} {Porta}"), "UpgradeBD_FrenteCaixa");
-                Exige(Psql(Nome, $"-v ON_ERROR_STOP=1 -v terminal={Environment.MachineName} -f \"{Path.Combine(Raiz, "stubs", "BackOffice", "dados.sql")}\""), "dados.sql");
+                Cria(Nome);
                 string pasta = Path.GetDirectoryName((Assembly.GetEntryAssembly() ?? typeof(BancoDados).Assembly).Location);
                 Exige(Executa(GravaIni, $"\"{pasta}\" {Host} {Nome} {Usuario} {Senha} {Porta}"), "GravaIni");
                 pronto = true;
@@ -60,6 +58,14 @@ namespace Tests
             {
                 Environment.SetEnvironmentVariable(nome, valor);
             }
+        }
+
+        /// <summary>Recria o banco informado com o esquema do UpgradeBD_FrenteCaixa e os dados da retaguarda.</summary>
+        public static void Cria(string banco)
+        {
+            Recria(banco);
+            Exige(Executa(UpgradeBD, $"{Host} {banco} {Usuario} {Senha} {Porta}"), "UpgradeBD_FrenteCaixa");
+            Exige(Psql(banco, $"-v ON_ERROR_STOP=1 -v terminal={Environment.MachineName} -f \"{Path.Combine(Raiz, "stubs", "BackOffice", "dados.sql")}\""), "dados.sql");
         }
 
         /// <summary>Apaga e cria vazio o banco informado.</summary>

@@ -20,27 +20,16 @@ namespace Tests
     [Collection(nameof(ConfiguradorTests))]
     public class FrenteCaixaTests
     {
-        static readonly string Pasta = Path.Combine(BancoDados.Raiz, "015_EvnoLiaEvlaLioFrenteCaixa", "bin", "Release");
+        internal static readonly string Pasta = Path.Combine(BancoDados.Raiz, "015_EvnoLiaEvlaLioFrenteCaixa", "bin", "Release");
 
         [Fact]
         public void PartidaAteOPainelInicialComUsuarioLogado()
         {
             BancoDados.Garante();
-            Exige(BancoDados.Executa(BancoDados.GravaIni, $"\"{Pasta}\" {BancoDados.Host} {BancoDados.Nome} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta}"));
-            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ChaveEAD", "gera-chave-ead.sh")}\" \"{Pasta}\"", null));
-            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ConfigUF", "gera-config-uf.sh")}\" \"{Pasta}\"", null));
-            Directory.CreateDirectory("/tmp/TEF_DIAL/req");
-            Directory.CreateDirectory("/tmp/TEF_DIAL/resp");
+            PreparaPasta(BancoDados.Nome);
 
             string config = Path.Combine(Path.GetTempPath(), "frentecaixa-" + Guid.NewGuid().ToString("N"));
-            var tcp = new TcpListener(IPAddress.Loopback, 0);
-            tcp.Start();
-            int porta = ((IPEndPoint)tcp.LocalEndpoint).Port;
-            tcp.Stop();
-            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "PDVCore", "gera-certificado.sh")}\" {porta}", config));
-
-            string conexao = $"Host={BancoDados.Host};Port={BancoDados.Porta};Database={BancoDados.Nome};Username={BancoDados.Usuario};Password={BancoDados.Senha}";
-            using (Process pdvCore = Inicia("mono", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "PDVCore", "bin", "Release", "PDVCore.exe")}\" \"{Pasta}\" {porta} \"{conexao}\"", config))
+            using (Process pdvCore = IniciaPDVCore(BancoDados.Nome, config))
             using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
             {
                 try
@@ -76,16 +65,46 @@ namespace Tests
                 }
                 finally
                 {
-                    foreach (var processo in new[] { frenteCaixa, pdvCore })
-                    {
-                        if (!processo.HasExited)
-                        {
-                            processo.Kill();
-                        }
-                    }
-                    Directory.Delete(config, true);
+                    Encerra(config, frenteCaixa, pdvCore);
                 }
             }
+        }
+
+        /// <summary>
+        /// A pasta do FrenteCaixa.exe como o README a prepara: Adaptive.ini do banco, chave EAD, PR.cfg e o diretório
+        /// do TEF discado.
+        /// </summary>
+        internal static void PreparaPasta(string banco)
+        {
+            Exige(BancoDados.Executa(BancoDados.GravaIni, $"\"{Pasta}\" {BancoDados.Host} {banco} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta}"));
+            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ChaveEAD", "gera-chave-ead.sh")}\" \"{Pasta}\"", null));
+            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ConfigUF", "gera-config-uf.sh")}\" \"{Pasta}\"", null));
+            Directory.CreateDirectory("/tmp/TEF_DIAL/req");
+            Directory.CreateDirectory("/tmp/TEF_DIAL/resp");
+        }
+
+        /// <summary>O PDVCore substituto sobre o banco, numa porta livre, com o seu certificado confiável em config.</summary>
+        internal static Process IniciaPDVCore(string banco, string config)
+        {
+            var tcp = new TcpListener(IPAddress.Loopback, 0);
+            tcp.Start();
+            int porta = ((IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "PDVCore", "gera-certificado.sh")}\" {porta}", config));
+            string conexao = $"Host={BancoDados.Host};Port={BancoDados.Porta};Database={banco};Username={BancoDados.Usuario};Password={BancoDados.Senha}";
+            return Inicia("mono", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "PDVCore", "bin", "Release", "PDVCore.exe")}\" \"{Pasta}\" {porta} \"{conexao}\"", config);
+        }
+
+        internal static void Encerra(string config, params Process[] processos)
+        {
+            foreach (var processo in processos)
+            {
+                if (!processo.HasExited)
+                {
+                    processo.Kill();
+                }
+            }
+            Directory.Delete(config, true);
         }
 
         static string respondido;
@@ -107,14 +126,14 @@ namespace Tests
             respondido = dialogo;
         }
 
-        /// <summary>Id e nome de cada janela do display.</summary>
-        static Dictionary<string, string> Janelas()
+        /// <summary>Id e nome de cada janela do display (visiveis: só as visíveis).</summary>
+        internal static Dictionary<string, string> Janelas(bool visiveis = false)
         {
-            return Xdotool("search --name .").Split('\n').Where(id => id.Length > 0)
+            return Xdotool(visiveis ? "search --onlyvisible --name ." : "search --name .").Split('\n').Where(id => id.Length > 0)
                 .ToDictionary(id => id, id => Xdotool("getwindowname " + id).Trim());
         }
 
-        static string Xdotool(string argumentos)
+        internal static string Xdotool(string argumentos)
         {
             using (var p = Inicia("xdotool", argumentos, null))
             {
@@ -124,7 +143,7 @@ namespace Tests
             }
         }
 
-        static (int Codigo, string Saida) Roda(string programa, string argumentos, string config)
+        internal static (int Codigo, string Saida) Roda(string programa, string argumentos, string config)
         {
             using (var p = Inicia(programa, argumentos, config))
             {
@@ -135,7 +154,7 @@ namespace Tests
         }
 
         /// <summary>config: a pasta XDG_CONFIG_HOME (certificados confiáveis e do HttpListener do Mono) comum ao PDVCore e ao FrenteCaixa.</summary>
-        static Process Inicia(string programa, string argumentos, string config)
+        internal static Process Inicia(string programa, string argumentos, string config)
         {
             var psi = new ProcessStartInfo(programa, argumentos)
             {
@@ -153,7 +172,7 @@ namespace Tests
             return Process.Start(psi);
         }
 
-        static void Exige((int Codigo, string Saida) r)
+        internal static void Exige((int Codigo, string Saida) r)
         {
             Assert.True(r.Codigo == 0, r.Saida);
         }
