@@ -165,6 +165,7 @@ namespace Tests
                 WorkingDirectory = Pasta,
             };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            psi.EnvironmentVariables["LANG"] = "pt_BR.UTF-8";
             if (config != null)
             {
                 psi.EnvironmentVariables["XDG_CONFIG_HOME"] = config;
