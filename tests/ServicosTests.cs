@@ -77,6 +77,31 @@ namespace Tests
             Assert.Equal(situacaoFinal == "0", BancoDados.Sql("SELECT coalesce(nsu, '') FROM abastecimento WHERE id_abastecimento = " + id) != "");
         }
 
+        /// <summary>S01: o script que o --instalar grava ao lado do exe inicia o serviço pelo mono-service (lock com o pid), o stop o para.</summary>
+        [Fact]
+        public void SemParar_ScriptDoInstalarIniciaEParaOServico()
+        {
+            string pasta = Path.Combine(BancoDados.Raiz, "010_EvnoliaSolralorSemParar", "bin", "Release"), exe = Path.Combine(pasta, "Evnolia.Solralor.SemParar.exe");
+            Assert.Equal(0, BancoDados.Executa(BancoDados.GravaIni, $"\"{pasta}\" {BancoDados.Host} {BancoDados.Nome} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta}").Codigo);
+            Assert.Equal(0, BancoDados.Executa(exe, "--instalar").Codigo);
+            string script = Path.Combine(pasta, "solralor_semparar_release.sh"), trava = Path.ChangeExtension(script, ".lock");
+            Action<string, bool> sh = (a, rodando) =>
+            {
+                lock (BancoDados.Ambiente)
+                    System.Diagnostics.Process.Start("sh", "\"" + script + "\" " + a).WaitForExit();
+                for (DateTime limite = DateTime.Now.AddSeconds(30); File.Exists(trava) != rodando && DateTime.Now < limite; Thread.Sleep(300)) ;
+            };
+
+            sh("start", true);
+            Thread.Sleep(3000);
+            Assert.True(File.Exists(trava), "o mono-service não rodou o serviço");
+            // o mono-service apaga a trava depois do OnStop
+            sh("stop", false);
+            Assert.False(File.Exists(trava), "o serviço não parou");
+            Assert.Equal(0, BancoDados.Executa(exe, "--desinstalar").Codigo);
+            Assert.False(File.Exists(script));
+        }
+
         /// <summary>Roda o serviço de automação até a condição valer, com o que a captura de abastecimentos exige no banco.</summary>
         private static void RodaCaptura(System.ServiceProcess.ServiceBase servico, Func<bool> ate)
         {

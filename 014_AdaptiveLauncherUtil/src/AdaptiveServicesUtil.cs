@@ -42,7 +42,7 @@ namespace Adaptive.Services.Util
                     "cd \"" + diretorio + "\"\n" +
                     "case \"$1\" in\n" +
                     "  stop) kill $(cat \"" + lockFile + "\") ;;\n" +
-                    "  *) MONO_IOMAP=all exec mono-service -d:\"" + diretorio + "\" -l:\"" + lockFile + "\" -n:" + nomeServico + " \"" + exe + "\" ;;\n" +
+                    "  *) MONO_IOMAP=all exec mono-service -d:\"" + diretorio + "\" -l:\"" + lockFile + "\" \"" + exe + "\" ;;\n" +
                     "esac\n";
                 String caminho = CaminhoScriptMono(nomeServico);
                 File.WriteAllText(caminho, script);
