@@ -58,7 +58,7 @@ namespace Tests
             Assert.True(servidorSemParar.Value);
             BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = 'S' WHERE id_parametro = 'semparar_habilitado'");
             BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1:" + PortaSemParar + "/' WHERE id_parametro = 'url_servidor_semparar'");
-            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = '7', valor_numerico = 7 WHERE id_parametro = 'frentecaixa.identificacao_terminal_semparar'");
+            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = '7', valor_numerico = 7 WHERE id_parametro LIKE 'frentecaixa.identificacao_terminal_semparar%'");
             BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = '" + estabelecimento + "', valor_numerico = " + estabelecimento + " WHERE id_parametro = 'codigo_estabelecimento_semparar'");
             string bico = BancoDados.Sql("SELECT upper(md5('h15.sp.bico'))"), tanque = BancoDados.Sql("SELECT upper(md5('h15.sp.tanque'))"), item = BancoDados.Sql("SELECT upper(md5('h15.sp.item'))"), bomba = BancoDados.Sql("SELECT upper(md5('h15.sp.bomba'))");
             BancoDados.Sql("UPDATE abastecimento SET situacao_transacao_semparar = 1 WHERE situacao_transacao_semparar = 2");
@@ -225,7 +225,7 @@ namespace Tests
         public void Eztech_EntregaDoConcentradorViraUmAbastecimentoRecalculadoConformeAConfiguracao(string configuracao, string gravado)
         {
             string pasta = pastaEZClient.Value, bico = BancoDados.Sql("SELECT upper(md5('BICO3'))");
-            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = '" + configuracao + "' WHERE id_parametro = 'eztech.configuracao'");
+            BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = '" + configuracao + "' WHERE id_parametro LIKE 'eztech.configuracao%'");
             string encerrante = EncerranteApos(bico, "10.009"), arquivo = Path.Combine(pasta, "ezclient_abastecimentos.txt");
             // A bomba entrega 10,009 l a 3,000 e informa o total 30,00 (o produto é 30,027).
             File.WriteAllText(arquivo, "3;10.009;3.000;30.00;" + encerrante + Environment.NewLine);

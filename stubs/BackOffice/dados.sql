@@ -377,6 +377,10 @@ INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, 
 -- são de terceiros (022 lê tipo_producao de todo item listado)
 INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_numerico) VALUES
 ('numero_inicial_prevenda', 'numero_inicial_prevenda', 1, 3, 1);
+-- Desconto máximo manual por usuário (<id_usuario>.percentual_desconto_maximo_atendente, % do total dos itens): ADMIN 10, OPERADOR 5
+INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_numerico) VALUES
+(upper(md5('USUARIOADMIN')) || '.percentual_desconto_maximo_atendente', 'percentual_desconto_maximo_atendente', 1, 2, 10),
+(upper(md5('USUARIOOPERADOR')) || '.percentual_desconto_maximo_atendente', 'percentual_desconto_maximo_atendente', 1, 2, 5);
 UPDATE item SET tipo_producao = 2 WHERE tipo_producao IS NULL;
 INSERT INTO area_preparacao (id_area_preparacao, denominacao, registro_excluido) VALUES
 (md5('AREACOZINHA')::uuid, 'COZINHA', 'N');
@@ -414,3 +418,17 @@ UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '',
 	carga_tributaria_federal = 0, carga_tributaria_estadual = 0, carga_tributaria_municipal = 0,
 	cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5.656' ELSE '5.102' END, codigo_cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5656' ELSE '5102' END,
 	cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6.656' ELSE '6.102' END, codigo_cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6656' ELSE '6102' END;
+
+-- Parâmetros deste computador (<id>.<nome do computador em minúsculas>, tipo_parametro 2; prevalecem sobre os gerais): os que os
+-- programas leem por computador, entre eles os que o configurador (005) importa do Solralor.ini, com os valores gerais acima
+INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_alfanumerico, valor_numerico, valor_data_hora)
+SELECT	p.id_parametro || '.' || lower(:'terminal'), p.id_parametro, 2, coalesce(g.tipo_valor, 1), coalesce(g.valor_alfanumerico, p.valor), g.valor_numerico, g.valor_data_hora
+FROM	(VALUES ('lanbefen.guid_automacao', NULL), ('lanbefen.tipo_identificacao_online', NULL), ('lanbefen.porta_serial', NULL),
+	('eztech.guid_automacao', NULL), ('eztech.ip_concentrador', NULL), ('eztech.porta', NULL), ('eztech.configuracao', NULL),
+	('frentecaixa.identificacao_terminal_semparar', NULL), ('frentecaixa.fidelityclub_public_key', NULL), ('frentecaixa.fidelityclub_private_key', NULL),
+	('frentecaixa.configuracao_sitef', NULL), ('frentecaixa.configuracao_tef_discado', NULL), ('frentecaixa.mostrou_mensagem_sitef', 'N'),
+	('frentecaixa.porta_serial_impressora_termica', NULL), ('frentecaixa.porta_serial_impressora_termica_gaveta', NULL), ('frentecaixa.porta_serial_balanca', ''),
+	('frentecaixa.leitor_codigo_barras_serial_ativo', NULL), ('frentecaixa.porta_serial_leitor_codigo_barras', NULL), ('frentecaixa.impressao_automatica_vias_danfe', NULL),
+	('frentecaixa.tamanho_fonte_danfe_spooler', NULL), ('frentecaixa.imprimir_qrcode_carteira_digital', NULL), ('frentecaixa.pasta_salvar_backup_pista', NULL),
+	('frentecaixa.habilitar_calculo_volume_medicao_tanque', NULL)) AS p (id_parametro, valor)
+	LEFT JOIN sis_parametro g ON g.id_parametro = p.id_parametro;
