@@ -354,7 +354,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
 
         internal static void DoLoginUsuario()
         {
-            FormLoginUsuario frmLoginUsuario = new FormLoginUsuario();
+            using FormLoginUsuario frmLoginUsuario = new FormLoginUsuario();
             frmLoginUsuario.Icon = Properties.Resources.solralor1;
             frmLoginUsuario.ShowDialog();
             if (frmLoginUsuario.DialogResult == DialogResult.OK)
@@ -552,7 +552,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
             else
             {
                 logger.Info(string.Format("Usuário sem permissão[{0}]", IdFuncionalidade));                
-                FormLoginUsuario frmLogin = new FormLoginUsuario();
+                using FormLoginUsuario frmLogin = new FormLoginUsuario();
                 while (true)
                 {
                     frmLogin.Icon = Properties.Resources.solralor1;

@@ -88,8 +88,12 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
             logger.Trace("relatorio gerado");
             if (ExibirRelatorio)
             {
-                // Opens the HTML file with the program Windows associates with the extension.
-                System.Diagnostics.Process.Start(nomeRelatorio);
+                // Opens the HTML file with the program Windows associates with the extension; Mono's
+                // shell execute does not hand a document on to xdg-open, so under Mono it is called.
+                if (Type.GetType("Mono.Runtime") != null)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + nomeRelatorio + "\"");
+                else
+                    System.Diagnostics.Process.Start(nomeRelatorio);
             }
         }
 
