@@ -6,11 +6,13 @@
 //   are written there as lines too.
 // - Numbering: the sequential counter (COO, one number per printed document) and the fiscal coupon counter
 //   (CCF) are kept in fiscal_contadores.txt, so they go on across runs and instances.
-// - No NFC-e is sent anywhere: its "authorisation" is only this local numbering (the number taken when
-//   AbreCupom opens the coupon). No access key, protocol or contingency is made and the sale row in the
-//   database is left as the checkout wrote it; the printed DANFE says so.
-// - The open coupon / linked non-fiscal receipt is tracked in memory (a restart finds none open); status
-//   queries answer from that state; ObtemUltimaMensagemErro returns the error of the last failed call.
+// - No NFC-e is sent anywhere: this stand-in is also the authority. FechaCupom authorises the sale's NFC-e
+//   (venda.tipo_venda 5, no protocol yet) by writing, as the real driver does, its authorisation protocol
+//   into the sale row: the next number of its own protocol count (PROTOCOLO in fiscal_contadores.txt), with
+//   the row's checksum made again. No access key or contingency is made; the printed DANFE says so.
+// - The open coupon / linked non-fiscal receipt and the last coupon closed are kept in fiscal_estado.txt
+//   (as the printer keeps them in its memory), so a restart finds the coupon still open; status queries
+//   answer from that state; ObtemUltimaMensagemErro returns the error of the last failed call.
 // Settings, in AdaptiveNFCe.ini beside AdaptiveNFCe.dll (Chave=Valor lines): NumeroSerie and
 // IdModeloDocumentoNFCe (must match the terminal's row of table ecf), Pasta (folder of the two files;
 // empty = the folder of the dll, i.e. beside FrenteCaixa.exe).
@@ -20,6 +22,10 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using EvnoLia.EvlaLio.DFe;
+using EvnoLia.EvlaLio.FrenteCaixa;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento;
+using EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
+using EvnoLia.PelvaLio.Util;
 
 namespace AdaptiveNFCe
 {
@@ -28,6 +34,7 @@ namespace AdaptiveNFCe
         private const string ARQUIVO_CONFIGURACAO = "AdaptiveNFCe.ini";
         private const string ARQUIVO_IMPRESSAO = "fiscal_impressao.txt";
         private const string ARQUIVO_CONTADORES = "fiscal_contadores.txt";
+        private const string ARQUIVO_ESTADO = "fiscal_estado.txt";
 
         // 80 mm paper, font A.
         private const int LARGURA_FITA = 48;
@@ -35,6 +42,7 @@ namespace AdaptiveNFCe
         private const int ERRO_ESTADO = 1;
         private const int ERRO_ARQUIVO = 2;
         private const int ERRO_CONFIGURACAO = 3;
+        private const int ERRO_AUTORIZACAO = 4;
 
         // One lock for the process: the checkout makes a second instance for its background issuing
         // thread, and both number documents from the same counter file and print to the same file.
@@ -179,6 +187,11 @@ namespace AdaptiveNFCe
         public bool ObtemNumeroCupomAberto(out int numeroCupom)
         {
             LimpaErro();
+            numeroCupom = 0;
+            if (!LeEstado())
+            {
+                return false;
+            }
             numeroCupom = documentoAberto == Documento.CupomFiscal ? numeroDocumentoAberto : 0;
             return true;
         }
@@ -191,8 +204,9 @@ namespace AdaptiveNFCe
         public bool VerificaCupomAberto(out bool cupomAberto)
         {
             LimpaErro();
+            bool lido = LeEstado();
             cupomAberto = documentoAberto != Documento.Nenhum;
-            return true;
+            return lido;
         }
 
         /// <summary>
@@ -202,9 +216,10 @@ namespace AdaptiveNFCe
         public bool VerificaCupomAberto(out bool cupomAberto, out bool cupomInicializadoSemItens)
         {
             LimpaErro();
+            bool lido = LeEstado();
             cupomAberto = documentoAberto != Documento.Nenhum;
             cupomInicializadoSemItens = documentoAberto == Documento.CupomFiscal;
-            return true;
+            return lido;
         }
 
         #endregion
@@ -214,6 +229,10 @@ namespace AdaptiveNFCe
         public bool AbreCupom(string cnpjCpf, string nome, string endereco)
         {
             LimpaErro();
+            if (!LeEstado())
+            {
+                return false;
+            }
             if (documentoAberto != Documento.Nenhum)
             {
                 return Falha(ERRO_ESTADO, "Já existe um documento aberto (nº " + numeroDocumentoAberto + ").");
@@ -237,7 +256,7 @@ namespace AdaptiveNFCe
             cnpjCpfConsumidor = cnpjCpf ?? string.Empty;
             nomeConsumidor = nome ?? string.Empty;
             enderecoConsumidor = endereco ?? string.Empty;
-            return true;
+            return GravaEstado();
         }
 
         /// <summary>
@@ -251,6 +270,11 @@ namespace AdaptiveNFCe
             contingencia = false;
             mensagemErro = string.Empty;
 
+            if (!LeEstado())
+            {
+                mensagemErro = mensagemUltimoErro;
+                return false;
+            }
             if (documentoAberto == Documento.ComprovanteVinculado)
             {
                 Falha(ERRO_ESTADO, "Existe um comprovante não fiscal vinculado aberto (nº " + numeroDocumentoAberto + ").");
@@ -259,6 +283,13 @@ namespace AdaptiveNFCe
             }
 
             bool cupomAberto = documentoAberto == Documento.CupomFiscal;
+
+            string protocolo;
+            if (!AutorizaNFCe(idVenda, out protocolo))
+            {
+                mensagemErro = mensagemUltimoErro;
+                return false;
+            }
 
             if (tipoImpressaoDanfe != TipoImpressaoDANFE.Nao && quantidadeViasDanfe > 0)
             {
@@ -284,6 +315,10 @@ namespace AdaptiveNFCe
                         linhas.AddRange(mensagem);
                     }
                     linhas.Add(string.Empty.PadRight(LARGURA_FITA, '-'));
+                    if (protocolo.Length > 0)
+                    {
+                        linhas.Add("Protocolo de autorização: " + protocolo);
+                    }
                     linhas.Add("NUMERACAO LOCAL, SEM ENVIO A SEFAZ");
                     linhas.Add("Via " + via + "/" + quantidadeViasDanfe);
                 }
@@ -298,7 +333,11 @@ namespace AdaptiveNFCe
             if (cupomAberto)
             {
                 ultimoCupomFechado = numeroDocumentoAberto;
-                FechaDocumento();
+                if (!FechaDocumento())
+                {
+                    mensagemErro = mensagemUltimoErro;
+                    return false;
+                }
             }
             return true;
         }
@@ -313,6 +352,11 @@ namespace AdaptiveNFCe
             LimpaErro();
             mensagemRetorno = string.Empty;
 
+            if (!LeEstado())
+            {
+                mensagemRetorno = mensagemUltimoErro;
+                return false;
+            }
             if (documentoAberto == Documento.CupomFiscal)
             {
                 List<string> linhas = new List<string>();
@@ -324,8 +368,7 @@ namespace AdaptiveNFCe
                     return false;
                 }
                 mensagemRetorno = "Cupom fiscal nº " + numeroDocumentoAberto + " cancelado.";
-                FechaDocumento();
-                return true;
+                return FechaDocumento();
             }
 
             int numeroCancelado = numeroCupom != 0 ? numeroCupom : ultimoCupomFechado;
@@ -354,6 +397,7 @@ namespace AdaptiveNFCe
             if (numeroCancelado == ultimoCupomFechado)
             {
                 ultimoCupomFechado = 0;
+                GravaEstado();
             }
             mensagemRetorno = "Documento nº " + numeroCancelado + " cancelado.";
             return true;
@@ -396,6 +440,10 @@ namespace AdaptiveNFCe
         public bool AbreComprovanteNaoFiscalVinculado()
         {
             LimpaErro();
+            if (!LeEstado())
+            {
+                return false;
+            }
             if (documentoAberto != Documento.Nenhum)
             {
                 return Falha(ERRO_ESTADO, "Já existe um documento aberto (nº " + numeroDocumentoAberto + ").");
@@ -408,7 +456,7 @@ namespace AdaptiveNFCe
             }
             documentoAberto = Documento.ComprovanteVinculado;
             numeroDocumentoAberto = coo;
-            return true;
+            return GravaEstado();
         }
 
         /// <summary>
@@ -418,6 +466,10 @@ namespace AdaptiveNFCe
         public bool ImprimeComprovanteNaoFiscalVinculado(IList<string> linhas)
         {
             LimpaErro();
+            if (!LeEstado())
+            {
+                return false;
+            }
             if (documentoAberto == Documento.ComprovanteVinculado)
             {
                 return Imprime(linhas);
@@ -436,6 +488,10 @@ namespace AdaptiveNFCe
         public bool FechaComprovanteNaoFiscalVinculado()
         {
             LimpaErro();
+            if (!LeEstado())
+            {
+                return false;
+            }
             if (documentoAberto != Documento.ComprovanteVinculado)
             {
                 return Falha(ERRO_ESTADO, "Não há comprovante não fiscal vinculado aberto.");
@@ -444,8 +500,7 @@ namespace AdaptiveNFCe
             {
                 return false;
             }
-            FechaDocumento();
-            return true;
+            return FechaDocumento();
         }
 
         public bool FechaComprovanteSangriaSuprimento(TipoComprovanteSangriaSuprimento tipo, string registradorMovimento, string registradorPagamento, string denominacaoRegistradorPagamento, decimal valor, string informacaoAdicional)
@@ -568,13 +623,79 @@ namespace AdaptiveNFCe
             }
         }
 
-        private void FechaDocumento()
+        private bool FechaDocumento()
         {
             documentoAberto = Documento.Nenhum;
             numeroDocumentoAberto = 0;
             cnpjCpfConsumidor = string.Empty;
             nomeConsumidor = string.Empty;
             enderecoConsumidor = string.Empty;
+            return GravaEstado();
+        }
+
+        /// <summary>
+        /// The open document and the last coupon closed, from the state file (none open when there is
+        /// no file): every instance and every run of the checkout sees the same printer.
+        /// </summary>
+        private bool LeEstado()
+        {
+            string arquivo = Path.Combine(pasta, ARQUIVO_ESTADO);
+            try
+            {
+                IDictionary<string, string> valores;
+                lock (trava)
+                {
+                    valores = LeConfiguracao(arquivo);
+                }
+                Documento documento;
+                int numero = 0, ultimo = 0;
+                if (!Enum.TryParse(Valor(valores, "Documento").Length == 0 ? Documento.Nenhum.ToString() : Valor(valores, "Documento"), out documento) ||
+                    (valores.ContainsKey("Numero") && !int.TryParse(valores["Numero"], NumberStyles.None, CultureInfo.InvariantCulture, out numero)) ||
+                    (valores.ContainsKey("UltimoCupomFechado") && !int.TryParse(valores["UltimoCupomFechado"], NumberStyles.None, CultureInfo.InvariantCulture, out ultimo)))
+                {
+                    return Falha(ERRO_ARQUIVO, "Estado inválido em " + arquivo + ".");
+                }
+                documentoAberto = documento;
+                numeroDocumentoAberto = numero;
+                ultimoCupomFechado = ultimo;
+                cnpjCpfConsumidor = Valor(valores, "CnpjCpf");
+                nomeConsumidor = Valor(valores, "Nome");
+                enderecoConsumidor = Valor(valores, "Endereco");
+                return true;
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                return Falha(ERRO_ARQUIVO, "Não foi possível ler o estado em " + arquivo + ": " + ex.Message);
+            }
+        }
+
+        private bool GravaEstado()
+        {
+            string arquivo = Path.Combine(pasta, ARQUIVO_ESTADO);
+            StringBuilder texto = new StringBuilder();
+            texto.Append("Documento=").Append(documentoAberto).Append(Environment.NewLine);
+            texto.Append("Numero=").Append(numeroDocumentoAberto).Append(Environment.NewLine);
+            texto.Append("CnpjCpf=").Append(UmaLinha(cnpjCpfConsumidor)).Append(Environment.NewLine);
+            texto.Append("Nome=").Append(UmaLinha(nomeConsumidor)).Append(Environment.NewLine);
+            texto.Append("Endereco=").Append(UmaLinha(enderecoConsumidor)).Append(Environment.NewLine);
+            texto.Append("UltimoCupomFechado=").Append(ultimoCupomFechado).Append(Environment.NewLine);
+            try
+            {
+                lock (trava)
+                {
+                    File.WriteAllText(arquivo, texto.ToString(), Encoding.UTF8);
+                }
+                return true;
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                return Falha(ERRO_ARQUIVO, "Não foi possível gravar o estado em " + arquivo + ": " + ex.Message);
+            }
+        }
+
+        private static string UmaLinha(string texto)
+        {
+            return texto.Replace('\r', ' ').Replace('\n', ' ');
         }
 
         private bool Imprime(IList<string> linhas)
@@ -621,13 +742,99 @@ namespace AdaptiveNFCe
                     {
                         ccf++;
                     }
-                    File.WriteAllText(arquivo, "COO=" + coo + Environment.NewLine + "CCF=" + ccf + Environment.NewLine);
+                    GravaContadores(arquivo, coo, ccf, Valor(LeConfiguracao(arquivo), "PROTOCOLO"));
                 }
                 return true;
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
                 return Falha(ERRO_ARQUIVO, "Não foi possível gravar os contadores em " + arquivo + ": " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Takes the next authorisation protocol number (the authority's own count) from the counter file.
+        /// </summary>
+        private bool NovoProtocolo(out int protocolo)
+        {
+            protocolo = 0;
+            string arquivo = Path.Combine(pasta, ARQUIVO_CONTADORES);
+            try
+            {
+                lock (trava)
+                {
+                    int coo, ccf;
+                    string valor = Valor(LeConfiguracao(arquivo), "PROTOCOLO");
+                    if (!LeContadores(out coo, out ccf))
+                    {
+                        return false;
+                    }
+                    if (valor.Length > 0 && !int.TryParse(valor, NumberStyles.None, CultureInfo.InvariantCulture, out protocolo))
+                    {
+                        return Falha(ERRO_ARQUIVO, "Contadores inválidos em " + arquivo + ".");
+                    }
+                    protocolo++;
+                    GravaContadores(arquivo, coo, ccf, protocolo.ToString(CultureInfo.InvariantCulture));
+                }
+                return true;
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                return Falha(ERRO_ARQUIVO, "Não foi possível gravar os contadores em " + arquivo + ": " + ex.Message);
+            }
+        }
+
+        private static void GravaContadores(string arquivo, int coo, int ccf, string protocolo)
+        {
+            File.WriteAllText(arquivo, "COO=" + coo + Environment.NewLine + "CCF=" + ccf + Environment.NewLine +
+                (protocolo.Length > 0 ? "PROTOCOLO=" + protocolo + Environment.NewLine : string.Empty));
+        }
+
+        /// <summary>
+        /// The authority's answer to the NFC-e of a closed sale (IDFe.TipoVenda.NFCe, IDFe.TipoSituacaoVenda.FECHADA)
+        /// not yet authorised: the protocol goes into the sale row, whose checksum (the checkout's fields,
+        /// order and key) is made again. Any other sale, or one already authorised (a DANFE printed again),
+        /// is left as it is. protocolo: the sale's protocol, empty for a sale without one.
+        /// </summary>
+        private bool AutorizaNFCe(int idVenda, out string protocolo)
+        {
+            protocolo = string.Empty;
+            try
+            {
+                using (VENDATableAdapter taVenda = new VENDATableAdapter())
+                {
+                    dsVenda.VENDADataTable venda = taVenda.ObtemDadosVenda(idVenda);
+                    if (venda.Count > 0 && !venda[0].Isnumero_protocolo_nfceNull())
+                    {
+                        protocolo = venda[0].numero_protocolo_nfce;
+                    }
+                    if (venda.Count == 0 || venda[0].tipo_venda != (int)IDFe.TipoVenda.NFCe || venda[0].situacao != (int)IDFe.TipoSituacaoVenda.FECHADA || protocolo.Length > 0)
+                    {
+                        return true;
+                    }
+
+                    int numero;
+                    if (!NovoProtocolo(out numero))
+                    {
+                        return false;
+                    }
+                    protocolo = numero.ToString(CultureInfo.InvariantCulture);
+                    dsVenda.VENDARow v = venda[0];
+                    v.numero_protocolo_nfce = protocolo;
+                    v.checksum = AdaptiveFWHelper.GeraMD5(v.tipo_venda.ToString() + v.id_cliente + (v.Isnumero_serie_ecfNull() ? string.Empty : v.numero_serie_ecf) +
+                        v.numero_cupom.ToString() + v.data_cupom.ToString("yyyyMMddHHmmss") + v.numero_ccf.ToString() +
+                        v.total_item.ToString("N2").Replace(".", "").Replace(",", "") +
+                        (v.desconto + v.desconto_ajuste + v.desconto_automatico + v.desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") +
+                        (v.acrescimo + v.acrescimo_ajuste + v.acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
+                        v.total_venda.ToString("N2").Replace(".", "").Replace(",", "") + v.cliente_rodape + v.cnpj_cpf_rodape + "N" +
+                        v.chave_acesso_nfce + v.numero_protocolo_nfce + v.contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
+                    taVenda.Update(venda);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                return Falha(ERRO_AUTORIZACAO, "Não foi possível autorizar a NFC-e da venda " + idVenda + ": " + ex.Message);
             }
         }
 
