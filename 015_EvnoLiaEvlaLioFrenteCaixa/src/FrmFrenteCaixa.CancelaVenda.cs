@@ -184,7 +184,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         }
 
         /// <summary>
-        /// Checksum da venda com os mesmos campos, ordem e formato de FrmFrenteCaixa.33.cs/49.cs.
+        /// Checksum da venda com os mesmos campos, ordem e formato de FrmFrenteCaixa.33.cs/49.cs e a chave das vendas (MD5_CHECKSUM_PAF_ECF).
         /// </summary>
         private static string calculaChecksumVendaCancelamento(dsVenda.VENDARow venda)
         {
@@ -205,7 +205,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 + venda.chave_acesso_nfce
                 + venda.numero_protocolo_nfce
                 + venda.contingencia_offline
-                + "CHECKSUM_SALT_PLACEHOLDER");
+                + Sessao.MD5_CHECKSUM_PAF_ECF);
         }
 
         #endregion

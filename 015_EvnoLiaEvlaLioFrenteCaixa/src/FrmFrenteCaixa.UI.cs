@@ -538,7 +538,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                                        dtVenda[0].chave_acesso_nfce +
                                                        dtVenda[0].numero_protocolo_nfce +
                                                        dtVenda[0].contingencia_offline + 
-                                                       "<TAG_VALIDA_DADOS>")) {
+                                                       Sessao.MD5_CHECKSUM_PAF_ECF)) {
                 Sessao.ExibeMensagemErro("Não será permitido cancelar esta venda pois os dados da venda foram corrompidos ou adulterados.", true);
                 return false;
             }
