@@ -520,6 +520,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
             this.flowLayoutPanel1.Size = new System.Drawing.Size(444, 640);
             this.flowLayoutPanel1.TabIndex = 22;
+            this.flowLayoutPanel1.WrapContents = false;
             // 
             // tblLayFormaPagamento
             // 

@@ -216,6 +216,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 tblLayGridFormaRecebimento.Visible = false;
                 this.txtFiltro.Visible = false;
                 this.lblFiltro.Visible = false;
+                this.tableLayoutPanel1.Visible = this.tblLayTextoCodigo.Visible = false;
                 this.lblValor.Top = 61;
                 this.textBoxValorRecebido.Top = 61;
                 this.Height -= 24;
@@ -340,6 +341,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
                 }
             }
+            // The window fits the rows left visible, which the fixed offsets above do not do under Mono.
+            this.ClientSize = new Size(this.ClientSize.Width, this.flowLayoutPanel1.Top + this.flowLayoutPanel1.PreferredSize.Height);
             CenterToParent();
         }
 

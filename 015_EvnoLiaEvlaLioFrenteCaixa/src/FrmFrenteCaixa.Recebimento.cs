@@ -142,6 +142,37 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 else
                 {
+                    // A forma de recebimento do tipo, antes do valor (como a venda manual e o vale-frete): a única
+                    // do tipo, ou a escolhida na lista, que FormFormaRecebimento grava em Sessao.FormaRecebimento.
+                    if (!automatico && idTipoRecebimento == idTipoRegistro && (Sessao.FormaRecebimento == null || Sessao.FormaRecebimento.id_tipo_recebimento != idTipoRegistro))
+                    {
+                        Sessao.FormaRecebimento = null;
+                        dsFormaRecebimento.FORMA_RECEBIMENTODataTable formas;
+                        using (var formaAdapter = new Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter())
+                        {
+                            formas = formaAdapter.PesquisaFormaRecebimentoPorIdTipoRecebimento(idTipoRegistro);
+                        }
+                        if (formas.Count == 1)
+                        {
+                            Sessao.FormaRecebimento = formas[0];
+                        }
+                        else
+                        {
+                            using (var escolha = new FormFormaRecebimento(idTipoRegistro, true, false, false))
+                            {
+                                escolha.Owner = this;
+                                if (escolha.ShowDialog() != DialogResult.OK) return false;
+                            }
+                        }
+                    }
+                    using (var clienteAdapter = new Persistencia.Mapeamento.dsClienteTableAdapters.CLIENTETableAdapter())
+                    {
+                        Sessao.DtClientePreCalculo = clienteAdapter.ObtemDadosClientePk(dsVenda[0].id_cliente);
+                    }
+                    Sessao.DtVendaPreCalculo = dsVenda;
+                    Sessao.RecebimentoVoPreCalculo = recebimento;
+                    Sessao.ValorRecebidoPreCalculo = valorRecebido;
+
                     if (!obtemDadosRecebimento(this, idTipoRecebimento, recebimento, automatico, numeroCupom, recebeTotal)) return false;
 
                     if (recebimento.ValorRecebido <= 0)
