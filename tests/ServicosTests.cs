@@ -135,7 +135,7 @@ namespace Tests
                 using (var listen = new Npgsql.NpgsqlCommand("LISTEN abastecimento", escuta))
                     listen.ExecuteNonQuery();
 
-                RodaLanbeFen("01;12.345;5.890;72.71;" + encerrante);
+                RodaLanbeFen("04;12.345;5.890;72.71;" + encerrante);
 
                 while (escuta.Wait(1000))
                 {
@@ -144,7 +144,7 @@ namespace Tests
 
             string[] gravado = BancoDados.Sql(linha).Split('|');
             Assert.Equal(new[] { "72.71", "1" }, new[] { gravado[1], gravado[2] });
-            Assert.Contains("INSERT;" + gravado[0], avisos);
+            Assert.Contains("I;" + gravado[0], avisos);
         }
 
         [Theory]
@@ -154,8 +154,8 @@ namespace Tests
         {
             // Limite de salto do 004: automacao_bomba.quantidad_max_abasteciment_auto (1000 nos dados), no máximo 2000 litros.
             string bico = BancoDados.Sql("SELECT upper(md5('BICO1'))"), litros = salto ? "7.100" : "7.200", total = salto ? "35.50" : "36.00";
-            string primeiro = "01;" + litros + ";5.000;" + total + ";" + EncerranteApos(bico, litros);
-            string segundo = salto ? "01;" + litros + ";5.000;" + total + ";" + EncerranteApos(bico, "3000 + 2 * " + litros) + ";" + EncerranteApos(bico, "3000 + " + litros) : primeiro;
+            string primeiro = "04;" + litros + ";5.000;" + total + ";" + EncerranteApos(bico, litros);
+            string segundo = salto ? "04;" + litros + ";5.000;" + total + ";" + EncerranteApos(bico, "3000 + 2 * " + litros) + ";" + EncerranteApos(bico, "3000 + " + litros) : primeiro;
 
             RodaLanbeFen(primeiro, segundo);
 

@@ -71,7 +71,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                             + newRow.tipo_historico.ToString()
                             + newRow.id_bico_combustivel
                             + newRow.encerrante.ToString("N3").Replace(".", "").Replace(",", "")
-                            + "CHECKSUM_SALT_PLACEHOLDER");
+                            + EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
 
                     // While the last discontinuity for this nozzle is still pending a decision, no
                     // history is written at all.
@@ -192,7 +192,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                             + dAbastecimento.quantidade.ToString("N3").Replace(".", "").Replace(",", "")
                                             + dAbastecimento.preco.ToString("N3").Replace(".", "").Replace(",", "")
                                             + dAbastecimento.retorno_automacao
-                                            + "CHECKSUM_SALT_PLACEHOLDER");
+                                            + EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
                                     dAbastecimento.nsu = "";
                                     dAbastecimento.quantidade_parcela = 0;
                                     dAbastecimento.emitir_venda = "N";
@@ -238,7 +238,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                             + EncerranteReferencia.ToString("N3").Replace(".", "").Replace(",", "")
                                             + Encerrante.ToString("N3").Replace(".", "").Replace(",", "")
                                             + _DescontinuidadeEncerrante.encerrante_apos_confirmacao.ToString("N3").Replace(".", "").Replace(",", "")
-                                            + "CHECKSUM_SALT_PLACEHOLDER");
+                                            + EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
 
                                     dtDescontinuidadeEncerranteAbastecimento.AddDESCONTINUIDADE_ENCERRANTERow(_DescontinuidadeEncerrante);
 
@@ -323,7 +323,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                         + dAbastecimento.quantidade.ToString("N3").Replace(".", "").Replace(",", "")
                                         + dAbastecimento.preco.ToString("N3").Replace(".", "").Replace(",", "")
                                         + dAbastecimento.retorno_automacao
-                                        + "CHECKSUM_SALT_PLACEHOLDER");
+                                        + EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
                                 dAbastecimento.Setid_terminal_pos_wirelessNull();
                                 dAbastecimento.nsu = "";
                                 dAbastecimento.quantidade_parcela = 0;

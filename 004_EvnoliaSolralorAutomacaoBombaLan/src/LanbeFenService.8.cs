@@ -506,7 +506,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                                             abastecimentoInicial.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                                             abastecimentoInicial.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                                             abastecimentoInicial.retorno_automacao +
-                                                            "CHAVE_CHECKSUM_PLACEHOLDER");
+                                                            EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
                                 abastecimentoInicial.nsu = "";
                                 abastecimentoInicial.quantidade_parcela = 0;
                                 abastecimentoInicial.emitir_venda = "N";
@@ -568,7 +568,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                                                 ultimoEncerranteCapturado.Value.ToString("N3").Replace(".", "").Replace(",", "") +
                                                                 encerranteInicial.ToString("N3").Replace(".", "").Replace(",", "") +
                                                                 descontinuidadeEncerrante.encerrante_apos_confirmacao.ToString("N3").Replace(".", "").Replace(",", "") +
-                                                            "CHAVE_CHECKSUM_PLACEHOLDER");
+                                                            EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
                                 tbDescontinuidadeEncerrante.AddDESCONTINUIDADE_ENCERRANTERow(descontinuidadeEncerrante);
                                 taDescontinuidadeEncerrante.Update(tbDescontinuidadeEncerrante);
 
@@ -635,7 +635,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                                             abastecimentoPerdido.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                                             abastecimentoPerdido.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                                             abastecimentoPerdido.retorno_automacao +
-                                                            "CHAVE_CHECKSUM_PLACEHOLDER");
+                                                            EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
                                 abastecimentoPerdido.Setid_terminal_pos_wirelessNull();
                                 abastecimentoPerdido.nsu = "";
                                 abastecimentoPerdido.quantidade_parcela = 0;
@@ -730,7 +730,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                             abastecimento.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                             abastecimento.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                             abastecimento.retorno_automacao +
-                            "CHAVE_CHECKSUM_PLACEHOLDER");
+                            EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
                         abastecimento.Setid_terminal_pos_wirelessNull();
                         abastecimento.nsu = "";
                         abastecimento.quantidade_parcela = 0;

@@ -419,7 +419,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                                             abRowCorrecao.encerrante.ToString("N3").Replace(".", "").Replace(",", "") + abRowCorrecao.situacao.ToString() +
                                                             abRowCorrecao.quantidade.ToString("N3").Replace(".", "").Replace(",", "") + abRowCorrecao.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                                             abRowCorrecao.retorno_automacao +
-                                                            "CHECKSUM_SALT_PLACEHOLDER");
+                                                            EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
 
                                 abRowCorrecao.nsu = "";
 
@@ -471,7 +471,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                                     encerranteAnteriorRegistrado.ToString("N3").Replace(".", "").Replace(",", "") +
                                                     encerranteInicial.ToString("N3").Replace(".", "").Replace(",", "") +
                                                     destRow.encerrante_apos_confirmacao.ToString("N3").Replace(".", "").Replace(",", "") +
-                                                    "CHECKSUM_SALT_PLACEHOLDER");
+                                                    EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
                                 dtDescontinuidadeEncerrante.AddDESCONTINUIDADE_ENCERRANTERow(destRow);
                                 taDescontinuidade.Update(dtDescontinuidadeEncerrante);
 
@@ -526,7 +526,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                                 dtBico[0].id_bico_combustivel + abRow.encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", "") +
                                                 abRow.encerrante.ToString("N3").Replace(".", "").Replace(",", "") + abRow.situacao.ToString() +
                                                 abRow.quantidade.ToString("N3").Replace(".", "").Replace(",", "") + abRow.preco.ToString("N3").Replace(".", "").Replace(",", "") + abRow.retorno_automacao +
-                                                "CHECKSUM_SALT_PLACEHOLDER");
+                                                EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
 
                             abRow.Setid_terminal_pos_wirelessNull();
                             abRow.nsu = "";
@@ -616,7 +616,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                         encerrante.ToString("N3").Replace(".", "").Replace(",", "") + newRow.situacao.ToString() +
                                         newRow.quantidade.ToString("N3").Replace(".", "").Replace(",", "") + newRow.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                         newRow.retorno_automacao +
-                                        "CHECKSUM_SALT_PLACEHOLDER"
+                                        EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF
                                         );
 
                     newRow.Setid_terminal_pos_wirelessNull();

@@ -75,7 +75,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                         rowHistoricoComunicacaoBico.data_historico.ToString("ddMMyyyy") +
                         rowHistoricoComunicacaoBico.ultima_verificacao_comunicacao.ToString("ddMMyyyy") +
                         rowHistoricoComunicacaoBico.tipo_historico.ToString() + rowHistoricoComunicacaoBico.id_bico_combustivel + rowHistoricoComunicacaoBico.encerrante.ToString("N3").Replace(".", "").Replace(",", "") +
-                        "CHECKSUM_SALT_PLACEHOLDER");
+                        EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
 
                     /* Verificando se existe alguma descontinuidade de encerrante 
                      * nova para este encerrante, caso exista não será permitido
@@ -203,7 +203,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                     rowAbastecimento.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                     rowAbastecimento.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                     rowAbastecimento.retorno_automacao +
-                                    "CHECKSUM_SALT_PLACEHOLDER");
+                                    EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
 
                                 rowAbastecimento.nsu = "";
                                 rowAbastecimento.quantidade_parcela = 0;
@@ -243,7 +243,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                 // The checksum takes the date, the reason, a fixed "000000000",
                                 // the previous reading, the current reading and the confirmed
                                 // reading. Any later change to these fields invalidates it.
-                                rowDescontinuidadeEncerrante.checksum = AdaptiveFWHelper.GeraMD5(DataHistorico.ToString("yyyyMMddHHmmss") + rowDescontinuidadeEncerrante.motivo + "000000000" + encerranteInicio.ToString("N3").Replace(".", "").Replace(",", "") + Encerrante.ToString("N3").Replace(".", "").Replace(",", "") + rowDescontinuidadeEncerrante.encerrante_apos_confirmacao.ToString("N3").Replace(".", "").Replace(",", "") + "CHECKSUM_SALT_PLACEHOLDER");
+                                rowDescontinuidadeEncerrante.checksum = AdaptiveFWHelper.GeraMD5(DataHistorico.ToString("yyyyMMddHHmmss") + rowDescontinuidadeEncerrante.motivo + "000000000" + encerranteInicio.ToString("N3").Replace(".", "").Replace(",", "") + Encerrante.ToString("N3").Replace(".", "").Replace(",", "") + rowDescontinuidadeEncerrante.encerrante_apos_confirmacao.ToString("N3").Replace(".", "").Replace(",", "") + EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
 
                                 dtDescontinuidadeEncerrante.AddDESCONTINUIDADE_ENCERRANTERow(rowDescontinuidadeEncerrante);
                                 taDescontinuidade.Update(dtDescontinuidadeEncerrante);
@@ -317,7 +317,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                                                               rowAbastecimento.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                                                               rowAbastecimento.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                                                               rowAbastecimento.retorno_automacao +
-                                                                              "CHECKSUM_SALT_PLACEHOLDER");
+                                                                              EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF);
                                 rowAbastecimento.Setid_terminal_pos_wirelessNull();
                                 rowAbastecimento.nsu = "";
                                 rowAbastecimento.quantidade_parcela = 0;

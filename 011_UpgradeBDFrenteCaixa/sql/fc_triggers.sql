@@ -1,7 +1,7 @@
 -- fc_triggers.sql: funcoes de trigger e triggers. O AtualizadorVersao elimina todas antes de aplicar este script;
 -- cada bloco termina na linha ##FIM##.
 -- Canais NOTIFY escutados pelos programas (PARAMETROTableAdapter.AdicionaPgNotificationHandler):
---   abastecimento      "<operacao>;<id_abastecimento>"  (FrmFrenteCaixa.Abastecimentos_Notification: atualiza a grade)
+--   abastecimento      "<I|U|D>;<id_abastecimento>"  (FrmFrenteCaixa.Abastecimentos_Notification: atualiza a grade)
 --   venda              "E;<id>" quando um abastecimento passa a emitir_venda = 'S' (POS pede a emissao), "<operacao>;<id_venda>" nas vendas
 --                      (FrmFrenteCaixa.Vendas_Notification: "E" antecipa o ciclo de verificarEmitirVenda)
 --   relatorio_comanda  "prevenda;<id_prevenda>;<pessoas>;<taxa servico>;<desconto>;<numero terminal>" (ImprimirComanda_Notification)
@@ -11,11 +11,11 @@ CREATE OR REPLACE FUNCTION tg_notifica_abastecimento()
 RETURNS trigger AS $$
 BEGIN
 	IF TG_OP = 'DELETE' THEN
-		PERFORM pg_notify('abastecimento', TG_OP || ';' || OLD.id_abastecimento);
+		PERFORM pg_notify('abastecimento', LEFT(TG_OP, 1) || ';' || OLD.id_abastecimento);
 		RETURN OLD;
 	END IF;
 
-	PERFORM pg_notify('abastecimento', TG_OP || ';' || NEW.id_abastecimento);
+	PERFORM pg_notify('abastecimento', LEFT(TG_OP, 1) || ';' || NEW.id_abastecimento);
 
 	IF NEW.emitir_venda = 'S' AND (TG_OP = 'INSERT' OR COALESCE(OLD.emitir_venda, 'N') <> 'S') THEN
 		PERFORM pg_notify('venda', 'E;' || NEW.id_abastecimento);

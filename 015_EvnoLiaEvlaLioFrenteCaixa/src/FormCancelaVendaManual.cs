@@ -631,7 +631,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 prevendaDataTable[0].numero_coo_impressao.ToString() +
                                 vendaDataTable[0].numero_cupom.ToString() +
                                 (prevendaDataTable[0].Isnumero_serie_ecf_impressaoNull() ? "" : prevendaDataTable[0].numero_serie_ecf_impressao) +
-                                "CHECKSUM_SALT_PLACEHOLDER");
+                                Sessao.MD5_CHECKSUM_PAF_ECF);
                         }
 
                         taPrevenda.Update(prevendaDataTable);
@@ -669,7 +669,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         (vendaDataTable[0].acrescimo + vendaDataTable[0].acrescimo_ajuste + vendaDataTable[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
                         vendaDataTable[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "") + vendaDataTable[0].cliente_rodape + vendaDataTable[0].cnpj_cpf_rodape +
                         (vendaDataTable[0].situacao == 4 ? "S" : "N") + vendaDataTable[0].chave_acesso_nfce + vendaDataTable[0].numero_protocolo_nfce + vendaDataTable[0].contingencia_offline +
-                        "CHECKSUM_SALT_PLACEHOLDER");
+                        Sessao.MD5_CHECKSUM_PAF_ECF);
 
                     taVenda.Update(vendaDataTable);
 

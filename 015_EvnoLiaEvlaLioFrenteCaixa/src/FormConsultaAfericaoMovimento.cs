@@ -190,7 +190,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 + _dtAbastecimento[0].quantidade.ToString("N3").Replace(".", "").Replace(",", "")
                 + _dtAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", "")
                 + _dtAbastecimento[0].retorno_automacao
-                + "<CHECKSUM_SALT>");
+                + Sessao.MD5_CHECKSUM_PAF_ECF);
 
           taAbastecimento.Update(_dtAbastecimento);
 

@@ -195,7 +195,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             dtDescontinuidade[0].encerrante_anterior.ToString("N3").Replace(".", "").Replace(",", "") +
                             dtDescontinuidade[0].encerrante_atual.ToString("N3").Replace(".", "").Replace(",", "") +
                             dtDescontinuidade[0].encerrante_apos_confirmacao.ToString("N3").Replace(".", "").Replace(",", "") +
-                            "CHECKSUM_SALT_PLACEHOLDER");
+                            Sessao.MD5_CHECKSUM_PAF_ECF);
 
 
                         dsAbastecimento.ABASTECIMENTORow rw = taABASTECIMENTO.ObtemDadosAbastecimentoPk(dtDescontinuidade[0].id_abastecimento)[0];
@@ -225,7 +225,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             rw.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                             rw.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                             rw.retorno_automacao +
-                            "CHECKSUM_SALT_PLACEHOLDER");
+                            Sessao.MD5_CHECKSUM_PAF_ECF);
                         // The row gets a new version number on every reset so sync can tell the
                         // change apart from earlier copies.
                         rw.versao_registro = Persistencia.Sequence.ObtemProximoIdVersao();

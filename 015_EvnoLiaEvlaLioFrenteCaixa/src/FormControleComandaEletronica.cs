@@ -28,7 +28,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// 3 means cancelled.
         /// </summary>
         private const int CANCELADA = 3;
-        private const string CHAVE_CHECKSUM = "CHECKSUM_KEY_PLACEHOLDER";
+        private const string CHAVE_CHECKSUM = Sessao.MD5_CHECKSUM_PAF_ECF;
 
         private int originalHeight;
 

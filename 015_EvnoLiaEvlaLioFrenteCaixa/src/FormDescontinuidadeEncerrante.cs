@@ -35,7 +35,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             get { return preencheuFormulario; }
         }
 
-        private const string ChecksumKey = "CHECKSUM_KEY_PLACEHOLDER";
+        private const string ChecksumKey = Sessao.MD5_CHECKSUM_PAF_ECF;
 
         private static Logger logger = LogManager.GetCurrentClassLogger();
         private taBICO_COMBUSTIVEL taBico = new taBICO_COMBUSTIVEL();

@@ -66,7 +66,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             txtCliente.Text = JuntaCodigoNome(row.Iscod_clienteNull() ? null : row.cod_cliente, row.Isnome_clienteNull() ? null : row.nome_cliente);
             txtVeiculo.Text = JuntaCodigoNome(row.Isplaca_veiculoNull() ? null : row.placa_veiculo, row.Isdenominacao_veiculoNull() ? null : row.denominacao_veiculo);
             txtCupom.Text = row.Isnumero_cupomNull() || row.numero_cupom == 0 ? string.Empty : row.numero_cupom.ToString();
-            txtSituacao.Text = DescricaoSituacao(row.IssituacaoNull() ? -1 : row.situacao, row.IstipoNull() ? 0 : row.tipo);
+            txtSituacao.Text = (row.IssituacaoNull() ? string.Empty : row.situacao) + (row.IstipoNull() || row.tipo.Length == 0 ? string.Empty : " (" + row.tipo + ")");
 
             txtPlaca.Text = row.IsplacaNull() ? string.Empty : row.placa.Trim();
             txtOdometro.Text = row.IsodometroNull() || row.odometro == 0 ? string.Empty : row.odometro.ToString("0.##");
@@ -102,49 +102,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return nome;
             }
             return nome.Length == 0 ? codigo : codigo + " - " + nome;
-        }
-
-        /// <summary>
-        /// Text for abastecimento.situacao (SituacaoAbastecimento) and tipo (TipoAbastecimento).
-        /// </summary>
-        private static string DescricaoSituacao(int situacao, int tipo)
-        {
-            string descricao;
-            switch (situacao)
-            {
-                case SituacaoAbastecimento.PENDENTE:
-                    descricao = "Pendente";
-                    break;
-                case SituacaoAbastecimento.EMITIDO_DFN:
-                    descricao = "Baixado";
-                    break;
-                case SituacaoAbastecimento.AFERICAO:
-                    descricao = "Aferição";
-                    break;
-                case SituacaoAbastecimento.BAIXADO_POR_DESCONTINUIDADE_CONFIRMADA:
-                    descricao = "Baixado por descontinuidade";
-                    break;
-                case (int)AbastecimentoVO.Situacao.BaixaParcial:
-                    descricao = "Baixa parcial";
-                    break;
-                default:
-                    descricao = situacao < 0 ? string.Empty : situacao.ToString();
-                    break;
-            }
-
-            if (tipo == TipoAbastecimento.MANUAL)
-            {
-                descricao += " (manual)";
-            }
-            else if (tipo == TipoAbastecimento.POR_DESCONTINUIDADE_CONFIRMADA_DESMEMBRADO)
-            {
-                descricao += " (dividido)";
-            }
-            else if (tipo == TipoAbastecimento.POR_DESCONTINUIDADE_CONFIRMADA || tipo == TipoAbastecimento.POR_DESCONTINUIDADE_CONFIRMADA_POR_TROCA_CPU)
-            {
-                descricao += " (descontinuidade)";
-            }
-            return descricao;
         }
 
         private void doOk()

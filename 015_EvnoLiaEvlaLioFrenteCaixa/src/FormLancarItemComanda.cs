@@ -37,7 +37,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// <summary>
         /// Same key as FormControleComandaEletronica, so the rows validate like the transferred ones.
         /// </summary>
-        private const string CHAVE_CHECKSUM = "CHECKSUM_KEY_PLACEHOLDER";
+        private const string CHAVE_CHECKSUM = Sessao.MD5_CHECKSUM_PAF_ECF;
 
         private readonly int numeroComandaInicial;
         private dsComandaEletronica.COMANDA_ELETRONICARow comanda;

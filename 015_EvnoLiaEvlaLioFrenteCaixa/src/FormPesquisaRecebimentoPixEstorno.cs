@@ -33,7 +33,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// Appended to every checksum built here. Changing it makes existing checksums fail to
         /// match.
         /// </summary>
-        private const string SEGREDO_CHECKSUM = "CHECKSUM_SECRET_PLACEHOLDER";
+        private const string SEGREDO_CHECKSUM = Sessao.MD5_CHECKSUM_PAF_ECF;
 
         private FrmFrenteCaixa.delValidaCancelamentoVenda wValidaCancelamentoVenda;
         private FrmFrenteCaixa.delCancelaVenda wCancelaVenda;

@@ -16,7 +16,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     public partial class FormTrocaNumerario : FormBase
     {
-        private const string ChecksumSalt = "CHECKSUM_SALT_PLACEHOLDER";
+        private const string ChecksumSalt = Sessao.MD5_CHECKSUM_PAF_ECF;
 
         /// <summary>
         /// Returns false after showing the first error found. Both lists must be non-empty and

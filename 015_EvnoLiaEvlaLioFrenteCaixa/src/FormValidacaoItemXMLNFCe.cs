@@ -268,7 +268,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         dr.total_item.ToString("N2").Replace(".", "").Replace(",", "") +
                         dr.registrador_traduzido +
                         dr.cancelado +
-                        "<CHAVE_CHECKSUM>");
+                        Sessao.MD5_CHECKSUM_PAF_ECF);
                     // Key is code plus id; a duplicate key makes Add throw and ends the worker
                     // thread.
                     listaItemValidacao.Add(row.codigo + "-" + row.id_item, dr);

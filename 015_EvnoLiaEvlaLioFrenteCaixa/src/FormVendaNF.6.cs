@@ -592,7 +592,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 rowVenda.cliente_rodape + rowVenda.cnpj_cpf_rodape +
                 (rowVenda.situacao == 4 ? "S" : "N") +
                 rowVenda.chave_acesso_nfce + rowVenda.numero_protocolo_nfce + rowVenda.contingencia_offline +
-                "<CHECKSUM_SALT>");
+                Sessao.MD5_CHECKSUM_PAF_ECF);
 
             dtVendaCalculo.AddVENDARow(rowVenda);
 
@@ -712,7 +712,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         .Replace(".", "").Replace(",", "") +
                     rowItemVenda.total_item.ToString("N2").Replace(".", "")
                         .Replace(",", "") +
-                    rowItemVenda.registrador_traduzido + rowItemVenda.cancelado + "<CHECKSUM_SALT>");
+                    rowItemVenda.registrador_traduzido + rowItemVenda.cancelado + Sessao.MD5_CHECKSUM_PAF_ECF);
                 Sessao.DtItemVendaRecebimento.AddITEM_VENDARow(rowItemVenda);
 
                 id_item_venda++;

@@ -284,7 +284,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     + VendaRow.chave_acesso_nfce
                                     + VendaRow.numero_protocolo_nfce
                                     + VendaRow.contingencia_offline
-                                    + "CHECKSUM_KEY_PLACEHOLDER");
+                                    + Sessao.MD5_CHECKSUM_PAF_ECF);
 
                     // While the PAF-ECF procedure runs, the limit and restriction checks are
                     // skipped.

@@ -795,7 +795,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                                                 wtDadosVenda[0].chave_acesso_nfce +
                                                                                                 wtDadosVenda[0].numero_protocolo_nfce +
                                                                                                 wtDadosVenda[0].contingencia_offline +
-                                                                                                "<CHECKSUM_SALT>");
+                                                                                                Sessao.MD5_CHECKSUM_PAF_ECF);
                                             wtAdapter.Update(wtDadosVenda);
                                             oRdrTransaction.Commit();
                                             FitaDetalhe.RegarregaInformacoesFita(wtDadosVenda[0].numero_cupom, descontoManual, acrescimoManual, false);
@@ -914,7 +914,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                  row.chave_acesso_nfce +
                                                                  row.numero_protocolo_nfce +
                                                                  row.contingencia_offline +
-                                                                 "<CHECKSUM_SALT>");
+                                                                 Sessao.MD5_CHECKSUM_PAF_ECF);
                     wtAdapter.Update(row);
                     oRdrTransaction.Commit();
                     // The receipt display is refreshed only after the commit, so it shows the

@@ -208,7 +208,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 + (dtVenda[0].acrescimo + dtVenda[0].acrescimo_ajuste + dtVenda[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "")
                                 + dtVenda[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "") + dtVenda[0].cliente_rodape
                                 + dtVenda[0].cnpj_cpf_rodape + ((dtVenda[0].situacao == 4) ? "S" : "N") + dtVenda[0].chave_acesso_nfce + dtVenda[0].numero_protocolo_nfce
-                                + dtVenda[0].contingencia_offline + "CHAVE_SECRETA_CONTROLE_VENDA");
+                                + dtVenda[0].contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
                             adapterVenda.Update(dtVenda);
                             adapterItemVenda.Update(dtItemVenda);
                             tran.Commit();

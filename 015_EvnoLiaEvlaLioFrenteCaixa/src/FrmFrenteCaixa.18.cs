@@ -324,7 +324,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                       tbAbastecimento[0].quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                       tbAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                       tbAbastecimento[0].retorno_automacao +
-                                      "CHECKSUM_KEY_PLACEHOLDER");
+                                      Sessao.MD5_CHECKSUM_PAF_ECF);
 
                     }
 
@@ -601,7 +601,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 // cents without separators, e.g. 150.00 contributes "15000".
                                 rowMovNumerario.checksum = AdaptiveFWHelper.GeraMD5(rowMovNumerario.data_comprovante.ToString("yyyyMMdd") +
                                        rowMovNumerario.tipo_movimento + dtForma[0].id_tipo_recebimento + rowMovNumerario.valor_movimento.ToString("N2").Replace(".", "").Replace(",", "") +
-                                       "CHECKSUM_KEY_PLACEHOLDER");
+                                       Sessao.MD5_CHECKSUM_PAF_ECF);
 
                                 dtMovNumerario.AddMOVIMENTO_NUMERARIORow(rowMovNumerario);
                                 tbMovNumerario.Update(dtMovNumerario);

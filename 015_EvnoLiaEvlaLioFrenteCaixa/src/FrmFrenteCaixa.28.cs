@@ -360,7 +360,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                      dtAbastecimento[0].quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                      dtAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                      dtAbastecimento[0].retorno_automacao +
-                                     "<CHECKSUM_SALT>";
+                                     Sessao.MD5_CHECKSUM_PAF_ECF;
 
             // A mismatch means some field changed after the checksum was written. The sale is
             // refused.
@@ -599,7 +599,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     vendaRow.chave_acesso_nfce +
                     vendaRow.numero_protocolo_nfce +
                     vendaRow.contingencia_offline +
-                    "<CHECKSUM_SALT>");
+                    Sessao.MD5_CHECKSUM_PAF_ECF);
 
                 // Pesquisa dados do Abastecimento
                 dtAbastecimento = abastecimentoAdapter.ObtemDadosAbastecimentoPk(idAbastecimento);
@@ -1041,7 +1041,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     itemVendaRow.total_item.ToString("N2").Replace(".", "").Replace(",", "") +
                     itemVendaRow.registrador_traduzido +
                     itemVendaRow.cancelado +
-                     "<CHECKSUM_SALT>");
+                     Sessao.MD5_CHECKSUM_PAF_ECF);
 
                 dtItemVenda.AddITEM_VENDARow(itemVendaRow);
                 itemVendaAdapter.Update(dtItemVenda);
@@ -1080,7 +1080,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     dtAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", "") +
                     dtAbastecimento[0].retorno_automacao +
                     vendaRow.guid_venda +
-                    "<CHECKSUM_SALT>");
+                    Sessao.MD5_CHECKSUM_PAF_ECF);
 
                     abastecimentoAdapter.Update(dtAbastecimento);
                     #endregion
@@ -1153,7 +1153,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         vendaRow.chave_acesso_nfce +
                         vendaRow.numero_protocolo_nfce +
                         vendaRow.contingencia_offline +
-                        "<CHECKSUM_SALT>");
+                        Sessao.MD5_CHECKSUM_PAF_ECF);
 
                     vendaAdapter.Update(dtVenda);
                 }
@@ -1451,7 +1451,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                        dtFormaRecebimento[0].id_tipo_recebimento +
                        recebimentoVendaRow.valor_recebido.ToString("N2").Replace(".", "").Replace(",", "") +
                        recebimentoVendaRow.valor_troco.ToString("N2").Replace(".", "").Replace(",", "") +
-                       "<CHECKSUM_SALT>");
+                       Sessao.MD5_CHECKSUM_PAF_ECF);
 
                 dtRecebimentoVenda.AddRECEBIMENTO_VENDARow(recebimentoVendaRow);
                 recebimentoVendaAdapter.Update(dtRecebimentoVenda);

@@ -170,7 +170,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 vendaUpdate.chave_acesso_nfce +
                 vendaUpdate.numero_protocolo_nfce +
                 vendaUpdate.contingencia_offline +
-                "90FF5985D57C42389D631AE4F25C026E");
+                Sessao.MD5_CHECKSUM_PAF_ECF);
 
             taVenda.Update(vendaUpdate);
 

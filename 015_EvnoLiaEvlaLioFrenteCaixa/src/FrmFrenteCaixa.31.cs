@@ -203,7 +203,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 drItemVenda.total_item.ToString("N2").Replace(".", "").Replace(",", "") +
                                 drItemVenda.registrador_traduzido +
                                 drItemVenda.cancelado +
-                                "CHECKSUM_SALT_PLACEHOLDER");
+                                Sessao.MD5_CHECKSUM_PAF_ECF);
 
                         dtItemVenda.AddITEM_VENDARow(drItemVenda);
                         taItemVenda.Update(dtItemVenda);
@@ -271,7 +271,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     dtAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                     dtAbastecimento[0].retorno_automacao +
                                     dtVenda[0].guid_venda +
-                                    "CHECKSUM_SALT_PLACEHOLDER");
+                                    Sessao.MD5_CHECKSUM_PAF_ECF);
 
                             taAbastecimento.Update(dtAbastecimento);
                         }

@@ -252,7 +252,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 						venda.chave_acesso_nfce, // 13
 						venda.numero_protocolo_nfce, // 14
                         venda.contingencia_offline,
-                        "CHECKSUM_SALT_PLACEHOLDER" // SALT
+                        Sessao.MD5_CHECKSUM_PAF_ECF // SALT
 					};
 
 					// The MD5 is built from the 17 fields in the fixed order above plus the salt;
@@ -724,7 +724,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 						venda.total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
 						venda.cliente_rodape + venda.cnpj_cpf_rodape +
 						(venda.situacao == SituacaoVenda.CANCELADA ? "S" : "N") + venda.chave_acesso_nfce +
-						venda.numero_protocolo_nfce + venda.contingencia_offline + "CHECKSUM_SALT_PLACEHOLDER")
+						venda.numero_protocolo_nfce + venda.contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF)
 						;
 
 					if (!string.IsNullOrWhiteSpace(Sessao.CnpjCliente))

@@ -678,7 +678,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         // key. For example, 150.00 becomes "15000" under a "N2" culture of
                         // "150,00" or "150.00". Changing any of these fields without recomputing
                         // it breaks integrity checks.
-                        movimentoNumerarioRow.checksum = AdaptiveFWHelper.GeraMD5(movimentoNumerarioRow.data_comprovante.ToString("yyyyMMdd") + movimentoNumerarioRow.tipo_movimento + dt2[0].id_tipo_recebimento + movimentoNumerarioRow.valor_movimento.ToString("N2").Replace(".", "").Replace(",", "") + "CHAVE_CHECKSUM_PLACEHOLDER");
+                        movimentoNumerarioRow.checksum = AdaptiveFWHelper.GeraMD5(movimentoNumerarioRow.data_comprovante.ToString("yyyyMMdd") + movimentoNumerarioRow.tipo_movimento + dt2[0].id_tipo_recebimento + movimentoNumerarioRow.valor_movimento.ToString("N2").Replace(".", "").Replace(",", "") + Sessao.MD5_CHECKSUM_PAF_ECF);
 
                         // This guards against adding the new row twice, since the paths above may
                         // already have added it.

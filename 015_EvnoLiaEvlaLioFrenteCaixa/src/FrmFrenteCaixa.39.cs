@@ -368,7 +368,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                                + prevenda.numero_ccf.ToString() + prevenda.total_prevenda.ToString("N2").Replace(",", "").Replace(".", "")
                                                                                + (prevenda.Isdata_impressaoNull() ? "00000000000000" : prevenda.data_impressao.ToString("yyyyMMddHHmmss")) + prevenda.numero_coo_impressao.ToString()
                                                                                + VendaDataTable[0].numero_cupom.ToString() + (prevenda.Isnumero_serie_ecf_impressaoNull() ? "" : prevenda.numero_serie_ecf_impressao)
-                                                                               + "CHECKSUM_KEY_PLACEHOLDER");
+                                                                               + Sessao.MD5_CHECKSUM_PAF_ECF);
                                 }
 
                                 taPrevida.Update(PrevendaDataTable);
@@ -411,7 +411,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                                     + prevenda.numero_ccf.ToString() + prevenda.total_prevenda.ToString("N2").Replace(",", "").Replace(".", "")
                                                                                     + (prevenda.Isdata_impressaoNull() ? "00000000000000" : prevenda.data_impressao.ToString("yyyyMMddHHmmss")) + prevenda.numero_coo_impressao.ToString()
                                                                                     + VendaDataTable[0].numero_cupom.ToString() + (prevenda.Isnumero_serie_ecf_impressaoNull() ? "" : prevenda.numero_serie_ecf_impressao)
-                                                                                    + "CHECKSUM_KEY_PLACEHOLDER");
+                                                                                    + Sessao.MD5_CHECKSUM_PAF_ECF);
                                     }
                                     taPrevida.Update(PrevendaDataTable);
                                 }

@@ -361,7 +361,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                   .Replace(",", "") +
                   drItemVenda.registrador_traduzido +
                   drItemVenda.cancelado +
-                  "CHECKSUM_KEY_PLACEHOLDER");
+                  Sessao.MD5_CHECKSUM_PAF_ECF);
 
             var retSerializeJsonObject = new JsonSerializerSettings
             {
@@ -484,7 +484,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                         dtAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                                         dtAbastecimento[0].retorno_automacao +
                                                         dtVenda[0].guid_venda +
-                                                        "CHECKSUM_KEY_PLACEHOLDER");
+                                                        Sessao.MD5_CHECKSUM_PAF_ECF);
 
               daAbastecimento.Update(dtAbastecimento);
             }

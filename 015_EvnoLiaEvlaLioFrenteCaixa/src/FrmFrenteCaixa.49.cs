@@ -279,7 +279,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             + dtVenda[0].chave_acesso_nfce
                             + dtVenda[0].numero_protocolo_nfce
                             + dtVenda[0].contingencia_offline
-                            + "CHECKSUM_SALT_PLACEHOLDER");
+                            + Sessao.MD5_CHECKSUM_PAF_ECF);
                     taVenda.Update(dtVenda);
 
                     if (dadosNFe.Situacao == 2 || dadosNFe.Situacao == 4) // Cancelada ou Denegada

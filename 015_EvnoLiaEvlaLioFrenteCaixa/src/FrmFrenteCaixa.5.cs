@@ -768,7 +768,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     (venda.situacao == SituacaoVenda.FINALIZADA ? "S" : "N") +
                                     venda.chave_acesso_nfce +
                                     venda.numero_protocolo_nfce +
-                                    venda.contingencia_offline + "CHECKSUM_SALT_PLACEHOLDER");
+                                    venda.contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
 
                                 dtVenda.AddVENDARow(venda);
                                 taVenda.Update(dtVenda);

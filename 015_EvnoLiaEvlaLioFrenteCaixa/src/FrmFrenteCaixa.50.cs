@@ -548,7 +548,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             + tblPrevenda[0].numero_coo_impressao.ToString()
                             + tblVenda[0].numero_cupom.ToString()
                             + (tblPrevenda[0].Isnumero_serie_ecf_impressaoNull() ? "" : tblPrevenda[0].numero_serie_ecf_impressao)
-                            + "CHECKSUM_SALT_PLACEHOLDER");
+                            + Sessao.MD5_CHECKSUM_PAF_ECF);
                         adapterPrevenda.Update(tblPrevenda);
                         transaction.Commit();
                     } catch (Exception ex) {

@@ -168,7 +168,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 abastecimentoDataTableCapturaAbastecimento[0].quantidade.ToString("N3").Replace(".", "").Replace(",", ""),
                 abastecimentoDataTableCapturaAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", ""),
                 abastecimentoDataTableCapturaAbastecimento[0].retorno_automacao,
-                "CHECKSUM_KEY_PLACEHOLDER"));
+                Sessao.MD5_CHECKSUM_PAF_ECF));
 
             logger.Info("Situação abastecimento: " + abastecimentoDataTableCapturaAbastecimento[0].situacao);
 
@@ -871,7 +871,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         vendaDataTable[0].chave_acesso_nfce,
                                         vendaDataTable[0].numero_protocolo_nfce,
                                         vendaDataTable[0].contingencia_offline,
-                                        "CHECKSUM_KEY_PLACEHOLDER"
+                                        Sessao.MD5_CHECKSUM_PAF_ECF
                                         ));
 
                                     vendaTableAdapterDb.Update(vendaDataTable);

@@ -314,7 +314,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                 newRow.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                                                 newRow.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                                                 newRow.retorno_automacao +
-                                                                "CHAVE_CHECKSUM_PLACEHOLDER");
+                                                                Sessao.MD5_CHECKSUM_PAF_ECF);
                 newRow.Setid_terminal_pos_wirelessNull();
                 newRow.nsu = "";
                 newRow.quantidade_parcela = 0;
@@ -420,7 +420,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 excluido.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(excluido.guid_abastecimento +
                                                                 new DateTime(excluido.data_exclusao.Year, excluido.data_exclusao.Month, excluido.data_exclusao.Day, excluido.data_exclusao.Hour, excluido.data_exclusao.Minute, excluido.data_exclusao.Second).ToString("dd-MM-yyyy HH:mm:ss") +
                                                                 excluido.sincronizacao +
-                                                                "CHAVE_CHECKSUM_PLACEHOLDER");
+                                                                Sessao.MD5_CHECKSUM_PAF_ECF);
                 excluidoTable.AddABASTECIMENTO_EXCLUIDORow(excluido);
                 abastAdapterExcluido.Update(excluidoTable);
 
@@ -457,7 +457,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                 abast.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                                                 abast.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                                                 abast.retorno_automacao +
-                                                                "CHAVE_CHECKSUM_PLACEHOLDER");
+                                                                Sessao.MD5_CHECKSUM_PAF_ECF);
                         }
                         abastAdapter.Update(abastSeq);
                     }

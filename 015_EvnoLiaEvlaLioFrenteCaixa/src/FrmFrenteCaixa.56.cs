@@ -250,7 +250,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     rowGeracao.quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                     rowGeracao.preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                     rowGeracao.retorno_automacao +
-                                    "<CHECKSUM_SALT>");
+                                    Sessao.MD5_CHECKSUM_PAF_ECF);
                                 rowGeracao.Setid_terminal_pos_wirelessNull();
                                 rowGeracao.Setid_forma_recebimento_tefNull();
                                 rowGeracao.nsu = string.Empty;
@@ -465,7 +465,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             chk = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(rowAbastExcluido.guid_abastecimento +
                                     rowAbastExcluido.data_exclusao.ToString("dd-MM-yyyy HH:mm:ss") +
                                     rowAbastExcluido.sincronizacao
-                                   + "<CHECKSUM_SALT>");
+                                   + Sessao.MD5_CHECKSUM_PAF_ECF);
                             rowAbastExcluido.checksum = chk;
                             dataTableAbastecimentoExcluido.AddABASTECIMENTO_EXCLUIDORow(rowAbastExcluido);
                             logger.Info("idAbastecimento=" + rowAbast.id_abastecimento.ToString() +

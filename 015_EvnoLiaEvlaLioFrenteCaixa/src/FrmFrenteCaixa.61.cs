@@ -290,7 +290,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                             dsFormaRecebimento.FORMA_RECEBIMENTODataTable formaRecebimentoDataTable = new Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter().ObtemDadosFormaRecebimentoPk(recebimentoValeFreteVo.IdFormaRecebimento);
 
-                            recebimentoVendaRow.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(vendaDataTable[0].guid_venda + formaRecebimentoDataTable[0].id_tipo_recebimento + recebimentoVendaRow.valor_recebido.ToString("N2").Replace(".", "").Replace(",", "") + recebimentoVendaRow.valor_troco.ToString("N2").Replace(".", "").Replace(",", "") + "CHECKSUM_SALT_PLACEHOLDER");
+                            recebimentoVendaRow.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(vendaDataTable[0].guid_venda + formaRecebimentoDataTable[0].id_tipo_recebimento + recebimentoVendaRow.valor_recebido.ToString("N2").Replace(".", "").Replace(",", "") + recebimentoVendaRow.valor_troco.ToString("N2").Replace(".", "").Replace(",", "") + Sessao.MD5_CHECKSUM_PAF_ECF);
 
                             recebimentoVendaDataTable.AddRECEBIMENTO_VENDARow(recebimentoVendaRow);
                         }
@@ -462,7 +462,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                             dsFormaRecebimento.FORMA_RECEBIMENTODataTable formaRecebimentoDataTable = new Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter().ObtemDadosFormaRecebimentoPk(recebimentoVo.IdFormaRecebimento);
 
-                            recebimentoVendaRow.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(vendaDataTable[0].guid_venda + formaRecebimentoDataTable[0].id_tipo_recebimento + recebimentoVendaRow.valor_recebido.ToString("N2").Replace(".", "").Replace(",", "") + recebimentoVendaRow.valor_troco.ToString("N2").Replace(".", "").Replace(",", "") + "CHECKSUM_SALT_PLACEHOLDER");
+                            recebimentoVendaRow.checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(vendaDataTable[0].guid_venda + formaRecebimentoDataTable[0].id_tipo_recebimento + recebimentoVendaRow.valor_recebido.ToString("N2").Replace(".", "").Replace(",", "") + recebimentoVendaRow.valor_troco.ToString("N2").Replace(".", "").Replace(",", "") + Sessao.MD5_CHECKSUM_PAF_ECF);
 
                             recebimentoVendaDataTable.AddRECEBIMENTO_VENDARow(recebimentoVendaRow);
                         }

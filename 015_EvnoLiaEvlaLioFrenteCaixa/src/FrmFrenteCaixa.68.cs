@@ -339,7 +339,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             + preVendaDataTable[0].total_prevenda.ToString("N2").Replace(",", "").Replace(".", "") + (preVendaDataTable[0].Isdata_impressaoNull() ? "00000000000000" :
                             preVendaDataTable[0].data_impressao.ToString("yyyyMMddHHmmss")) + "0"
                             + (vendaDataTable.Count > 0 ? vendaDataTable[0].numero_cupom.ToString() : "0")
-                            + (preVendaDataTable[0].Isnumero_serie_ecf_impressaoNull() ? "" : preVendaDataTable[0].numero_serie_ecf_impressao) + "CHECKSUM_SALT_PLACEHOLDER");
+                            + (preVendaDataTable[0].Isnumero_serie_ecf_impressaoNull() ? "" : preVendaDataTable[0].numero_serie_ecf_impressao) + Sessao.MD5_CHECKSUM_PAF_ECF);
 
                         preVendaTableAdapter2.Update(preVendaDataTable);
 
@@ -507,7 +507,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             + preVendaDataTable[0].total_prevenda.ToString("N2").Replace(",", "").Replace(".", "") + (preVendaDataTable[0].Isdata_impressaoNull() ? "00000000000000" :
                             preVendaDataTable[0].data_impressao.ToString("yyyyMMddHHmmss")) + preVendaDataTable[0].numero_coo_impressao.ToString()
                             + vendaDataTable[0].numero_cupom.ToString() + (preVendaDataTable[0].Isnumero_serie_ecf_impressaoNull() ? "" : preVendaDataTable[0].numero_serie_ecf_impressao)
-                            + "CHECKSUM_SALT_PLACEHOLDER");
+                            + Sessao.MD5_CHECKSUM_PAF_ECF);
 
                         preVendaTableAdapter.Update(preVendaDataTable);
 

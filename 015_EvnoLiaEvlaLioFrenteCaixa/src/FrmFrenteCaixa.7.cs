@@ -290,7 +290,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     string str4 = toExec[0].retorno_automacao;
                     strArray[index4] = str4;
                     int index5 = 9;
-                    string str5 = "CHECKSUM_SALT_PLACEHOLDER";
+                    string str5 = Sessao.MD5_CHECKSUM_PAF_ECF;
                     strArray[index5] = str5;
                     string input = string.Concat(strArray);
                     abastecimentoRow.checksum = AdaptiveFWHelper.GeraMD5(input);

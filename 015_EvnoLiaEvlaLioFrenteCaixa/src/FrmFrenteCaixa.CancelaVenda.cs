@@ -205,7 +205,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 + venda.chave_acesso_nfce
                 + venda.numero_protocolo_nfce
                 + venda.contingencia_offline
-                + "CHECKSUM_SALT_PLACEHOLDER");
+                + Sessao.MD5_CHECKSUM_PAF_ECF);
         }
 
         #endregion

@@ -237,7 +237,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             AdaptiveFWHelper.DecryptRijndael(voTroco.CodigoBarrasBoleto).Replace(" ", "") +
                             (voTroco.VencimentoBoleto != null ? voTroco.VencimentoBoleto.Value.ToString("yyyyMMdd") : "") +
                             (voTroco.Valor.ToString("N2").Replace(".", "").Replace(",", "")) +
-                            "CHECKSUM_SALT_PLACEHOLDER")
+                            Sessao.MD5_CHECKSUM_PAF_ECF)
                     };
                     trocos.Add(trocoVenda);
                 }

@@ -77,7 +77,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         #region [ MD5 Checksum ]
 
-        public const string MD5_CHECKSUM_PAF_ECF = "90FF5985D57C42389D631AE4F25C026E";
+        public const string MD5_CHECKSUM_PAF_ECF = EvnoLia.DordaRix.Util.AdaptiveERPHelper.MD5_CHECKSUM_PAF_ECF;
 
         #endregion
 

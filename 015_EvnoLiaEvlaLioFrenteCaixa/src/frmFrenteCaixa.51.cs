@@ -341,7 +341,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         prevendaTable[0].numero_coo_impressao.ToString() +
                         vendaTable[0].numero_cupom.ToString() +
                         (prevendaTable[0].Isnumero_serie_ecf_impressaoNull() ? "" : prevendaTable[0].numero_serie_ecf_impressao) +
-                        "<CHECKSUM_KEY_PLACEHOLDER>");
+                        Sessao.MD5_CHECKSUM_PAF_ECF);
 
                     prevendaAdptr.Update(prevendaTable);
 

@@ -1248,11 +1248,11 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columndenominacao_veiculo);
                 this.columnguid_abastecimento = new global::System.Data.DataColumn("guid_abastecimento", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnguid_abastecimento);
-                this.columnsituacao = new global::System.Data.DataColumn("situacao", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsituacao = new global::System.Data.DataColumn("situacao", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsituacao);
                 this.columnnumero_cupom = new global::System.Data.DataColumn("numero_cupom", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnumero_cupom);
-                this.columnsituacao_venda = new global::System.Data.DataColumn("situacao_venda", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsituacao_venda = new global::System.Data.DataColumn("situacao_venda", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsituacao_venda);
                 this.columnodometro = new global::System.Data.DataColumn("odometro", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnodometro);
@@ -1264,7 +1264,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columnencerrante_inicial);
                 this.columnencerrante = new global::System.Data.DataColumn("encerrante", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnencerrante);
-                this.columntipo = new global::System.Data.DataColumn("tipo", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columntipo = new global::System.Data.DataColumn("tipo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntipo);
                 this.columnid_abastecimento_origem = new global::System.Data.DataColumn("id_abastecimento_origem", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnid_abastecimento_origem);
@@ -2950,10 +2950,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int situacao {
+            public string situacao {
                 get {
                     try {
-                        return ((int)(this[this.tableDETALHES_ABASTECIMENTO.situacaoColumn]));
+                        return ((string)(this[this.tableDETALHES_ABASTECIMENTO.situacaoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'situacao\' in table \'DETALHES_ABASTECIMENTO\' is DBNull.", e);
@@ -2982,10 +2982,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int situacao_venda {
+            public string situacao_venda {
                 get {
                     try {
-                        return ((int)(this[this.tableDETALHES_ABASTECIMENTO.situacao_vendaColumn]));
+                        return ((string)(this[this.tableDETALHES_ABASTECIMENTO.situacao_vendaColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'situacao_venda\' in table \'DETALHES_ABASTECIMENTO\' is DBNull.", e);
@@ -3078,10 +3078,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int tipo {
+            public string tipo {
                 get {
                     try {
-                        return ((int)(this[this.tableDETALHES_ABASTECIMENTO.tipoColumn]));
+                        return ((string)(this[this.tableDETALHES_ABASTECIMENTO.tipoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'tipo\' in table \'DETALHES_ABASTECIMENTO\' is DBNull.", e);

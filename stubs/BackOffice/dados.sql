@@ -86,16 +86,16 @@ INSERT INTO bomba_combustivel (id_bomba_combustivel, numero, registro_excluido) 
 
 INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba_combustivel, id_tanque, id_automacao_bomba, codigo_bico_automacao, nivel_preco,
 	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
-(upper(md5('BICO1')), 1, 'BICO 1 GASOLINA', upper(md5('BOMBA1')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO1')), '01', 1, 'N', 'N', 'S', 'S', 'S', 'S', '0'),
-(upper(md5('BICO2')), 2, 'BICO 2 DIESEL', upper(md5('BOMBA1')), upper(md5('TANQUE2')), upper(md5('AUTOMACAO1')), '02', 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
+(upper(md5('BICO1')), 1, 'BICO 1 GASOLINA', upper(md5('BOMBA1')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO1')), '04', 1, 'N', 'N', 'S', 'S', 'S', 'S', '0'),
+(upper(md5('BICO2')), 2, 'BICO 2 DIESEL', upper(md5('BOMBA1')), upper(md5('TANQUE2')), upper(md5('AUTOMACAO1')), '05', 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
 
 -- Tipos de recebimento e formas de recebimento
 INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, recebe_com_restricao, permite_troco, permite_consumidor, permite_adiantamento, permite_pre_pagamento,
 	permite_sangria_deposito, permite_suprimento, recebimento_minimo, recebimento_maximo, troco_maximo, abastecimentos_permitidos, intervalo_abastecimento_venda, tempo_maximo_abastecimento, percentual_venda_minima) VALUES
-(1, 'DINHEIRO', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 0, 999999, 999999, 0, 0, 0, 0),
-(5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
-(4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
-(6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0);
+(1, 'DINHEIRO', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 0, 999999, 999999, 99, 0, 86400, 0),
+(5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
+(4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
+(6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0);
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
 	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
@@ -187,8 +187,8 @@ FROM	(VALUES
 ('frentecaixa.configuracao_tef_discado', 1, ''),
 ('frentecaixa.data_ultima_verificacao_json', 4, NULL::text),
 ('frentecaixa.data_ultima_verificacao_xml', 4, NULL::text),
-('frentecaixa.data_ultimo_json_abastecimento_salvo', 4, NULL::text),
-('frentecaixa.data_ultimo_json_venda_salvo', 4, NULL::text),
+('frentecaixa.data_ultimo_json_abastecimento_salvo', 4, (CURRENT_DATE - 1)::text),
+('frentecaixa.data_ultimo_json_venda_salvo', 4, (CURRENT_DATE - 1)::text),
 ('frentecaixa.fidelityclub_private_key', 1, ''),
 ('frentecaixa.fidelityclub_public_key', 1, ''),
 ('frentecaixa.habilita_captura_cartao_nao_identificado', 1, 'N'),
@@ -217,7 +217,7 @@ FROM	(VALUES
 ('habilitar_impressao_carga_tribu', 1, 'N'),
 ('habilitar_nota_fiscal_servico', 1, 'N'),
 ('habilitar_pesquisa_incremental_frente_caixa', 1, 'N'),
-('habilitar_processo_salvar_backup_pista', 1, 'N'),
+('habilitar_processo_salvar_backup_pista', 1, 'S'),
 ('habilitar_validacao_abastecimento_pendente_abrir_movimento', 1, 'N'),
 ('id_consumidor_padrao', 1, :'id_consumidor'),
 ('id_forma_recebimento_padrao', 1, :'id_forma_dinheiro'),
@@ -408,6 +408,17 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
 (upper(md5('BICO3')), 3, 'BICO 3 GASOLINA', upper(md5('BOMBA2')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO2')), '03', 1, 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO2')) WHERE id_parametro = 'eztech.guid_automacao';
+-- Bico 4 sem automação (abastecimento manual, conciliação de bicos) e os limites de pendência de todos os bicos.
+INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba_combustivel, id_tanque, nivel_preco, lado_bomba,
+	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
+(upper(md5('BICO4')), 4, 'BICO 4 DIESEL', upper(md5('BOMBA2')), upper(md5('TANQUE2')), 1, 2, 'N', 'S', 'S', 'S', 'S', 'S', '0');
+UPDATE bico_combustivel SET maximo_abastecimento_pendente = 20, maximo_valor_pendente = 10000, maximo_litragem_pendente = 2000, maximo_tempo_pendente = 86400;
+-- Cliente de frota com veículo (localizar por placa)
+INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_padrao, id_municipio, registro_excluido, situacao, data_cadastro,
+	id_classe_cliente, desconto_padrao, acrescimo_padrao, restringir_tipo_recebimento)
+VALUES (upper(md5('CLIENTEFROTA')), '2', 'TRANSPORTES FROTA LTDA', 2, '11222333000181', 'N', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(), '', 0, 0, 'N');
+INSERT INTO veiculo_cliente (id_veiculo_cliente, id_cliente, placa, denominacao, frota, id_combustivel_1, libera_proximo_abastecimento, odometro_atual, registro_excluido) VALUES
+(upper(md5('VEICULOFROTA1')), upper(md5('CLIENTEFROTA')), 'ABC1D23', 'CAMINHAO 1', '1', upper(md5('ITEMDIESEL')), 'S', 0, 'N');
 
 -- Dados de venda dos itens lidos pelo checkout ao vender (embalagem, comissao, controle de estoque, item de frota, carga tributaria, CFOP)
 UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '', paga_comissao = 'N', tipo_controle_estoque = 0, guid_item_frota = '',

@@ -475,7 +475,7 @@ namespace IntegracaoPosSitef.Controllers
                                             "\t\t\t\t\t                                || REPLACE(CAST(preco_original AS TEXT), '.', '')\r\n " +
                                             "\t\t\t\t\t                                || TRIM(retorno_automacao)\r\n " +
                                             "\t\t\t\t\t                                || ''\r\n " +
-                                            "\t\t\t\t\t                                || 'CHAVE_CHECKSUM_PLACEHOLDER'))\r\n" +
+                                            "\t\t\t\t\t                                || '90FF5985D57C42389D631AE4F25C026E'))\r\n" +
                                     "WHERE id_terminal_pos_wireless = :id_terminal_pos_wireless \r\n" +
                                     "AND (COALESCE(codigo_bandeira_tef, '') = ''\r\n" +
                                     "AND COALESCE(codigo_rede_tef, '') = ''\r\n" +
