@@ -697,7 +697,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			// 
 			// gridBicos
 			// 
-			this.gridBicos.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			this.gridBicos.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			this.gridBicos.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
 			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -717,6 +716,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.nivelPreco,
             this.ultimoEncerranteCapturado,
             this.Bloqueado});
+			this.gridBicos.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
 			dataGridViewCellStyle2.Font = new System.Drawing.Font("Nunito Sans SemiBold", 8.999998F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
