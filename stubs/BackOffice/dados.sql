@@ -24,7 +24,7 @@ INSERT INTO terminal (id_terminal, denominacao, nome_computador, numero_terminal
 	registrador_sangria, registrador_suprimento, registrador_vale_motorista, registrador_recebimento_titulo, registrador_adiantamento_recebi, registrador_pagamento_despesa,
 	porta_leitor_identificacao, porta_serial_pinpad)
 VALUES (:'id_terminal', 'CAIXA 01', upper(:'terminal'), 1, 'AdaptiveNFCe', 'NFC-e', 'N', 'S',
-	'N', 'N', 0, 1, 0, 1,
+	'S', 'N', 0, 1, 0, 1,
 	'N', 'N', 0,
 	'SANGRIA', 'SUPRIMENTO', 'VALE MOTORISTA', 'RECEBIMENTO', 'ADIANTAMENTO', 'DESPESA',
 	'', '');
@@ -65,6 +65,16 @@ INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_pa
 VALUES (:'id_consumidor', '1', 'CONSUMIDOR', 1, '', 'S', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
 	'', 0, 0, 'N');
 
+-- Cliente frotista: vale motorista (tipo_controle_vale_motorista 1) para o seu motorista e troca de numerario com limites
+INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_padrao, id_municipio, registro_excluido, situacao, data_cadastro,
+	id_classe_cliente, desconto_padrao, acrescimo_padrao, restringir_tipo_recebimento, tipo_controle_vale_motorista,
+	permite_troca_numerario, valor_maximo_troca_numerario, valor_maximo_troca_numerario_dia)
+VALUES (upper(md5('CLIENTEFROTA')), '2', 'TRANSPORTES FROTA LTDA', 2, '11444777000161', 'N', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
+	'', 0, 0, 'N', 1,
+	'S', 5000, 1000);
+INSERT INTO motorista_cliente (id_motorista_cliente, id_cliente, nome, cpf, cnh, registro_excluido) VALUES
+(upper(md5('MOTORISTAFROTA1')), upper(md5('CLIENTEFROTA')), 'JOAO MOTORISTA', '39053344705', '', 'N');
+
 -- Categoria (as regras de condicao de venda leem a categoria de cada item), itens (combustiveis e loja) e precos
 INSERT INTO categoria_item (id_categoria_item, id_categoria_item_pai) VALUES (upper(md5('CATEGORIAGERAL')), NULL);
 
@@ -102,8 +112,12 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 (:'id_forma_dinheiro', '1', 'DINHEIRO', 1, '01', 'Dinheiro', 0, 1, 'N', 'N', 'S', 'N', 1, 0, 0, 'N'),
 (upper(md5('FORMADEBITO')), '2', 'DEBITO TEF', 5, '04', 'Cartao Debito', 1, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
-(upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N');
+(upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
+(upper(md5('FORMAPIX')), '5', 'PIX', 1, '01', 'Pix', 0, 1, 'N', 'N', 'N', 'S', 1, 0, 0, 'N');
 UPDATE forma_recebimento SET id_pessoa_financeiro = '';
+-- Pix: a forma vinculada a uma conta financeira (a conta do provedor que o PDVCore cobra)
+UPDATE forma_recebimento SET id_conta_financeira = 1, api_pdv_key = '', api_pdv_secret = '', api_user_name = '', api_user_password = '', endpoint_api = '', endpoint_auth_api = ''
+WHERE id_forma_recebimento = upper(md5('FORMAPIX'));
 
 -- Concentradores TEF do terminal (tipo 1: TEF discado, troca de arquivos com o gerenciador padrao em <diretorio>/req e
 -- <diretorio>/resp; tipo 3: SiTef dos terminais POS, codigo da loja em LOJA=)
@@ -210,7 +224,7 @@ FROM	(VALUES
 ('garagem_integracao_estacionamento', 1, ''),
 ('habilita_comanda_eletronica_posto', 1, 'N'),
 ('habilita_integracao_totvs', 1, 'N'),
-('habilita_recebimento_adiantamen', 1, 'N'),
+('habilita_recebimento_adiantamen', 1, 'S'),
 ('habilita_vender_item_codigo_barras_somente_por_codigo_barras', 1, 'N'),
 ('habilitar_dav', 1, 'N'),
 ('habilitar_emissao_nota_nfe_vend', 1, 'N'),
@@ -223,7 +237,7 @@ FROM	(VALUES
 ('id_forma_recebimento_padrao', 1, :'id_forma_dinheiro'),
 ('id_forma_recebimento_premmia', 1, ''),
 ('id_forma_recebimento_profrotas', 1, ''),
-('id_forma_vale_motorista', 1, ''),
+('id_forma_vale_motorista', 1, upper(md5('FORMAPRAZO'))),
 ('id_integracao_estacionamento', 3, '0'),
 ('id_item_taxa_servico', 1, ''),
 ('id_local_estoque', 1, ''),
@@ -246,10 +260,10 @@ FROM	(VALUES
 ('lanbefen.tratamento_diferenca_casa_decimal_alteracao_preco', 3, '0'),
 ('limite_vale_credito_diario', 2, '0'),
 ('limite_vale_credito_venda', 2, '0'),
-('liquida_fatura_np', 1,'N'),
-('liquida_fatura_vm', 1,'N'),
-('liquida_titulo_np_avulso', 1,'N'),
-('liquida_titulo_vm_avulso', 1,'N'),
+('liquida_fatura_np', 1,'S'),
+('liquida_fatura_vm', 1,'S'),
+('liquida_titulo_np_avulso', 1,'S'),
+('liquida_titulo_vm_avulso', 1,'S'),
 ('litragem_maxima_afericao', 2, '0'),
 ('litragem_minima_afericao', 2, '0'),
 ('login_br_mania', 1, ''),
@@ -279,7 +293,7 @@ FROM	(VALUES
 ('permite_pagamento_dinheiro_tef_wifi', 1, 'S'),
 ('permite_parcelamento_tef_wifi', 1, 'N'),
 ('permite_selecionar_cheque_troco', 1, 'N'),
-('permite_troca_numerario', 1, 'N'),
+('permite_troca_numerario', 1, 'S'),
 ('permite_troco_negociacao_boleto', 1, 'N'),
 ('permite_troco_negociacao_pix', 1, 'N'),
 ('permite_troco_pix', 1, 'N'),
@@ -292,11 +306,11 @@ FROM	(VALUES
 ('quantidade_dias_retroativos_pesquisa_relatorio_venda', 3, '0'),
 ('quantidade_maxima_item', 2, '9999'),
 ('quantidade_ponto_multiplo', 3, '0'),
-('quantidade_vias_cpvt_adiantamen', 3, '0'),
-('quantidade_vias_cpvt_conferencia', 3, '0'),
+('quantidade_vias_cpvt_adiantamen', 3, '1'),
+('quantidade_vias_cpvt_conferencia', 3, '1'),
 ('quantidade_vias_cpvt_sangria', 3, '0'),
 ('quantidade_vias_cpvt_suprimento', 3, '0'),
-('quantidade_vias_cpvt_vale_motor', 3, '0'),
+('quantidade_vias_cpvt_vale_motor', 3, '1'),
 ('saldo_aviso_sangria', 2, '4000'),
 ('saldo_exige_sangria', 2, '5000'),
 ('semparar_habilitado', 1, 'N'),
@@ -354,8 +368,8 @@ FROM	(VALUES
 ('validade_pontuacao', 3, '0'),
 ('validar_dados_bancarios_emitent', 1, 'N'),
 ('validar_saldo_sangria', 1, 'N'),
-('valor_maximo_troca_numerario', 2, '0'),
-('valor_maximo_troca_numerario_dia', 2, '0'),
+('valor_maximo_troca_numerario', 2, '50000'),
+('valor_maximo_troca_numerario_dia', 2, '10000'),
 ('valor_maximo_troco_pix', 2, '0'),
 ('valor_maximo_venda_nfc_sat_com_consumidor_identificado', 2, '200000'),
 ('valor_maximo_venda_nfc_sat_sem_consumidor_identificado', 2, '10000'),

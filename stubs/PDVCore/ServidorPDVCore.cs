@@ -7,6 +7,9 @@
 //   POST /api/v1/itemvenda/validarrestricaovendaitemvenda, POST /api/v1/recebimentovenda/
 //        validarrestricaovendarecebimentovenda, GET /api/v1/venda/validarrestricaovenda/<id>  (RestricoesVenda)
 //   POST /api/v2/aplicaCondicoesVenda                        (CondicoesVenda)
+//   POST /api/v2/obtemRecebimentosARepassarPorIdMovimentoVenda, repassaRecebimentos  (Repasse)
+//   POST /api/v2/<ação da troca de numerário e da negociação>, obtemTotalTrocoNegociacao  (TrocaNumerario)
+//   POST /api/v1/pixadaptive/<ação>                          (Pix)
 // Any other route is refused with 404 and {"mensagem": ...}, the error body 019 reads.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -127,6 +130,25 @@ namespace PDVCore
                 else if (rota == "POST /api/v1/itemvenda/validarrestricaovendaitemvenda")
                 {
                     Escreve(contexto, 200, "application/json", JArray.FromObject(new RestricoesVenda(conexao).ValidaItemVenda(JObject.Parse(Corpo(requisicao)))).ToString(Formatting.None));
+                }
+                else if (rota == "POST /api/v2/obtemRecebimentosARepassarPorIdMovimentoVenda")
+                {
+                    Escreve(contexto, 200, new Repasse(conexao).ObtemRecebimentos(JObject.Parse(Corpo(requisicao))));
+                }
+                else if (rota == "POST /api/v2/repassaRecebimentos")
+                {
+                    Escreve(contexto, new Repasse(conexao).Repassa(JObject.Parse(Corpo(requisicao)), out JObject retorno), retorno);
+                }
+                else if (rota.StartsWith("POST /api/v2/", StringComparison.Ordinal) && Array.IndexOf(TrocaNumerario.Acoes, rota.Substring("POST /api/v2/".Length)) >= 0)
+                {
+                    int status = new TrocaNumerario(conexao).Executa(rota.Substring("POST /api/v2/".Length), JToken.Parse(Corpo(requisicao)), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
+                }
+                else if (rota.StartsWith("POST /api/v1/pixadaptive/", StringComparison.Ordinal))
+                {
+                    string corpo = Corpo(requisicao);
+                    int status = new Pix(conexao).Executa(rota.Substring("POST /api/v1/pixadaptive/".Length), corpo.Trim() == string.Empty ? new JObject() : JObject.Parse(corpo), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
                 }
                 else
                 {
