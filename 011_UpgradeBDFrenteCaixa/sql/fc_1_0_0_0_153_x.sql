@@ -34,9 +34,10 @@ CREATE TABLE troca_numerario (
 	CONSTRAINT pk_troca_numerario PRIMARY KEY (id_troca_numerario)
 );
 
--- os lancamentos sao numerados 1..n em cada troca (FormTrocaNumerario)
+-- os lancamentos sao numerados 1..n em cada troca (FormTrocaNumerario), a chave da troca e do lancamento (como a exclusao do
+-- LANCAMENTO_TROCA_NUMERARIOTableAdapter)
 ALTER TABLE lancamento_troca_numerario DROP CONSTRAINT pk_lancamento_troca_numerario;
-ALTER TABLE lancamento_troca_numerario ADD CONSTRAINT pk_lancamento_troca_numerario PRIMARY KEY (id_troca_numerario, id_lancamento_troca_numerario);
+ALTER TABLE lancamento_troca_numerario ADD CONSTRAINT uk_lancamento_troca_numerario UNIQUE (id_troca_numerario, id_lancamento_troca_numerario);
 ALTER TABLE lancamento_troca_numerario ADD COLUMN uuid_lancamento_troca_numerario uuid;
 ALTER TABLE lancamento_troca_numerario ADD COLUMN tipo_chave_pix integer;
 ALTER TABLE lancamento_troca_numerario ADD COLUMN chave_pix varchar;

@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+using static Tests.FrenteCaixaTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// F03 (repasse de recebimentos), F07 e F10 na frente de caixa (015) como o operador os faz, com o PDVCore substituto
+    /// sobre o banco: FrenteCaixa.exe em processo próprio, ADMIN logado, telas respondidas pelo xdotool; cada teste com o
+    /// seu banco.
+    /// </summary>
+    [Collection(nameof(ConfiguradorTests))]
+    public class FrenteCaixaMovimentosTests
+    {
+        /// <summary>
+        /// Ao fechar o movimento com um recebimento não repassado, o "Não" do aviso abre o repasse: marcado, com a
+        /// observação, ele é gravado pelo PDVCore e o comprovante impresso.
+        /// </summary>
+        [Fact]
+        public void FechamentoOfereceORepasseDosRecebimentos()
+        {
+            string banco = BancoDados.Nome + "_repasse";
+            BancoDados.Cria(banco);
+            // o turno aberto e uma venda finalizada nele, recebida em dinheiro (50,00 com 20,00 de troco)
+            BancoDados.Consulta(banco, "INSERT INTO movimento_venda (id_movimento_venda, abertura, automatico, data_movimento, id_terminal, id_usuario, numero_movimento, " +
+                "sincronizacao, situacao, tipo_filtro_abastecimento, tipo_movimento_venda) VALUES (upper(md5('MOVREPASSE')), now(), 'N', current_date, " +
+                "upper(md5('TERMINAL001')), upper(md5('USUARIOADMIN')), 1, 'N', 1, 0, 0); " +
+                "INSERT INTO venda (id_venda, situacao, id_movimento_venda, data_cupom, numero_cupom) VALUES (1, 3, upper(md5('MOVREPASSE')), now(), 1); " +
+                "INSERT INTO recebimento_venda (id_venda, id_recebimento_venda, id_forma_recebimento, valor_recebido, valor_troco, cancelado, pagamento_finalizado) " +
+                "VALUES (1, 1, upper(md5('FORMADINHEIRO')), 50, 20, 'N', 'S')");
+            Executa(banco, (frenteCaixa, avisos, impressao) =>
+            {
+                Clica(Espera(frenteCaixa, "FECHAR MOVIMENTO", true));
+                Responde(Espera(frenteCaixa, "Confirmação"));
+                // "Existem [1] recebimentos não repassados neste movimento. Deseja prosseguir com o fechamento do movimento?"
+                Espera(frenteCaixa, "Aviso");
+                Clica(Espera(frenteCaixa, "No"));
+                string repasse = Espera(frenteCaixa, "Repasse de recebimentos");
+                Clica(Espera(frenteCaixa, "F5 - Marcar todos"));
+                Tecla(repasse, "F2");
+                string observacao = Espera(frenteCaixa, "Observação");
+                Xdotool($"windowfocus {observacao}");
+                Xdotool("type REPASSE");
+                Tecla(observacao, "F2");
+                Responde(Espera(frenteCaixa, "Informação"));
+                Assert.Equal("1|1|REPASSE", BancoDados.Consulta(banco, "SELECT id_venda || '|' || id_recebimento_venda || '|' || observacao FROM conferencia_recebimento " +
+                    "WHERE id_movimento_venda = upper(md5('MOVREPASSE')) AND data_conferencia IS NOT NULL"));
+                string impresso = Espera(frenteCaixa, () => Impresso(impressao), t => t.Contains("TOTAL REPASSADO"));
+                Assert.Contains("COMPROVANTE DE REPASSE DE RECEBIMENTOS", impresso);
+                Assert.Contains("CUPOM 1 DINHEIRO 30,00", impresso);
+            });
+        }
+
+        /// <summary>
+        /// FrenteCaixa.exe com o PDVCore substituto sobre o banco, até o painel inicial com ADMIN logado; então o passo do
+        /// teste (processo, avisos respondidos, posição inicial de fiscal_impressao.txt).
+        /// </summary>
+        static void Executa(string banco, Action<Process, List<string>, long> passo)
+        {
+            PreparaPasta(banco);
+            string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
+            long inicio = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
+            string config = Path.Combine(Path.GetTempPath(), "frentecaixa-mov-" + Guid.NewGuid().ToString("N"));
+            using (Process pdvCore = IniciaPDVCore(banco, config))
+            using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
+            {
+                var avisos = new List<string>();
+                try
+                {
+                    Assert.StartsWith("PDVCore em ", pdvCore.StandardOutput.ReadLine());
+                    bool logado = false;
+                    for (DateTime limite = DateTime.Now.AddSeconds(180); !logado && !frenteCaixa.HasExited && DateTime.Now < limite; Thread.Sleep(2000))
+                    {
+                        var janelas = Janelas(true);
+                        var dialogo = janelas.FirstOrDefault(j => j.Value == "Alerta" || j.Value == "Atenção" || j.Value == "Erro");
+                        var login = janelas.FirstOrDefault(j => j.Value == "Login do Usuário");
+                        if (dialogo.Key != null)
+                        {
+                            avisos.Add(dialogo.Value);
+                            Responde(dialogo.Key);
+                        }
+                        else if (login.Key != null)
+                        {
+                            Xdotool($"type --window {login.Key} ADMIN");
+                            Xdotool($"key --window {login.Key} Return");
+                            Xdotool($"type --window {login.Key} 1234");
+                            Xdotool($"key --window {login.Key} Return");
+                        }
+                        else if (janelas.Any(j => j.Value == "TELA INICIAL (F12)"))
+                        {
+                            // com o turno aberto o login leva à tela de venda
+                            Clica(janelas.First(j => j.Value == "TELA INICIAL (F12)").Key);
+                        }
+                        logado = janelas.Values.Any(n => n.StartsWith("LOGOUT"));
+                    }
+                    Assert.True(logado, "sem o painel inicial com o usuário logado; avisos: " + string.Join(", ", avisos));
+                    passo(frenteCaixa, avisos, inicio);
+                }
+                finally
+                {
+                    Encerra(config, frenteCaixa, pdvCore);
+                }
+            }
+        }
+
+        /// <summary>A primeira janela visível com esse nome (inicio: que comece por ele), esperada por até 60 s.</summary>
+        static string Espera(Process frenteCaixa, string nome, bool inicio = false)
+        {
+            return Espera(frenteCaixa, () => Janelas(true).FirstOrDefault(j => inicio ? j.Value.StartsWith(nome) : j.Value == nome).Key, id => id != null, nome);
+        }
+
+        static T Espera<T>(Process frenteCaixa, Func<T> le, Func<T, bool> pronto, string oque = null)
+        {
+            T valor = le();
+            for (DateTime limite = DateTime.Now.AddSeconds(60); !pronto(valor) && !frenteCaixa.HasExited && DateTime.Now < limite; Thread.Sleep(1000))
+            {
+                valor = le();
+            }
+            Assert.False(frenteCaixa.HasExited, "FrenteCaixa.exe terminou");
+            Assert.True(pronto(valor), "não apareceu: " + (oque ?? valor?.ToString()) + "; janelas: " + string.Join(", ", Janelas(true).Values));
+            return valor;
+        }
+
+        /// <summary>Clique no controle (o Mono sem gerenciador de janelas não devolve o teclado depois dos diálogos).</summary>
+        static void Clica(string janela)
+        {
+            Xdotool($"mousemove --window {janela} 10 10 click 1");
+        }
+
+        static void Tecla(string janela, string tecla)
+        {
+            Xdotool($"windowfocus {janela}");
+            Xdotool($"key {tecla}");
+        }
+
+        /// <summary>O que o driver fiscal imprimiu desde o início do teste.</summary>
+        static string Impresso(long inicio)
+        {
+            string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
+            if (!File.Exists(impressao))
+            {
+                return string.Empty;
+            }
+            using (var arquivo = new FileStream(impressao, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var leitor = new StreamReader(arquivo))
+            {
+                arquivo.Seek(inicio, SeekOrigin.Begin);
+                return leitor.ReadToEnd();
+            }
+        }
+    }
+}
