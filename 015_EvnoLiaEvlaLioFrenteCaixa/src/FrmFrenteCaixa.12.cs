@@ -325,7 +325,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             RecuperaVendaAberta(false);
 
-            doOrdenaAbastecimentos(Sessao.FiltroSelecionado);
+            // Only fuel terminals (type 1) show the dispense grid; on the others it never gets a window handle to sort on.
+            if (Sessao.Parametros<int>("tipo_terminal") == 1)
+                doOrdenaAbastecimentos(Sessao.FiltroSelecionado);
 
             if (Sessao.PainelPdv == PainelPdv.ListaPendencias)
             {

@@ -142,7 +142,7 @@ FROM	(VALUES
 ('codigo_estabelecimento_semparar', 3, '0'),
 ('codigo_pdv_integracao', 3, '0'),
 ('codigo_posto_br_mania', 1, ''),
-('codigo_rede_tef_totem', 1, ''),
+('codigo_rede_tef_totem', 1, 'CIELO'),
 ('codigo_token_nfce', 1, ''),
 ('comportamento_quando_nao_tem_preco_no_nivel_definido', 3, '0'),
 ('configuracao_campo_opcional_1', 1, ''),

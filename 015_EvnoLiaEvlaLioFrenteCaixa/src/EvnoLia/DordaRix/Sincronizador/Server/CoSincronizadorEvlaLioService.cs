@@ -195,7 +195,7 @@ namespace EvnoLia.DordaRix.Sincronizador.Server
     [RemotableAttribute()]
     public enum TipoPrevenda
     {
-        Prevenda = 0,
+        Prevenda = 2,
         DAV = 1,
         // prevenda.tipo_prevenda is 1 DAV to 6 comanda (FrmFrenteCaixa.68.cs, 022 ETipoPedido);
         // no value shown in the code for these; distinct from the others.
