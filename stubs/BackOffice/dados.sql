@@ -431,10 +431,7 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
 (upper(md5('BICO4')), 4, 'BICO 4 DIESEL', upper(md5('BOMBA2')), upper(md5('TANQUE2')), 1, 2, 'N', 'S', 'S', 'S', 'S', 'S', '0');
 UPDATE bico_combustivel SET maximo_abastecimento_pendente = 20, maximo_valor_pendente = 10000, maximo_litragem_pendente = 2000, maximo_tempo_pendente = 86400;
--- Cliente de frota com veículo (localizar por placa)
-INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_padrao, id_municipio, registro_excluido, situacao, data_cadastro,
-	id_classe_cliente, desconto_padrao, acrescimo_padrao, restringir_tipo_recebimento)
-VALUES (upper(md5('CLIENTEFROTA')), '2', 'TRANSPORTES FROTA LTDA', 2, '11222333000181', 'N', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(), '', 0, 0, 'N');
+-- Veículo do cliente de frota (localizar por placa)
 INSERT INTO veiculo_cliente (id_veiculo_cliente, id_cliente, placa, denominacao, frota, id_combustivel_1, libera_proximo_abastecimento, odometro_atual, registro_excluido) VALUES
 (upper(md5('VEICULOFROTA1')), upper(md5('CLIENTEFROTA')), 'ABC1D23', 'CAMINHAO 1', '1', upper(md5('ITEMDIESEL')), 'S', 0, 'N');
 
