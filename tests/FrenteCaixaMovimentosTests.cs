@@ -17,6 +17,11 @@ namespace Tests
     [Collection(nameof(ConfiguradorTests))]
     public class FrenteCaixaMovimentosTests
     {
+        /// <summary>O turno aberto por ADMIN hoje neste terminal (o primeiro: MOVREPASSE).</summary>
+        const string TurnoAberto = "INSERT INTO movimento_venda (id_movimento_venda, abertura, automatico, data_movimento, id_terminal, id_usuario, numero_movimento, " +
+            "sincronizacao, situacao, tipo_filtro_abastecimento, tipo_movimento_venda) VALUES (upper(md5('MOVREPASSE')), now(), 'N', current_date, " +
+            "upper(md5('TERMINAL001')), upper(md5('USUARIOADMIN')), 1, 'N', 1, 0, 0); ";
+
         /// <summary>
         /// Ao fechar o movimento com um recebimento não repassado, o "Não" do aviso abre o repasse: marcado, com a
         /// observação, ele é gravado pelo PDVCore e o comprovante impresso.
@@ -27,9 +32,7 @@ namespace Tests
             string banco = BancoDados.Nome + "_repasse";
             BancoDados.Cria(banco);
             // o turno aberto e uma venda finalizada nele, recebida em dinheiro (50,00 com 20,00 de troco)
-            BancoDados.Consulta(banco, "INSERT INTO movimento_venda (id_movimento_venda, abertura, automatico, data_movimento, id_terminal, id_usuario, numero_movimento, " +
-                "sincronizacao, situacao, tipo_filtro_abastecimento, tipo_movimento_venda) VALUES (upper(md5('MOVREPASSE')), now(), 'N', current_date, " +
-                "upper(md5('TERMINAL001')), upper(md5('USUARIOADMIN')), 1, 'N', 1, 0, 0); " +
+            BancoDados.Consulta(banco, TurnoAberto +
                 "INSERT INTO venda (id_venda, situacao, id_movimento_venda, data_cupom, numero_cupom) VALUES (1, 3, upper(md5('MOVREPASSE')), now(), 1); " +
                 "INSERT INTO recebimento_venda (id_venda, id_recebimento_venda, id_forma_recebimento, valor_recebido, valor_troco, cancelado, pagamento_finalizado) " +
                 "VALUES (1, 1, upper(md5('FORMADINHEIRO')), 50, 20, 'N', 'S')");
@@ -53,6 +56,86 @@ namespace Tests
                 string impresso = Espera(frenteCaixa, () => Impresso(impressao), t => t.Contains("TOTAL REPASSADO"));
                 Assert.Contains("COMPROVANTE DE REPASSE DE RECEBIMENTOS", impresso);
                 Assert.Contains("CUPOM 1 DINHEIRO 30,00", impresso);
+            });
+        }
+
+        /// <summary>
+        /// F07, troca numerária (Ctrl+Alt+T): o cliente frotista, o seu motorista e a placa, 100,00 em espécie de entrada e de
+        /// saída; confirmada, o PDVCore grava a troca e os lançamentos, a frente de caixa os movimentos de numerário e o
+        /// comprovante.
+        /// </summary>
+        [Fact]
+        public void TrocaNumerariaGravadaComComprovante()
+        {
+            string banco = BancoDados.Nome + "_troca";
+            BancoDados.Cria(banco);
+            BancoDados.Consulta(banco, TurnoAberto);
+            Executa(banco, (frenteCaixa, avisos, impressao) =>
+            {
+                Clica(Espera(frenteCaixa, "TROCA NUMERÁRIA", true));
+                Espera(frenteCaixa, "Troca de Numerário");
+                Clica(Espera(frenteCaixa, "F3 - Pesquisar Cliente"));
+                string cliente = Espera(frenteCaixa, "Pesquisar Cliente");
+                Xdotool($"windowfocus {cliente}");
+                Xdotool("type FROTA");
+                Xdotool("key Return");
+                Thread.Sleep(2000);
+                Tecla(cliente, "F2");
+                Tecla(Espera(frenteCaixa, "Motoristas do Cliente"), "F2");
+                string dados = Espera(frenteCaixa, "Dados da Negociação");
+                Xdotool($"windowfocus {dados}");
+                Xdotool("type ABC1234");
+                Xdotool("key F2");
+                foreach (string incluir in new[] { "F4 - Incluir", "F6 - Incluir" })
+                {
+                    Clica(Espera(frenteCaixa, incluir));
+                    Clica(Espera(frenteCaixa, "F2 - Espécie"));
+                    string valor = Espera(frenteCaixa, "Forma de Recebimento");
+                    Xdotool($"windowfocus {valor}");
+                    Xdotool("key ctrl+a BackSpace");
+                    Xdotool("type 100,00");
+                    Xdotool("key F2");
+                    Espera(frenteCaixa, () => Janelas(true).ContainsValue("Forma de Recebimento"), aberta => !aberta, "fechar Forma de Recebimento");
+                }
+                Clica(Espera(frenteCaixa, "F2 - Confirmar"));
+                Responde(Espera(frenteCaixa, "Informação"));
+                Assert.Equal("1|2|N|ABC1234|TRANSPORTES FROTA LTDA", BancoDados.Consulta(banco, "SELECT t.numero_cnf || '|' || t.situacao || '|' || t.negociacao || '|' || t.placa || '|' || c.nome " +
+                    "FROM troca_numerario t JOIN cliente c ON c.id_cliente = t.id_cliente WHERE t.id_movimento_venda = upper(md5('MOVREPASSE'))"));
+                // a entrada (1) e a saída (2) em dinheiro, cada uma com o seu suprimento/sangria no turno
+                Assert.Equal("1:100.00,2:100.00", BancoDados.Consulta(banco, "SELECT string_agg(l.recebimento_pagamento || ':' || m.valor_movimento, ',' ORDER BY l.recebimento_pagamento) " +
+                    "FROM lancamento_troca_numerario l JOIN movimento_numerario m ON m.id_movimento_numerario = l.id_sangria_suprimento"));
+                string impresso = Espera(frenteCaixa, () => Impresso(impressao), t => t.Contains("Valor Pago"));
+                Assert.Contains("COMPROVANTE DE TROCA NUMERÁRIA", impresso);
+                Assert.Contains("Valor Recebido: R$ 100,00", impresso);
+            });
+        }
+
+        /// <summary>
+        /// F10, consulta de troca numerária (F11, F9): lista a troca confirmada do turno, que o F4 cancela com o motivo.
+        /// </summary>
+        [Fact]
+        public void ConsultaDeTrocaNumerariaListaECancela()
+        {
+            string banco = BancoDados.Nome + "_consultatroca";
+            BancoDados.Cria(banco);
+            BancoDados.Consulta(banco, TurnoAberto +
+                "INSERT INTO troca_numerario (id_troca_numerario, data_troca, id_cliente, id_movimento_venda, id_usuario_lancamento, negociacao, numero_cnf, placa, situacao) " +
+                "VALUES ('3f0c2a8e-6b1d-4c1e-9a7e-2d5b8c9e0f11', now(), upper(md5('CLIENTEFROTA')), upper(md5('MOVREPASSE')), upper(md5('USUARIOADMIN')), 'N', 7, 'XYZ9876', 2); " +
+                "INSERT INTO lancamento_troca_numerario (id_troca_numerario, id_lancamento_troca_numerario, recebimento_pagamento, id_forma_recebimento, valor_troca) " +
+                "VALUES ('3f0c2a8e-6b1d-4c1e-9a7e-2d5b8c9e0f11', 1, 1, upper(md5('FORMAPRAZO')), 40)");
+            Executa(banco, (frenteCaixa, avisos, impressao) =>
+            {
+                Clica(Espera(frenteCaixa, "CONSULTAS (F11)"));
+                Clica(Espera(frenteCaixa, "F9 - Consultar Troca Numerário"));
+                Espera(frenteCaixa, "Consulta Troca Numerário");
+                Clica(Espera(frenteCaixa, "F4 - Cancelar"));
+                string motivo = Espera(frenteCaixa, "Motivo do Cancelamento");
+                Xdotool($"windowfocus {motivo}");
+                Xdotool("type DESISTENCIA");
+                Xdotool("key F2");
+                Responde(Espera(frenteCaixa, "Informação"));
+                Assert.Equal("3|DESISTENCIA|true", BancoDados.Consulta(banco, "SELECT situacao || '|' || motivo_cancelamento || '|' || (id_usuario_cancelamento = upper(md5('USUARIOADMIN'))) " +
+                    "FROM troca_numerario WHERE numero_cnf = 7 AND data_cancelamento IS NOT NULL"));
             });
         }
 

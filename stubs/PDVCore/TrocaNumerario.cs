@@ -3,6 +3,7 @@
 // troca_numerario (header), lancamento_troca_numerario (entries), item_troca_numerario (items of a negotiation) and
 // troco_negociacao_venda; lists answer {"Registros": [...]}, errors {"mensagem": ...}. Also
 // obtemTotalTrocoNegociacao (PDVCoreUtils.FrenteCaixa.cs, the sales report): [{"total_troco_negociacao": n}].
+// Situations (015 SituacaoTrocaNumerario): 1 Rascunho, 2 Confirmada, 3 Cancelada.
 // With no active condicao_venda the negotiation's simulated sale condition gives no discount nor surcharge; the
 // conditions themselves are refused as in CondicoesVenda.
 using Newtonsoft.Json.Linq;
@@ -58,7 +59,7 @@ namespace PDVCore
                         return 200;
                     case "obterNegociacaoPorCodigoBarras":
                         // o código de barras do documento é o início (16 caracteres) do vale ou cheque de troco que a negociação gerou
-                        retorno = Lista(Registros.Le(conn, Cabecalho + "WHERE t.negociacao = :sim AND t.data_cancelamento IS NULL AND EXISTS (SELECT 1 FROM lancamento_troca_numerario l " +
+                        retorno = Lista(Registros.Le(conn, Cabecalho + "WHERE t.negociacao = :sim AND t.data_cancelamento IS NULL AND coalesce(t.situacao, 0) <> 3 AND EXISTS (SELECT 1 FROM lancamento_troca_numerario l " +
                             "WHERE l.id_troca_numerario = t.id_troca_numerario AND upper(substr(coalesce(l.id_ticket_vale_credito, l.id_cheque_troco), 1, 16)) = upper(:codigo))",
                             new NpgsqlParameter("sim", "S"), new NpgsqlParameter("codigo", (string)corpo["codigoBarras"] ?? string.Empty)));
                         return 200;
@@ -160,12 +161,12 @@ namespace PDVCore
         {
             return Registros.Le(conn, "SELECT t.id_troca_numerario, t.id_movimento_venda, t.data_troca, t.id_cliente, c.nome AS nome_cliente, t.id_motorista_cliente, " +
                 "coalesce(mc.nome, t.motorista) AS nome_motorista, t.placa, coalesce(t.numero_cnf, 0) AS numero_cnf, " +
-                "CASE WHEN t.data_cancelamento IS NOT NULL THEN :cancelada WHEN t.situacao = 1 THEN :aberta ELSE :finalizada END AS titulo_situacao, t.negociacao " +
+                "CASE WHEN t.data_cancelamento IS NOT NULL OR t.situacao = 3 THEN :cancelada WHEN t.situacao = 2 THEN :confirmada ELSE :rascunho END AS titulo_situacao, t.negociacao " +
                 "FROM troca_numerario t LEFT JOIN cliente c ON c.id_cliente = t.id_cliente LEFT JOIN motorista_cliente mc ON mc.id_motorista_cliente = t.id_motorista_cliente " +
                 "WHERE coalesce(t.negociacao, :nao) = :negociacao AND (:id_movimento_venda = '' OR t.id_movimento_venda = :id_movimento_venda) " +
                 "AND (:numero_cnf = 0 OR t.numero_cnf = :numero_cnf) AND (:placa = '' OR upper(t.placa) = upper(:placa)) AND (:id_cliente = '' OR t.id_cliente = :id_cliente) " +
                 "ORDER BY t.data_troca",
-                new NpgsqlParameter("cancelada", "CANCELADA"), new NpgsqlParameter("aberta", "ABERTA"), new NpgsqlParameter("finalizada", "FINALIZADA"),
+                new NpgsqlParameter("cancelada", "Cancelada"), new NpgsqlParameter("confirmada", "Confirmada"), new NpgsqlParameter("rascunho", "Rascunho"),
                 new NpgsqlParameter("nao", "N"), new NpgsqlParameter("negociacao", (bool?)filtro["negociacao"] == true ? "S" : "N"),
                 new NpgsqlParameter("id_movimento_venda", (string)filtro["idMovimentoVenda"] ?? string.Empty),
                 new NpgsqlParameter("numero_cnf", (int?)filtro["numeroCnf"] ?? 0),
@@ -179,7 +180,7 @@ namespace PDVCore
         private static decimal SomaTotal(NpgsqlConnection conn, bool dataAtual, string idCliente)
         {
             object[] soma = Banco.Linhas(conn, "SELECT coalesce(sum(l.valor_troca), 0) FROM troca_numerario t JOIN lancamento_troca_numerario l ON l.id_troca_numerario = t.id_troca_numerario " +
-                "WHERE coalesce(t.negociacao, :nao) = :nao AND t.data_cancelamento IS NULL AND l.recebimento_pagamento = 1 " +
+                "WHERE coalesce(t.negociacao, :nao) = :nao AND t.data_cancelamento IS NULL AND coalesce(t.situacao, 0) <> 3 AND l.recebimento_pagamento = 1 " +
                 "AND (NOT :data_atual OR t.data_troca::date = current_date) AND (:id_cliente = '' OR t.id_cliente = :id_cliente)",
                 new NpgsqlParameter("nao", "N"), new NpgsqlParameter("data_atual", dataAtual), new NpgsqlParameter("id_cliente", idCliente ?? string.Empty)).First();
             return (decimal)soma[0];
