@@ -1,6 +1,6 @@
 -- Release 153 (1.0.0.0): tabelas que o PDVCore grava para o frente de caixa: repasse (conferencia) de recebimentos,
 -- cabecalho e itens da troca de numerario/negociacao, os campos Pix/boleto dos seus lancamentos, troco da negociacao
--- na venda, cobrancas Pix.
+-- na venda, cobrancas Pix; e o vale motorista que o sincronizador da retaguarda autoriza e registra.
 CREATE TABLE conferencia_recebimento (
 	id_venda integer NOT NULL,
 	id_recebimento_venda integer NOT NULL,
@@ -87,4 +87,20 @@ CREATE TABLE transacao_pix (
 	txid varchar,
 	valor numeric,
 	CONSTRAINT pk_transacao_pix PRIMARY KEY (id_transacao)
+);
+
+CREATE TABLE vale_motorista (
+	id_vale_motorista char(32) NOT NULL,
+	cod_seguranca varchar,
+	data_inclusao timestamp,
+	data_utilizacao timestamp,
+	guid_servidor_terminal varchar,
+	id_cliente char(32),
+	id_motorista_cliente char(32),
+	id_usuario_inclusao varchar,
+	numero integer,
+	observacao varchar,
+	tipo_vale_motorista integer,
+	valor numeric,
+	CONSTRAINT pk_vale_motorista PRIMARY KEY (id_vale_motorista)
 );

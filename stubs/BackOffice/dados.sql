@@ -65,12 +65,13 @@ INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_pa
 VALUES (:'id_consumidor', '1', 'CONSUMIDOR', 1, '', 'S', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
 	'', 0, 0, 'N');
 
--- Cliente frotista: vale motorista (tipo_controle_vale_motorista 1) para o seu motorista e troca de numerario com limites
+-- Cliente frotista: vale motorista sem autorizacao previa (tipo_controle_vale_motorista 3) para o seu motorista e troca de
+-- numerario com limites
 INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_padrao, id_municipio, registro_excluido, situacao, data_cadastro,
 	id_classe_cliente, desconto_padrao, acrescimo_padrao, restringir_tipo_recebimento, tipo_controle_vale_motorista,
 	permite_troca_numerario, valor_maximo_troca_numerario, valor_maximo_troca_numerario_dia)
 VALUES (upper(md5('CLIENTEFROTA')), '2', 'TRANSPORTES FROTA LTDA', 2, '11444777000161', 'N', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
-	'', 0, 0, 'N', 1,
+	'', 0, 0, 'N', 3,
 	'S', 5000, 1000);
 INSERT INTO motorista_cliente (id_motorista_cliente, id_cliente, nome, cpf, cnh, registro_excluido) VALUES
 (upper(md5('MOTORISTAFROTA1')), upper(md5('CLIENTEFROTA')), 'JOAO MOTORISTA', '39053344705', '', 'N');

@@ -45,7 +45,7 @@ namespace Sincronizador
                 case "ValidaCancelamentoPagamentoFatura":
                     return Recusa(requisicao, "MensagemErro", "Os títulos financeiros da retaguarda não estão disponíveis neste servidor.");
                 case "ObtemAutorizacaoValeMotorista":
-                    return Recusa(requisicao, "MensagemErro", "A autorização de vale motorista da retaguarda não está disponível neste servidor.");
+                    return new ValeMotorista(conexao).Autoriza(requisicao);
                 case "CadastraIdentificadorAutomacao":
                     return Recusa(requisicao, "MensagemErro", "O cadastro de identificadores na retaguarda não está disponível neste servidor.");
                 case "ObtemRegistrosPAFNFCe":
