@@ -110,7 +110,7 @@ INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, r
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
 	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
-(:'id_forma_dinheiro', '1', 'DINHEIRO', 1, '01', 'Dinheiro', 0, 1, 'N', 'N', 'S', 'N', 1, 0, 0, 'N'),
+(:'id_forma_dinheiro', '1', 'DINHEIRO', 1, '01', 'Dinheiro', 0, 1, 'N', 'S', 'S', 'N', 1, 0, 0, 'N'),
 (upper(md5('FORMADEBITO')), '2', 'DEBITO TEF', 5, '04', 'Cartao Debito', 1, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
 (upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
