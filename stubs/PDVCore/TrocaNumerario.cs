@@ -157,13 +157,17 @@ namespace PDVCore
             return 200;
         }
 
+        /// <summary>
+        /// As trocas ou negociações do movimento e as ainda sem movimento (o rascunho só é ligado ao movimento ao ser confirmado,
+        /// FormTrocaNumerario.3.cs).
+        /// </summary>
         private static List<JObject> View(NpgsqlConnection conn, JObject filtro)
         {
             return Registros.Le(conn, "SELECT t.id_troca_numerario, t.id_movimento_venda, t.data_troca, t.id_cliente, c.nome AS nome_cliente, t.id_motorista_cliente, " +
                 "coalesce(mc.nome, t.motorista) AS nome_motorista, t.placa, coalesce(t.numero_cnf, 0) AS numero_cnf, " +
                 "CASE WHEN t.data_cancelamento IS NOT NULL OR t.situacao = 3 THEN :cancelada WHEN t.situacao = 2 THEN :confirmada ELSE :rascunho END AS titulo_situacao, t.negociacao " +
                 "FROM troca_numerario t LEFT JOIN cliente c ON c.id_cliente = t.id_cliente LEFT JOIN motorista_cliente mc ON mc.id_motorista_cliente = t.id_motorista_cliente " +
-                "WHERE coalesce(t.negociacao, :nao) = :negociacao AND (:id_movimento_venda = '' OR t.id_movimento_venda = :id_movimento_venda) " +
+                "WHERE coalesce(t.negociacao, :nao) = :negociacao AND (:id_movimento_venda = '' OR t.id_movimento_venda = :id_movimento_venda OR t.id_movimento_venda IS NULL) " +
                 "AND (:numero_cnf = 0 OR t.numero_cnf = :numero_cnf) AND (:placa = '' OR upper(t.placa) = upper(:placa)) AND (:id_cliente = '' OR t.id_cliente = :id_cliente) " +
                 "ORDER BY t.data_troca",
                 new NpgsqlParameter("cancelada", "Cancelada"), new NpgsqlParameter("confirmada", "Confirmada"), new NpgsqlParameter("rascunho", "Rascunho"),
