@@ -65,14 +65,16 @@ INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_pa
 VALUES (:'id_consumidor', '1', 'CONSUMIDOR', 1, '', 'S', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
 	'', 0, 0, 'N');
 
--- Cliente frotista: vale motorista sem autorizacao previa (tipo_controle_vale_motorista 3) para o seu motorista e troca de
--- numerario com limites
+-- Cliente frotista: vale motorista sem autorizacao previa (tipo_controle_vale_motorista 3) para o seu motorista, troca de
+-- numerario com limites e liquidacao das suas faturas e titulos na pista
 INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_padrao, id_municipio, registro_excluido, situacao, data_cadastro,
 	id_classe_cliente, desconto_padrao, acrescimo_padrao, restringir_tipo_recebimento, tipo_controle_vale_motorista,
-	permite_troca_numerario, valor_maximo_troca_numerario, valor_maximo_troca_numerario_dia)
+	permite_troca_numerario, valor_maximo_troca_numerario, valor_maximo_troca_numerario_dia,
+	liquida_fatura_np_pista, liquida_fatura_vm_pista, liquida_titulo_np_avulso_pista, liquida_titulo_vm_avulso_pista)
 VALUES (upper(md5('CLIENTEFROTA')), '2', 'TRANSPORTES FROTA LTDA', 2, '11444777000161', 'N', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
 	'', 0, 0, 'N', 3,
-	'S', 5000, 1000);
+	'S', 5000, 1000,
+	'S', 'S', 'S', 'S');
 INSERT INTO motorista_cliente (id_motorista_cliente, id_cliente, nome, cpf, cnh, registro_excluido) VALUES
 (upper(md5('MOTORISTAFROTA1')), upper(md5('CLIENTEFROTA')), 'JOAO MOTORISTA', '39053344705', '', 'N');
 
