@@ -790,6 +790,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
             this.flowLayoutPanel1.Size = new System.Drawing.Size(937, 834);
             this.flowLayoutPanel1.TabIndex = 34;
+            this.flowLayoutPanel1.WrapContents = false;
             // 
             // tableLayoutPanel1
             // 
