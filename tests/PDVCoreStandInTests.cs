@@ -120,5 +120,28 @@ namespace Tests
             Assert.Null(retorno.Erro);
             Assert.Equal("Terminal CAIXA 01 (NFC-e, driver AdaptiveNFCe): emitente CNPJ 11222333000181, IE ISENTO, CURITIBA/PR (4106902).", retorno.Response);
         }
+
+        // F03: the close of a shift warns of its receipts not handed over; a cancelled receipt is none, a handed-over one
+        // is handed over only once.
+        [Fact]
+        public void RecebimentosNaoRepassadosDoMovimento()
+        {
+            Assert.True(PDVCoreUtils.ConfiguraConexao(PARAMETROTableAdapter.Parametros<byte[]>("certificado_digital_pdv_core"), out string mensagem), mensagem);
+            string movimento = Guid.NewGuid().ToString("N");
+            int venda = new Random().Next(800000, 900000);
+            BancoDados.Sql($"INSERT INTO movimento_venda (id_movimento_venda, situacao) VALUES ('{movimento}', 1); " +
+                $"INSERT INTO venda (id_venda, situacao, id_movimento_venda) VALUES ({venda}, 3, '{movimento}'); " +
+                "INSERT INTO recebimento_venda (id_venda, id_recebimento_venda, id_forma_recebimento, valor_recebido, cancelado) " +
+                $"VALUES ({venda}, 1, upper(md5('FORMADINHEIRO')), 10, 'N'), ({venda}, 2, upper(md5('FORMADINHEIRO')), 5, 'S')");
+
+            Assert.False(PDVCoreUtils.VerificaRecebimentosNaoRepassados(movimento, out mensagem));
+            Assert.Equal("Existem [1] recebimentos não repassados neste movimento.", mensagem);
+            Assert.True(PDVCoreUtils.ObtemRecebimentosARepassarPorIdMovimentoVenda(movimento, true, out var pendentes, out mensagem), mensagem);
+            Assert.True(PDVCoreUtils.RepassaRecebimentos(pendentes, "OBS", movimento, out var conferidos, out string comprovante, out mensagem), mensagem);
+            Assert.NotEmpty(conferidos[0].DataConferencia);
+            Assert.True(PDVCoreUtils.VerificaRecebimentosNaoRepassados(movimento, out mensagem), mensagem);
+            Assert.False(PDVCoreUtils.RepassaRecebimentos(pendentes, "OBS", movimento, out conferidos, out comprovante, out mensagem));
+            Assert.Contains("não está pendente de repasse", mensagem);
+        }
     }
 }
