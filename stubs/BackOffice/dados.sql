@@ -65,13 +65,16 @@ INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_pa
 VALUES (:'id_consumidor', '1', 'CONSUMIDOR', 1, '', 'S', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
 	'', 0, 0, 'N');
 
--- Cliente frotista: vale motorista (tipo_controle_vale_motorista 1) para o seu motorista e troca de numerario com limites
+-- Cliente frotista: vale motorista sem autorizacao previa (tipo_controle_vale_motorista 3) para o seu motorista, troca de
+-- numerario com limites e liquidacao das suas faturas e titulos na pista
 INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_padrao, id_municipio, registro_excluido, situacao, data_cadastro,
 	id_classe_cliente, desconto_padrao, acrescimo_padrao, restringir_tipo_recebimento, tipo_controle_vale_motorista,
-	permite_troca_numerario, valor_maximo_troca_numerario, valor_maximo_troca_numerario_dia)
+	permite_troca_numerario, valor_maximo_troca_numerario, valor_maximo_troca_numerario_dia,
+	liquida_fatura_np_pista, liquida_fatura_vm_pista, liquida_titulo_np_avulso_pista, liquida_titulo_vm_avulso_pista)
 VALUES (upper(md5('CLIENTEFROTA')), '2', 'TRANSPORTES FROTA LTDA', 2, '11444777000161', 'N', :'id_municipio', 'N', 1, CLOCK_TIMESTAMP(),
-	'', 0, 0, 'N', 1,
-	'S', 5000, 1000);
+	'', 0, 0, 'N', 3,
+	'S', 5000, 1000,
+	'S', 'S', 'S', 'S');
 INSERT INTO motorista_cliente (id_motorista_cliente, id_cliente, nome, cpf, cnh, registro_excluido) VALUES
 (upper(md5('MOTORISTAFROTA1')), upper(md5('CLIENTEFROTA')), 'JOAO MOTORISTA', '39053344705', '', 'N');
 
@@ -109,7 +112,7 @@ INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, r
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
 	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
-(:'id_forma_dinheiro', '1', 'DINHEIRO', 1, '01', 'Dinheiro', 0, 1, 'N', 'N', 'S', 'N', 1, 0, 0, 'N'),
+(:'id_forma_dinheiro', '1', 'DINHEIRO', 1, '01', 'Dinheiro', 0, 1, 'N', 'S', 'S', 'N', 1, 0, 0, 'N'),
 (upper(md5('FORMADEBITO')), '2', 'DEBITO TEF', 5, '04', 'Cartao Debito', 1, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
 (upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
