@@ -302,6 +302,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               drItemVenda.id_cst_icms = dtItem[0].id_cst_icms;
             }
 
+            // The item's tax types (ICMS: its tipo_tributacao_ecf) and PIS/COFINS CSTs go with it to the sale item, where
+            // the totalization takes the fiscal register from them and checks them.
+            if (!dtItem[0].Isid_tipo_tributacao_ecfNull()) drItemVenda.id_tipo_tributacao_icms = dtItem[0].id_tipo_tributacao_ecf;
+            if (!dtItem[0].Isid_tipo_tributacao_pisNull()) drItemVenda.id_tipo_tributacao_pis = dtItem[0].id_tipo_tributacao_pis;
+            if (!dtItem[0].Isid_tipo_tributacao_cofinsNull()) drItemVenda.id_tipo_tributacao_cofins = dtItem[0].id_tipo_tributacao_cofins;
+            if (!dtItem[0].Isid_cst_pisNull()) drItemVenda.id_cst_pis = dtItem[0].id_cst_pis;
+            if (!dtItem[0].Isid_cst_cofinsNull()) drItemVenda.id_cst_cofins = dtItem[0].id_cst_cofins;
+
             // Combo and attendant are set to null first. An empty string on the view object
             // therefore stores null rather than an empty value.
             drItemVenda.Setid_comboNull();

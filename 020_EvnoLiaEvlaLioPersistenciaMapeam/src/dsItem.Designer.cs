@@ -143,6 +143,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             private global::System.Data.DataColumn columnid_tipo_tributacao_ecf;
             
+            private global::System.Data.DataColumn columnid_tipo_tributacao_pis;
+            
+            private global::System.Data.DataColumn columnid_tipo_tributacao_cofins;
+            
             private global::System.Data.DataColumn columnlocalizacao;
             
             private global::System.Data.DataColumn columnmargem_desejada;
@@ -386,6 +390,20 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             public global::System.Data.DataColumn id_tipo_tributacao_ecfColumn {
                 get {
                     return this.columnid_tipo_tributacao_ecf;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn id_tipo_tributacao_pisColumn {
+                get {
+                    return this.columnid_tipo_tributacao_pis;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn id_tipo_tributacao_cofinsColumn {
+                get {
+                    return this.columnid_tipo_tributacao_cofins;
                 }
             }
             
@@ -658,6 +676,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 this.columnid_cst_pis = base.Columns["id_cst_pis"];
                 this.columnid_tipo_tributacao_aliquota_venda_consumidor = base.Columns["id_tipo_tributacao_aliquota_venda_consumidor"];
                 this.columnid_tipo_tributacao_ecf = base.Columns["id_tipo_tributacao_ecf"];
+                this.columnid_tipo_tributacao_pis = base.Columns["id_tipo_tributacao_pis"];
+                this.columnid_tipo_tributacao_cofins = base.Columns["id_tipo_tributacao_cofins"];
                 this.columnlocalizacao = base.Columns["localizacao"];
                 this.columnmargem_desejada = base.Columns["margem_desejada"];
                 this.columnmargem_minima = base.Columns["margem_minima"];
@@ -783,6 +803,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columnquantidade_embalagem);
                 this.columntipo_controle_estoque = new global::System.Data.DataColumn("tipo_controle_estoque", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntipo_controle_estoque);
+                this.columnid_tipo_tributacao_pis = new global::System.Data.DataColumn("id_tipo_tributacao_pis", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tipo_tributacao_pis);
+                this.columnid_tipo_tributacao_cofins = new global::System.Data.DataColumn("id_tipo_tributacao_cofins", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid_tipo_tributacao_cofins);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2073,6 +2097,40 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public void Setid_tipo_tributacao_ecfNull() {
                 this[this.tableITEM.id_tipo_tributacao_ecfColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string id_tipo_tributacao_pis {
+                get {
+                    try {
+                        return ((string)(this[this.tableITEM.id_tipo_tributacao_pisColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tipo_tributacao_pis\' in table \'ITEM\' is DBNull.", e);
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isid_tipo_tributacao_pisNull() {
+                return this.IsNull(this.tableITEM.id_tipo_tributacao_pisColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string id_tipo_tributacao_cofins {
+                get {
+                    try {
+                        return ((string)(this[this.tableITEM.id_tipo_tributacao_cofinsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'id_tipo_tributacao_cofins\' in table \'ITEM\' is DBNull.", e);
+                    }
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isid_tipo_tributacao_cofinsNull() {
+                return this.IsNull(this.tableITEM.id_tipo_tributacao_cofinsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -279,6 +279,7 @@ namespace AdaptiveNFCe
                     {
                         AdicionaConsumidor(linhas, cnpjCpfConsumidor, nomeConsumidor, enderecoConsumidor);
                     }
+                    AdicionaItensRecebimentos(linhas, idVenda);
                     if (mensagem != null)
                     {
                         linhas.AddRange(mensagem);
@@ -550,6 +551,28 @@ namespace AdaptiveNFCe
                 "ECF: " + numeroSerie,
                 string.Empty.PadRight(LARGURA_FITA, '-')
             };
+        }
+
+        /// <summary>
+        /// The sale's items and payments (with the change), read from the database as the NFC-e is made from
+        /// them: the checkout's own NFC-e queries (dsNFCe) by sale id.
+        /// </summary>
+        private static void AdicionaItensRecebimentos(List<string> linhas, int idVenda)
+        {
+            CultureInfo br = CultureInfo.GetCultureInfo("pt-BR");
+            foreach (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCe.ItemNFCeRow item in new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters.ItemNFCeTableAdapter().GetData(idVenda))
+            {
+                linhas.Add(item.codigo_item + " " + item.denominacao_item.Trim());
+                linhas.Add(("   " + item.quantidade.ToString("0.###", br) + " " + item["sigla_unidade"] + " x " + item.preco.ToString("N2", br)).PadRight(LARGURA_FITA - 12) + item.total_item.ToString("N2", br).PadLeft(12));
+            }
+            foreach (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCe.RecebimentoNFCeRow recebimento in new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters.RecebimentoNFCeTableAdapter().GetData(idVenda))
+            {
+                linhas.Add(recebimento.denominacao_forma.PadRight(LARGURA_FITA - 12) + recebimento.valor_recebido.ToString("N2", br).PadLeft(12));
+                if (recebimento.valor_troco > 0)
+                {
+                    linhas.Add("TROCO".PadRight(LARGURA_FITA - 12) + recebimento.valor_troco.ToString("N2", br).PadLeft(12));
+                }
+            }
         }
 
         private static void AdicionaConsumidor(List<string> linhas, string cnpjCpf, string nome, string endereco)

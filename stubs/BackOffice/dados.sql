@@ -95,14 +95,16 @@ INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, r
 (1, 'DINHEIRO', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 0, 999999, 999999, 0, 0, 0, 0),
 (5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
 (4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
-(6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0);
+(6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 0, 0, 0, 0),
+(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 0, 0, 0, 0);
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
 	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
 (:'id_forma_dinheiro', '1', 'DINHEIRO', 1, '01', 'Dinheiro', 0, 1, 'N', 'N', 'S', 'N', 1, 0, 0, 'N'),
 (upper(md5('FORMADEBITO')), '2', 'DEBITO TEF', 5, '04', 'Cartao Debito', 1, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
-(upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N');
+(upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
+(upper(md5('FORMACHEQUE')), '5', 'CHEQUE A VISTA', 2, '02', 'Cheque', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N');
 UPDATE forma_recebimento SET id_pessoa_financeiro = '';
 
 -- Concentradores TEF do terminal (tipo 1: TEF discado, troca de arquivos com o gerenciador padrao em <diretorio>/req e
@@ -163,8 +165,8 @@ FROM	(VALUES
 ('cor_abastecimento_marcado_pdv', 3, '0'),
 ('data_ultimo_envio_soma_vendas', 4, NULL::text),
 ('define_comprovante_reconhecimento_divida_impresso', 3, '0'),
-('define_tipo_impressao_padrao_danfe', 3, '0'),
-('desconto_maximo_item', 2, '0'),
+('define_tipo_impressao_padrao_danfe', 3, '1'),
+('desconto_maximo_item', 2, '10'),
 ('desconto_maximo_total', 2, '0'),
 ('desconto_maximo_venda', 2, '0'),
 ('detalhar_tributo_lei_12741_nfce', 1, ''),
@@ -414,3 +416,23 @@ UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '',
 	carga_tributaria_federal = 0, carga_tributaria_estadual = 0, carga_tributaria_municipal = 0,
 	cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5.656' ELSE '5.102' END, codigo_cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5656' ELSE '5102' END,
 	cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6.656' ELSE '6.102' END, codigo_cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6656' ELSE '6102' END;
+
+-- Tributação dos itens (a venda copia os tipos de tributação e os CSTs do item para item_venda; a totalização tira deles o
+-- registrador fiscal e os valida): ICMS por substituição tributária (combustíveis, água, refrigerante) ou tributado a 18%
+-- (lanche); PIS/COFINS monofásicos (CST 04) ou tributados (CST 01). tipo_tributacao 1 = tributado.
+INSERT INTO tipo_tributacao_ecf (id_tipo_tributacao_ecf, denominacao, registrador_fiscal, tipo_tributacao, aliquota, aliquota_efetiva, reducao_base, produto_servico) VALUES
+(upper(md5('TRIBICMSST')), 'ICMS SUBSTITUICAO TRIBUTARIA', 'F1', 4, 0, 0, 0, 0),
+(upper(md5('TRIBICMS18')), 'ICMS 18%', 'T1800', 1, 18, 18, 0, 0),
+(upper(md5('TRIBICMSISENTO')), 'ICMS ISENTO', 'I1', 2, 0, 0, 0, 0),
+(upper(md5('TRIBPISCOFINSMONO')), 'PIS/COFINS MONOFASICO', 'N1', 3, 0, 0, 0, 0),
+(upper(md5('TRIBPIS')), 'PIS 1,65%', 'T0165', 1, 1.65, 1.65, 0, 0),
+(upper(md5('TRIBCOFINS')), 'COFINS 7,60%', 'T0760', 1, 7.6, 7.6, 0, 0);
+INSERT INTO cst (id_cst, codigo, possui_aliquota) VALUES
+(upper(md5('CSTICMS00')), '00', 'S'), (upper(md5('CSTICMS60')), '60', 'N'),
+(upper(md5('CSTPISCOFINS01')), '01', 'S'), (upper(md5('CSTPISCOFINS04')), '04', 'N');
+UPDATE item SET id_tipo_tributacao_ecf = upper(md5('TRIBICMSST')), id_cst_icms = upper(md5('CSTICMS60')),
+	id_tipo_tributacao_pis = upper(md5('TRIBPISCOFINSMONO')), id_tipo_tributacao_cofins = upper(md5('TRIBPISCOFINSMONO')),
+	id_cst_pis = upper(md5('CSTPISCOFINS04')), id_cst_cofins = upper(md5('CSTPISCOFINS04'));
+UPDATE item SET id_tipo_tributacao_ecf = upper(md5('TRIBICMS18')), id_cst_icms = upper(md5('CSTICMS00')),
+	id_tipo_tributacao_pis = upper(md5('TRIBPIS')), id_tipo_tributacao_cofins = upper(md5('TRIBCOFINS')),
+	id_cst_pis = upper(md5('CSTPISCOFINS01')), id_cst_cofins = upper(md5('CSTPISCOFINS01')) WHERE id_item = upper(md5('ITEMXBURGUER'));

@@ -221,6 +221,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters {
             tableMapping.ColumnMappings.Add("paga_comissao", "paga_comissao");
             tableMapping.ColumnMappings.Add("quantidade_embalagem", "quantidade_embalagem");
             tableMapping.ColumnMappings.Add("tipo_controle_estoque", "tipo_controle_estoque");
+            tableMapping.ColumnMappings.Add("id_tipo_tributacao_pis", "id_tipo_tributacao_pis");
+            tableMapping.ColumnMappings.Add("id_tipo_tributacao_cofins", "id_tipo_tributacao_cofins");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -920,7 +922,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = @"SELECT id_item, calculo_custo_pendente, carga_tributaria_estadual, carga_tributaria_federal, carga_tributaria_municipal, codigo, codigo_anp, codigo_barra, codigo_beneficio_fiscal_uf, codigo_cest, codigo_ncm, codigo_servico, custo_unitario, decimais_quantidade, descricao, descricao_anp, id_categoria_item, id_cst_cofins, id_cst_pis, id_tipo_tributacao_aliquota_venda_consumidor, id_tipo_tributacao_ecf, localizacao, margem_desejada, margem_minima, origem_produto, preco, preco_2, preco_3, preco_4, preco_5, registro_excluido, saldo_estoque_total, sigla_unidade, tipo_item, tipo_producao, ultimo_custo, cfop_cliente_mesma_uf, cfop_cliente_outra_uf, codigo_cfop_cliente_mesma_uf, codigo_cfop_cliente_outra_uf, codigo_original, embalagem, guid_item_frota, id_cst_icms, paga_comissao, quantidade_embalagem, tipo_controle_estoque FROM item WHERE id_item = :id_item";
+            this._commandCollection[1].CommandText = @"SELECT id_item, calculo_custo_pendente, carga_tributaria_estadual, carga_tributaria_federal, carga_tributaria_municipal, codigo, codigo_anp, codigo_barra, codigo_beneficio_fiscal_uf, codigo_cest, codigo_ncm, codigo_servico, custo_unitario, decimais_quantidade, descricao, descricao_anp, id_categoria_item, id_cst_cofins, id_cst_pis, id_tipo_tributacao_aliquota_venda_consumidor, id_tipo_tributacao_ecf, localizacao, margem_desejada, margem_minima, origem_produto, preco, preco_2, preco_3, preco_4, preco_5, registro_excluido, saldo_estoque_total, sigla_unidade, tipo_item, tipo_producao, ultimo_custo, cfop_cliente_mesma_uf, cfop_cliente_outra_uf, codigo_cfop_cliente_mesma_uf, codigo_cfop_cliente_outra_uf, codigo_original, embalagem, guid_item_frota, id_cst_icms, paga_comissao, quantidade_embalagem, tipo_controle_estoque, id_tipo_tributacao_pis, id_tipo_tributacao_cofins FROM item WHERE id_item = :id_item";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             global::Devart.Data.PostgreSql.PgSqlParameter param = new global::Devart.Data.PostgreSql.PgSqlParameter();
             param.ParameterName = "id_item";
