@@ -108,10 +108,12 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 UPDATE forma_recebimento SET id_pessoa_financeiro = '';
 
 -- Concentradores TEF do terminal (tipo 1: TEF discado, troca de arquivos com o gerenciador padrao em <diretorio>/req e
--- <diretorio>/resp; tipo 3: SiTef dos terminais POS, codigo da loja em LOJA=)
+-- <diretorio>/resp; tipo 3: SiTef dos terminais POS, codigo da loja em LOJA=; tipo 0: maquininha POS sem TEF, o cartao
+-- recebido sem transacao, so com o valor)
 INSERT INTO concentrador_tef (id_concentrador_tef, id_terminal, id_tipo_concentrador_tef, denominacao, configuracao, diretorio_gerenciador_padrao, registro_excluido) VALUES
 (upper(md5('CONCENTRADORDISCADO')), :'id_terminal', 1, 'TEF DISCADO', '', '/tmp/TEF_DIAL', 'N'),
-(upper(md5('CONCENTRADORSITEFPOS')), :'id_terminal', 3, 'SITEF POS', 'ENDERECO_SERVIDOR=127.0.0.1;LOJA=00000000;TERMINAL=POS00001', NULL, 'N');
+(upper(md5('CONCENTRADORSITEFPOS')), :'id_terminal', 3, 'SITEF POS', 'ENDERECO_SERVIDOR=127.0.0.1;LOJA=00000000;TERMINAL=POS00001', NULL, 'N'),
+(upper(md5('CONCENTRADORSEMTEF')), :'id_terminal', 0, 'POS SEM TEF', '', '', 'N');
 
 -- Terminal POS de pista do IntegracaoPosSitef (007): o navegador e identificado pelo endereco das requisicoes
 INSERT INTO terminal_pos_wireless (id_terminal_pos_wireless, numero_identificacao, registro_excluido) VALUES
