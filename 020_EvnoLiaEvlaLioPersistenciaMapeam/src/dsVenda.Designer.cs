@@ -1888,7 +1888,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columnnumero_protocolo_nfce);
                 this.columnmensagem_sefaz = new global::System.Data.DataColumn("mensagem_sefaz", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnmensagem_sefaz);
-                this.columnsituacao = new global::System.Data.DataColumn("situacao", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsituacao = new global::System.Data.DataColumn("situacao", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsituacao);
                 this.columnnome_usuario_cancelamento = new global::System.Data.DataColumn("nome_usuario_cancelamento", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnnome_usuario_cancelamento);
@@ -6101,10 +6101,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int situacao {
+            public string situacao {
                 get {
                     try {
-                        return ((int)(this[this.tableVENDA_CONSULTA.situacaoColumn]));
+                        return ((string)(this[this.tableVENDA_CONSULTA.situacaoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'situacao\' in table \'VENDA_CONSULTA\' is DBNull.", e);
