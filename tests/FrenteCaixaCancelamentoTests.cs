@@ -12,8 +12,9 @@ namespace Tests
     /// <summary>
     /// F04 (venda aberta recuperada depois de reiniciar) e F08 (cancelar a última venda, Ctrl+U) na frente de caixa
     /// (015) como o operador faz: ADMIN abre o movimento, VENDER POR NFC-e → VENDA ITENS, código do item e Enter. O
-    /// driver fiscal substituto guarda o cupom aberto no seu arquivo de estado, como a impressora na sua memória.
-    /// Banco próprio; janelas lidas e respondidas pelo xdotool.
+    /// driver fiscal substituto guarda o cupom aberto no seu arquivo de estado, como a impressora na sua memória, e
+    /// autoriza a NFC-e com um protocolo. Banco próprio e impressora sem cupom aberto; janelas lidas e respondidas
+    /// pelo xdotool.
     /// </summary>
     [Collection(nameof(ConfiguradorTests))]
     public class FrenteCaixaCancelamentoTests
@@ -23,6 +24,90 @@ namespace Tests
         [Fact]
         public void VendaAbertaRecuperadaDepoisDeReiniciarECancelada()
         {
+            Executa((iniciaFrenteCaixa, impresso) =>
+            {
+                Process frenteCaixa = iniciaFrenteCaixa();
+                // o movimento aberto (Ctrl+A) e um item vendido; o programa morre com a venda aberta
+                Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "1", 300, VendeItem);
+                Assert.Equal("1|1", Consulta("SELECT count(*) || '|' || min(situacao) FROM venda"));
+                frenteCaixa.Kill();
+                frenteCaixa.WaitForExit();
+
+                frenteCaixa = iniciaFrenteCaixa();
+                // o aviso da recuperação respondido, outro item na venda recuperada
+                Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "2", 180, VendeItem);
+                Assert.Equal("1|1|2", Consulta("SELECT count(DISTINCT v.id_venda) || '|' || min(v.situacao) || '|' || count(*) FROM venda v JOIN item_venda i USING (id_venda)"));
+                Assert.Equal("100,201", Consulta("SELECT string_agg(trim(it.codigo), ',' ORDER BY it.codigo) FROM item_venda i JOIN item it USING (id_item)"));
+
+                // Ctrl+U cancela a venda aberta: situação 4, itens cancelados, cancelamento impresso
+                Conduz(frenteCaixa, "SELECT min(situacao) FROM venda", "4", 120, (janelas, principal) => Tecla(principal, "ctrl+u"));
+                Assert.Equal("4|S", Consulta("SELECT min(v.situacao) || '|' || string_agg(DISTINCT i.cancelado, ',') FROM venda v JOIN item_venda i USING (id_venda)"));
+                Assert.Contains("CUPOM FISCAL nº " + Consulta("SELECT numero_cupom FROM venda").PadLeft(6, '0') + " CANCELADO", impresso());
+                return frenteCaixa;
+            });
+        }
+
+        [Fact]
+        public void UltimaVendaPagaCanceladaComMotivoValido()
+        {
+            Executa((iniciaFrenteCaixa, impresso) =>
+            {
+                Process frenteCaixa = iniciaFrenteCaixa();
+                Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "1", 300, VendeItem);
+                // RECEBER, ESPÉCIE DE CAIXA, 10,00 para 6,00 e F2: a venda fechada e a NFC-e autorizada pelo substituto
+                Conduz(frenteCaixa, "SELECT situacao FROM venda", "3", 120, (janelas, principal) =>
+                {
+                    if (!Clica(janelas, "Valor a Receber", 400, 58, "ESPÉCIE DE CAIXA", "RECEBER"))
+                    {
+                        return;
+                    }
+                    if (janelas.ContainsValue("Valor a Receber"))
+                    {
+                        Xdotool("key ctrl+a");
+                        Xdotool("type 10,00");
+                        Xdotool("key F2");
+                    }
+                });
+                string protocolo = Consulta("SELECT numero_protocolo_nfce FROM venda");
+                Assert.NotEqual("", protocolo);
+                Assert.Contains("Protocolo de autorização: " + protocolo, impresso());
+
+                // Ctrl+U: a venda na lista, F2 cancela, Sim; o motivo "ERRO" recusado (menos de 15 caracteres), completado
+                bool recusado = false;
+                Conduz(frenteCaixa, "SELECT situacao FROM venda", "4", 120, (janelas, principal) =>
+                {
+                    if (Clica(janelas, "Motivo do Cancelamento", 200, 50))
+                    {
+                        Xdotool("key End");
+                        Xdotool("type " + (recusado ? "\" DO CLIENTE NA VENDA\"" : "ERRO"));
+                        Xdotool("key F2");
+                        recusado = true;
+                    }
+                    else if (janelas.ContainsValue("Cancelamento de Vendas Por NFC-e"))
+                    {
+                        Xdotool($"key --window {janelas.First(j => j.Value == "Cancelamento de Vendas Por NFC-e").Key} F2");
+                    }
+                    else
+                    {
+                        Tecla(principal, "ctrl+u");
+                    }
+                });
+                Assert.Equal("4|ERRO DO CLIENTE NA VENDA|" + protocolo, Consulta("SELECT situacao || '|' || motivo_cancelamento || '|' || numero_protocolo_nfce FROM venda"));
+                Assert.Equal("S|S", Consulta("SELECT string_agg(DISTINCT i.cancelado, ',') || '|' || string_agg(DISTINCT r.cancelado, ',') FROM item_venda i JOIN recebimento_venda r USING (id_venda)"));
+                string cancelamento = impresso().Split(new[] { "CANCELAMENTO" }, StringSplitOptions.None).Last();
+                Assert.Contains("Documento cancelado: nº " + Consulta("SELECT id_venda FROM venda"), cancelamento);
+                Assert.Contains("Motivo: ERRO DO CLIENTE NA VENDA", cancelamento);
+                return frenteCaixa;
+            });
+        }
+
+        /// <summary>
+        /// O banco próprio e a pasta como o README os prepara (com o [NTP] da abertura do movimento), a impressora sem
+        /// cupom aberto, o NTP e o PDVCore; teste recebe como iniciar o FrenteCaixa.exe e o texto impresso desde o
+        /// início, e devolve o último FrenteCaixa.exe que iniciou.
+        /// </summary>
+        static void Executa(Func<Func<Process>, Func<string>, Process> teste)
+        {
             BancoDados.Cria(Banco);
             PreparaPasta(Banco);
             string ini = Path.Combine(Pasta, "Adaptive.ini");
@@ -30,6 +115,7 @@ namespace Tests
             {
                 File.AppendAllText(ini, "[NTP]\nServidor = 127.0.0.1\n");
             }
+            File.Delete(Path.Combine(Pasta, "fiscal_estado.txt"));
             string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
             long inicioImpressao = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
 
@@ -37,31 +123,19 @@ namespace Tests
             using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
             using (Process pdvCore = IniciaPDVCore(Banco, config))
             {
-                Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config);
+                var iniciados = new List<Process>();
                 try
                 {
                     Assert.StartsWith("PDVCore em ", pdvCore.StandardOutput.ReadLine());
-                    // o movimento aberto (Ctrl+A) e um item vendido; o programa morre com a venda aberta
-                    Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "1", 300);
-                    Assert.Equal("1|1", Consulta("SELECT count(*) || '|' || min(situacao) FROM venda"));
-                    frenteCaixa.Kill();
-                    frenteCaixa.WaitForExit();
-
-                    frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config);
-                    // o aviso da recuperação respondido, outro item na venda recuperada
-                    Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "2", 180);
-                    Assert.Equal("1|1|2", Consulta("SELECT count(DISTINCT v.id_venda) || '|' || min(v.situacao) || '|' || count(*) FROM venda v JOIN item_venda i USING (id_venda)"));
-                    Assert.Equal("100,201", Consulta("SELECT string_agg(trim(it.codigo), ',' ORDER BY it.codigo) FROM item_venda i JOIN item it USING (id_item)"));
-
-                    // Ctrl+U cancela a venda aberta: situação 4, itens cancelados, cancelamento impresso
-                    Conduz(frenteCaixa, "SELECT min(situacao) FROM venda", "4", 120);
-                    Assert.Equal("4|S", Consulta("SELECT min(v.situacao) || '|' || string_agg(DISTINCT i.cancelado, ',') FROM venda v JOIN item_venda i USING (id_venda)"));
-                    string numero = Consulta("SELECT numero_cupom FROM venda");
-                    Assert.Contains("CUPOM FISCAL nº " + numero.PadLeft(6, '0') + " CANCELADO", Impresso(impressao, inicioImpressao));
+                    teste(() =>
+                    {
+                        iniciados.Add(Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config));
+                        return iniciados.Last();
+                    }, () => Impresso(impressao, inicioImpressao));
                 }
                 finally
                 {
-                    Encerra(config, frenteCaixa, pdvCore, ntp);
+                    Encerra(config, iniciados.Concat(new[] { pdvCore, ntp }).ToArray());
                 }
             }
         }
@@ -72,11 +146,10 @@ namespace Tests
         }
 
         /// <summary>
-        /// Responde os diálogos e faz o login (ADMIN) até a consulta dar meta: com a venda na situação 4 como meta,
-        /// Ctrl+U; senão vende um item (Ctrl+A se não há movimento; VENDER POR NFC-e, VENDA ITENS, código 201 no
-        /// primeiro item, 100 no segundo, e Enter).
+        /// Responde os diálogos e faz o login (ADMIN) até a consulta dar meta; sem diálogo, passo(janelas, janela
+        /// principal), no máximo a cada 6 s.
         /// </summary>
-        static void Conduz(Process frenteCaixa, string consulta, string meta, int segundos)
+        static void Conduz(Process frenteCaixa, string consulta, string meta, int segundos, Action<Dictionary<string, string>, string> passo)
         {
             var avisos = new List<string>();
             DateTime ultimaTecla = DateTime.MinValue;
@@ -102,41 +175,54 @@ namespace Tests
                     Xdotool($"type --window {login.Key} 1234");
                     Xdotool($"key --window {login.Key} Return");
                 }
-                else if (principal == null || DateTime.Now < ultimaTecla.AddSeconds(6))
+                else if (principal != null && DateTime.Now > ultimaTecla.AddSeconds(6))
                 {
-                    continue;
-                }
-                else if (consulta.Contains("situacao"))
-                {
-                    Xdotool($"windowfocus {principal}");
-                    Xdotool("key ctrl+u");
-                    ultimaTecla = DateTime.Now;
-                }
-                else if (janelas.Values.Any(n => n.StartsWith("LOGOUT")) && Consulta("SELECT count(*) FROM movimento_venda") == "0")
-                {
-                    Xdotool($"windowfocus {principal}");
-                    Xdotool("key ctrl+a");
-                    ultimaTecla = DateTime.Now;
-                }
-                else
-                {
-                    // o botão do painel inicial, depois o do painel de abastecimentos, e no painel de itens o código
-                    var botao = janelas.FirstOrDefault(j => j.Value.StartsWith("VENDER POR NFC-e") || j.Value.StartsWith("VENDA ITENS"));
-                    if (botao.Key != null)
-                    {
-                        Xdotool($"mousemove --window {botao.Key} 20 20 click 1");
-                    }
-                    else if (janelas.Values.Any(n => n.StartsWith("PISTA")))
-                    {
-                        Xdotool($"mousemove --window {principal} 1040 370 click 1");
-                        Xdotool("type " + (Consulta("SELECT count(*) FROM item_venda") == "0" ? "201" : "100"));
-                        Xdotool("key Return");
-                    }
+                    passo(janelas, principal);
                     ultimaTecla = DateTime.Now;
                 }
             }
             Assert.False(frenteCaixa.HasExited, "FrenteCaixa.exe terminou: " + string.Join(", ", avisos));
             Assert.True(false, consulta + " não deu " + meta + "; avisos: " + string.Join(", ", avisos));
+        }
+
+        /// <summary>
+        /// Vende um item: Ctrl+A se não há movimento; VENDER POR NFC-e, VENDA ITENS, e no painel de itens o código (201 no
+        /// primeiro item, 100 no segundo) e Enter.
+        /// </summary>
+        static void VendeItem(Dictionary<string, string> janelas, string principal)
+        {
+            if (janelas.Values.Any(n => n.StartsWith("LOGOUT")) && Consulta("SELECT count(*) FROM movimento_venda") == "0")
+            {
+                Tecla(principal, "ctrl+a");
+            }
+            else if (!Clica(janelas, "VENDER POR NFC-e", 20, 20, "VENDA ITENS") && janelas.Values.Any(n => n.StartsWith("PISTA")))
+            {
+                Xdotool($"mousemove --window {principal} 1040 370 click 1");
+                Xdotool("type " + (Consulta("SELECT count(*) FROM item_venda") == "0" ? "201" : "100"));
+                Xdotool("key Return");
+            }
+        }
+
+        /// <summary>Clica (x, y) na primeira janela visível cujo nome começa por um dos nomes, na ordem dada.</summary>
+        static bool Clica(Dictionary<string, string> janelas, string nome, int x, int y, params string[] outros)
+        {
+            foreach (string n in new[] { nome }.Concat(outros))
+            {
+                var janela = janelas.FirstOrDefault(j => j.Value.StartsWith(n));
+                if (janela.Key != null)
+                {
+                    Xdotool($"mousemove --window {janela.Key} {(n == nome ? x : 20)} {(n == nome ? y : 20)} click 1");
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>A tecla na janela principal (sem gerenciador de janelas, o foco volta a ela primeiro).</summary>
+        static void Tecla(string principal, string tecla)
+        {
+            Xdotool($"windowfocus {principal}");
+            Xdotool("key " + tecla);
         }
 
         static string Impresso(string impressao, long inicio)
