@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Web;
+using System.Web.Hosting;
+using System.Web.Mvc;
+using IntegracaoPosSitef.Controllers;
+using IntegracaoPosSitef.Models;
+using Xunit;
+using static Tests.FrenteCaixaTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// F06, F12 e F18 na frente de caixa (015) como o posto a usa: FrenteCaixa.exe em processo próprio, ADMIN logado e
+    /// o movimento aberto (Ctrl+A); os abastecimentos gravados pelo serviço LanbeFen (004) rodando sob o mono-service
+    /// como o README o roda, alimentado pelo arquivo do concentrador substituto (stubs/LanbeFen).
+    /// </summary>
+    [Collection(nameof(ConfiguradorTests))]
+    public class FrenteCaixaAbastecimentoTests
+    {
+        static readonly string PastaLanbeFen = Path.Combine(BancoDados.Raiz, "004_EvnoliaSolralorAutomacaoBombaLan", "bin", "Release");
+
+        /// <summary>
+        /// Sobe o caixa sobre o banco, faz o login e (movimento) abre o movimento; depois chama passo com as janelas
+        /// visíveis a cada 2 s até ele devolver true. Os diálogos são respondidos com Enter.
+        /// </summary>
+        static void Caixa(string banco, bool movimento, Func<Dictionary<string, string>, bool> passo, params Process[] outros)
+        {
+            PreparaPasta(banco);
+            string ini = Path.Combine(Pasta, "Adaptive.ini");
+            if (!File.ReadAllText(ini).Contains("[NTP]"))
+            {
+                File.AppendAllText(ini, "[NTP]\nServidor = 127.0.0.1\n");
+            }
+            string config = Path.Combine(Path.GetTempPath(), "frentecaixa-abast-" + Guid.NewGuid().ToString("N"));
+            string inicio = BancoDados.Consulta(banco, "SELECT clock_timestamp()");
+            using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
+            using (Process pdvCore = IniciaPDVCore(banco, config))
+            using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
+            {
+                try
+                {
+                    var avisos = new List<string>();
+                    bool feito = false;
+                    DateTime ultimaTecla = DateTime.MinValue;
+                    for (DateTime limite = DateTime.Now.AddSeconds(300); !feito && !frenteCaixa.HasExited && DateTime.Now < limite; Thread.Sleep(2000))
+                    {
+                        var janelas = Janelas(true);
+                        var dialogo = janelas.FirstOrDefault(j => j.Value == "Alerta" || j.Value == "Atenção" || j.Value == "Erro" || j.Value == "Aviso" || j.Value == "Confirmação");
+                        var login = janelas.FirstOrDefault(j => j.Value == "Login do Usuário");
+                        if (dialogo.Key != null)
+                        {
+                            avisos.Add(dialogo.Value);
+                            Responde(dialogo.Key);
+                        }
+                        else if (login.Key != null)
+                        {
+                            Xdotool($"type --window {login.Key} ADMIN");
+                            Xdotool($"key --window {login.Key} Return");
+                            Xdotool($"type --window {login.Key} 1234");
+                            Xdotool($"key --window {login.Key} Return");
+                        }
+                        else if (movimento && BancoDados.Consulta(banco, $"SELECT count(*) FROM movimento_venda WHERE situacao = 1 AND abertura >= '{inicio}'") == "0")
+                        {
+                            if (janelas.Values.Any(n => n.StartsWith("LOGOUT")) && DateTime.Now > ultimaTecla.AddSeconds(8))
+                            {
+                                Xdotool($"windowfocus {janelas.First(j => j.Value == "Solralor").Key}");
+                                Xdotool("key ctrl+a");
+                                ultimaTecla = DateTime.Now;
+                            }
+                        }
+                        else if (janelas.Values.Any(n => n.StartsWith("LOGOUT") || n.StartsWith("BAIXAR")))
+                        {
+                            feito = passo(janelas);
+                        }
+                    }
+                    Assert.False(frenteCaixa.HasExited, "FrenteCaixa.exe terminou: " + string.Join(", ", avisos));
+                    Assert.True(feito, "o passo não terminou; avisos: " + string.Join(", ", avisos));
+                }
+                finally
+                {
+                    BancoDados.Consulta(banco, $"UPDATE movimento_venda SET situacao = 2, fechamento = clock_timestamp() WHERE situacao = 1 AND abertura >= '{inicio}'");
+                    Encerra(config, outros.Concat(new[] { frenteCaixa, pdvCore, ntp }).ToArray());
+                }
+            }
+        }
+
+        /// <summary>O serviço 004 sob o mono-service (README), sobre o banco, com o arquivo do concentrador em pasta.</summary>
+        static Process IniciaLanbeFen(string banco, string pasta)
+        {
+            Exige(BancoDados.Executa(BancoDados.GravaIni, $"\"{PastaLanbeFen}\" {BancoDados.Host} {banco} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta}"));
+            Directory.CreateDirectory(pasta);
+            BancoDados.DefineVariavel("LANBEFEN_DIR", pasta);
+            return Inicia("mono-service", $"--no-daemon -l:{pasta}/lanbefen.lock -d:\"{PastaLanbeFen}\" Evnolia.Solralor.AutomacaoBomba.LanbeFen.exe", null);
+        }
+
+        /// <summary>Clica na janela (botão) cujo nome começa com o texto, se visível.</summary>
+        static bool Clica(Dictionary<string, string> janelas, string nome, int x = 10, int y = 10)
+        {
+            var janela = janelas.FirstOrDefault(j => j.Value.StartsWith(nome));
+            if (janela.Key != null)
+            {
+                Xdotool($"mousemove --window {janela.Key} {x} {y} click 1");
+            }
+            return janela.Key != null;
+        }
+
+        [Fact]
+        public void F06_DoisAbastecimentosDoLanbeFenBaixadosNaVenda()
+        {
+            string banco = BancoDados.Nome + "_abast";
+            BancoDados.Cria(banco);
+            string pasta = Path.Combine(Path.GetTempPath(), "lanbefen-" + Guid.NewGuid().ToString("N"));
+            string arquivo = Path.Combine(pasta, "lanbefen_abastecimentos.txt");
+            string doBico2 = "FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO2'))";
+            DateTime ultimoClique = DateTime.MinValue;
+            bool abasteceu = false;
+            Caixa(banco, true, janelas =>
+            {
+                if (!abasteceu)
+                {
+                    // o bico 2 tem o código 05 no concentrador
+                    File.AppendAllLines(arquivo, new[] { "05;10.000;6.190;61.90;10.000", "05;5.000;6.190;30.95;15.000" });
+                    abasteceu = true;
+                }
+                else if (BancoDados.Consulta(banco, "SELECT count(*) " + doBico2) == "2" && DateTime.Now > ultimoClique.AddSeconds(6))
+                {
+                    // na tela de venda, BAIXAR (F4) leva à venda o abastecimento selecionado (o primeiro da grade)
+                    if (Clica(janelas, "BAIXAR") || Clica(janelas, "VENDER POR NFC-e"))
+                    {
+                        ultimoClique = DateTime.Now;
+                    }
+                }
+                return BancoDados.Consulta(banco, "SELECT count(*) " + doBico2 + " AND situacao = 2") == "2";
+            }, IniciaLanbeFen(banco, pasta));
+
+            Assert.Equal("10.000|61.90,5.000|30.95", BancoDados.Consulta(banco, "SELECT string_agg(i.quantidade || '|' || i.total_item, ',' ORDER BY i.quantidade DESC) " +
+                "FROM item_venda i JOIN abastecimento a ON a.id_abastecimento = i.id_abastecimento WHERE i.cancelado = 'N' AND a.situacao = 2"));
+        }
+
+        [Fact]
+        public void F12_PrecoDoBicoAlteradoNaGerenciaDeBicos()
+        {
+            string banco = BancoDados.Nome + "_abast";
+            BancoDados.Cria(banco);
+            int passo = 0;
+            Caixa(banco, false, janelas =>
+            {
+                if (janelas.ContainsValue("Alteração de Preço") && passo == 1)
+                {
+                    Clica(janelas, "Preço:", 110, 5);
+                    Xdotool("type 6,09");
+                    passo += Clica(janelas, "F2 - Ok") ? 1 : 0;
+                }
+                else if (janelas.ContainsValue("Gerenciar Bicos") && passo == 0)
+                {
+                    // o primeiro bico da grade selecionado; F4 - Alterar Preço
+                    passo += Clica(janelas, "F4 - Alterar Pre") ? 1 : 0;
+                }
+                else if (passo == 0)
+                {
+                    Clica(janelas, "GERENCIAR BICOS");
+                }
+                return BancoDados.Consulta(banco, "SELECT count(*) FROM alteracao_preco_programado") != "0";
+            });
+
+            Assert.Equal("6.09|1", BancoDados.Consulta(banco, "SELECT preco || '|' || tipo_execucao FROM alteracao_preco_programado WHERE id_bico_combustivel = upper(md5('BICO1'))"));
+        }
+
+        [Fact]
+        public void F18_VendaPagaNoPosEmitidaPeloCaixaEmExecucao()
+        {
+            BancoDados.Garante();
+            string pasta = Path.Combine(Path.GetTempPath(), "lanbefen-" + Guid.NewGuid().ToString("N"));
+            string encerrante = BancoDados.Sql("SELECT COALESCE(MAX(encerrante), 0) + 7.777 FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO2'))");
+            string usuario = BancoDados.Sql("SELECT upper(md5('USUARIOADMIN'))"), atendente = BancoDados.Sql("SELECT upper(md5('ATENDENTE1'))");
+            string id = string.Empty;
+            Task<ActionResult> pos = null;
+            Caixa(BancoDados.Nome, true, janelas =>
+            {
+                if (pos == null && id.Length == 0)
+                {
+                    File.AppendAllLines(Path.Combine(pasta, "lanbefen_abastecimentos.txt"), new[] { "05;7.777;6.190;48.14;" + encerrante });
+                    id = "?";
+                }
+                else if (pos == null && (id = BancoDados.Sql("SELECT COALESCE(MAX(id_abastecimento)::text, '?') FROM abastecimento WHERE quantidade = 7.777 AND encerrante = " + encerrante)) != "?")
+                {
+                    // no terminal POS (007): recebido em dinheiro, depois Emitir Venda, que espera o caixa emitir a NFC-e
+                    var abastecimento = new Abastecimento { idAbastecimento = int.Parse(id), idUsuarioLogado = usuario, idAtendenteLogado = atendente };
+                    pos = Task.Run(() =>
+                    {
+                        HttpContext.Current = new HttpContext(new SimpleWorkerRequest("/", Path.GetTempPath(), "Solralor", string.Empty, TextWriter.Null));
+                        new SolralorController().BaixaDinheiro(abastecimento);
+                        return new SolralorController().EmitirVenda(abastecimento);
+                    });
+                }
+                return pos != null && pos.IsCompleted;
+            }, IniciaLanbeFen(BancoDados.Nome, pasta));
+
+            Assert.Equal("ImprimirDANFENFC", Assert.IsType<ViewResult>(pos.Result).ViewName);
+            Assert.Equal("48.14|3", BancoDados.Sql($"SELECT i.total_item || '|' || v.situacao FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda WHERE i.id_abastecimento = {id} AND i.cancelado = 'N'"));
+        }
+    }
+}
