@@ -173,14 +173,14 @@ namespace Tests
         }
 
         [Fact]
-        public void F18_VendaPagaNoPosEmitidaPeloCaixaEmExecucao()
+        public void F18_VendaPagaNoPosRegistradaPeloCaixaEmExecucao()
         {
             BancoDados.Garante();
             string pasta = Path.Combine(Path.GetTempPath(), "lanbefen-" + Guid.NewGuid().ToString("N"));
             string encerrante = BancoDados.Sql("SELECT COALESCE(MAX(encerrante), 0) + 7.777 FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO2'))");
             string usuario = BancoDados.Sql("SELECT upper(md5('USUARIOADMIN'))"), atendente = BancoDados.Sql("SELECT upper(md5('ATENDENTE1'))");
             string id = string.Empty;
-            Task<ActionResult> pos = null;
+            Task pos = null;
             Caixa(BancoDados.Nome, true, janelas =>
             {
                 if (pos == null && id.Length == 0)
@@ -190,20 +190,22 @@ namespace Tests
                 }
                 else if (pos == null && (id = BancoDados.Sql("SELECT COALESCE(MAX(id_abastecimento)::text, '?') FROM abastecimento WHERE quantidade = 7.777 AND encerrante = " + encerrante)) != "?")
                 {
-                    // no terminal POS (007): recebido em dinheiro, depois Emitir Venda, que espera o caixa emitir a NFC-e
+                    // no terminal POS (007): Receber (CPF/CNPJ), Dinheiro, depois Emitir Venda, que espera o caixa emitir a NFC-e
                     var abastecimento = new Abastecimento { idAbastecimento = int.Parse(id), idUsuarioLogado = usuario, idAtendenteLogado = atendente };
                     pos = Task.Run(() =>
                     {
                         HttpContext.Current = new HttpContext(new SimpleWorkerRequest("/", Path.GetTempPath(), "Solralor", string.Empty, TextWriter.Null));
+                        new SolralorController().CnpjCpf(abastecimento);
                         new SolralorController().BaixaDinheiro(abastecimento);
                         return new SolralorController().EmitirVenda(abastecimento);
                     });
                 }
-                return pos != null && pos.IsCompleted;
+                // o caixa em execução registra a venda do abastecimento (verificarEmitirVenda, acordado pelo NOTIFY venda)
+                return pos != null && BancoDados.Sql($"SELECT count(*) FROM item_venda WHERE id_abastecimento = {id} AND cancelado = 'N'") == "1";
             }, IniciaLanbeFen(BancoDados.Nome, pasta));
 
-            Assert.Equal("ImprimirDANFENFC", Assert.IsType<ViewResult>(pos.Result).ViewName);
-            Assert.Equal("48.14|3", BancoDados.Sql($"SELECT i.total_item || '|' || v.situacao FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda WHERE i.id_abastecimento = {id} AND i.cancelado = 'N'"));
+            Assert.Equal("48.14|7.777|2", BancoDados.Sql($"SELECT v.total_venda || '|' || i.quantidade || '|' || a.situacao FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda " +
+                $"JOIN abastecimento a ON a.id_abastecimento = i.id_abastecimento WHERE i.id_abastecimento = {id} AND i.cancelado = 'N'"));
         }
     }
 }

@@ -32,8 +32,8 @@ VALUES (:'id_terminal', 'CAIXA 01', upper(:'terminal'), 1, 'AdaptiveNFCe', 'NFC-
 INSERT INTO ecf (id_ecf, numero_serie_ecf, numero_sequencial_ecf, modelo, configuracao, indicador_mf_adicional, id_modelo_documento_nfce, id_modelo_doc_contingencia_nfce, configuracao_sat, tipo_ecf, registro_excluido) VALUES
 (upper(md5('ECF001')), substring(:'id_terminal' from 0 for 23), 1, 'NFC-e', '', 'N', upper(md5('MODELO65')), upper(md5('MODELO65')), '', 'NFC-e', 'N');
 
-INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, tipo) VALUES
-(upper(md5('MODELO65')), 65), (upper(md5('MODELO55')), 55);
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, tipo, serie, numeracao_atual) VALUES
+(upper(md5('MODELO65')), 65, '1', 0), (upper(md5('MODELO55')), 55, '1', 0);
 
 -- Atendentes e seus cartoes de identificacao na automacao
 INSERT INTO atendente (id_atendente, codigo, nome, cpf, hora_inicio, hora_fim, hora_inicio_intervalo, hora_fim_intervalo,
