@@ -192,13 +192,14 @@ namespace Tests
                 {
                     // no terminal POS (007): Receber (CPF/CNPJ), Dinheiro, depois Emitir Venda, que espera o caixa emitir a NFC-e
                     var abastecimento = new Abastecimento { idAbastecimento = int.Parse(id), idUsuarioLogado = usuario, idAtendenteLogado = atendente };
-                    pos = Task.Run(() =>
+                    Func<SolralorController> terminal = () =>
                     {
                         HttpContext.Current = new HttpContext(new SimpleWorkerRequest("/", Path.GetTempPath(), "Solralor", string.Empty, TextWriter.Null));
-                        new SolralorController().CnpjCpf(abastecimento);
-                        new SolralorController().BaixaDinheiro(abastecimento);
-                        return new SolralorController().EmitirVenda(abastecimento);
-                    });
+                        return new SolralorController();
+                    };
+                    terminal().CnpjCpf(abastecimento);
+                    Assert.Equal("RetornoTransacao", (terminal().BaixaDinheiro(abastecimento) as ViewResult)?.ViewName);
+                    pos = Task.Run(() => terminal().EmitirVenda(abastecimento));
                 }
                 // o caixa em execução registra a venda do abastecimento (verificarEmitirVenda, acordado pelo NOTIFY venda)
                 return pos != null && BancoDados.Sql($"SELECT count(*) FROM item_venda WHERE id_abastecimento = {id} AND cancelado = 'N'") == "1";

@@ -408,10 +408,7 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
 (upper(md5('BICO3')), 3, 'BICO 3 GASOLINA', upper(md5('BOMBA2')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO2')), '03', 1, 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO2')) WHERE id_parametro = 'eztech.guid_automacao';
--- Bico 4 sem automação (abastecimento manual, conciliação de bicos) e os limites de pendência de todos os bicos.
-INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba_combustivel, id_tanque, nivel_preco, lado_bomba,
-	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
-(upper(md5('BICO4')), 4, 'BICO 4 DIESEL', upper(md5('BOMBA2')), upper(md5('TANQUE2')), 1, 2, 'N', 'S', 'S', 'S', 'S', 'S', '0');
+-- Limites de pendência dos bicos (abastecimento manual, bloqueio pela automação).
 UPDATE bico_combustivel SET maximo_abastecimento_pendente = 20, maximo_valor_pendente = 10000, maximo_litragem_pendente = 2000, maximo_tempo_pendente = 86400;
 -- Cliente de frota com veículo (localizar por placa)
 INSERT INTO cliente (id_cliente, codigo, nome, natureza, cnpj_cpf, consumidor_padrao, id_municipio, registro_excluido, situacao, data_cadastro,
