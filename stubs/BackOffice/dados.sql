@@ -32,8 +32,8 @@ VALUES (:'id_terminal', 'CAIXA 01', upper(:'terminal'), 1, 'AdaptiveNFCe', 'NFC-
 INSERT INTO ecf (id_ecf, numero_serie_ecf, numero_sequencial_ecf, modelo, configuracao, indicador_mf_adicional, id_modelo_documento_nfce, id_modelo_doc_contingencia_nfce, configuracao_sat, tipo_ecf, registro_excluido) VALUES
 (upper(md5('ECF001')), substring(:'id_terminal' from 0 for 23), 1, 'NFC-e', '', 'N', upper(md5('MODELO65')), upper(md5('MODELO65')), '', 'NFC-e', 'N');
 
-INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, tipo) VALUES
-(upper(md5('MODELO65')), 65), (upper(md5('MODELO55')), 55);
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, tipo, serie, numeracao_atual) VALUES
+(upper(md5('MODELO65')), 65, '1', 0), (upper(md5('MODELO55')), 55, '1', 0);
 
 -- Atendentes e seus cartoes de identificacao na automacao
 INSERT INTO atendente (id_atendente, codigo, nome, cpf, hora_inicio, hora_fim, hora_inicio_intervalo, hora_fim_intervalo,
@@ -433,10 +433,7 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
 (upper(md5('BICO3')), 3, 'BICO 3 GASOLINA', upper(md5('BOMBA2')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO2')), '03', 1, 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO2')) WHERE id_parametro = 'eztech.guid_automacao';
--- Bico 4 sem automação (abastecimento manual, conciliação de bicos) e os limites de pendência de todos os bicos.
-INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba_combustivel, id_tanque, nivel_preco, lado_bomba,
-	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
-(upper(md5('BICO4')), 4, 'BICO 4 DIESEL', upper(md5('BOMBA2')), upper(md5('TANQUE2')), 1, 2, 'N', 'S', 'S', 'S', 'S', 'S', '0');
+-- Limites de pendência dos bicos (abastecimento manual, bloqueio pela automação).
 UPDATE bico_combustivel SET maximo_abastecimento_pendente = 20, maximo_valor_pendente = 10000, maximo_litragem_pendente = 2000, maximo_tempo_pendente = 86400;
 -- Veículo do cliente de frota (localizar por placa)
 INSERT INTO veiculo_cliente (id_veiculo_cliente, id_cliente, placa, denominacao, frota, id_combustivel_1, libera_proximo_abastecimento, odometro_atual, registro_excluido) VALUES
