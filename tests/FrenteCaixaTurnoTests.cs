@@ -25,8 +25,6 @@ namespace Tests
         public void AbreEFechaOPrimeiroMovimentoComRelatorio()
         {
             BancoDados.Cria(Banco);
-            // sem o bico manual da retaguarda: com ele, o fechamento pede antes a conciliação de bicos (Ctrl+C)
-            BancoDados.Consulta(Banco, "UPDATE bico_combustivel SET registro_excluido = 'S' WHERE id_automacao_bomba IS NULL");
             PreparaPasta(Banco);
             string ini = Path.Combine(Pasta, "Adaptive.ini");
             if (!File.ReadAllText(ini).Contains("[NTP]"))
