@@ -345,7 +345,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 json["consumidor_padrao"] = "N";
                 json["id_usuario_inclusao"] = Sessao.IdUsuarioLogado;
                 json["tipo_emissao_documento_fiscal"] = vo.TipoEmissao;
-                json["situacao"] = vo.Situacao;
                 if (!String.IsNullOrEmpty(vo.Codigo)) json["codigo"] = vo.Codigo;
                 if (!String.IsNullOrEmpty(vo.IdClasseCliente)) json["id_classe_cliente"] = vo.IdClasseCliente;
             }

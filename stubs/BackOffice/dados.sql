@@ -414,3 +414,18 @@ UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '',
 	carga_tributaria_federal = 0, carga_tributaria_estadual = 0, carga_tributaria_municipal = 0,
 	cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5.656' ELSE '5.102' END, codigo_cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5656' ELSE '5102' END,
 	cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6.656' ELSE '6.102' END, codigo_cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6656' ELSE '6102' END;
+
+-- Venda manual, NFS-e e DAV (F09): modelo de nota fiscal serie D (tipo 1) e de NFS-e (tipo 7), com a numeracao atual;
+-- nota fiscal de servico e impressao de DAV ligadas.
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, serie, tipo, numeracao_atual, codigo_modelo_documento, denominacao, registro_excluido) VALUES
+(upper(md5('MODELOSERIED')), 'D', 1, 0, '02', 'NOTA FISCAL DE VENDA A CONSUMIDOR SERIE D', 'N'),
+(upper(md5('MODELONFSE')), 'E', 7, 0, '99', 'NOTA FISCAL DE SERVICO ELETRONICA', 'N');
+UPDATE sis_parametro SET valor_alfanumerico = 'S' WHERE id_parametro IN ('habilitar_dav', 'habilitar_nota_fiscal_servico');
+-- Cadastro de clientes e emitentes de cheque (F11): tipos de logradouro do cadastro e um emitente de cheque da retaguarda.
+INSERT INTO tipo_logradouro (id_tipo_logradouro, denominacao) VALUES
+(1, 'Rua'), (2, 'Avenida'), (3, 'Travessa'), (4, 'Rodovia'), (5, 'Alameda'), (6, 'Praca'), (7, 'Estrada'), (99, 'Outros');
+INSERT INTO emitente_cheque (id_emitente_cheque, agencia_cheque, bairro, celular, cep, cnpj_cpf, complemento, conta_corrente_cheque, data_alteracao, data_cadastro,
+	documento_estrangeiro, fantasia_codinome, id_municipio, inscricao_estadual, inscricao_municipal, logradouro, natureza, nome, num_rg, numero, observacao,
+	orgao_expedicao_rg, registro_excluido, sexo, sincronizacao, situacao, telefone, tipo_logradouro, versao_registro) VALUES
+(upper(md5('EMITENTECHEQUE1')), '0001', 'CENTRO', '41999990000', '80010000', '39053344705', '', '123456', CLOCK_TIMESTAMP(), CLOCK_TIMESTAMP(),
+	'', '', :'id_municipio', '', '', 'XV DE NOVEMBRO', 1, 'JOAO DA SILVA', '1234567', '100', '', 'SSP', 'N', 1, 'N', 1, '4133330000', 'Rua', 0);

@@ -4,7 +4,8 @@
 // payment, day...) to the sale's items and answers 019's RetornoAplicaCondicoesvenda. With no active
 // condition in the database the sale stays as the checkout stored it: the answer lists its valid
 // items and total unchanged. The rule engine itself is PDVCore's: a database that holds active
-// conditions is refused with "mensagem". The off-line variant (modoManual) is refused too.
+// conditions is refused with "mensagem". The off-line variant (modoManual, 015's manual sale) sends the
+// items instead of a sale id: they are answered the same way.
 using Newtonsoft.Json.Linq;
 using Npgsql;
 using System.Collections.Generic;
@@ -23,11 +24,6 @@ namespace PDVCore
 
         public int Aplica(JObject corpo, out JObject retorno)
         {
-            if ((bool?)corpo["modoManual"] == true || corpo["idVenda"] == null)
-            {
-                retorno = ServidorPDVCore.Mensagem("Este PDVCore (stand-in) não aplica condições de venda fora de uma venda gravada.");
-                return 501;
-            }
             using (NpgsqlConnection conn = new NpgsqlConnection(conexao))
             {
                 conn.Open();
@@ -37,6 +33,22 @@ namespace PDVCore
                 {
                     retorno = ServidorPDVCore.Mensagem("As condições de venda cadastradas não são aplicadas por este PDVCore (stand-in).");
                     return 501;
+                }
+                // off-line (modoManual, the manual sale not yet saved): the items come in the body and go back unchanged
+                if ((bool?)corpo["modoManual"] == true)
+                {
+                    JArray itensManuais = corpo["itens"] as JArray ?? new JArray();
+                    decimal totalManual = itensManuais.Sum(i => (decimal?)i["total_item"] ?? 0);
+                    retorno = new JObject
+                    {
+                        ["mensagem"] = string.Empty,
+                        ["item_venda"] = itensManuais,
+                        ["total_item"] = totalManual,
+                        ["total_venda"] = totalManual,
+                        ["recebimento_venda"] = new JArray(),
+                        ["condicoes_aplicadas"] = new JArray()
+                    };
+                    return 200;
                 }
                 List<object[]> itens = Banco.Linhas(conn, "SELECT id_item_venda, id_item, preco, preco_original, quantidade, desconto, acrescimo, total_bruto, total_item, id_abastecimento " +
                     "FROM item_venda WHERE id_venda = :id_venda AND coalesce(cancelado, 'N') = :nao ORDER BY id_item_venda",

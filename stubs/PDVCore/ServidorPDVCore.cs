@@ -7,6 +7,7 @@
 //   POST /api/v1/itemvenda/validarrestricaovendaitemvenda, POST /api/v1/recebimentovenda/
 //        validarrestricaovendarecebimentovenda, GET /api/v1/venda/validarrestricaovenda/<id>  (RestricoesVenda)
 //   POST /api/v2/aplicaCondicoesVenda                        (CondicoesVenda)
+//   POST /api/v2/obterTotalRetidoItemVendaManual             (VendaManual)
 // Any other route is refused with 404 and {"mensagem": ...}, the error body 019 reads.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -114,6 +115,11 @@ namespace PDVCore
                 else if (rota == "POST /api/v2/aplicaCondicoesVenda")
                 {
                     Escreve(contexto, new CondicoesVenda(conexao).Aplica(JObject.Parse(Corpo(requisicao)), out JObject retorno), retorno);
+                }
+                else if (rota == "POST /api/v2/obterTotalRetidoItemVendaManual")
+                {
+                    int status = new VendaManual(conexao).ObtemTotalRetidoItem(JObject.Parse(Corpo(requisicao)), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
                 }
                 else if (rota == "POST /api/v1/recebimentovenda/validarrestricaovendarecebimentovenda")
                 {
