@@ -429,3 +429,10 @@ INSERT INTO emitente_cheque (id_emitente_cheque, agencia_cheque, bairro, celular
 	orgao_expedicao_rg, registro_excluido, sexo, sincronizacao, situacao, telefone, tipo_logradouro, versao_registro) VALUES
 (upper(md5('EMITENTECHEQUE1')), '0001', 'CENTRO', '41999990000', '80010000', '39053344705', '', '123456', CLOCK_TIMESTAMP(), CLOCK_TIMESTAMP(),
 	'', '', :'id_municipio', '', '', 'XV DE NOVEMBRO', 1, 'JOAO DA SILVA', '1234567', '100', '', 'SSP', 'N', 1, 'N', 1, '4133330000', 'Rua', 0);
+-- Tipo de impressao do DANFE que os dados da venda propoem (1 completa, 2 ecologica, 3 nao imprime)
+UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'define_tipo_impressao_padrao_danfe';
+-- Consulta Serasa (F11, Ctrl+X): o servidor do Serasa substituto (stubs/Serasa) nesta maquina; com ela ligada a
+-- partida le tambem o logotipo da empresa (binario; sem logotipo)
+UPDATE sis_parametro SET valor_alfanumerico = 'Servidor=127.0.0.1;Porta=8490;Logon=POSTO001;Senha=SENHA001' WHERE id_parametro = 'url_conexao_serasa';
+INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_binario) VALUES
+('logotipo_empresa', 'logotipo_empresa', 1, 5, NULL);
