@@ -436,3 +436,11 @@ UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'define_tipo_im
 UPDATE sis_parametro SET valor_alfanumerico = 'Servidor=127.0.0.1;Porta=8490;Logon=POSTO001;Senha=SENHA001' WHERE id_parametro = 'url_conexao_serasa';
 INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_binario) VALUES
 ('logotipo_empresa', 'logotipo_empresa', 1, 5, NULL);
+-- Menu fiscal (F15): terminal PAF-NFC-e (driver AdaptivePAFNFCe, servido pelo mesmo assembly AdaptiveNFCe); o ECF
+-- virtual da NFC-e (marca Adaptive) e os checksums com que a retaguarda registrou bicos, bombas, tanques e ECF, que o
+-- arquivo auxiliar do PAF (stubs/ArquivoAuxiliar) repete
+UPDATE terminal SET driver_ecf = 'AdaptivePAFNFCe' WHERE id_terminal = :'id_terminal';
+UPDATE ecf SET marca = 'Adaptive', checksum = upper(md5('ECF' || numero_serie_ecf));
+UPDATE bico_combustivel SET checksum = upper(md5('BICO' || id_bico_combustivel || numero));
+UPDATE bomba_combustivel SET checksum = upper(md5('BOMBA' || id_bomba_combustivel || numero));
+UPDATE local_estoque SET checksum = upper(md5('TANQUE' || id_local_estoque || numero_tanque));
