@@ -465,6 +465,36 @@ UPDATE item SET id_tipo_tributacao_ecf = upper(md5('TRIBICMS18')), id_cst_icms =
 	id_tipo_tributacao_pis = upper(md5('TRIBPIS')), id_tipo_tributacao_cofins = upper(md5('TRIBCOFINS')),
 	id_cst_pis = upper(md5('CSTPISCOFINS01')), id_cst_cofins = upper(md5('CSTPISCOFINS01')) WHERE id_item = upper(md5('ITEMXBURGUER'));
 
+-- Venda manual, NFS-e e DAV (F09): modelo de nota fiscal serie D (tipo 1) e de NFS-e (tipo 7), com a numeracao atual;
+-- nota fiscal de servico e impressao de DAV ligadas.
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, serie, tipo, numeracao_atual, codigo_modelo_documento, denominacao, registro_excluido) VALUES
+(upper(md5('MODELOSERIED')), 'D', 1, 0, '02', 'NOTA FISCAL DE VENDA A CONSUMIDOR SERIE D', 'N'),
+(upper(md5('MODELONFSE')), 'E', 7, 0, '99', 'NOTA FISCAL DE SERVICO ELETRONICA', 'N');
+UPDATE sis_parametro SET valor_alfanumerico = 'S' WHERE id_parametro IN ('habilitar_dav', 'habilitar_nota_fiscal_servico');
+-- Cadastro de clientes e emitentes de cheque (F11): tipos de logradouro do cadastro e um emitente de cheque da retaguarda.
+INSERT INTO tipo_logradouro (id_tipo_logradouro, denominacao) VALUES
+(1, 'Rua'), (2, 'Avenida'), (3, 'Travessa'), (4, 'Rodovia'), (5, 'Alameda'), (6, 'Praca'), (7, 'Estrada'), (99, 'Outros');
+INSERT INTO emitente_cheque (id_emitente_cheque, agencia_cheque, bairro, celular, cep, cnpj_cpf, complemento, conta_corrente_cheque, data_alteracao, data_cadastro,
+	documento_estrangeiro, fantasia_codinome, id_municipio, inscricao_estadual, inscricao_municipal, logradouro, natureza, nome, num_rg, numero, observacao,
+	orgao_expedicao_rg, registro_excluido, sexo, sincronizacao, situacao, telefone, tipo_logradouro, versao_registro) VALUES
+(upper(md5('EMITENTECHEQUE1')), '0001', 'CENTRO', '41999990000', '80010000', '39053344705', '', '123456', CLOCK_TIMESTAMP(), CLOCK_TIMESTAMP(),
+	'', '', :'id_municipio', '', '', 'XV DE NOVEMBRO', 1, 'JOAO DA SILVA', '1234567', '100', '', 'SSP', 'N', 1, 'N', 1, '4133330000', 'Rua', 0);
+-- Tipo de impressao do DANFE que os dados da venda propoem (1 completa, 2 ecologica, 3 nao imprime)
+UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'define_tipo_impressao_padrao_danfe';
+-- Consulta Serasa (F11, Ctrl+X): o servidor do Serasa substituto (stubs/Serasa) nesta maquina; com ela ligada a
+-- partida le tambem o logotipo da empresa (binario; sem logotipo)
+UPDATE sis_parametro SET valor_alfanumerico = 'Servidor=127.0.0.1;Porta=8490;Logon=POSTO001;Senha=SENHA001' WHERE id_parametro = 'url_conexao_serasa';
+INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_binario) VALUES
+('logotipo_empresa', 'logotipo_empresa', 1, 5, NULL);
+-- Menu fiscal (F15): terminal PAF-NFC-e (driver AdaptivePAFNFCe, servido pelo mesmo assembly AdaptiveNFCe); o ECF
+-- virtual da NFC-e (marca Adaptive) e os checksums com que a retaguarda registrou bicos, bombas, tanques e ECF, que o
+-- arquivo auxiliar do PAF (stubs/ArquivoAuxiliar) repete
+UPDATE terminal SET driver_ecf = 'AdaptivePAFNFCe' WHERE id_terminal = :'id_terminal';
+UPDATE ecf SET marca = 'Adaptive', checksum = upper(md5('ECF' || numero_serie_ecf));
+UPDATE bico_combustivel SET checksum = upper(md5('BICO' || id_bico_combustivel || numero));
+UPDATE bomba_combustivel SET checksum = upper(md5('BOMBA' || id_bomba_combustivel || numero));
+UPDATE local_estoque SET checksum = upper(md5('TANQUE' || id_local_estoque || numero_tanque));
+
 -- Parâmetros deste computador (<id>.<nome do computador em minúsculas>, tipo_parametro 2; prevalecem sobre os gerais): os que os
 -- programas leem por computador, entre eles os que o configurador (005) importa do Solralor.ini, com os valores gerais acima
 INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_alfanumerico, valor_numerico, valor_data_hora)
