@@ -1132,7 +1132,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
                 base.Columns.Add(this.columndata_abertura);
                 this.columntotal_prevenda = new global::System.Data.DataColumn("total_prevenda", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columntotal_prevenda);
-                this.columnsituacao = new global::System.Data.DataColumn("situacao", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnsituacao = new global::System.Data.DataColumn("situacao", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsituacao);
                 this.columnacrescimo = new global::System.Data.DataColumn("acrescimo", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnacrescimo);
@@ -3009,10 +3009,10 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public int situacao {
+            public string situacao {
                 get {
                     try {
-                        return ((int)(this[this.tablePREVENDA_CONSULTA_COMANDA.situacaoColumn]));
+                        return ((string)(this[this.tablePREVENDA_CONSULTA_COMANDA.situacaoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'situacao\' in table \'PREVENDA_CONSULTA_COMANDA\' is DBNull.", e);

@@ -414,3 +414,9 @@ UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '',
 	carga_tributaria_federal = 0, carga_tributaria_estadual = 0, carga_tributaria_municipal = 0,
 	cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5.656' ELSE '5.102' END, codigo_cfop_cliente_mesma_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '5656' ELSE '5102' END,
 	cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6.656' ELSE '6.102' END, codigo_cfop_cliente_outra_uf = CASE WHEN coalesce(codigo_anp, '') <> '' THEN '6656' ELSE '6102' END;
+
+-- Comandas eletrônicas do restaurante (controle de comandas, comanda por código, totem): número e código de barras.
+INSERT INTO comanda_eletronica (id_comanda_eletronica, numero, codigo_identificacao, situacao, tipo) VALUES
+(md5('COMANDA11')::uuid, 11, 'CMD0011', 1, 1),
+(md5('COMANDA12')::uuid, 12, 'CMD0012', 1, 1),
+(md5('COMANDA13')::uuid, 13, 'CMD0013', 1, 1);
