@@ -420,3 +420,16 @@ INSERT INTO comanda_eletronica (id_comanda_eletronica, numero, codigo_identifica
 (md5('COMANDA11')::uuid, 11, 'CMD0011', 1, 1),
 (md5('COMANDA12')::uuid, 12, 'CMD0012', 1, 1),
 (md5('COMANDA13')::uuid, 13, 'CMD0013', 1, 1);
+
+-- Integração com o estacionamento (Ctrl+Alt+E), pelo PDVCore: garagem, acesso e os itens de serviço e desconto vendidos na baixa do ticket.
+INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
+	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
+(upper(md5('ITEMESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '300', '', 'ESTACIONAMENTO (HORA)', 'UN', 0, '00000000', '', '', '0', '0', 8.00, 8.00, 8.00, 8.00, 8.00, 'N'),
+(upper(md5('ITEMDESCONTOESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '301', '', 'DESCONTO ESTACIONAMENTO', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N');
+UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1/estacionamento' WHERE id_parametro = 'url_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = '1' WHERE id_parametro = 'garagem_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = 'PDV' WHERE id_parametro = 'usuario_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = '1234' WHERE id_parametro = 'senha_integracao_estacionamento';
+UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'id_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = upper(md5('ITEMESTACIONAMENTO')) WHERE id_parametro = 'item_servico_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = upper(md5('ITEMDESCONTOESTACIONAMENTO')) WHERE id_parametro = 'item_desconto_integracao_estacionamento';

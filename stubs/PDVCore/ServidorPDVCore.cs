@@ -7,6 +7,8 @@
 //   POST /api/v1/itemvenda/validarrestricaovendaitemvenda, POST /api/v1/recebimentovenda/
 //        validarrestricaovendarecebimentovenda, GET /api/v1/venda/validarrestricaovenda/<id>  (RestricoesVenda)
 //   POST /api/v2/aplicaCondicoesVenda                        (CondicoesVenda)
+//   POST /api/v1/estacionamento/<consultar-ticket|calcular-valor|confirmar-pagamento|estornar-pagamento>  (Estacionamento)
+//   GET /api/v1/ipp/promocoeskmv/<terminal>                  (Ipiranga)
 // Any other route is refused with 404 and {"mensagem": ...}, the error body 019 reads.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -127,6 +129,15 @@ namespace PDVCore
                 else if (rota == "POST /api/v1/itemvenda/validarrestricaovendaitemvenda")
                 {
                     Escreve(contexto, 200, "application/json", JArray.FromObject(new RestricoesVenda(conexao).ValidaItemVenda(JObject.Parse(Corpo(requisicao)))).ToString(Formatting.None));
+                }
+                else if (rota.StartsWith("POST /api/v1/estacionamento/", StringComparison.Ordinal))
+                {
+                    Escreve(contexto, new Estacionamento(conexao).Responde(rota.Substring("POST /api/v1/estacionamento/".Length), JObject.Parse(Corpo(requisicao)), out JObject retorno), retorno);
+                }
+                else if (rota.StartsWith("GET /api/v1/ipp/promocoeskmv/", StringComparison.Ordinal))
+                {
+                    int status = new Ipiranga(conexao).PromocoesKmv(int.Parse(rota.Substring("GET /api/v1/ipp/promocoeskmv/".Length)), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
                 }
                 else
                 {
