@@ -25,7 +25,7 @@ INSERT INTO terminal (id_terminal, denominacao, nome_computador, numero_terminal
 	porta_leitor_identificacao, porta_serial_pinpad)
 VALUES (:'id_terminal', 'CAIXA 01', upper(:'terminal'), 1, 'AdaptiveNFCe', 'NFC-e', 'N', 'S',
 	'N', 'N', 0, 1, 0, 1,
-	'N', 'N', 0,
+	'S', 'N', 0,
 	'SANGRIA', 'SUPRIMENTO', 'VALE MOTORISTA', 'RECEBIMENTO', 'ADIANTAMENTO', 'DESPESA',
 	'', '');
 
@@ -433,3 +433,9 @@ UPDATE sis_parametro SET valor_alfanumerico = '1234' WHERE id_parametro = 'senha
 UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'id_integracao_estacionamento';
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('ITEMESTACIONAMENTO')) WHERE id_parametro = 'item_servico_integracao_estacionamento';
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('ITEMDESCONTOESTACIONAMENTO')) WHERE id_parametro = 'item_desconto_integracao_estacionamento';
+
+-- Recarga de celular pelo TEF (SiTef/Scope, Ctrl+T): o item vendido na recarga deste terminal.
+INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
+	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
+(upper(md5('ITEMRECARGACELULAR')), upper(md5('CATEGORIAGERAL')), '302', '', 'RECARGA CELULAR', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N');
+UPDATE terminal SET id_item_recarga_celular = upper(md5('ITEMRECARGACELULAR')) WHERE id_terminal = :'id_terminal';
