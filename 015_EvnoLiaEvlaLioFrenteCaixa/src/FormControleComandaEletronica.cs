@@ -45,6 +45,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             InitializeComponent();
             this.originalHeight = Height;
+            // Hooked only once the base height is known: the layout of InitializeComponent may already resize the form.
+            this.SizeChanged += new System.EventHandler(this.FormConsultaVenda_Resize);
             this.delGeraRelatorio = delGeraRelatorio;
         }
 
@@ -1540,7 +1542,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Controle de Comanda";
             this.Load += new System.EventHandler(this.FormConsultaVenda_Load);
-            this.SizeChanged += new System.EventHandler(this.FormConsultaVenda_Resize);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormControleComandaEletronica_KeyDown);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel3.ResumeLayout(false);

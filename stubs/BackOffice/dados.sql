@@ -409,6 +409,15 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 (upper(md5('BICO3')), 3, 'BICO 3 GASOLINA', upper(md5('BOMBA2')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO2')), '03', 1, 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO2')) WHERE id_parametro = 'eztech.guid_automacao';
 
+-- Itens de serviço do estacionamento (Ctrl+Alt+E) e da recarga de celular (Ctrl+T), e o modelo da nota fiscal de serviço em que o estacionamento é vendido.
+INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
+	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
+(upper(md5('ITEMESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '300', '', 'ESTACIONAMENTO (HORA)', 'UN', 0, '00000000', '', '', '0', '0', 8.00, 8.00, 8.00, 8.00, 8.00, 'N'),
+(upper(md5('ITEMDESCONTOESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '301', '', 'DESCONTO ESTACIONAMENTO', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N'),
+(upper(md5('ITEMRECARGACELULAR')), upper(md5('CATEGORIAGERAL')), '302', '', 'RECARGA CELULAR', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N');
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, serie, tipo, numeracao_atual, codigo_modelo_documento, denominacao) VALUES
+(upper(md5('MODELONFSE')), '1', 7, 0, 'NFS-e', 'NFS-e');
+
 -- Dados de venda dos itens lidos pelo checkout ao vender (embalagem, comissao, controle de estoque, item de frota, carga tributaria, CFOP)
 UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '', paga_comissao = 'N', tipo_controle_estoque = 0, guid_item_frota = '',
 	carga_tributaria_federal = 0, carga_tributaria_estadual = 0, carga_tributaria_municipal = 0,
@@ -422,10 +431,6 @@ INSERT INTO comanda_eletronica (id_comanda_eletronica, numero, codigo_identifica
 (md5('COMANDA13')::uuid, 13, 'CMD0013', 1, 1);
 
 -- Integração com o estacionamento (Ctrl+Alt+E), pelo PDVCore: garagem, acesso e os itens de serviço e desconto vendidos na baixa do ticket.
-INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
-	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
-(upper(md5('ITEMESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '300', '', 'ESTACIONAMENTO (HORA)', 'UN', 0, '00000000', '', '', '0', '0', 8.00, 8.00, 8.00, 8.00, 8.00, 'N'),
-(upper(md5('ITEMDESCONTOESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '301', '', 'DESCONTO ESTACIONAMENTO', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N');
 UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1/estacionamento' WHERE id_parametro = 'url_integracao_estacionamento';
 UPDATE sis_parametro SET valor_alfanumerico = '1' WHERE id_parametro = 'garagem_integracao_estacionamento';
 UPDATE sis_parametro SET valor_alfanumerico = 'PDV' WHERE id_parametro = 'usuario_integracao_estacionamento';
@@ -435,7 +440,4 @@ UPDATE sis_parametro SET valor_alfanumerico = upper(md5('ITEMESTACIONAMENTO')) W
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('ITEMDESCONTOESTACIONAMENTO')) WHERE id_parametro = 'item_desconto_integracao_estacionamento';
 
 -- Recarga de celular pelo TEF (SiTef/Scope, Ctrl+T): o item vendido na recarga deste terminal.
-INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
-	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
-(upper(md5('ITEMRECARGACELULAR')), upper(md5('CATEGORIAGERAL')), '302', '', 'RECARGA CELULAR', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N');
 UPDATE terminal SET id_item_recarga_celular = upper(md5('ITEMRECARGACELULAR')) WHERE id_terminal = :'id_terminal';

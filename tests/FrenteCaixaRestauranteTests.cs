@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+using static Tests.FrenteCaixaTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// Comandas (F13), estacionamento pelo PDVCore (F16) e totem (F17) na frente de caixa (015) como o operador faz:
+    /// ADMIN entra, abre o movimento (Ctrl+A) e segue pelos botões do painel inicial; janelas lidas e respondidas
+    /// pelo xdotool. Banco próprio de cada teste.
+    /// </summary>
+    [Collection(nameof(ConfiguradorTests))]
+    public class FrenteCaixaRestauranteTests
+    {
+        /// <summary>F13: dois itens lançados na comanda 11 pelo controle de comandas (Ctrl+B) e a conferência impressa (F7).</summary>
+        [Fact]
+        public void LancaEImprimeUmaComanda()
+        {
+            string banco = BancoDados.Nome + "_comanda";
+            string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
+            long inicio = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
+            int passo = 0;
+            NoCaixaComMovimento(banco, 4, janelas =>
+            {
+                if (passo == 0 && Clica(janelas, "CONTROLE DE COMANDA"))
+                    passo = 1;
+                else if (passo == 1 && janelas.ContainsValue("Controle de Comanda") && Clica(janelas, "F6 - Lan"))
+                    passo = 2;
+                else if (passo == 2 && Foca(janelas, "Item na Comanda"))
+                {
+                    Xdotool("type 11");
+                    Xdotool("key Tab");
+                    foreach (string item in new[] { "200", "201" })
+                    {
+                        Xdotool("type " + item);
+                        Xdotool("key Tab");
+                        Xdotool("key F2");
+                        Thread.Sleep(2000);
+                    }
+                    Xdotool("key Escape");
+                    passo = 3;
+                }
+                else if (passo == 3 && !janelas.Values.Any(n => n.Contains("Item na Comanda")) && Clica(janelas, "F7 - Rel"))
+                    passo = 4;
+                else if (passo == 4 && Foca(janelas, "mero Comanda"))
+                {
+                    Xdotool("type 11");
+                    Xdotool("key Return");
+                    passo = 5;
+                }
+                else if (passo == 5 && Foca(janelas, "Imprimir Comanda"))
+                {
+                    Xdotool("key F2");
+                    passo = 6;
+                }
+                else if (passo == 6 && Foca(janelas, "Consumo da Comanda"))
+                {
+                    Xdotool("key F2");
+                    passo = 7;
+                }
+                return passo == 7 && File.Exists(impressao) && new FileInfo(impressao).Length > inicio;
+            });
+            Assert.Equal("2|24.90", BancoDados.Consulta(banco, "SELECT count(*) || '|' || max(p.total_prevenda) FROM prevenda p JOIN comanda_eletronica c USING (id_comanda_eletronica) JOIN item_prevenda i USING (id_prevenda) WHERE c.numero = 11 AND p.situacao = 1"));
+            Thread.Sleep(2000);
+            string impresso = Le(impressao, inicio);
+            Assert.Contains("MESA: 11", impresso);
+            Assert.Contains("REFRIGERANTE LATA", impresso);
+            Assert.Contains("24,90", impresso);
+        }
+
+        /// <summary>
+        /// F16: o ticket do estacionamento (arquivo do parceiro no stand-in do PDVCore) baixado (Ctrl+Alt+E): consultado,
+        /// o valor calculado pelo PDVCore e o serviço posto na venda da nota de serviço.
+        /// </summary>
+        [Fact]
+        public void BaixaOTicketDoEstacionamento()
+        {
+            string banco = BancoDados.Nome + "_estacionamento";
+            File.WriteAllText(Path.Combine(Pasta, "estacionamento_tickets.txt"), "4711;ABC1D23;" + DateTime.Now.AddMinutes(-90).ToString("yyyy-MM-dd HH:mm:ss") + "\n");
+            int passo = 0;
+            NoCaixaComMovimento(banco, 1, janelas =>
+            {
+                if (passo == 0 && Clica(janelas, "TICKET ESTACIONAMENTO"))
+                    passo = 1;
+                else if (passo == 1 && Foca(janelas, "Estacionamento - Baixar"))
+                {
+                    Xdotool("type 4711");
+                    Xdotool("key Return");
+                    passo = 2;
+                }
+                else if (passo == 2 && Foca(janelas, "Estacionamento - Baixar"))
+                {
+                    Xdotool("key F2");
+                    passo = 3;
+                }
+                return passo == 3 && janelas.ContainsValue("Registro de Vendas");
+            });
+        }
+
+        /// <summary>F17: num terminal de restaurante com o movimento aberto, o totem de autoatendimento (Ctrl+I) abre.</summary>
+        [Fact]
+        public void AbreOTotemNoTerminalDeRestaurante()
+        {
+            string banco = BancoDados.Nome + "_totem";
+            int passo = 0;
+            NoCaixaComMovimento(banco, 4, janelas =>
+            {
+                if (passo == 0 && Clica(janelas, "INICIAR TOTEM"))
+                    passo = 1;
+                return passo == 1 && janelas.ContainsValue("Iniciar Totem de Autoatendimento") && janelas.ContainsValue("Autoatendimento");
+            });
+        }
+
+        /// <summary>
+        /// Banco novo com tipo_terminal; o FrenteCaixa.exe com o PDVCore substituto, login de ADMIN, o movimento aberto
+        /// (Ctrl+A) e, no painel inicial, passo chamado com as janelas visíveis até devolver true.
+        /// </summary>
+        static void NoCaixaComMovimento(string banco, int tipoTerminal, Func<Dictionary<string, string>, bool> passo)
+        {
+            BancoDados.Cria(banco);
+            BancoDados.Consulta(banco, "UPDATE sis_parametro SET valor_numerico = " + tipoTerminal + " WHERE id_parametro = 'tipo_terminal'");
+            PreparaPasta(banco);
+            string ini = Path.Combine(Pasta, "Adaptive.ini");
+            if (!File.ReadAllText(ini).Contains("[NTP]"))
+            {
+                File.AppendAllText(ini, "[NTP]\nServidor = 127.0.0.1\n");
+            }
+            string config = Path.Combine(Path.GetTempPath(), "frentecaixa-restaurante-" + Guid.NewGuid().ToString("N"));
+            using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
+            using (Process pdvCore = IniciaPDVCore(banco, config))
+            using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
+            {
+                try
+                {
+                    Assert.StartsWith("PDVCore em ", pdvCore.StandardOutput.ReadLine());
+                    var avisos = new List<string>();
+                    bool logou = false, feito = false;
+                    DateTime ultimaTecla = DateTime.MinValue;
+                    for (DateTime limite = DateTime.Now.AddSeconds(300); !feito && !frenteCaixa.HasExited && DateTime.Now < limite; Thread.Sleep(2000))
+                    {
+                        var janelas = Janelas(true);
+                        var dialogo = janelas.FirstOrDefault(j => j.Value == "Alerta" || j.Value == "Atenção" || j.Value == "Erro" || j.Value == "Aviso" || j.Value == "Confirmação");
+                        var login = janelas.FirstOrDefault(j => j.Value == "Login do Usuário");
+                        if (dialogo.Key != null)
+                        {
+                            avisos.Add(dialogo.Value);
+                            Responde(dialogo.Key);
+                        }
+                        else if (login.Key != null && !logou)
+                        {
+                            logou = true;
+                            Xdotool($"type --window {login.Key} ADMIN");
+                            Xdotool($"key --window {login.Key} Return");
+                            Xdotool($"type --window {login.Key} 1234");
+                            Xdotool($"key --window {login.Key} Return");
+                        }
+                        else if (BancoDados.Consulta(banco, "SELECT count(*) FROM movimento_venda WHERE situacao = 1") == "0")
+                        {
+                            if (janelas.Values.Any(n => n.StartsWith("LOGOUT")) && DateTime.Now > ultimaTecla.AddSeconds(8))
+                            {
+                                Xdotool($"windowfocus {janelas.First(j => j.Value == "Solralor").Key}");
+                                Xdotool("key ctrl+a");
+                                ultimaTecla = DateTime.Now;
+                            }
+                        }
+                        else if (!Clica(janelas, "TELA INICIAL"))
+                        {
+                            feito = passo(janelas);
+                        }
+                    }
+                    Assert.False(frenteCaixa.HasExited, "FrenteCaixa.exe terminou: " + string.Join(", ", avisos));
+                    Assert.True(feito, "o passo não terminou; avisos: " + string.Join(", ", avisos));
+                }
+                finally
+                {
+                    Encerra(config, frenteCaixa, pdvCore, ntp);
+                }
+            }
+        }
+
+        /// <summary>Clica na janela (botão) visível cujo nome começa com o texto.</summary>
+        static bool Clica(Dictionary<string, string> janelas, string inicio)
+        {
+            var janela = janelas.FirstOrDefault(j => j.Value.StartsWith(inicio));
+            if (janela.Key != null)
+            {
+                Xdotool($"mousemove --window {janela.Key} 5 5 click 1");
+                Thread.Sleep(1000);
+            }
+            return janela.Key != null;
+        }
+
+        /// <summary>Dá o foco à janela visível cujo nome contém o texto.</summary>
+        static bool Foca(Dictionary<string, string> janelas, string parte)
+        {
+            var janela = janelas.FirstOrDefault(j => j.Value.Contains(parte));
+            if (janela.Key != null)
+            {
+                Xdotool($"windowfocus {janela.Key}");
+                Thread.Sleep(500);
+            }
+            return janela.Key != null;
+        }
+
+        static string Le(string arquivo, long inicio)
+        {
+            using (var fluxo = new FileStream(arquivo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var leitor = new StreamReader(fluxo))
+            {
+                fluxo.Seek(inicio, SeekOrigin.Begin);
+                return leitor.ReadToEnd();
+            }
+        }
+    }
+}
