@@ -25,7 +25,7 @@ INSERT INTO terminal (id_terminal, denominacao, nome_computador, numero_terminal
 	porta_leitor_identificacao, porta_serial_pinpad)
 VALUES (:'id_terminal', 'CAIXA 01', upper(:'terminal'), 1, 'AdaptiveNFCe', 'NFC-e', 'N', 'S',
 	'S', 'N', 0, 1, 0, 1,
-	'N', 'N', 0,
+	'S', 'N', 0,
 	'SANGRIA', 'SUPRIMENTO', 'VALE MOTORISTA', 'RECEBIMENTO', 'ADIANTAMENTO', 'DESPESA',
 	'', '');
 
@@ -439,6 +439,15 @@ UPDATE bico_combustivel SET maximo_abastecimento_pendente = 20, maximo_valor_pen
 INSERT INTO veiculo_cliente (id_veiculo_cliente, id_cliente, placa, denominacao, frota, id_combustivel_1, libera_proximo_abastecimento, odometro_atual, registro_excluido) VALUES
 (upper(md5('VEICULOFROTA1')), upper(md5('CLIENTEFROTA')), 'ABC1D23', 'CAMINHAO 1', '1', upper(md5('ITEMDIESEL')), 'S', 0, 'N');
 
+-- Itens de serviço do estacionamento (Ctrl+Alt+E) e da recarga de celular (Ctrl+T), e o modelo da nota fiscal de serviço em que o estacionamento é vendido.
+INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
+	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
+(upper(md5('ITEMESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '300', '', 'ESTACIONAMENTO (HORA)', 'UN', 0, '00000000', '', '', '0', '0', 8.00, 8.00, 8.00, 8.00, 8.00, 'N'),
+(upper(md5('ITEMDESCONTOESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '301', '', 'DESCONTO ESTACIONAMENTO', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N'),
+(upper(md5('ITEMRECARGACELULAR')), upper(md5('CATEGORIAGERAL')), '302', '', 'RECARGA CELULAR', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N');
+INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, serie, tipo, numeracao_atual, codigo_modelo_documento, denominacao) VALUES
+(upper(md5('MODELONFSE')), '1', 7, 0, 'NFS-e', 'NFS-e');
+
 -- Dados de venda dos itens lidos pelo checkout ao vender (embalagem, comissao, controle de estoque, item de frota, carga tributaria, CFOP)
 UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '', paga_comissao = 'N', tipo_controle_estoque = 0, guid_item_frota = '',
 	carga_tributaria_federal = 0, carga_tributaria_estadual = 0, carga_tributaria_municipal = 0,
@@ -494,6 +503,24 @@ UPDATE ecf SET marca = 'Adaptive', checksum = upper(md5('ECF' || numero_serie_ec
 UPDATE bico_combustivel SET checksum = upper(md5('BICO' || id_bico_combustivel || numero));
 UPDATE bomba_combustivel SET checksum = upper(md5('BOMBA' || id_bomba_combustivel || numero));
 UPDATE local_estoque SET checksum = upper(md5('TANQUE' || id_local_estoque || numero_tanque));
+
+-- Comandas eletrônicas do restaurante (controle de comandas, comanda por código, totem): número e código de barras.
+INSERT INTO comanda_eletronica (id_comanda_eletronica, numero, codigo_identificacao, situacao, tipo) VALUES
+(md5('COMANDA11')::uuid, 11, 'CMD0011', 1, 1),
+(md5('COMANDA12')::uuid, 12, 'CMD0012', 1, 1),
+(md5('COMANDA13')::uuid, 13, 'CMD0013', 1, 1);
+
+-- Integração com o estacionamento (Ctrl+Alt+E), pelo PDVCore: garagem, acesso e os itens de serviço e desconto vendidos na baixa do ticket.
+UPDATE sis_parametro SET valor_alfanumerico = 'http://127.0.0.1/estacionamento' WHERE id_parametro = 'url_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = '1' WHERE id_parametro = 'garagem_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = 'PDV' WHERE id_parametro = 'usuario_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = '1234' WHERE id_parametro = 'senha_integracao_estacionamento';
+UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'id_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = upper(md5('ITEMESTACIONAMENTO')) WHERE id_parametro = 'item_servico_integracao_estacionamento';
+UPDATE sis_parametro SET valor_alfanumerico = upper(md5('ITEMDESCONTOESTACIONAMENTO')) WHERE id_parametro = 'item_desconto_integracao_estacionamento';
+
+-- Recarga de celular pelo TEF (SiTef/Scope, Ctrl+T): o item vendido na recarga deste terminal.
+UPDATE terminal SET id_item_recarga_celular = upper(md5('ITEMRECARGACELULAR')) WHERE id_terminal = :'id_terminal';
 
 -- Parâmetros deste computador (<id>.<nome do computador em minúsculas>, tipo_parametro 2; prevalecem sobre os gerais): os que os
 -- programas leem por computador, entre eles os que o configurador (005) importa do Solralor.ini, com os valores gerais acima

@@ -11,6 +11,8 @@
 //   POST /api/v2/<ação da troca de numerário e da negociação>, obtemTotalTrocoNegociacao  (TrocaNumerario)
 //   POST /api/v1/pixadaptive/<ação>                          (Pix)
 //   POST /api/v2/obterTotalRetidoItemVendaManual             (VendaManual)
+//   POST /api/v1/estacionamento/<consultar-ticket|calcular-valor|confirmar-pagamento|estornar-pagamento>  (Estacionamento)
+//   GET /api/v1/ipp/promocoeskmv/<terminal>                  (Ipiranga)
 // Any other route is refused with 404 and {"mensagem": ...}, the error body 019 reads.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -154,6 +156,15 @@ namespace PDVCore
                 {
                     string corpo = Corpo(requisicao);
                     int status = new Pix(conexao).Executa(rota.Substring("POST /api/v1/pixadaptive/".Length), corpo.Trim() == string.Empty ? new JObject() : JObject.Parse(corpo), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
+                }
+                else if (rota.StartsWith("POST /api/v1/estacionamento/", StringComparison.Ordinal))
+                {
+                    Escreve(contexto, new Estacionamento(conexao).Responde(rota.Substring("POST /api/v1/estacionamento/".Length), JObject.Parse(Corpo(requisicao)), out JObject retorno), retorno);
+                }
+                else if (rota.StartsWith("GET /api/v1/ipp/promocoeskmv/", StringComparison.Ordinal))
+                {
+                    int status = new Ipiranga(conexao).PromocoesKmv(int.Parse(rota.Substring("GET /api/v1/ipp/promocoeskmv/".Length)), out JToken retorno);
                     Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
                 }
                 else
