@@ -439,14 +439,12 @@ UPDATE bico_combustivel SET maximo_abastecimento_pendente = 20, maximo_valor_pen
 INSERT INTO veiculo_cliente (id_veiculo_cliente, id_cliente, placa, denominacao, frota, id_combustivel_1, libera_proximo_abastecimento, odometro_atual, registro_excluido) VALUES
 (upper(md5('VEICULOFROTA1')), upper(md5('CLIENTEFROTA')), 'ABC1D23', 'CAMINHAO 1', '1', upper(md5('ITEMDIESEL')), 'S', 0, 'N');
 
--- Itens de serviço do estacionamento (Ctrl+Alt+E) e da recarga de celular (Ctrl+T), e o modelo da nota fiscal de serviço em que o estacionamento é vendido.
+-- Itens de serviço do estacionamento (Ctrl+Alt+E) e da recarga de celular (Ctrl+T), (vendido na nota fiscal de serviço, o modelo de tipo 7 abaixo).
 INSERT INTO item (id_item, id_categoria_item, codigo, codigo_barra, descricao, sigla_unidade, tipo_item, codigo_ncm, codigo_anp, descricao_anp, origem_produto, decimais_quantidade,
 	preco, preco_2, preco_3, preco_4, preco_5, registro_excluido) VALUES
 (upper(md5('ITEMESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '300', '', 'ESTACIONAMENTO (HORA)', 'UN', 0, '00000000', '', '', '0', '0', 8.00, 8.00, 8.00, 8.00, 8.00, 'N'),
 (upper(md5('ITEMDESCONTOESTACIONAMENTO')), upper(md5('CATEGORIAGERAL')), '301', '', 'DESCONTO ESTACIONAMENTO', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N'),
 (upper(md5('ITEMRECARGACELULAR')), upper(md5('CATEGORIAGERAL')), '302', '', 'RECARGA CELULAR', 'UN', 0, '00000000', '', '', '0', '0', 0.01, 0.01, 0.01, 0.01, 0.01, 'N');
-INSERT INTO modelo_documento_fiscal (id_modelo_documento_fiscal, serie, tipo, numeracao_atual, codigo_modelo_documento, denominacao) VALUES
-(upper(md5('MODELONFSE')), '1', 7, 0, 'NFS-e', 'NFS-e');
 
 -- Dados de venda dos itens lidos pelo checkout ao vender (embalagem, comissao, controle de estoque, item de frota, carga tributaria, CFOP)
 UPDATE item SET embalagem = 'N', quantidade_embalagem = 1, codigo_original = '', paga_comissao = 'N', tipo_controle_estoque = 0, guid_item_frota = '',
