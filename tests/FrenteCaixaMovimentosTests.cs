@@ -111,6 +111,43 @@ namespace Tests
         }
 
         /// <summary>
+        /// F07, vale motorista (Ctrl+V) sem prévia autorização: o cliente frotista, o seu motorista e o veículo, 80,00; o
+        /// sincronizador substituto autoriza e grava o vale, a frente de caixa o movimento de numerário e o comprovante.
+        /// </summary>
+        [Fact]
+        public void ValeMotoristaGravadoComComprovante()
+        {
+            string banco = BancoDados.Nome + "_vale";
+            BancoDados.Cria(banco);
+            BancoDados.Consulta(banco, TurnoAberto);
+            Executa(banco, (frenteCaixa, avisos, impressao) =>
+            {
+                Clica(Espera(frenteCaixa, "REGISTRAR VALE", true));
+                string cliente = Espera(frenteCaixa, "Pesquisar Cliente");
+                Xdotool($"windowfocus {cliente}");
+                Xdotool("type FROTA");
+                Xdotool("key Return");
+                Thread.Sleep(2000);
+                Tecla(cliente, "F2");
+                Tecla(Espera(frenteCaixa, "Motoristas do Cliente"), "F2");
+                Tecla(Espera(frenteCaixa, "Veículos"), "F2");
+                string vale = Espera(frenteCaixa, "Vale Motorista");
+                Xdotool($"windowfocus {vale}");
+                // número vazio (o sincronizador numera), Enter até o valor
+                Xdotool("key Return");
+                Xdotool("type 80,00");
+                Xdotool("key F3");
+                Responde(Espera(frenteCaixa, "Confirmação"));
+                Responde(Espera(frenteCaixa, "Informação"));
+                string impresso = Espera(frenteCaixa, () => Impresso(impressao), t => t.Contains("JOAO MOTORISTA"));
+                Assert.Contains("COMPROVANTE DE VALE MOTORISTA", impresso);
+                Assert.Contains("Veiculo: ABC1D23 - CAMINHAO 1", impresso);
+                Assert.Equal("1|80|80.00", BancoDados.Consulta(banco, "SELECT v.numero || '|' || v.valor || '|' || m.valor_movimento FROM vale_motorista v " +
+                    "JOIN movimento_numerario m ON m.id_movimento_numerario = v.id_vale_motorista WHERE v.id_cliente = upper(md5('CLIENTEFROTA'))"));
+            });
+        }
+
+        /// <summary>
         /// F10, consulta de troca numerária (F11, F9): lista a troca confirmada do turno, que o F4 cancela com o motivo.
         /// </summary>
         [Fact]
@@ -145,10 +182,16 @@ namespace Tests
         /// </summary>
         static void Executa(string banco, Action<Process, List<string>, long> passo)
         {
-            PreparaPasta(banco);
             string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
             long inicio = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
             string config = Path.Combine(Path.GetTempPath(), "frentecaixa-mov-" + Guid.NewGuid().ToString("N"));
+            var tcp = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            tcp.Start();
+            int porta = ((System.Net.IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            PreparaPasta(banco, "http://127.0.0.1:" + porta);
+            using (Process sincronizador = Inicia("mono", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "Sincronizador", "bin", "Release", "Sincronizador.exe")}\" {porta} " +
+                $"\"Host={BancoDados.Host};Port={BancoDados.Porta};Database={banco};Username={BancoDados.Usuario};Password={BancoDados.Senha}\"", config))
             using (Process pdvCore = IniciaPDVCore(banco, config))
             using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
             {
@@ -156,6 +199,7 @@ namespace Tests
                 try
                 {
                     Assert.StartsWith("PDVCore em ", pdvCore.StandardOutput.ReadLine());
+                    Assert.StartsWith("Sincronizador em ", sincronizador.StandardOutput.ReadLine());
                     bool logado = false;
                     for (DateTime limite = DateTime.Now.AddSeconds(180); !logado && !frenteCaixa.HasExited && DateTime.Now < limite; Thread.Sleep(2000))
                     {
@@ -186,7 +230,7 @@ namespace Tests
                 }
                 finally
                 {
-                    Encerra(config, frenteCaixa, pdvCore);
+                    Encerra(config, frenteCaixa, pdvCore, sincronizador);
                 }
             }
         }

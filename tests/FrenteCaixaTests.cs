@@ -74,9 +74,9 @@ namespace Tests
         /// A pasta do FrenteCaixa.exe como o README a prepara: Adaptive.ini do banco, chave EAD, PR.cfg e o diretório
         /// do TEF discado.
         /// </summary>
-        internal static void PreparaPasta(string banco)
+        internal static void PreparaPasta(string banco, string urlSincronizador = "")
         {
-            Exige(BancoDados.Executa(BancoDados.GravaIni, $"\"{Pasta}\" {BancoDados.Host} {banco} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta}"));
+            Exige(BancoDados.Executa(BancoDados.GravaIni, $"\"{Pasta}\" {BancoDados.Host} {banco} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta} {urlSincronizador}"));
             Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ChaveEAD", "gera-chave-ead.sh")}\" \"{Pasta}\"", null));
             Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ConfigUF", "gera-config-uf.sh")}\" \"{Pasta}\"", null));
             Directory.CreateDirectory("/tmp/TEF_DIAL/req");

@@ -1,7 +1,7 @@
 // Stand-in for the Adaptive launcher (Solralor Update Service), which is not part of this repository.
 // The launcher writes Adaptive.ini beside each program: section [SolralorUpdateService], key Config =
 // the ConfigAdaptiveLauncher JSON encrypted with AdaptiveFWHelper.EncryptRijndael. This program does
-// only that, with the project's own AdaptiveCNF.ForceWriteINI, pointing at the given database.
+// only that, with the project's own AdaptiveCNF.ForceWriteINI, pointing at the given database and synchronizer.
 using Adaptive.Launcher.Util;
 using EvnoLia.PelvaLio.Util;
 using Newtonsoft.Json;
@@ -14,13 +14,13 @@ namespace Adaptive.Launcher.GravaIni
     static class Program
     {
         /// <summary>
-        /// uso: GravaIni.exe &lt;pasta&gt; &lt;host&gt; &lt;db&gt; &lt;usuario&gt; &lt;senha&gt; [porta]
+        /// uso: GravaIni.exe &lt;pasta&gt; &lt;host&gt; &lt;db&gt; &lt;usuario&gt; &lt;senha&gt; [porta] [urlSincronizador]
         /// </summary>
         static int Main(string[] args)
         {
             if (args.Length < 5)
             {
-                Console.WriteLine("uso: GravaIni.exe <pasta> <host> <db> <usuario> <senha> [porta]");
+                Console.WriteLine("uso: GravaIni.exe <pasta> <host> <db> <usuario> <senha> [porta] [urlSincronizador]");
                 return 1;
             }
 
@@ -33,6 +33,8 @@ namespace Adaptive.Launcher.GravaIni
             config.DbRoUser = args[3];
             config.DbRoPassword = args[4];
             config.DbPort = args.Length > 5 ? args[5] : "5432";
+            // O sincronizador (módulo retaguarda) que a frente de caixa chama: stubs/Sincronizador, porta 8099.
+            config.UrlSincronizador = args.Length > 6 ? args[6] : "http://127.0.0.1:8099";
 
             Dictionary<string, Dictionary<string, string>> ini = AdaptiveCNF.ReadINI(args[0]);
             if (!ini.ContainsKey("SolralorUpdateService"))
