@@ -182,7 +182,7 @@ namespace Tests
                 }
             }
             Assert.False(frenteCaixa.HasExited, "FrenteCaixa.exe terminou: " + string.Join(", ", avisos));
-            Assert.True(false, consulta + " não deu " + meta + "; avisos: " + string.Join(", ", avisos));
+            Assert.True(false, consulta + " não deu " + meta + "; avisos: " + string.Join(", ", avisos) + "; janelas: " + string.Join(", ", Janelas(true).Values.Take(10)));
         }
 
         /// <summary>
