@@ -102,28 +102,35 @@ namespace Tests
             });
         }
 
-        /// <summary>F17: num terminal de restaurante com o movimento aberto, o totem de autoatendimento (Ctrl+I) abre.</summary>
+        /// <summary>
+        /// F17: num terminal de restaurante, o movimento aberto numa sessão e o caixa iniciado de novo (login com o
+        /// movimento aberto): o totem de autoatendimento (Ctrl+I) abre.
+        /// </summary>
         [Fact]
         public void AbreOTotemNoTerminalDeRestaurante()
         {
             string banco = BancoDados.Nome + "_totem";
-            int passo = 0;
-            NoCaixaComMovimento(banco, 4, janelas =>
+            NoCaixaComMovimento(banco, 4, janelas => true);
+            bool clicou = false;
+            NoCaixaComMovimento(null, 4, janelas =>
             {
-                if (passo == 0 && Clica(janelas, "INICIAR TOTEM"))
-                    passo = 1;
-                return passo == 1 && janelas.ContainsValue("Iniciar Totem de Autoatendimento") && janelas.ContainsValue("Autoatendimento");
-            });
+                clicou = clicou || Clica(janelas, "INICIAR TOTEM");
+                return clicou && janelas.ContainsValue("Iniciar Totem de Autoatendimento") && janelas.ContainsValue("Autoatendimento");
+            }, banco);
         }
 
         /// <summary>
-        /// Banco novo com tipo_terminal; o FrenteCaixa.exe com o PDVCore substituto, login de ADMIN, o movimento aberto
+        /// Banco novo com tipo_terminal (ou o existente); o FrenteCaixa.exe com o PDVCore substituto, login de ADMIN, o movimento aberto
         /// (Ctrl+A) e, no painel inicial, passo chamado com as janelas visíveis até devolver true.
         /// </summary>
-        static void NoCaixaComMovimento(string banco, int tipoTerminal, Func<Dictionary<string, string>, bool> passo)
+        static void NoCaixaComMovimento(string banco, int tipoTerminal, Func<Dictionary<string, string>, bool> passo, string existente = null)
         {
-            BancoDados.Cria(banco);
-            BancoDados.Consulta(banco, "UPDATE sis_parametro SET valor_numerico = " + tipoTerminal + " WHERE id_parametro = 'tipo_terminal'");
+            if (existente == null)
+            {
+                BancoDados.Cria(banco);
+                BancoDados.Consulta(banco, "UPDATE sis_parametro SET valor_numerico = " + tipoTerminal + " WHERE id_parametro = 'tipo_terminal'");
+            }
+            banco = banco ?? existente;
             PreparaPasta(banco);
             string ini = Path.Combine(Pasta, "Adaptive.ini");
             if (!File.ReadAllText(ini).Contains("[NTP]"))
@@ -139,8 +146,8 @@ namespace Tests
                 {
                     Assert.StartsWith("PDVCore em ", pdvCore.StandardOutput.ReadLine());
                     var avisos = new List<string>();
-                    bool logou = false, feito = false;
-                    DateTime ultimaTecla = DateTime.MinValue;
+                    bool feito = false;
+                    DateTime ultimaTecla = DateTime.MinValue, ultimoLogin = DateTime.MinValue;
                     for (DateTime limite = DateTime.Now.AddSeconds(300); !feito && !frenteCaixa.HasExited && DateTime.Now < limite; Thread.Sleep(2000))
                     {
                         var janelas = Janelas(true);
@@ -151,9 +158,11 @@ namespace Tests
                             avisos.Add(dialogo.Value);
                             Responde(dialogo.Key);
                         }
-                        else if (login.Key != null && !logou)
+                        else if (login.Key != null)
                         {
-                            logou = true;
+                            if (DateTime.Now < ultimoLogin.AddSeconds(10))
+                                continue;
+                            ultimoLogin = DateTime.Now;
                             Xdotool($"type --window {login.Key} ADMIN");
                             Xdotool($"key --window {login.Key} Return");
                             Xdotool($"type --window {login.Key} 1234");
