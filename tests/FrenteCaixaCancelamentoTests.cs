@@ -115,7 +115,6 @@ namespace Tests
             {
                 File.AppendAllText(ini, "[NTP]\nServidor = 127.0.0.1\n");
             }
-            File.Delete(Path.Combine(Pasta, "fiscal_estado.txt"));
             string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
             long inicioImpressao = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
 

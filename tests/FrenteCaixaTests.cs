@@ -82,6 +82,8 @@ namespace Tests
             Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ArquivoAuxiliar", "gera-arquivo-auxiliar.sh")}\" \"{Pasta}\" {BancoDados.Host} {banco} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta}", null));
             Directory.CreateDirectory("/tmp/TEF_DIAL/req");
             Directory.CreateDirectory("/tmp/TEF_DIAL/resp");
+            // o cupom que um teste anterior deixou aberto na "impressora" não é deste banco
+            File.Delete(Path.Combine(Pasta, "fiscal_estado.txt"));
         }
 
         /// <summary>O PDVCore substituto sobre o banco, numa porta livre, com o seu certificado confiável em config.</summary>
