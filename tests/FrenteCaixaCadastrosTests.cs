@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+using static Tests.FrenteCaixaTests;
+
+namespace Tests
+{
+    /// <summary>
+    /// F09 (venda manual), F11 (cadastro e pesquisa de clientes) e F15 (menu fiscal) na frente de caixa (015) como o
+    /// operador os faz: FrenteCaixa.exe em processo próprio, banco próprio de cada teste, janelas lidas e respondidas pelo
+    /// xdotool (cliques nos botões e campos, nas posições dos formulários centrados na tela do Xvfb).
+    /// </summary>
+    [Collection(nameof(ConfiguradorTests))]
+    public class FrenteCaixaCadastrosTests
+    {
+        [Fact]
+        public void ClienteNovoGravadoAtivoEAchadoPeloNome()
+        {
+            Executa(BancoDados.Nome + "_clientes", false, avisos =>
+            {
+                Clica("CLIENTES (F5)");
+                string pesquisa = Espera("Pesquisar Cliente");
+                Tecla(pesquisa, "F3");
+                string cadastro = Espera("Cadastro de Cliente");
+                Digita(cadastro, 236, 51, "52998224725");
+                Digita(cadastro, 372, 83, "MARIA TESTE");
+                Clique(cadastro, 163, 183);
+                Clique(cadastro, 140, 218);
+                Clique(cadastro, 122, 356);
+                for (int i = 0; i < 5; i++)
+                {
+                    Xdotool("key p");
+                }
+                Xdotool("key Return");
+                Clique(cadastro, 400, 356);
+                Xdotool("key Down");
+                Digita(cadastro, 480, 383, "RUA DAS FLORES");
+                Digita(cadastro, 140, 409, "10");
+                Digita(cadastro, 250, 434, "CENTRO");
+                Digita(cadastro, 550, 434, "80010000");
+                Tecla(cadastro, "F2");
+                Thread.Sleep(4000);
+                Confirma(avisos);
+                Assert.Equal("MARIA TESTE|1|", Consulta("SELECT nome || '|' || situacao || '|' || codigo FROM cliente WHERE cnpj_cpf = '52998224725'"));
+
+                // a pesquisa por parte do nome lê todos os clientes, o novo incluído
+                Digita(pesquisa, 300, 30, "MARIA", true);
+                Xdotool("key Return");
+                Thread.Sleep(3000);
+                Assert.Empty(Confirma(avisos));
+            });
+        }
+
+        [Fact]
+        public void VendaManualDeDoisItensComRecebimentoGravada()
+        {
+            Executa(BancoDados.Nome + "_venda_manual", true, avisos =>
+            {
+                Clica("REGISTRAR NF DE");
+                string venda = Espera("Registro de Vendas");
+                Digita(venda, 508, 83, "1");
+                Clica("F3 - Pesquisar Cliente");
+                string pesquisa = Espera("Pesquisar Cliente");
+                Digita(pesquisa, 300, 30, "CONSUMIDOR");
+                Xdotool("key Return");
+                Thread.Sleep(3000);
+                Tecla(pesquisa, "F2");
+                Thread.Sleep(3000);
+                foreach (var (codigo, quantidade) in new[] { ("100", "2"), ("201", "1") })
+                {
+                    Clica("F4 - Incluir Item");
+                    string item = Espera("Incluir Item");
+                    Digita(item, 522, 68, codigo);
+                    Xdotool("key F3");
+                    Thread.Sleep(3000);
+                    Digita(item, 657, 343, quantidade);
+                    Xdotool("key F2");
+                    Thread.Sleep(4000);
+                    Confirma(avisos);
+                }
+                Clica("F8 - Incluir Recebimento");
+                Thread.Sleep(4000);
+                if (Janelas(true).ContainsValue("Dados da Venda"))
+                {
+                    Clica("F2 - Ok");
+                    Thread.Sleep(4000);
+                }
+                Clica("F2 - Espécie");
+                Clique(Espera("Valor a Receber"), 200, 60);
+                Xdotool("key F2");
+                Thread.Sleep(4000);
+                Clica("F2 - Confirmar");
+                Thread.Sleep(6000);
+                Confirma(avisos);
+                Assert.Equal("2|1|13.00|3|2|1", Consulta("SELECT v.tipo_venda || '|' || v.numero_cupom || '|' || round(v.total_venda, 2) || '|' || v.situacao || '|' || " +
+                    "(SELECT count(*) FROM item_venda i WHERE i.id_venda = v.id_venda) || '|' || (SELECT count(*) FROM recebimento_venda r WHERE r.id_venda = v.id_venda) FROM venda v"));
+            });
+        }
+
+        [Fact]
+        public void MenuFiscalImprimeAIdentificacaoDoPafNfce()
+        {
+            string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
+            long inicio = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
+            Executa(BancoDados.Nome + "_menu_fiscal", false, avisos =>
+            {
+                Xdotool($"windowfocus {Janelas(true).First(j => j.Value == "Solralor").Key}");
+                Xdotool("key ctrl+alt+f");
+                Espera("Menu Fiscal");
+                Clica("Identificação do PAF-NFC-e");
+                Tecla(Espera("Identificação do PAF-NFC-e"), "F2");
+                Thread.Sleep(4000);
+                Confirma(avisos);
+            });
+            using (var arquivo = new FileStream(impressao, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var leitor = new StreamReader(arquivo))
+            {
+                arquivo.Seek(inicio, SeekOrigin.Begin);
+                string impresso = leitor.ReadToEnd();
+                Assert.Contains("IDENTIFICACAO DO PAF-NFC-e", impresso);
+                Assert.Contains("CNPJ: 11.222.333/0001-81", impresso);
+            }
+        }
+
+        static string banco;
+
+        /// <summary>
+        /// O checkout sobre um banco novo até o painel inicial com ADMIN logado (com movimento aberto por Ctrl+A, com a hora
+        /// do chronyd desta máquina, se movimento) e o passo do teste; ao fim, os processos encerrados.
+        /// </summary>
+        static void Executa(string nomeBanco, bool movimento, Action<List<string>> passo)
+        {
+            banco = nomeBanco;
+            BancoDados.Cria(banco);
+            PreparaPasta(banco);
+            string ini = Path.Combine(Pasta, "Adaptive.ini");
+            if (!File.ReadAllText(ini).Contains("[NTP]"))
+            {
+                File.AppendAllText(ini, "[NTP]\nServidor = 127.0.0.1\n");
+            }
+            string config = Path.Combine(Path.GetTempPath(), "frentecaixa-cadastros-" + Guid.NewGuid().ToString("N"));
+            using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
+            using (Process pdvCore = IniciaPDVCore(banco, config))
+            using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
+            {
+                try
+                {
+                    Assert.StartsWith("PDVCore em ", pdvCore.StandardOutput.ReadLine());
+                    var avisos = new List<string>();
+                    bool pronto = false;
+                    for (DateTime limite = DateTime.Now.AddSeconds(180); !pronto && !frenteCaixa.HasExited && DateTime.Now < limite; Thread.Sleep(2000))
+                    {
+                        var janelas = Janelas(true);
+                        var login = janelas.FirstOrDefault(j => j.Value == "Login do Usuário");
+                        if (Confirma(avisos).Count > 0)
+                        {
+                            continue;
+                        }
+                        if (login.Key != null)
+                        {
+                            Xdotool($"type --window {login.Key} ADMIN");
+                            Xdotool($"key --window {login.Key} Return");
+                            Xdotool($"type --window {login.Key} 1234");
+                            Xdotool($"key --window {login.Key} Return");
+                        }
+                        else if (janelas.ContainsValue("TELA INICIAL (F12)"))
+                        {
+                            Clica("TELA INICIAL (F12)");
+                        }
+                        else if (janelas.Values.Any(n => n.StartsWith("LOGOUT")))
+                        {
+                            pronto = !movimento || Consulta("SELECT count(*) FROM movimento_venda WHERE situacao = 1") == "1";
+                            if (!pronto)
+                            {
+                                Xdotool($"windowfocus {janelas.First(j => j.Value == "Solralor").Key}");
+                                Xdotool("key ctrl+a");
+                            }
+                        }
+                    }
+                    Assert.True(pronto, "sem o painel inicial; avisos: " + string.Join(", ", avisos));
+                    avisos.Clear();
+                    passo(avisos);
+                    Assert.False(frenteCaixa.HasExited, "FrenteCaixa.exe terminou: " + string.Join(", ", avisos));
+                }
+                finally
+                {
+                    Encerra(config, frenteCaixa, pdvCore, ntp);
+                }
+            }
+        }
+
+        static string Consulta(string sql)
+        {
+            return BancoDados.Consulta(banco, sql);
+        }
+
+        /// <summary>
+        /// Enter em cada diálogo visível (OK, Sim); se o diálogo continua, um clique no seu botão. Devolve os títulos dos
+        /// diálogos, também em avisos.
+        /// </summary>
+        static List<string> Confirma(List<string> avisos)
+        {
+            var titulos = new[] { "Alerta", "Atenção", "Erro", "Aviso", "Confirmação", "Informação" };
+            var dialogos = Janelas(true).Where(j => titulos.Contains(j.Value)).ToList();
+            foreach (var dialogo in dialogos)
+            {
+                Xdotool($"key --window {dialogo.Key} Return");
+                Thread.Sleep(2000);
+                var janelas = Janelas(true);
+                if (janelas.ContainsKey(dialogo.Key))
+                {
+                    foreach (var botao in janelas.Where(j => j.Value == "OK" || j.Value == "Sim" || j.Value == "Yes"))
+                    {
+                        Clique(botao.Key, 5, 5);
+                    }
+                    Thread.Sleep(2000);
+                }
+            }
+            avisos.AddRange(dialogos.Select(d => d.Value));
+            return dialogos.Select(d => d.Value).ToList();
+        }
+
+        /// <summary>Id da janela visível com o nome, esperada até 30 s.</summary>
+        static string Espera(string nome)
+        {
+            for (DateTime limite = DateTime.Now.AddSeconds(30); DateTime.Now < limite; Thread.Sleep(1000))
+            {
+                var janela = Janelas(true).FirstOrDefault(j => j.Value == nome);
+                if (janela.Key != null)
+                {
+                    Thread.Sleep(1000);
+                    return janela.Key;
+                }
+            }
+            throw new TimeoutException("janela " + nome + " não apareceu");
+        }
+
+        static void Clica(string inicioNome)
+        {
+            Clique(Janelas(true).First(j => j.Value.StartsWith(inicioNome)).Key, 10, 8);
+            Thread.Sleep(3000);
+        }
+
+        static void Clique(string janela, int x, int y)
+        {
+            Xdotool($"mousemove --window {janela} {x} {y} click 1");
+            Thread.Sleep(500);
+        }
+
+        static void Tecla(string janela, string tecla)
+        {
+            Xdotool($"windowfocus {janela}");
+            Xdotool("key " + tecla);
+            Thread.Sleep(3000);
+        }
+
+        /// <summary>Texto no campo da janela na posição dada (limpa: o campo esvaziado antes).</summary>
+        static void Digita(string janela, int x, int y, string texto, bool limpa = false)
+        {
+            Clique(janela, x, y);
+            if (limpa)
+            {
+                Xdotool("key ctrl+a BackSpace");
+            }
+            Xdotool($"type \"{texto}\"");
+        }
+    }
+}
