@@ -23,14 +23,14 @@ namespace Tests
             Assert.True(int.Parse(BancoDados.Consulta(Banco, "SELECT count(*) FROM pg_tables WHERE schemaname = 'public'")) > 60);
             Assert.Equal("Solralor Pista|153|1.0.0.0|N|32", BancoDados.Consulta(Banco,
                 "SELECT software || '|' || numero_release_atual || '|' || label_versao_atual || '|' || upgrade_em_andamento || '|' || length(md5_arquivo_upgrade) FROM sis_controle_versao"));
-            Assert.Equal("153|1.0.0.0|true", BancoDados.Consulta(Banco,
+            Assert.Equal("152|1.0.0.0|true\n153|1.0.0.0|true", BancoDados.Consulta(Banco,
                 "SELECT numero_release || '|' || label_versao || '|' || (fim_upgrade IS NOT NULL) FROM sis_historico_versao"));
             Assert.Equal("4", BancoDados.Consulta(Banco, "SELECT count(*) FROM pg_trigger WHERE NOT tgisinternal"));
 
             r = Upgrade();
             Assert.True(r.Codigo == 0, r.Saida);
             Assert.Contains("Base de Dados já está atualizada.", r.Saida);
-            Assert.Equal("1", BancoDados.Consulta(Banco, "SELECT count(*) FROM sis_historico_versao"));
+            Assert.Equal("2", BancoDados.Consulta(Banco, "SELECT count(*) FROM sis_historico_versao"));
         }
 
         [Fact]
