@@ -17,6 +17,8 @@ namespace Tests
     /// terminal's browser at 127.0.0.1 (terminal_pos_wireless of the back-office data). What the SiTef POS
     /// terminal posts is bound from a plain form post by MVC's model binder.
     /// </summary>
+    // serial com os testes da frente de caixa: o caixa em execução do F18 baixa as vendas do POS do mesmo banco
+    [Collection(nameof(ConfiguradorTests))]
     public class IntegracaoPosSitefTests
     {
         private static readonly string IdAdmin = Sql("SELECT upper(md5('USUARIOADMIN'))");
