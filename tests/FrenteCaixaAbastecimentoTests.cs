@@ -110,6 +110,20 @@ namespace Tests
             return janela.Key != null;
         }
 
+        /// <summary>O que o driver fiscal substituto imprimiu (fiscal_impressao.txt) a partir do caractere dado.</summary>
+        static string Impresso(long inicio)
+        {
+            string arquivo = Path.Combine(Pasta, "fiscal_impressao.txt");
+            if (!File.Exists(arquivo))
+            {
+                return string.Empty;
+            }
+            using (var leitor = new StreamReader(new FileStream(arquivo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                return leitor.ReadToEnd().Substring((int)inicio);
+            }
+        }
+
         [Fact]
         public void F06_DoisAbastecimentosDoLanbeFenBaixadosNaVenda()
         {
@@ -173,7 +187,7 @@ namespace Tests
         }
 
         [Fact]
-        public void F18_VendaPagaNoPosRegistradaPeloCaixaEmExecucao()
+        public void F18_VendaDoPosRegistradaEComandaImpressaPeloCaixaEmExecucao()
         {
             BancoDados.Garante();
             string pasta = Path.Combine(Path.GetTempPath(), "lanbefen-" + Guid.NewGuid().ToString("N"));
@@ -181,6 +195,8 @@ namespace Tests
             string usuario = BancoDados.Sql("SELECT upper(md5('USUARIOADMIN'))"), atendente = BancoDados.Sql("SELECT upper(md5('ATENDENTE1'))");
             string id = string.Empty;
             Task pos = null;
+            bool comanda = false;
+            long inicioImpressao = Impresso(0).Length;
             Caixa(BancoDados.Nome, true, janelas =>
             {
                 if (pos == null && id.Length == 0)
@@ -202,7 +218,18 @@ namespace Tests
                     pos = Task.Run(() => terminal().EmitirVenda(abastecimento));
                 }
                 // o caixa em execução registra a venda do abastecimento (verificarEmitirVenda, acordado pelo NOTIFY venda)
-                return pos != null && BancoDados.Sql($"SELECT count(*) FROM item_venda WHERE id_abastecimento = {id} AND cancelado = 'N'") == "1";
+                else if (pos != null && !comanda && BancoDados.Sql($"SELECT count(*) FROM item_venda WHERE id_abastecimento = {id} AND cancelado = 'N'") == "1")
+                {
+                    // a conferência da mesa 77 pedida pelo NOTIFY relatorio_comanda: 2 pessoas, 10,5% de serviço, 1,25 de desconto
+                    BancoDados.Sql("INSERT INTO comanda_eletronica (id_comanda_eletronica, numero) VALUES (md5('i26.mesa')::uuid, 77); " +
+                        "INSERT INTO prevenda (id_prevenda, id_comanda_eletronica, numero_prevenda, situacao, data_prevenda, data_abertura, total_prevenda, total_item, acrescimo, desconto) " +
+                        "VALUES (upper(md5('i26.mesa')), md5('i26.mesa')::uuid, 77, 1, now(), now(), 7, 7, 0, 0); INSERT INTO item_prevenda (id_item_prevenda, id_prevenda, id_item, quantidade, preco, " +
+                        "total_item, total_bruto, acrescimo, desconto, acrescimo_automatico, desconto_automatico, cancelado, sequencia_pedido, data_inclusao) VALUES (upper(md5('i26.item')), " +
+                        "upper(md5('i26.mesa')), upper(md5('ITEMAGUA')), 2, 3.5, 7, 7, 0, 0, 0, 0, 'N', 1, now()); INSERT INTO relatorio_comanda (id_relatorio_comanda, id_prevenda, " +
+                        "quantidade_pessoas, taxa_servico, desconto, numero_terminal) SELECT upper(md5('i26.relatorio')), upper(md5('i26.mesa')), 2, 10.5, 1.25, numero_terminal FROM terminal LIMIT 1");
+                    comanda = true;
+                }
+                return comanda && Impresso(inicioImpressao).Contains("TOTAL POR PESSOA:                 = R$      3,24");
             }, IniciaLanbeFen(BancoDados.Nome, pasta));
 
             Assert.Equal("48.14|7.777|2", BancoDados.Sql($"SELECT v.total_venda || '|' || i.quantidade || '|' || a.situacao FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda " +
