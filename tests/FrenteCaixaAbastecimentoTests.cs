@@ -39,7 +39,9 @@ namespace Tests
             }
             string config = Path.Combine(Path.GetTempPath(), "frentecaixa-abast-" + Guid.NewGuid().ToString("N"));
             string inicio = BancoDados.Consulta(banco, "SELECT clock_timestamp()");
-            using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
+            // O servidor NTP desta máquina (chronyd em 127.0.0.1), de novo se o que servia saiu (outro processo já o servia).
+            Func<Process> horaOficial = () => Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null);
+            Process ntp = horaOficial();
             using (Process pdvCore = IniciaPDVCore(banco, config))
             using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
             {
@@ -67,11 +69,10 @@ namespace Tests
                         }
                         else if (movimento && BancoDados.Consulta(banco, $"SELECT count(*) FROM movimento_venda WHERE situacao = 1 AND abertura >= '{inicio}'") == "0")
                         {
-                            if (janelas.Values.Any(n => n.StartsWith("LOGOUT")) && DateTime.Now > ultimaTecla.AddSeconds(8))
+                            if (DateTime.Now > ultimaTecla.AddSeconds(8) && Clica(janelas, "ABRIR MOVIMENTO"))
                             {
-                                Xdotool($"windowfocus {janelas.First(j => j.Value == "Solralor").Key}");
-                                Xdotool("key ctrl+a");
                                 ultimaTecla = DateTime.Now;
+                                ntp = ntp.HasExited ? horaOficial() : ntp;
                             }
                         }
                         else if (janelas.Values.Any(n => n.StartsWith("LOGOUT") || n.StartsWith("BAIXAR")))
@@ -86,6 +87,7 @@ namespace Tests
                 {
                     BancoDados.Consulta(banco, $"UPDATE movimento_venda SET situacao = 2, fechamento = clock_timestamp() WHERE situacao = 1 AND abertura >= '{inicio}'");
                     Encerra(config, outros.Concat(new[] { frenteCaixa, pdvCore, ntp }).ToArray());
+                    File.Delete(config + ".pid");
                 }
             }
         }
