@@ -43,7 +43,7 @@ namespace Tests
             Func<Process> horaOficial = () => Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null);
             Process ntp = horaOficial();
             using (Process pdvCore = IniciaPDVCore(banco, config))
-            using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
+            using (Process frenteCaixa = DepoisDo(pdvCore, $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
             {
                 try
                 {
@@ -75,7 +75,7 @@ namespace Tests
                                 ntp = ntp.HasExited ? horaOficial() : ntp;
                             }
                         }
-                        else if (janelas.Values.Any(n => n.StartsWith("LOGOUT") || n.StartsWith("BAIXAR")))
+                        else if (janelas.ContainsValue("Solralor"))
                         {
                             feito = passo(janelas);
                         }
@@ -90,6 +90,13 @@ namespace Tests
                     File.Delete(config + ".pid");
                 }
             }
+        }
+
+        /// <summary>O FrenteCaixa.exe só quando o PDVCore já escreveu o broadcast.json que ele lê.</summary>
+        static Process DepoisDo(Process pdvCore, string argumentos, string config)
+        {
+            Assert.StartsWith("PDVCore em ", pdvCore.StandardOutput.ReadLine());
+            return Inicia("mono", argumentos, config);
         }
 
         /// <summary>O serviço 004 sob o mono-service (README), sobre o banco, com o arquivo do concentrador em pasta.</summary>
