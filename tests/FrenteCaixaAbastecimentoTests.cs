@@ -39,9 +39,11 @@ namespace Tests
             }
             string config = Path.Combine(Path.GetTempPath(), "frentecaixa-abast-" + Guid.NewGuid().ToString("N"));
             string inicio = BancoDados.Consulta(banco, "SELECT clock_timestamp()");
-            using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
+            // O servidor NTP desta máquina (chronyd em 127.0.0.1), de novo se o que servia saiu (outro processo já o servia).
+            Func<Process> horaOficial = () => Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null);
+            Process ntp = horaOficial();
             using (Process pdvCore = IniciaPDVCore(banco, config))
-            using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
+            using (Process frenteCaixa = DepoisDo(pdvCore, $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
             {
                 try
                 {
@@ -67,14 +69,13 @@ namespace Tests
                         }
                         else if (movimento && BancoDados.Consulta(banco, $"SELECT count(*) FROM movimento_venda WHERE situacao = 1 AND abertura >= '{inicio}'") == "0")
                         {
-                            if (janelas.Values.Any(n => n.StartsWith("LOGOUT")) && DateTime.Now > ultimaTecla.AddSeconds(8))
+                            if (DateTime.Now > ultimaTecla.AddSeconds(8) && Clica(janelas, "ABRIR MOVIMENTO"))
                             {
-                                Xdotool($"windowfocus {janelas.First(j => j.Value == "Solralor").Key}");
-                                Xdotool("key ctrl+a");
                                 ultimaTecla = DateTime.Now;
+                                ntp = ntp.HasExited ? horaOficial() : ntp;
                             }
                         }
-                        else if (janelas.Values.Any(n => n.StartsWith("LOGOUT") || n.StartsWith("BAIXAR")))
+                        else if (janelas.ContainsValue("Solralor"))
                         {
                             feito = passo(janelas);
                         }
@@ -86,8 +87,16 @@ namespace Tests
                 {
                     BancoDados.Consulta(banco, $"UPDATE movimento_venda SET situacao = 2, fechamento = clock_timestamp() WHERE situacao = 1 AND abertura >= '{inicio}'");
                     Encerra(config, outros.Concat(new[] { frenteCaixa, pdvCore, ntp }).ToArray());
+                    File.Delete(config + ".pid");
                 }
             }
+        }
+
+        /// <summary>O FrenteCaixa.exe só quando o PDVCore já escreveu o broadcast.json que ele lê.</summary>
+        static Process DepoisDo(Process pdvCore, string argumentos, string config)
+        {
+            Assert.StartsWith("PDVCore em ", pdvCore.StandardOutput.ReadLine());
+            return Inicia("mono", argumentos, config);
         }
 
         /// <summary>O serviço 004 sob o mono-service (README), sobre o banco, com o arquivo do concentrador em pasta.</summary>
@@ -108,6 +117,20 @@ namespace Tests
                 Xdotool($"mousemove --window {janela.Key} {x} {y} click 1");
             }
             return janela.Key != null;
+        }
+
+        /// <summary>O que o driver fiscal substituto imprimiu (fiscal_impressao.txt) a partir do caractere dado.</summary>
+        static string Impresso(long inicio)
+        {
+            string arquivo = Path.Combine(Pasta, "fiscal_impressao.txt");
+            if (!File.Exists(arquivo))
+            {
+                return string.Empty;
+            }
+            using (var leitor = new StreamReader(new FileStream(arquivo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                return leitor.ReadToEnd().Substring((int)inicio);
+            }
         }
 
         [Fact]
@@ -173,7 +196,7 @@ namespace Tests
         }
 
         [Fact]
-        public void F18_VendaPagaNoPosRegistradaPeloCaixaEmExecucao()
+        public void F18_VendaDoPosRegistradaEComandaImpressaPeloCaixaEmExecucao()
         {
             BancoDados.Garante();
             string pasta = Path.Combine(Path.GetTempPath(), "lanbefen-" + Guid.NewGuid().ToString("N"));
@@ -181,6 +204,8 @@ namespace Tests
             string usuario = BancoDados.Sql("SELECT upper(md5('USUARIOADMIN'))"), atendente = BancoDados.Sql("SELECT upper(md5('ATENDENTE1'))");
             string id = string.Empty;
             Task pos = null;
+            bool comanda = false;
+            long inicioImpressao = Impresso(0).Length;
             Caixa(BancoDados.Nome, true, janelas =>
             {
                 if (pos == null && id.Length == 0)
@@ -202,7 +227,18 @@ namespace Tests
                     pos = Task.Run(() => terminal().EmitirVenda(abastecimento));
                 }
                 // o caixa em execução registra a venda do abastecimento (verificarEmitirVenda, acordado pelo NOTIFY venda)
-                return pos != null && BancoDados.Sql($"SELECT count(*) FROM item_venda WHERE id_abastecimento = {id} AND cancelado = 'N'") == "1";
+                else if (pos != null && !comanda && BancoDados.Sql($"SELECT count(*) FROM item_venda WHERE id_abastecimento = {id} AND cancelado = 'N'") == "1")
+                {
+                    // a conferência da mesa 77 pedida pelo NOTIFY relatorio_comanda: 2 pessoas, 10,5% de serviço, 1,25 de desconto
+                    BancoDados.Sql("INSERT INTO comanda_eletronica (id_comanda_eletronica, numero) VALUES (md5('i26.mesa')::uuid, 77); " +
+                        "INSERT INTO prevenda (id_prevenda, id_comanda_eletronica, numero_prevenda, situacao, data_prevenda, data_abertura, total_prevenda, total_item, acrescimo, desconto) " +
+                        "VALUES (upper(md5('i26.mesa')), md5('i26.mesa')::uuid, 77, 1, now(), now(), 7, 7, 0, 0); INSERT INTO item_prevenda (id_item_prevenda, id_prevenda, id_item, quantidade, preco, " +
+                        "total_item, total_bruto, acrescimo, desconto, acrescimo_automatico, desconto_automatico, cancelado, sequencia_pedido, data_inclusao) VALUES (upper(md5('i26.item')), " +
+                        "upper(md5('i26.mesa')), upper(md5('ITEMAGUA')), 2, 3.5, 7, 7, 0, 0, 0, 0, 'N', 1, now()); INSERT INTO relatorio_comanda (id_relatorio_comanda, id_prevenda, " +
+                        "quantidade_pessoas, taxa_servico, desconto, numero_terminal) SELECT upper(md5('i26.relatorio')), upper(md5('i26.mesa')), 2, 10.5, 1.25, numero_terminal FROM terminal LIMIT 1");
+                    comanda = true;
+                }
+                return comanda && Impresso(inicioImpressao).Contains("TOTAL POR PESSOA:                 = R$      3,24");
             }, IniciaLanbeFen(BancoDados.Nome, pasta));
 
             Assert.Equal("48.14|7.777|2", BancoDados.Sql($"SELECT v.total_venda || '|' || i.quantidade || '|' || a.situacao FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda " +
