@@ -99,8 +99,8 @@ AND        emitir_venda = 'N'";
                 "\r\n\t\t|| b.id_bico_combustivel\r\n\t\t|| REPLACE(CAST(a1.encerrante_inicial AS V" +
                 "ARCHAR), \'.\', \'\')\r\n\t\t|| REPLACE(CAST(a1.encerrante AS VARCHAR), \'.\', \'\')\r\n\t\t|| " +
                 "\'1\'\r\n\t\t|| REPLACE(CAST(a1.quantidade AS VARCHAR), \'.\', \'\')\r\n\t\t|| REPLACE(CAST(a1.pr" +
-                "eco AS VARCHAR), \'.\', \'\')\r\n\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t|| \'\'\r\n\t\t|| \'CHECKSUM_SALT" +
-                "_PLACEHOLDER\'))\r\nFROM\tabastecimento AS a1\r\n\tINNER JOIN bico_combus" +
+                "eco AS VARCHAR), \'.\', \'\')\r\n\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t|| \'\'\r\n\t\t|| \'90FF5985D57C42389D631AE4F25C026E" +
+                "\'))\r\nFROM\tabastecimento AS a1\r\n\tINNER JOIN bico_combus" +
                 "tivel AS b ON (b.id_bico_combustivel = a1.id_bico_combustivel)\r\nWHERE\ta1.id_abasteci" +
                 "mento = abastecimento.id_abastecimento)\r\nWHERE   (id_abastecimento = :Original_i" +
                 "d_abastecimento)";
@@ -124,7 +124,7 @@ AND        emitir_venda = 'N'";
                 "e_inicial AS VARCHAR), \'.\', \'\')\r\n\t\t|| REPLACE(CAST(a1.encerrante AS VARCHAR)" +
                 ", \'.\', \'\')\r\n\t\t|| \'1\'\r\n\t\t|| REPLACE(CAST(a1.quantidade AS VARCHAR), \'.\', \'\')\r" +
                 "\n\t\t|| REPLACE(CAST(a1.preco AS VARCHAR), \'.\', \'\')\r\n\t\t|| TRIM(a1.retorno_auto" +
-                "macao)\r\n\t\t|| \'\'\r\n\t\t|| \'CHECKSUM_SALT_PLACEHOLDER\'))\r\nFROM\tabasteciment" +
+                "macao)\r\n\t\t|| \'\'\r\n\t\t|| \'90FF5985D57C42389D631AE4F25C026E\'))\r\nFROM\tabasteciment" +
                 "o AS a1\r\n\tINNER JOIN bico_combustivel AS b ON (b.id_bico_combustivel = a1.id_b" +
                 "ico_combustivel)\r\nWHERE\ta1.id_abastecimento = abastecimento.id_abastecimento)" +
                 "\r\nWHERE   (id_abastecimento = :Original_id_abastecimento)";
@@ -176,8 +176,8 @@ AND        emitir_venda = 'N'";
                 "|| b.id_bico_combustivel\r\n\t\t\t|| REPLACE(CAST(a1.encerrante_inicial AS VARCHAR" +
                 "), \'.\', \'\')\r\n\t\t\t|| REPLACE(CAST(a1.encerrante AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| \'1\'\r\n" +
                 "\t\t\t|| REPLACE(CAST(a1.quantidade AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| REPLACE(CAST(a1.prec" +
-                "o AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t\t|| \'\'\r\n\t\t\t|| \'CHECKSUM_SALT" +
-                "_PLACEHOLDER\'))\r\n\tFROM\tabastecimento AS a1\r\n\t\tINNER JOIN bico_com" +
+                "o AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t\t|| \'\'\r\n\t\t\t|| \'90FF5985D57C42389D631AE4F25C026E" +
+                "\'))\r\n\tFROM\tabastecimento AS a1\r\n\t\tINNER JOIN bico_com" +
                 "bustivel AS b ON (b.id_bico_combustivel = a1.id_bico_combustivel)\r\n\tWHERE\ta1.id_ab" +
                 "astecimento = a.id_abastecimento)\r\nWHERE\tsituacao IN (2, 3)\r\nAND\tNOT EXISTS(SEL" +
                 "ECT \t1 \r\n\t\tFROM \titem_venda x\r\n\t\t\tINNER JOIN venda y ON (y.id_venda = x.id_venda)" +
@@ -193,8 +193,8 @@ AND        emitir_venda = 'N'";
                 "|| b.id_bico_combustivel\r\n\t\t\t|| REPLACE(CAST(a1.encerrante_inicial AS VARCHAR" +
                 "), \'.\', \'\')\r\n\t\t\t|| REPLACE(CAST(a1.encerrante AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| \'1\'\r\n" +
                 "\t\t\t|| REPLACE(CAST(a1.quantidade AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| REPLACE(CAST(a1.prec" +
-                "o AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t\t|| \'\'\r\n\t\t\t|| \'CHECKSUM_SALT" +
-                "_PLACEHOLDER\'))\r\n\tFROM\tabastecimento AS a1\r\n\t\tINNER JOIN bico_com" +
+                "o AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t\t|| \'\'\r\n\t\t\t|| \'90FF5985D57C42389D631AE4F25C026E" +
+                "\'))\r\n\tFROM\tabastecimento AS a1\r\n\t\tINNER JOIN bico_com" +
                 "bustivel AS b ON (b.id_bico_combustivel = a1.id_bico_combustivel)\r\n\tWHERE\ta1.id_ab" +
                 "astecimento = a.id_abastecimento)\r\nWHERE\tsituacao = 4\r\nAND\tNOT EXISTS(SELECT 1" +
                 " FROM afericao\r\n\t\tWHERE\tid_abastecimento = a.id_abastecimento\r\n\t\tAND\tcancelado = " +
@@ -210,7 +210,7 @@ AND        emitir_venda = 'N'";
                 "), \'.\', \'\')\r\n\t\t\t|| REPLACE(CAST(a1.encerrante AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| \'2\'\r\n" +
                 "\t\t\t|| REPLACE(CAST(a1.quantidade AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| REPLACE(CAST(a1.prec" +
                 "o AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t\t|| v.guid_venda" +
-                "\r\n\t\t\t|| \'CHECKSUM_SALT_PLACEHOLDER\'))\r\n\tFROM abastecimento AS a1 \r\n\t\tINNE" +
+                "\r\n\t\t\t|| \'90FF5985D57C42389D631AE4F25C026E\'))\r\n\tFROM abastecimento AS a1 \r\n\t\tINNE" +
                 "R JOIN bico_combustivel AS b ON (b.id_bico_combustivel = a1.id_bico_combustivel)" +
                 "\r\n\t\tINNER JOIN item_venda AS iv ON (iv.id_abastecimento = a1.id_abastecimento)\r" +
                 "\n\t\tINNER JOIN venda AS v ON (v.id_venda = iv.id_venda)\r\n\tWHERE a1.id_abastecimen" +
@@ -229,8 +229,8 @@ AND        emitir_venda = 'N'";
                 "|| b.id_bico_combustivel\r\n\t\t\t|| REPLACE(CAST(a1.encerrante_inicial AS VARCHAR" +
                 "), \'.\', \'\')\r\n\t\t\t|| REPLACE(CAST(a1.encerrante AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| \'4\'\r\n" +
                 "\t\t\t|| REPLACE(CAST(a1.quantidade AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| REPLACE(CAST(a1.prec" +
-                "o AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t\t|| \'\'\r\n\t\t\t|| \'CHECKSUM_SALT" +
-                "_PLACEHOLDER\'))\r\n\tFROM\tabastecimento AS a1\r\n\t\tINNER JOIN bico_com" +
+                "o AS VARCHAR), \'.\', \'\')\r\n\t\t\t|| TRIM(a1.retorno_automacao)\r\n\t\t\t|| \'\'\r\n\t\t\t|| \'90FF5985D57C42389D631AE4F25C026E" +
+                "\'))\r\n\tFROM\tabastecimento AS a1\r\n\t\tINNER JOIN bico_com" +
                 "bustivel AS b ON (b.id_bico_combustivel = a1.id_bico_combustivel)\r\n\tWHERE\ta1.id_ab" +
                 "astecimento = a.id_abastecimento)\r\nWHERE\tsituacao = 1\r\nAND\t\tEXISTS(SELECT 1 FRO" +
                 "M afericao\r\n\t\t\tWHERE\tid_abastecimento = a.id_abastecimento\r\n\t\t\tAND\t\tcancelado =" +

@@ -174,8 +174,8 @@ FROM
 	COALESCE(tt.aliquota_efetiva, 0.00) AS aliquota_efetiva,
 	COALESCE(tt.produto_servico, 0) AS produto_servico,
 	COALESCE(tt.tipo_tributacao, 0) AS tipo_tributacao,
-	CASE WHEN (t.checksum = UPPER(MD5(r.numero_serie_ecf || CAST(r.crz AS VARCHAR) || REPLACE(CAST(t.valor_totalizador AS VARCHAR), '.', '') || 'CHECKSUM_SALT_PLACEHOLDER'))
-	AND r.checksum = UPPER(MD5(r.numero_serie_ecf || CAST(r.crz AS VARCHAR) || CAST(r.coo_reducao_z AS VARCHAR) || CAST(r.cro AS VARCHAR) || to_char(r.data_movimento, 'DDMMYYYYHH24MISS') || to_char(r.data_emissao, 'DDMMYYYYHH24MISS') || REPLACE(CAST(r.venda_bruta AS VARCHAR), '.', '') || 'CHECKSUM_SALT_PLACEHOLDER')))
+	CASE WHEN (t.checksum = UPPER(MD5(r.numero_serie_ecf || CAST(r.crz AS VARCHAR) || REPLACE(CAST(t.valor_totalizador AS VARCHAR), '.', '') || '90FF5985D57C42389D631AE4F25C026E'))
+	AND r.checksum = UPPER(MD5(r.numero_serie_ecf || CAST(r.crz AS VARCHAR) || CAST(r.coo_reducao_z AS VARCHAR) || CAST(r.cro AS VARCHAR) || to_char(r.data_movimento, 'DDMMYYYYHH24MISS') || to_char(r.data_emissao, 'DDMMYYYYHH24MISS') || REPLACE(CAST(r.venda_bruta AS VARCHAR), '.', '') || '90FF5985D57C42389D631AE4F25C026E')))
 	THEN ' ' 
 	ELSE '?' END AS caractere_pafecf
 FROM	reducao_z AS r

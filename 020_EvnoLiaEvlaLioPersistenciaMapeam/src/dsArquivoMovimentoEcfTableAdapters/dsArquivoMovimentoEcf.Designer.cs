@@ -179,7 +179,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsArquivoMovimentoEcfTableAdap
                 "v.cnpj_cpf_rodape END AS cnpj_cpf_adquirente,\r\n\tCASE WHEN v.checksum = UPPER(MD" +
                 "5(COALESCE(e.numero_serie_ecf, \'\') || CAST(v.numero_ccf AS VARCHAR) || CAST(v.num" +
                 "ero_cupom AS VARCHAR) || REPLACE(CAST(v.total_venda AS VARCHAR), \'.\', \'\') || (CAS" +
-                "E WHEN v.situacao = 4 THEN \'S\' ELSE \'N\' END) || \'CHECKSUM_SALT_PLACEHOLDER" +
+                "E WHEN v.situacao = 4 THEN \'S\' ELSE \'N\' END) || \'90FF5985D57C42389D631AE4F25C026E" +
                 "\'))\r\n\tTHEN \' \' \r\n\tELSE \'?\' END AS caractere_pafecf\r\nFROM\tvenda AS v\r\n\tINNER J" +
                 "OIN ecf AS e ON (e.numero_serie_ecf = v.numero_serie_ecf)\r\n\tINNER JOIN cliente" +
                 " AS c ON (c.id_cliente = v.id_cliente)\r\nWHERE\tDATE(v.data_cupom) BETWEEN :data" +
@@ -415,7 +415,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsArquivoMovimentoEcfTableAdap
                 "CEHOLDER\'))\r\n\tAND v.checksum = UPPER(MD5(COALESCE(v.numero_serie_ecf, \'\') || CAST(" +
                 "v.numero_ccf AS VARCHAR) || CAST(v.numero_cupom AS VARCHAR) || REPLACE(CAST(v.tota" +
                 "l_venda AS VARCHAR), \'.\', \'\') || (CASE WHEN v.situacao = 4 THEN \'S\' ELSE \'N\' END)" +
-                " || \'CHECKSUM_SALT_PLACEHOLDER\')))\r\n\tTHEN \' \'\r\n\tELSE \'?\' END AS caractere_pafecf\r" +
+                " || \'90FF5985D57C42389D631AE4F25C026E\')))\r\n\tTHEN \' \'\r\n\tELSE \'?\' END AS caractere_pafecf\r" +
                 "\nFROM\tvenda AS v\r\n\tINNER JOIN item_venda AS iv ON (iv.id_venda = v.id_venda)\r\n\tINN" +
                 "ER JOIN item AS i ON (i.id_item = iv.id_item)\r\n\tLEFT OUTER JOIN tipo_tributacao_ec" +
                 "f AS tte ON (tte.id_tipo_tributacao_ecf = i.id_tipo_tributacao_ecf)\r\n\tINNER JOIN e" +

@@ -302,7 +302,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTicketTableAdapters {
             this._commandCollection[1].Parameters.Add(param);
             this._commandCollection[2] = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT UPPER(MD5(id_ticket || REPLACE(CAST(valor AS TEXT), '.', '') || 'CHECKSUM_SALT_PLACEHOLDER')) FROM ticket WHERE (id_ticket = :id_ticket)";
+            this._commandCollection[2].CommandText = "SELECT UPPER(MD5(id_ticket || REPLACE(CAST(valor AS TEXT), '.', '') || '90FF5985D57C42389D631AE4F25C026E')) FROM ticket WHERE (id_ticket = :id_ticket)";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             param = new global::Devart.Data.PostgreSql.PgSqlParameter();
             param.ParameterName = "id_ticket";

@@ -20,7 +20,7 @@ SET	chave_acesso_nfce = :chave_acesso_nfce,
 	numero_protocolo_nfce = :numero_protocolo_nfce,
 	situacao = :situacao,
 	mensagem_sefaz = :mensagem_sefaz,
-	checksum = UPPER(MD5(CAST(tipo_venda AS TEXT) || id_cliente || COALESCE(numero_serie_ecf, '') || numero_cupom || TO_CHAR(data_cupom, 'yyyyMMddhh24miss') || numero_ccf || REPLACE(total_item::TEXT, '.', '') || REPLACE((desconto + desconto_ajuste + desconto_automatico + desconto_fidelidade)::TEXT, '.', '') || 	REPLACE((acrescimo + acrescimo_ajuste + acrescimo_automatico)::TEXT, '.', '') || REPLACE(total_venda::TEXT, '.', '') || cliente_rodape || cnpj_cpf_rodape || (CASE WHEN situacao = 4 THEN 'S' ELSE 'N' END) || :chave_acesso_nfce || :numero_protocolo_nfce || contingencia_offline || 'CHECKSUM_SALT_PLACEHOLDER'))
+	checksum = UPPER(MD5(CAST(tipo_venda AS TEXT) || id_cliente || COALESCE(numero_serie_ecf, '') || numero_cupom || TO_CHAR(data_cupom, 'yyyyMMddhh24miss') || numero_ccf || REPLACE(total_item::TEXT, '.', '') || REPLACE((desconto + desconto_ajuste + desconto_automatico + desconto_fidelidade)::TEXT, '.', '') || 	REPLACE((acrescimo + acrescimo_ajuste + acrescimo_automatico)::TEXT, '.', '') || REPLACE(total_venda::TEXT, '.', '') || cliente_rodape || cnpj_cpf_rodape || (CASE WHEN situacao = 4 THEN 'S' ELSE 'N' END) || :chave_acesso_nfce || :numero_protocolo_nfce || contingencia_offline || '90FF5985D57C42389D631AE4F25C026E'))
 WHERE        (id_venda = :Original_id_venda)";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             global::Devart.Data.PostgreSql.PgSqlParameter parameter1 = new global::Devart.Data.PostgreSql.PgSqlParameter();
@@ -76,7 +76,7 @@ WHERE        (id_venda = :Original_id_venda)";
 SET	xml_cancelamento_nfce = :xml_cancelamento_nfce, 
 	data_cancelamento = :data_cancelamento,
 	numero_protocolo_cancelamen_nfe = :numero_protocolo_cancelamen_nfe,
-	checksum = UPPER(MD5(CAST(tipo_venda AS TEXT) || id_cliente || COALESCE(numero_serie_ecf, '') || numero_cupom || TO_CHAR(data_cupom, 'yyyyMMddhh24miss') || numero_ccf || REPLACE(total_item::TEXT, '.', '') || REPLACE((desconto + desconto_ajuste + desconto_automatico + desconto_fidelidade)::TEXT, '.', '') || 	REPLACE((acrescimo + acrescimo_ajuste + acrescimo_automatico)::TEXT, '.', '') || REPLACE(total_venda::TEXT, '.', '') || cliente_rodape || cnpj_cpf_rodape || (CASE WHEN situacao = 4 THEN 'S' ELSE 'N' END) || chave_acesso_nfce || numero_protocolo_nfce || contingencia_offline || 'CHECKSUM_SALT_PLACEHOLDER'))
+	checksum = UPPER(MD5(CAST(tipo_venda AS TEXT) || id_cliente || COALESCE(numero_serie_ecf, '') || numero_cupom || TO_CHAR(data_cupom, 'yyyyMMddhh24miss') || numero_ccf || REPLACE(total_item::TEXT, '.', '') || REPLACE((desconto + desconto_ajuste + desconto_automatico + desconto_fidelidade)::TEXT, '.', '') || 	REPLACE((acrescimo + acrescimo_ajuste + acrescimo_automatico)::TEXT, '.', '') || REPLACE(total_venda::TEXT, '.', '') || cliente_rodape || cnpj_cpf_rodape || (CASE WHEN situacao = 4 THEN 'S' ELSE 'N' END) || chave_acesso_nfce || numero_protocolo_nfce || contingencia_offline || '90FF5985D57C42389D631AE4F25C026E'))
 WHERE        (id_venda = :Original_id_venda)";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
             parameter1 = new global::Devart.Data.PostgreSql.PgSqlParameter();
@@ -125,8 +125,8 @@ WHERE        (id_venda = :Original_id_venda)";
 "nto_automatico + :desconto_fidelidade)::TEXT, \'.\', \'\') || \tREPLACE((acrescimo + acrescimo_" +
 "ajuste + acrescimo_automatico)::TEXT, \'.\', \'\') || REPLACE(:total_venda::TEXT, \'.\', \'\') " +
 "|| cliente_rodape || cnpj_cpf_rodape || (CASE WHEN situacao = 4 THEN \'S\' ELSE \'N\' END) |" +
-"| chave_acesso_nfce || numero_protocolo_nfce || contingencia_offline || \'CHECKSUM_SALT_" +
-"PLACEHOLDER\'))\r\n" +
+"| chave_acesso_nfce || numero_protocolo_nfce || contingencia_offline || \'90FF5985D57C42389D631AE4F25C026E" +
+"\'))\r\n" +
 "\t\t\t\t\t\t\tWHERE   (id_venda = :Original_id_venda)\r\n" +
 "\t\t\t\t\t\t";
             this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
@@ -167,7 +167,7 @@ SET	situacao = 4,
 	data_cancelamento = :data_cancelamento,
 	sincronizacao = 'N',
 	versao_registro = NEXTVAL('SEQ_VERSAO_REGISTRO'),
-	checksum = UPPER(MD5(CAST(tipo_venda AS TEXT) || id_cliente || COALESCE(numero_serie_ecf, '') || numero_cupom || TO_CHAR(data_cupom, 'yyyyMMddhh24miss') || numero_ccf || REPLACE(total_item::TEXT, '.', '') || REPLACE((desconto + desconto_ajuste + desconto_automatico + desconto_fidelidade)::TEXT, '.', '') || 	REPLACE((acrescimo + acrescimo_ajuste + acrescimo_automatico)::TEXT, '.', '') || REPLACE(total_venda::TEXT, '.', '') || cliente_rodape || cnpj_cpf_rodape || 'S' || chave_acesso_nfce || numero_protocolo_nfce || contingencia_offline || 'CHECKSUM_SALT_PLACEHOLDER'))
+	checksum = UPPER(MD5(CAST(tipo_venda AS TEXT) || id_cliente || COALESCE(numero_serie_ecf, '') || numero_cupom || TO_CHAR(data_cupom, 'yyyyMMddhh24miss') || numero_ccf || REPLACE(total_item::TEXT, '.', '') || REPLACE((desconto + desconto_ajuste + desconto_automatico + desconto_fidelidade)::TEXT, '.', '') || 	REPLACE((acrescimo + acrescimo_ajuste + acrescimo_automatico)::TEXT, '.', '') || REPLACE(total_venda::TEXT, '.', '') || cliente_rodape || cnpj_cpf_rodape || 'S' || chave_acesso_nfce || numero_protocolo_nfce || contingencia_offline || '90FF5985D57C42389D631AE4F25C026E'))
 WHERE 	(id_venda = :Original_id_venda)";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             parameter1 = new global::Devart.Data.PostgreSql.PgSqlParameter();

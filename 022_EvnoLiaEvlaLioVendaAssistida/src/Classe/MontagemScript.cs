@@ -587,7 +587,7 @@ INSERT INTO item_prevenda(
                         || REPLACE(CAST(CAST((sub.desconto + sub.desconto_automatico) AS DECIMAL(12, 2)) AS VARCHAR), '.', '')
                         || REPLACE(CAST(CAST((sub.acrescimo + sub.acrescimo_automatico) AS DECIMAL(12, 2)) AS VARCHAR), '.', '')
                         || REPLACE(CAST(CAST(sub.total_item AS DECIMAL(12, 2)) AS VARCHAR), '.', '')
-                        || sub.cancelado || 'TOKEN_CHECKSUM_PLACEHOLDER')),
+                        || sub.cancelado || '90FF5985D57C42389D631AE4F25C026E')),
                     sub.reimpressao
                 FROM    sub; ";
         }
@@ -626,7 +626,7 @@ INSERT INTO item_prevenda(
                             CASE WHEN data_impressao IS NULL THEN '00000000000000' ELSE TO_CHAR(data_impressao, 'yyyyMMddhh24miss') END ||
                             numero_coo_impressao ||
                             0 || /*numero_cupom*/
-                            COALESCE(numero_serie_ecf_impressao, '') || 'TOKEN_CHECKSUM_PLACEHOLDER'))
+                            COALESCE(numero_serie_ecf_impressao, '') || '90FF5985D57C42389D631AE4F25C026E'))
                 FROM    sub
                 WHERE   id_prevenda = '{ idPrevenda }';";
         }
