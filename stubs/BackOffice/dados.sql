@@ -109,7 +109,8 @@ INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, r
 (5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
 (4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
 (6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 99, 0, 86400, 0);
+(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 99, 0, 86400, 0),
+(20, 'PIX', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0);
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
 	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
@@ -117,7 +118,7 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 (upper(md5('FORMADEBITO')), '2', 'DEBITO TEF', 5, '04', 'Cartao Debito', 1, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
 (upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
-(upper(md5('FORMAPIX')), '5', 'PIX', 1, '01', 'Pix', 0, 1, 'N', 'N', 'N', 'S', 1, 0, 0, 'N'),
+(upper(md5('FORMAPIX')), '5', 'PIX', 20, '01', 'Pix', 0, 1, 'N', 'N', 'N', 'S', 1, 0, 0, 'N'),
 (upper(md5('FORMACHEQUE')), '6', 'CHEQUE A VISTA', 2, '02', 'Cheque', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N');
 UPDATE forma_recebimento SET id_pessoa_financeiro = '';
 -- Pix: a forma vinculada a uma conta financeira (a conta do provedor que o PDVCore cobra)
