@@ -57,6 +57,12 @@ namespace Tests
                 // RECEBER, ESPÉCIE DE CAIXA, 10,00 para 6,00 e F2: a venda fechada e a NFC-e autorizada pelo substituto
                 Conduz(frenteCaixa, "SELECT situacao FROM venda", "3", 120, (janelas, principal) =>
                 {
+                    // o troco, que a forma dinheiro permite dar também em cheque: F2 o dá todo em espécie
+                    if (janelas.ContainsValue("Troco"))
+                    {
+                        Tecla(janelas.First(j => j.Value == "Troco").Key, "F2");
+                        return;
+                    }
                     if (!Clica(janelas, "Valor a Receber", 400, 58, "ESPÉCIE DE CAIXA", "RECEBER"))
                     {
                         return;

@@ -15,6 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Part 020, passo 2: os adapters em que se apoiam os serviços de automação (004, 008) e o validador Sem Parar (010).</summary>
+    [Collection(nameof(ConfiguradorTests))]
     public class PersistenciaServicosTests
     {
         public PersistenciaServicosTests()
@@ -121,6 +122,8 @@ namespace Tests
                 Assert.Equal(0, ta.VerificaAtendenteMovimentoAberto(new DateTime(2024, 2, 4), atendente).Count);
                 Assert.Equal(atendente, ta.ObtemIdentificadorAtendentePorIdentificador("H15MOVIMENTO")[0].id_atendente);
             }
+            // o movimento aberto de 2024 impediria o caixa de abrir o do dia neste banco (intervalo de dias sem movimento)
+            BancoDados.Sql("DELETE FROM movimento_venda WHERE id_usuario = '" + usuario + "'");
         }
 
         [Fact]
