@@ -136,6 +136,8 @@ namespace Tests
         {
             banco = nomeBanco;
             BancoDados.Cria(banco);
+            // um terminal PAF-NFC-e (os botões do menu fiscal pedem o driver AdaptivePAFNFCe)
+            BancoDados.Consulta(banco, "UPDATE terminal SET driver_ecf = 'AdaptivePAFNFCe'");
             PreparaPasta(banco);
             string ini = Path.Combine(Pasta, "Adaptive.ini");
             if (!File.ReadAllText(ini).Contains("[NTP]"))

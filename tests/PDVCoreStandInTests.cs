@@ -118,7 +118,7 @@ namespace Tests
 
             Assert.True(PDVCoreUtils.AdaptiveDFeValidaConfiguracaoInicializacao(out DFeRetorno retorno), retorno?.Erro?.ToString());
             Assert.Null(retorno.Erro);
-            Assert.Equal("Terminal CAIXA 01 (NFC-e, driver AdaptivePAFNFCe): emitente CNPJ 11222333000181, IE ISENTO, CURITIBA/PR (4106902).", retorno.Response);
+            Assert.Equal("Terminal CAIXA 01 (NFC-e, driver AdaptiveNFCe): emitente CNPJ 11222333000181, IE ISENTO, CURITIBA/PR (4106902).", retorno.Response);
         }
 
         // F03: the close of a shift warns of its receipts not handed over; a cancelled receipt is none, a handed-over one

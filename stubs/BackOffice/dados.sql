@@ -109,9 +109,7 @@ INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, r
 (5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
 (4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
 (6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(20, 'PIX', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(8, 'TICKET', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0);
+(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 99, 0, 86400, 0);
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
 	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
@@ -119,7 +117,7 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 (upper(md5('FORMADEBITO')), '2', 'DEBITO TEF', 5, '04', 'Cartao Debito', 1, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
 (upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
-(upper(md5('FORMAPIX')), '5', 'PIX', 20, '01', 'Pix', 0, 1, 'N', 'N', 'N', 'S', 1, 0, 0, 'N'),
+(upper(md5('FORMAPIX')), '5', 'PIX', 1, '01', 'Pix', 0, 1, 'N', 'N', 'N', 'S', 1, 0, 0, 'N'),
 (upper(md5('FORMACHEQUE')), '6', 'CHEQUE A VISTA', 2, '02', 'Cheque', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N');
 UPDATE forma_recebimento SET id_pessoa_financeiro = '';
 -- Pix: a forma vinculada a uma conta financeira (a conta do provedor que o PDVCore cobra)
@@ -495,10 +493,9 @@ UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'define_tipo_im
 UPDATE sis_parametro SET valor_alfanumerico = 'Servidor=127.0.0.1;Porta=8490;Logon=POSTO001;Senha=SENHA001' WHERE id_parametro = 'url_conexao_serasa';
 INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_binario) VALUES
 ('logotipo_empresa', 'logotipo_empresa', 1, 5, NULL);
--- Menu fiscal (F15): terminal PAF-NFC-e (driver AdaptivePAFNFCe, servido pelo mesmo assembly AdaptiveNFCe); o ECF
--- virtual da NFC-e (marca Adaptive) e os checksums com que a retaguarda registrou bicos, bombas, tanques e ECF, que o
--- arquivo auxiliar do PAF (stubs/ArquivoAuxiliar) repete
-UPDATE terminal SET driver_ecf = 'AdaptivePAFNFCe' WHERE id_terminal = :'id_terminal';
+-- Menu fiscal (F15): o ECF virtual da NFC-e (marca Adaptive) e os checksums com que a retaguarda registrou bicos, bombas,
+-- tanques e ECF, que o arquivo auxiliar do PAF (stubs/ArquivoAuxiliar) repete. O terminal fica AdaptiveNFCe: a venda do
+-- POS (007) só acha movimento em terminal AdaptiveNFCe/AdaptiveCFeSAT; um terminal PAF-NFC-e tem driver_ecf AdaptivePAFNFCe.
 UPDATE ecf SET marca = 'Adaptive', checksum = upper(md5('ECF' || numero_serie_ecf));
 UPDATE bico_combustivel SET checksum = upper(md5('BICO' || id_bico_combustivel || numero));
 UPDATE bomba_combustivel SET checksum = upper(md5('BOMBA' || id_bomba_combustivel || numero));
