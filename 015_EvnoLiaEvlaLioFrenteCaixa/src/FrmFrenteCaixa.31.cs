@@ -161,17 +161,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                         if (!dtItem[0].Isid_cst_icmsNull())
                             drItemVenda.id_cst_icms = dtItem[0].id_cst_icms;
-                        // The item's tax types and PIS/COFINS CSTs, as in the sale of an item.
-                        if (!dtItem[0].Isid_tipo_tributacao_ecfNull())
-                            drItemVenda.id_tipo_tributacao_icms = dtItem[0].id_tipo_tributacao_ecf;
-                        if (!dtItem[0].Isid_tipo_tributacao_pisNull())
-                            drItemVenda.id_tipo_tributacao_pis = dtItem[0].id_tipo_tributacao_pis;
-                        if (!dtItem[0].Isid_tipo_tributacao_cofinsNull())
-                            drItemVenda.id_tipo_tributacao_cofins = dtItem[0].id_tipo_tributacao_cofins;
-                        if (!dtItem[0].Isid_cst_pisNull())
-                            drItemVenda.id_cst_pis = dtItem[0].id_cst_pis;
-                        if (!dtItem[0].Isid_cst_cofinsNull())
-                            drItemVenda.id_cst_cofins = dtItem[0].id_cst_cofins;
+                        CopiaTributacaoItem(dtItem[0], drItemVenda);
 
                         // The combo, attendant, dispensing and nozzle columns are stored as null
                         // when the value object holds an empty string or a non-positive id.

@@ -302,13 +302,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               drItemVenda.id_cst_icms = dtItem[0].id_cst_icms;
             }
 
-            // The item's tax types (ICMS: its tipo_tributacao_ecf) and PIS/COFINS CSTs go with it to the sale item, where
-            // the totalization takes the fiscal register from them and checks them.
-            if (!dtItem[0].Isid_tipo_tributacao_ecfNull()) drItemVenda.id_tipo_tributacao_icms = dtItem[0].id_tipo_tributacao_ecf;
-            if (!dtItem[0].Isid_tipo_tributacao_pisNull()) drItemVenda.id_tipo_tributacao_pis = dtItem[0].id_tipo_tributacao_pis;
-            if (!dtItem[0].Isid_tipo_tributacao_cofinsNull()) drItemVenda.id_tipo_tributacao_cofins = dtItem[0].id_tipo_tributacao_cofins;
-            if (!dtItem[0].Isid_cst_pisNull()) drItemVenda.id_cst_pis = dtItem[0].id_cst_pis;
-            if (!dtItem[0].Isid_cst_cofinsNull()) drItemVenda.id_cst_cofins = dtItem[0].id_cst_cofins;
+            CopiaTributacaoItem(dtItem[0], drItemVenda);
 
             // Combo and attendant are set to null first. An empty string on the view object
             // therefore stores null rather than an empty value.
@@ -708,6 +702,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     private bool IniciaVenda(ItemVendaVO voItemVenda, string idLocalEstoque)
     {
       return this.IniciaVenda(voItemVenda, idLocalEstoque, false);
+    }
+
+    /// <summary>
+    /// The item's tax types (ICMS: its tipo_tributacao_ecf) and PIS/COFINS CSTs go with it to the sale item, where
+    /// the totalization takes the fiscal register from them and checks them.
+    /// </summary>
+    private static void CopiaTributacaoItem(dsItem.ITEMRow item, dsItemVenda.ITEM_VENDARow itemVenda)
+    {
+      if (!item.Isid_tipo_tributacao_ecfNull()) itemVenda.id_tipo_tributacao_icms = item.id_tipo_tributacao_ecf;
+      if (!item.Isid_tipo_tributacao_pisNull()) itemVenda.id_tipo_tributacao_pis = item.id_tipo_tributacao_pis;
+      if (!item.Isid_tipo_tributacao_cofinsNull()) itemVenda.id_tipo_tributacao_cofins = item.id_tipo_tributacao_cofins;
+      if (!item.Isid_cst_pisNull()) itemVenda.id_cst_pis = item.id_cst_pis;
+      if (!item.Isid_cst_cofinsNull()) itemVenda.id_cst_cofins = item.id_cst_cofins;
     }
   }
 }
