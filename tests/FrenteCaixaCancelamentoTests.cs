@@ -47,7 +47,7 @@ namespace Tests
             });
         }
 
-        [Fact(Skip = "na execução completa o troco em dinheiro lê o tipo de recebimento Ticket, que a retaguarda não tem; com ele, a venda do teste de venda não fecha: falta achar a causa")]
+        [Fact]
         public void UltimaVendaPagaCanceladaComMotivoValido()
         {
             Executa((iniciaFrenteCaixa, impresso) =>

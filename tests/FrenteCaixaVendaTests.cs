@@ -109,9 +109,14 @@ namespace Tests
                     Valor("Valor a Receber", 400, 58, "10,00");
                     for (DateTime limite = DateTime.Now.AddSeconds(30); BancoDados.Consulta(Banco, "SELECT situacao FROM venda") != "3" && DateTime.Now < limite; Thread.Sleep(1000))
                     {
-                        // o troco, que a forma dinheiro permite dar também em cheque: F2 o dá todo em espécie
+                        // o troco, que a forma dinheiro permite dar também em cheque: F2 o dá todo em espécie, confirmado
                         var troco = Janelas().FirstOrDefault(j => j.Value == "Troco");
-                        if (troco.Key != null)
+                        var confirmacao = Janelas(true).FirstOrDefault(j => j.Value == "Confirmação");
+                        if (confirmacao.Key != null)
+                        {
+                            Responde(confirmacao.Key);
+                        }
+                        else if (troco.Key != null)
                         {
                             Xdotool($"windowfocus {troco.Key}");
                             Xdotool("key F2");

@@ -222,7 +222,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             bool recebeuTicket = Sessao.RecebimentosSessao.Any(r => r.IdTipoRecebimento == Constantes.TipoRecebimento.Ticket);
             if (valorTroco > 0 && (valorTrocoCheque > 0 || recebeuTicket))
             {
-                bool ticketPermiteTroco;
+                bool ticketPermiteTroco = false;
+                if (recebeuTicket)
                 using (var adapterTipoRecebimento = new Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters.TIPO_RECEBIMENTOTableAdapter())
                 {
                     ticketPermiteTroco = adapterTipoRecebimento.ObtemDadosTipoRecebimentoPk(Constantes.TipoRecebimento.Ticket)[0].permite_troco.Equals("S");
