@@ -148,6 +148,52 @@ namespace Tests
         }
 
         /// <summary>
+        /// F07, pagamento de fatura (Ctrl+H): os dois títulos em aberto do frotista na retaguarda, marcados; um valor acima da
+        /// fatura é recusado, o valor dela recebido em dinheiro; o sincronizador reserva os títulos sob a fatura, a frente de
+        /// caixa grava o movimento de numerário com ela e imprime o comprovante.
+        /// </summary>
+        [Fact]
+        public void PagamentoDeFaturaGravadoComComprovante()
+        {
+            string banco = BancoDados.Nome + "_fatura";
+            BancoDados.Cria(banco);
+            BancoDados.Consulta(banco, TurnoAberto);
+            Executa(banco, (frenteCaixa, avisos, impressao) =>
+            {
+                Clica(Espera(frenteCaixa, "LIQUIDAR FATURA", true));
+                string cliente = Espera(frenteCaixa, "Pesquisar Cliente - Pagamento de Fatura");
+                Xdotool($"windowfocus {cliente}");
+                Xdotool("type FROTA");
+                Xdotool("key Return");
+                Thread.Sleep(2000);
+                Tecla(cliente, "F2");
+                string titulos = Espera(frenteCaixa, "Recebimento de Fatura");
+                Tecla(titulos, "F3");
+                Tecla(titulos, "F2");
+                string pagamento = Espera(frenteCaixa, "Forma de Recebimento da Liquidação de Fatura");
+                foreach (string valor in new[] { "300,00", "230,00" })
+                {
+                    Xdotool($"windowfocus {pagamento}");
+                    Xdotool("key ctrl+a BackSpace");
+                    Xdotool($"type {valor}");
+                    Xdotool("key F7");
+                    if (valor == "300,00")
+                    {
+                        // "Pagamento de Fatura não permite troco."
+                        Responde(Espera(frenteCaixa, "Atenção"));
+                    }
+                }
+                Responde(Espera(frenteCaixa, "Confirmação"));
+                string impresso = Espera(frenteCaixa, () => Impresso(impressao), t => t.Contains("Valor recebido"));
+                Assert.Contains("COMPROVANTE DE PAGAMENTO DE FATURA", impresso);
+                Assert.Contains("NF1002-1", impresso);
+                Assert.Equal("230.00|230.00|NF1001-1,NF1002-1", BancoDados.Consulta(banco, "SELECT m.valor_movimento || '|' || f.valor_liquido || '|' || " +
+                    "(SELECT string_agg(t.numero_titulo, ',' ORDER BY t.numero_titulo) FROM titulo_financeiro_retaguarda t WHERE t.guid_titulo_fatura = f.guid_titulo_financeiro) " +
+                    "FROM movimento_numerario m JOIN titulo_financeiro_retaguarda f ON f.guid_titulo_financeiro = m.guid_titulo_financeiro WHERE m.tipo_movimento = 5"));
+            });
+        }
+
+        /// <summary>
         /// F10, consulta de troca numerária (F11, F9): lista a troca confirmada do turno, que o F4 cancela com o motivo.
         /// </summary>
         [Fact]

@@ -78,6 +78,35 @@ VALUES (upper(md5('CLIENTEFROTA')), '2', 'TRANSPORTES FROTA LTDA', 2, '114447770
 INSERT INTO motorista_cliente (id_motorista_cliente, id_cliente, nome, cpf, cnh, registro_excluido) VALUES
 (upper(md5('MOTORISTAFROTA1')), upper(md5('CLIENTEFROTA')), 'JOAO MOTORISTA', '39053344705', '', 'N');
 
+-- Titulos financeiros da retaguarda que o sincronizador (stubs/Sincronizador, LiquidacaoFatura.cs) oferece ao pagamento de
+-- fatura na pista (Ctrl+H); situacao 1 aberto, 2 reservado, 3 liquidado, 4 substituido. Duas notas a prazo do frotista em aberto.
+CREATE TABLE titulo_financeiro_retaguarda (
+	guid_titulo_financeiro char(32) PRIMARY KEY,
+	id_titulo_financeiro serial,
+	id_cliente char(32),
+	numero_titulo varchar,
+	tipo_titulo integer,
+	descricao_tipo_titulo varchar,
+	natureza_titulo integer,
+	natureza_origem integer,
+	descricao_natureza_titulo varchar,
+	data_emissao date,
+	data_vencimento date,
+	valor_liquido numeric(15,2),
+	liquida_titulo_avulso boolean NOT NULL DEFAULT false,
+	versao_registro bigint NOT NULL DEFAULT 1,
+	situacao integer NOT NULL DEFAULT 1,
+	guid_titulo_fatura char(32),
+	guid_movimento_venda_terminal char(32),
+	id_usuario_lancamento char(32),
+	placa varchar,
+	observacao varchar
+);
+INSERT INTO titulo_financeiro_retaguarda (guid_titulo_financeiro, id_cliente, numero_titulo, tipo_titulo, descricao_tipo_titulo, natureza_titulo, natureza_origem,
+	descricao_natureza_titulo, data_emissao, data_vencimento, valor_liquido) VALUES
+(upper(md5('TITULOFROTA1')), upper(md5('CLIENTEFROTA')), 'NF1001-1', 2, 'DUPLICATA', 1, 1, 'NOTA FISCAL DE PRODUTO', current_date - 30, current_date - 1, 150),
+(upper(md5('TITULOFROTA2')), upper(md5('CLIENTEFROTA')), 'NF1002-1', 2, 'DUPLICATA', 1, 1, 'NOTA FISCAL DE PRODUTO', current_date - 20, current_date + 10, 80);
+
 -- Categoria (as regras de condicao de venda leem a categoria de cada item), itens (combustiveis e loja) e precos
 INSERT INTO categoria_item (id_categoria_item, id_categoria_item_pai) VALUES (upper(md5('CATEGORIAGERAL')), NULL);
 

@@ -57,6 +57,8 @@ namespace Sincronizador
                         ["MensagemErro"] = "Os relatórios PAF-NFC-e da retaguarda não estão disponíveis neste servidor."
                     };
                 case "ExecucaoFuncaoGenerica":
+                    if ((string)requisicao["nome_funcao"] == LiquidacaoFatura.FUNCAO)
+                        return new LiquidacaoFatura(conexao).Executa(requisicao);
                     return new JObject
                     {
                         ["Json"] = null,
