@@ -79,7 +79,8 @@ INSERT INTO motorista_cliente (id_motorista_cliente, id_cliente, nome, cpf, cnh,
 (upper(md5('MOTORISTAFROTA1')), upper(md5('CLIENTEFROTA')), 'JOAO MOTORISTA', '39053344705', '', 'N');
 
 -- Titulos financeiros da retaguarda que o sincronizador (stubs/Sincronizador, LiquidacaoFatura.cs) oferece ao pagamento de
--- fatura na pista (Ctrl+H); situacao 1 aberto, 2 reservado, 3 liquidado, 4 substituido. Duas notas a prazo do frotista em aberto.
+-- fatura na pista (Ctrl+H); situacao 1 aberto, 2 reservado, 3 liquidado, 4 substituido, 5 cancelado; o saldo de um pagamento parcial aponta o pagamento
+-- (guid_titulo_origem). Duas notas a prazo do frotista em aberto.
 CREATE TABLE titulo_financeiro_retaguarda (
 	guid_titulo_financeiro char(32) PRIMARY KEY,
 	id_titulo_financeiro serial,
@@ -97,6 +98,7 @@ CREATE TABLE titulo_financeiro_retaguarda (
 	versao_registro bigint NOT NULL DEFAULT 1,
 	situacao integer NOT NULL DEFAULT 1,
 	guid_titulo_fatura char(32),
+	guid_titulo_origem char(32),
 	guid_movimento_venda_terminal char(32),
 	id_usuario_lancamento char(32),
 	placa varchar,

@@ -43,7 +43,7 @@ namespace Sincronizador
                 case "ObtemHistoricoChequesEmitenteCheque":
                     return Recusa(requisicao, "MensagemErro", "A consulta de cheques da retaguarda não está disponível neste servidor.");
                 case "ValidaCancelamentoPagamentoFatura":
-                    return Recusa(requisicao, "MensagemErro", "Os títulos financeiros da retaguarda não estão disponíveis neste servidor.");
+                    return new LiquidacaoFatura(conexao).ValidaCancelamento(requisicao);
                 case "ObtemAutorizacaoValeMotorista":
                     return new ValeMotorista(conexao).Autoriza(requisicao);
                 case "CadastraIdentificadorAutomacao":

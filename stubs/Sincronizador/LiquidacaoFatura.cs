@@ -11,6 +11,9 @@
 // The payment itself reaches the back office as the terminal's cash movement (movimento_numerario with the title's
 // guid, not cancelled); each call first settles the reserved titles so paid: the title and its titles settled, and a
 // lower amount leaves a new open title with the balance, due on the date the operator gave (or the title's own).
+// ValidaCancelamentoPagamentoFatura (015's TituloFinanceiro, the payment's title): allowed while the balance it left is
+// still open; once the terminal has cancelled the movement (situacao 3), its titles open again and the balance goes
+// (the title cancelled, situacao 5).
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Npgsql;
@@ -28,6 +31,8 @@ namespace Sincronizador
         private const int RESERVADO = 2;
         private const int LIQUIDADO = 3;
         private const int SUBSTITUIDO = 4;
+        private const int CANCELADO = 5;
+        private const int MOVIMENTO_CANCELADO = 3;
 
         private const string COLUNAS = "SELECT guid_titulo_financeiro, id_titulo_financeiro, numero_titulo, tipo_titulo, descricao_tipo_titulo, natureza_titulo, " +
             "natureza_origem, descricao_natureza_titulo, data_emissao, data_vencimento, valor_liquido, liquida_titulo_avulso, versao_registro, situacao, " +
@@ -49,6 +54,7 @@ namespace Sincronizador
                 using (NpgsqlTransaction transacao = conn.BeginTransaction())
                 {
                     LiquidaPagos(conn);
+                    EstornaCancelados(conn);
                     JObject resposta;
                     switch ((string)requisicao["acao"])
                     {
@@ -69,6 +75,49 @@ namespace Sincronizador
                     transacao.Commit();
                     return resposta;
                 }
+            }
+        }
+
+        public JObject ValidaCancelamento(JObject requisicao)
+        {
+            using (NpgsqlConnection conn = new NpgsqlConnection(conexao))
+            {
+                conn.Open();
+                using (NpgsqlTransaction transacao = conn.BeginTransaction())
+                {
+                    LiquidaPagos(conn);
+                    EstornaCancelados(conn);
+                    string guid = (string)requisicao["guid_titulo_financeiro"] ?? string.Empty;
+                    List<JObject> fatura = Titulos(conn, COLUNAS + "WHERE guid_titulo_financeiro = :guid", P("guid", guid));
+                    List<JObject> saldo = Titulos(conn, COLUNAS + "WHERE guid_titulo_origem = :guid AND situacao <> :aberto", P("guid", guid), P("aberto", ABERTO));
+                    if (fatura.Count == 0)
+                        requisicao["MensagemErro"] = "Título não encontrado na retaguarda.";
+                    else if ((int)fatura[0]["situacao"] != LIQUIDADO)
+                        requisicao["MensagemErro"] = "O pagamento do título " + fatura[0]["numero_titulo"] + " não está liquidado na retaguarda.";
+                    else if (saldo.Count > 0)
+                        requisicao["MensagemErro"] = "O saldo restante deste pagamento (título " + saldo[0]["numero_titulo"] + ") já foi reservado ou liquidado.";
+                    else
+                        requisicao["MensagemErro"] = null;
+                    transacao.Commit();
+                    return requisicao;
+                }
+            }
+        }
+
+        /// <summary>The settled titles whose payment the terminal cancelled: their titles open again, the open balance goes.</summary>
+        private void EstornaCancelados(NpgsqlConnection conn)
+        {
+            List<JObject> cancelados = Titulos(conn, "SELECT f.guid_titulo_financeiro FROM titulo_financeiro_retaguarda f WHERE f.situacao = :liquidado " +
+                "AND EXISTS (SELECT 1 FROM movimento_numerario m WHERE m.guid_titulo_financeiro = f.guid_titulo_financeiro AND m.situacao = :cancelado)",
+                P("liquidado", LIQUIDADO), P("cancelado", MOVIMENTO_CANCELADO));
+            foreach (JObject cancelado in cancelados)
+            {
+                string guid = (string)cancelado["guid_titulo_financeiro"];
+                Executa(conn, "UPDATE titulo_financeiro_retaguarda SET situacao = :aberto, guid_titulo_fatura = NULL, guid_movimento_venda_terminal = NULL, " +
+                    "versao_registro = versao_registro + 1 WHERE guid_titulo_fatura = :guid", P("aberto", ABERTO), P("guid", guid));
+                Executa(conn, "DELETE FROM titulo_financeiro_retaguarda WHERE guid_titulo_origem = :guid AND situacao = :aberto", P("guid", guid), P("aberto", ABERTO));
+                Executa(conn, "UPDATE titulo_financeiro_retaguarda SET situacao = :cancelado, versao_registro = versao_registro + 1 WHERE guid_titulo_financeiro = :guid",
+                    P("cancelado", CANCELADO), P("guid", guid));
             }
         }
 
@@ -132,15 +181,15 @@ namespace Sincronizador
         {
             List<JObject> pagos = Titulos(conn, "SELECT f.guid_titulo_financeiro, f.valor_liquido, f.data_vencimento, m.valor_movimento, m.nova_data_vencimento_titulo " +
                 "FROM titulo_financeiro_retaguarda f JOIN movimento_numerario m ON m.guid_titulo_financeiro = f.guid_titulo_financeiro " +
-                "WHERE f.situacao = :reservado AND m.data_cancelamento IS NULL", P("reservado", RESERVADO));
+                "WHERE f.situacao = :reservado AND coalesce(m.situacao, 0) <> :cancelado", P("reservado", RESERVADO), P("cancelado", MOVIMENTO_CANCELADO));
             foreach (JObject pago in pagos)
             {
                 decimal saldo = (decimal)pago["valor_liquido"] - (decimal)pago["valor_movimento"];
                 if (saldo > 0)
                 {
                     Executa(conn, "INSERT INTO titulo_financeiro_retaguarda (guid_titulo_financeiro, id_cliente, numero_titulo, tipo_titulo, descricao_tipo_titulo, natureza_titulo, " +
-                        "natureza_origem, descricao_natureza_titulo, data_emissao, data_vencimento, valor_liquido, situacao) SELECT :guid, id_cliente, numero_titulo || '-S', tipo_titulo, " +
-                        "descricao_tipo_titulo, natureza_titulo, natureza_origem, descricao_natureza_titulo, current_date, :vencimento, :saldo, :aberto " +
+                        "natureza_origem, descricao_natureza_titulo, data_emissao, data_vencimento, valor_liquido, situacao, guid_titulo_origem) SELECT :guid, id_cliente, numero_titulo || '-S', " +
+                        "tipo_titulo, descricao_tipo_titulo, natureza_titulo, natureza_origem, descricao_natureza_titulo, current_date, :vencimento, :saldo, :aberto, guid_titulo_financeiro " +
                         "FROM titulo_financeiro_retaguarda WHERE guid_titulo_financeiro = :fatura",
                         P("guid", Guid.NewGuid().ToString("N").ToUpper()), P("vencimento", (DateTime?)pago["nova_data_vencimento_titulo"] ?? (DateTime)pago["data_vencimento"]),
                         P("saldo", saldo), P("aberto", ABERTO), P("fatura", (string)pago["guid_titulo_financeiro"]));
