@@ -51,11 +51,7 @@ namespace Sincronizador
                 case "ObtemRegistrosPAFNFCe":
                 case "ObtemVendasIdentificadasCnpjCpf":
                 case "ObtemControleDAV":
-                    return new JObject
-                    {
-                        ["RelatorioLinhas"] = new JArray(),
-                        ["MensagemErro"] = "Os relatórios PAF-NFC-e da retaguarda não estão disponíveis neste servidor."
-                    };
+                    return new RelatoriosPafNfce(conexao).Executa(metodo, requisicao);
                 case "ExecucaoFuncaoGenerica":
                     return new JObject
                     {

@@ -1,8 +1,8 @@
 // Stand-in for the back-office synchronizer server (not part of this repository): the HTTP side.
 // POST /bin           a BinMessage (RemObjects stand-in) naming a SincronizadorAdaptivePOSService
-//                     operation; these are fiscal operations of the back office (NF-e issue and
-//                     cancellation, printed reports) and are refused with an error reply, which the
-//                     proxy raises as ServerException.
+//                     operation: the NFS-e ones are answered by NotaFiscalServico; the other fiscal
+//                     operations of the back office (NF-e issue and cancellation, printed reports) are
+//                     refused with an error reply, which the proxy raises as ServerException.
 // POST /api/<Metodo>  a JSON request of SincronizadorUtil; answered by ConsultasRetaguarda.
 using Newtonsoft.Json.Linq;
 using RemObjects.SDK;
@@ -18,6 +18,7 @@ namespace Sincronizador
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly ConsultasRetaguarda consultas;
+        private readonly NotaFiscalServico notasServico;
         private Thread thread;
 
         public ServidorSincronizador(int porta, string conexao)
@@ -25,6 +26,7 @@ namespace Sincronizador
             Url = "http://127.0.0.1:" + porta;
             listener.Prefixes.Add(Url + "/");
             consultas = new ConsultasRetaguarda(conexao);
+            notasServico = new NotaFiscalServico(conexao);
         }
 
         public string Url { get; private set; }
@@ -110,7 +112,7 @@ namespace Sincronizador
             }
         }
 
-        private static byte[] RespondeMensagem(Stream entrada)
+        private byte[] RespondeMensagem(Stream entrada)
         {
             BinMessage mensagem = new BinMessage();
             MemoryStream copia = new MemoryStream();
@@ -118,8 +120,9 @@ namespace Sincronizador
             copia.Position = 0;
             mensagem.ReadFromStream(copia);
 
-            // Nenhuma operação do serviço é feita aqui: são da emissão fiscal da retaguarda.
-            mensagem.InitializeErrorMessage("A operação " + mensagem.InterfaceName + "." + mensagem.MessageName +
+            // A NFS-e é emitida pelo substituto do servidor municipal (NotaFiscalServico); as demais operações são da emissão fiscal da retaguarda.
+            if (!notasServico.Responde(mensagem))
+                mensagem.InitializeErrorMessage("A operação " + mensagem.InterfaceName + "." + mensagem.MessageName +
                 " não está disponível neste servidor (emissão fiscal da retaguarda).");
 
             MemoryStream saida = new MemoryStream();
