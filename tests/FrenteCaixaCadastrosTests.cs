@@ -102,6 +102,97 @@ namespace Tests
         }
 
         [Fact]
+        public void NotaFiscalDeServicoEmitidaPeloSincronizador()
+        {
+            var tcp = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            tcp.Start();
+            int porta = ((System.Net.IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            Executa(BancoDados.Nome + "_nfse", true, avisos =>
+            {
+                Xdotool($"windowfocus {Janelas(true).First(j => j.Value == "Solralor").Key}");
+                Xdotool("key ctrl+e");
+                Espera("Registro de Vendas");
+                Clica("F3 - Pesquisar Cliente");
+                string pesquisa = Espera("Pesquisar Cliente");
+                Digita(pesquisa, 300, 30, "CONSUMIDOR");
+                Xdotool("key Return");
+                Thread.Sleep(3000);
+                Tecla(pesquisa, "F2");
+                Clica("F4 - Incluir Item");
+                string item = Espera("Incluir Item");
+                Digita(item, 522, 68, "300");
+                Xdotool("key F3");
+                Thread.Sleep(3000);
+                Digita(item, 657, 343, "1");
+                Xdotool("key F2");
+                Thread.Sleep(4000);
+                Confirma(avisos);
+                Clica("F8 - Incluir Recebimento");
+                Thread.Sleep(4000);
+                if (Janelas(true).ContainsValue("Dados da Venda"))
+                {
+                    Clica("F2 - Ok");
+                    Thread.Sleep(4000);
+                }
+                Clica("F2 - Espécie");
+                Clique(Espera("Valor a Receber"), 200, 60);
+                Xdotool("key F2");
+                Thread.Sleep(4000);
+                Clica("F2 - Confirmar");
+                Thread.Sleep(3000);
+                Confirma(avisos);
+                Tecla(Espera("DANFE"), "Escape");
+                Thread.Sleep(4000);
+                Confirma(avisos);
+            }, porta);
+            string[] venda = Consulta("SELECT tipo_venda || ';' || situacao || ';' || numero_nota_nfc || ';' || guid_venda || ';' || numero_protocolo_nfce FROM venda").Split(';');
+            Assert.Equal(new[] { "11", "3" }, venda.Take(2));
+            string nota = File.ReadAllLines(Path.Combine(Pasta, "nfse_notas.txt")).Single(l => l.Contains(venda[3]));
+            Assert.StartsWith(venda[2] + ";" + venda[4] + ";", nota);
+            Assert.EndsWith(";8.00;S", nota);
+        }
+
+        /// <summary>
+        /// Consulta Serasa (Ctrl+X) pelo cliente do checkout (Serasa de FrenteCaixa.exe, no processo do csharp do Mono), com
+        /// o logon e a senha de url_conexao_serasa dos dados da retaguarda, ao Serasa substituto (stubs/Serasa) com o
+        /// certificado que gera-certificado.sh faz: o CPF com pendências e o sem.
+        /// </summary>
+        [Fact]
+        public void ConsultaSerasaDeCpfComESemPendencias()
+        {
+            var tcp = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            tcp.Start();
+            int porta = ((System.Net.IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            string config = Path.Combine(Path.GetTempPath(), "frentecaixa-serasa-" + Guid.NewGuid().ToString("N"));
+            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "Serasa", "gera-certificado.sh")}\" {porta}", config));
+            using (Process serasa = Inicia("mono", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "Serasa", "bin", "Release", "SerasaServidor.exe")}\" {porta}", config))
+            {
+                try
+                {
+                    Assert.StartsWith("Serasa (stand-in) em ", serasa.StandardOutput.ReadLine());
+                    string script = Path.Combine(config, "consulta.cs");
+                    File.WriteAllText(script, $@"var serasa = new EvnoLia.EvlaLio.FrenteCaixa.Serasa(""127.0.0.1"", {porta}, ""POSTO001"", ""SENHA001"");
+                        foreach (var cpf in new[] {{ ""11144477735"", ""52998224725"" }})
+                            print(string.Join(""|"", serasa.ObtemRegistrosConsulta(""11222333000181"", EvnoLia.EvlaLio.FrenteCaixa.Serasa.TipoPessoa.Fisica, cpf,
+                                ""237123400012345678901234567890"", false, ""PR"", 100m, null)).Replace(""\n"", "" ""));");
+                    var r = Roda("csharp", $"-r:FrenteCaixa.exe \"{script}\"", config);
+                    string[] respostas = r.Saida.Split('\n').Where(l => l.StartsWith("CONFIRMEI")).ToArray();
+                    Assert.True(respostas.Length == 2, r.Saida);
+                    Assert.Contains("JOSE DOS SANTOS", respostas[0]);
+                    Assert.Contains("002 - 2 PENDENCIA(S) FINANCEIRA(S)", respostas[0]);
+                    Assert.Contains("MARIA DA SILVA", respostas[1]);
+                    Assert.Contains("000 - NADA CONSTA PARA O DOCUMENTO", respostas[1]);
+                }
+                finally
+                {
+                    Encerra(config, serasa);
+                }
+            }
+        }
+
+        [Fact]
         public void MenuFiscalImprimeAIdentificacaoDoPafNfce()
         {
             string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
@@ -132,13 +223,13 @@ namespace Tests
         /// O checkout sobre um banco novo até o painel inicial com ADMIN logado (com movimento aberto por Ctrl+A, com a hora
         /// do chronyd desta máquina, se movimento) e o passo do teste; ao fim, os processos encerrados.
         /// </summary>
-        static void Executa(string nomeBanco, bool movimento, Action<List<string>> passo)
+        static void Executa(string nomeBanco, bool movimento, Action<List<string>> passo, int portaSincronizador = 0)
         {
             banco = nomeBanco;
             BancoDados.Cria(banco);
             // um terminal PAF-NFC-e (os botões do menu fiscal pedem o driver AdaptivePAFNFCe)
             BancoDados.Consulta(banco, "UPDATE terminal SET driver_ecf = 'AdaptivePAFNFCe'");
-            PreparaPasta(banco);
+            PreparaPasta(banco, portaSincronizador == 0 ? "" : "http://127.0.0.1:" + portaSincronizador);
             string ini = Path.Combine(Pasta, "Adaptive.ini");
             if (!File.ReadAllText(ini).Contains("[NTP]"))
             {
@@ -147,6 +238,8 @@ namespace Tests
             string config = Path.Combine(Path.GetTempPath(), "frentecaixa-cadastros-" + Guid.NewGuid().ToString("N"));
             using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
             using (Process pdvCore = IniciaPDVCore(banco, config))
+            using (Process sincronizador = portaSincronizador == 0 ? null : Inicia("mono", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "Sincronizador", "bin", "Release", "Sincronizador.exe")}\" " +
+                $"{portaSincronizador} \"Host={BancoDados.Host};Port={BancoDados.Porta};Database={banco};Username={BancoDados.Usuario};Password={BancoDados.Senha}\"", config))
             using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
             {
                 try
@@ -190,7 +283,7 @@ namespace Tests
                 }
                 finally
                 {
-                    Encerra(config, frenteCaixa, pdvCore, ntp);
+                    Encerra(config, new[] { frenteCaixa, pdvCore, ntp, sincronizador }.Where(p => p != null).ToArray());
                 }
             }
         }
