@@ -153,6 +153,37 @@ namespace Tests
             Assert.EndsWith(";8.00;S", nota);
         }
 
+        /// <summary>Impressão de DAV (Ctrl+J): o orçamento do dia como a venda assistida (022) o grava, listado e impresso.</summary>
+        [Fact]
+        public void DavDaVendaAssistidaImpresso()
+        {
+            string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
+            long inicio = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
+            Executa(BancoDados.Nome + "_dav", false, avisos =>
+            {
+                Consulta("INSERT INTO prevenda (id_prevenda, tipo_prevenda, id_cliente, numero_prevenda, total_item, desconto, acrescimo, desconto_automatico, acrescimo_automatico, " +
+                    "total_prevenda, situacao, observacao, sincronizacao, data_prevenda, numero_ccf, numero_fabricacao, numero_coo_impressao, marca, modelo, placa, renavam, data_inclusao) " +
+                    "SELECT upper(md5('DAV7')), 1, valor_alfanumerico, 7, 7, 0, 0, 0, 0, 7, 1, '', 'N', CURRENT_TIMESTAMP, 0, '', 0, '', '', '', '', CURRENT_TIMESTAMP " +
+                    "FROM sis_parametro WHERE id_parametro = 'id_consumidor_padrao'; INSERT INTO item_prevenda (id_item_prevenda, id_prevenda, id_item, quantidade, quantidade_original, " +
+                    "recalculo_quantidade_realizado, tipo_entrega, preco, total_bruto, desconto, acrescimo, desconto_automatico, acrescimo_automatico, total_item, cancelado, checksum, " +
+                    "observacao, reimpressao) VALUES (upper(md5('ITEMDAV7')), upper(md5('DAV7')), upper(md5('ITEMAGUA')), 2, 2, 'N', 0, 3.5, 7, 0, 0, 0, 0, 7, 'N', '', '', 'N')");
+                Xdotool($"windowfocus {Janelas(true).First(j => j.Value == "Solralor").Key}");
+                Xdotool("key ctrl+j");
+                Tecla(Espera("Imprimir DAV"), "F2");
+                Thread.Sleep(4000);
+                Confirma(avisos);
+            });
+            using (var arquivo = new FileStream(impressao, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var leitor = new StreamReader(arquivo))
+            {
+                arquivo.Seek(inicio, SeekOrigin.Begin);
+                string impresso = leitor.ReadToEnd();
+                Assert.Contains("DAV ORCAMENTO 0000000007", impresso);
+                Assert.Contains("100 - AGUA MINERAL 500ML", impresso);
+                Assert.Contains("Soma dos Itens= 7,00", impresso);
+            }
+        }
+
         /// <summary>
         /// Consulta Serasa (Ctrl+X) pelo cliente do checkout (Serasa de FrenteCaixa.exe, no processo do csharp do Mono), com
         /// o logon e a senha de url_conexao_serasa dos dados da retaguarda, ao Serasa substituto (stubs/Serasa) com o
@@ -214,6 +245,50 @@ namespace Tests
                 string impresso = leitor.ReadToEnd();
                 Assert.Contains("IDENTIFICACAO DO PAF-NFC-e", impresso);
                 Assert.Contains("CNPJ: 11.222.333/0001-81", impresso);
+            }
+        }
+
+        /// <summary>
+        /// Menu fiscal: registros do PAF-NFC-e, saídas por CPF/CNPJ e controle dos DAV, gerados pela retaguarda (o
+        /// sincronizador substituto) em Dados/&lt;ano&gt;/&lt;mês&gt;, e o controle de encerrantes impresso.
+        /// </summary>
+        [Fact]
+        public void MenuFiscalGeraOsArquivosDaRetaguarda()
+        {
+            var tcp = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            tcp.Start();
+            int porta = ((System.Net.IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            DateTime inicio = DateTime.Now.AddSeconds(-1);
+            string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
+            long tamanho = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
+            Executa(BancoDados.Nome + "_paf", false, avisos =>
+            {
+                Consulta("INSERT INTO venda (id_venda, tipo_venda, situacao, data_cupom, total_venda, cnpj_cpf_rodape, sincronizacao) VALUES (1, 5, 3, CURRENT_TIMESTAMP, 13, '52998224725', 'S'); " +
+                    "INSERT INTO prevenda (id_prevenda, tipo_prevenda, numero_prevenda, total_prevenda, situacao, data_prevenda) VALUES (upper(md5('DAV7')), 1, 7, 7, 1, CURRENT_TIMESTAMP)");
+                Xdotool($"windowfocus {Janelas(true).First(j => j.Value == "Solralor").Key}");
+                Xdotool("key ctrl+alt+f");
+                Espera("Menu Fiscal");
+                foreach (var (botao, campo) in new[] { ("Registros do PAF-NFC-e", "Estoque:"), ("Saídas Identificadas", "CPF/CNPJ:"), ("Controle dos DAV", "Somente DAV não encerrados"),
+                    ("Controle de Encerrantes", "Período") })
+                {
+                    Clica(botao);
+                    Confirma(avisos);
+                    Tecla(Espera(campo), "F2");
+                    Thread.Sleep(4000);
+                    Confirma(avisos);
+                }
+            }, porta);
+            string pasta = Path.Combine(Pasta, "Dados", DateTime.Now.Year.ToString(), DateTime.Now.Month.ToString("00"));
+            string[] arquivos = Directory.GetFiles(pasta, "*.txt").Where(a => File.GetLastWriteTime(a) >= inicio).Select(a => File.ReadAllText(a, System.Text.Encoding.GetEncoding("ISO-8859-1"))).ToArray();
+            Assert.Contains(arquivos, a => a.StartsWith("U111222333000181") && a.Contains("\nD211222333000181000000000000720"));
+            Assert.Contains(arquivos, a => a.Contains("\nZ400052998224725" + "00000000001300"));
+            Assert.Contains(arquivos, a => a.StartsWith("D211222333000181000000000000720") && a.Contains("ORCAMENTO"));
+            using (var arquivo = new FileStream(impressao, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var leitor = new StreamReader(arquivo))
+            {
+                arquivo.Seek(tamanho, SeekOrigin.Begin);
+                Assert.Contains("ENCERRANTES", leitor.ReadToEnd().ToUpperInvariant());
             }
         }
 

@@ -216,7 +216,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 using (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters.VENDATableAdapter vendaTableAdapter =
                     new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters.VENDATableAdapter())
                 {
-                    vendaDataTable = vendaTableAdapter.ObtemDadosVenda(preVendaDataTable[0].id_venda);
+                    vendaDataTable = vendaTableAdapter.ObtemDadosVenda(preVendaDataTable[0].Isid_vendaNull() ? 0 : preVendaDataTable[0].id_venda);
                 }
 
                 int numeroCupom = 0;
@@ -324,7 +324,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // current row, not the copy loaded before printing.
                         preVendaDataTable = preVendaTableAdapter2.ObtemPrevendaId(frm.Prevenda.IDPrevenda);
 
-                        vendaDataTable = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters.VENDATableAdapter().ObtemDadosVenda(preVendaDataTable[0].id_venda);
+                        vendaDataTable = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters.VENDATableAdapter().ObtemDadosVenda(preVendaDataTable[0].Isid_vendaNull() ? 0 : preVendaDataTable[0].id_venda);
 
                         preVendaDataTable[0].numero_coo_impressao = 0;
                         preVendaDataTable[0].numero_serie_ecf_impressao = Sessao.NumeroSerieEcf;
