@@ -250,7 +250,7 @@ namespace Tests
 
         /// <summary>
         /// Menu fiscal: registros do PAF-NFC-e, saídas por CPF/CNPJ e controle dos DAV, gerados pela retaguarda (o
-        /// sincronizador substituto) em Dados/&lt;ano&gt;/&lt;mês&gt;, e o controle de encerrantes impresso.
+        /// sincronizador substituto) em Dados/&lt;ano&gt;/&lt;mês&gt;; controle de encerrantes e abastecimentos pendentes impressos.
         /// </summary>
         [Fact]
         public void MenuFiscalGeraOsArquivosDaRetaguarda()
@@ -265,16 +265,21 @@ namespace Tests
             Executa(BancoDados.Nome + "_paf", false, avisos =>
             {
                 Consulta("INSERT INTO venda (id_venda, tipo_venda, situacao, data_cupom, total_venda, cnpj_cpf_rodape, sincronizacao) VALUES (1, 5, 3, CURRENT_TIMESTAMP, 13, '52998224725', 'S'); " +
-                    "INSERT INTO prevenda (id_prevenda, tipo_prevenda, numero_prevenda, total_prevenda, situacao, data_prevenda) VALUES (upper(md5('DAV7')), 1, 7, 7, 1, CURRENT_TIMESTAMP)");
+                    "INSERT INTO prevenda (id_prevenda, tipo_prevenda, numero_prevenda, total_prevenda, situacao, data_prevenda) VALUES (upper(md5('DAV7')), 1, 7, 7, 1, CURRENT_TIMESTAMP); " +
+                    "INSERT INTO abastecimento (id_abastecimento, id_bico_combustivel, situacao, data_abastecimento, preco, quantidade, total, encerrante_inicial, encerrante) " +
+                    "VALUES (1, upper(md5('BICO1')), 1, CURRENT_TIMESTAMP, 5.99, 10, 59.9, 1000, 1010)");
                 Xdotool($"windowfocus {Janelas(true).First(j => j.Value == "Solralor").Key}");
                 Xdotool("key ctrl+alt+f");
                 Espera("Menu Fiscal");
                 foreach (var (botao, campo) in new[] { ("Registros do PAF-NFC-e", "Estoque:"), ("Saídas Identificadas", "CPF/CNPJ:"), ("Controle dos DAV", "Somente DAV não encerrados"),
-                    ("Controle de Encerrantes", "Período") })
+                    ("Controle de Encerrantes", "Período"), ("Abastecimentos Pendentes", null) })
                 {
                     Clica(botao);
                     Confirma(avisos);
-                    Tecla(Espera(campo), "F2");
+                    if (campo != null)
+                    {
+                        Tecla(Espera(campo), "F2");
+                    }
                     Thread.Sleep(4000);
                     Confirma(avisos);
                 }
@@ -288,7 +293,9 @@ namespace Tests
             using (var leitor = new StreamReader(arquivo))
             {
                 arquivo.Seek(tamanho, SeekOrigin.Begin);
-                Assert.Contains("ENCERRANTES", leitor.ReadToEnd().ToUpperInvariant());
+                string impresso = leitor.ReadToEnd();
+                Assert.Contains("#CE:B01 EI0001000,000 EF0001010,000 V10,000;", impresso);
+                Assert.Contains("#AP:B01 EI0001000,000 EF0001010,000 V10,000", impresso);
             }
         }
 
