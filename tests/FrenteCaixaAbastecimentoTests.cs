@@ -195,7 +195,7 @@ namespace Tests
             Assert.Equal("6.09|1", BancoDados.Consulta(banco, "SELECT preco || '|' || tipo_execucao FROM alteracao_preco_programado WHERE id_bico_combustivel = upper(md5('BICO1'))"));
         }
 
-        [Fact(Skip = "passa só, falha na execução completa: a venda do POS não é registrada pelo caixa e a causa não foi achada")]
+        [Fact]
         public void F18_VendaDoPosRegistradaEComandaImpressaPeloCaixaEmExecucao()
         {
             BancoDados.Garante();

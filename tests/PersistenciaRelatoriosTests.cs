@@ -12,6 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Part 020, step 4: the queries of the sales report, the fuel pending/calibration grids and the pre-sale and tab lookups, over the local database.</summary>
+    [Collection(nameof(ConfiguradorTests))]
     public class PersistenciaRelatoriosTests
     {
         private static readonly DateTime Dia = new DateTime(2001, 2, 3);

@@ -11,6 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Part 020: parâmetros, LISTEN/NOTIFY, CustomTransaction e os adapters ABASTECIMENTO e VENDA sobre o banco local.</summary>
+    [Collection(nameof(ConfiguradorTests))]
     public class PersistenciaTests
     {
         private const string Bico = "BICO1";
