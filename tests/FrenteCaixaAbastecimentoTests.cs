@@ -167,6 +167,56 @@ namespace Tests
         }
 
         [Fact]
+        public void F06_AbastecimentoManualNoBicoSemAutomacaoEBicoConciliado()
+        {
+            string banco = BancoDados.Nome + "_abast";
+            BancoDados.Cria(banco);
+            // neste posto o bico 1 é de bomba sem automação: os abastecimentos são lançados à mão (F3), até os limites de pendentes
+            BancoDados.Consulta(banco, "UPDATE bico_combustivel SET id_automacao_bomba = NULL, maximo_abastecimento_pendente = 5, maximo_valor_pendente = 1000, " +
+                "maximo_litragem_pendente = 1000 WHERE id_bico_combustivel = upper(md5('BICO1'))");
+            string doBico1 = "FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO1')) AND tipo_abastecimento = 4";
+            DateTime ultimoClique = DateTime.MinValue;
+            Caixa(banco, true, janelas =>
+            {
+                bool lancado = BancoDados.Consulta(banco, "SELECT count(*) " + doBico1) == "1";
+                if (janelas.ContainsValue("Abastecimento Manual"))
+                {
+                    Clica(janelas, "Litragem:", 100, 5);
+                    Xdotool("type 2,5");
+                    Clica(janelas, "F2 - Ok");
+                }
+                else if (janelas.Values.Any(j => j.StartsWith("Informe")))
+                {
+                    // o encerrante lido na bomba: o do lançamento
+                    Clica(janelas, "Encerrante:", 80, 5);
+                    Xdotool("key End BackSpace BackSpace BackSpace BackSpace BackSpace");
+                    Xdotool("type 2,500");
+                    Clica(janelas, "F2 - Ok");
+                }
+                else if (janelas.ContainsValue("Conciliação de Bicos") || janelas.Values.Any(j => j.StartsWith("Concilia")))
+                {
+                    Clica(janelas, "F2 - Conciliar");
+                }
+                else if (DateTime.Now > ultimoClique.AddSeconds(6))
+                {
+                    ultimoClique = DateTime.Now;
+                    // na tela de venda, F3 lança o abastecimento manual; depois, no painel inicial, CONCILIAR BICOS (Ctrl+C)
+                    if (!lancado && !Clica(janelas, "VENDER POR NFC-e"))
+                    {
+                        Xdotool("key F3");
+                    }
+                    else if (lancado && !Clica(janelas, "CONCILIAR BICOS"))
+                    {
+                        Xdotool("key F12");
+                    }
+                }
+                return BancoDados.Consulta(banco, "SELECT conciliado FROM bico_combustivel WHERE id_bico_combustivel = upper(md5('BICO1'))") == "S" && lancado;
+            });
+
+            Assert.Equal("2.5|0|2.5|1", BancoDados.Consulta(banco, "SELECT quantidade || '|' || encerrante_inicial || '|' || encerrante || '|' || situacao " + doBico1));
+        }
+
+        [Fact]
         public void F12_PrecoDoBicoAlteradoNaGerenciaDeBicos()
         {
             string banco = BancoDados.Nome + "_abast";
@@ -195,7 +245,7 @@ namespace Tests
             Assert.Equal("6.09|1", BancoDados.Consulta(banco, "SELECT preco || '|' || tipo_execucao FROM alteracao_preco_programado WHERE id_bico_combustivel = upper(md5('BICO1'))"));
         }
 
-        [Fact(Skip = "passa só, falha na execução completa: a venda do POS não é registrada pelo caixa e a causa não foi achada")]
+        [Fact]
         public void F18_VendaDoPosRegistradaEComandaImpressaPeloCaixaEmExecucao()
         {
             BancoDados.Garante();
@@ -217,7 +267,7 @@ namespace Tests
                 }
                 else if (pos == null && (id = BancoDados.Sql("SELECT COALESCE(MAX(id_abastecimento)::text, '?') FROM abastecimento WHERE quantidade = 7.777 AND encerrante = " + encerrante)) != "?")
                 {
-                    // no terminal POS (007): Receber (CPF/CNPJ), Dinheiro, depois Emitir Venda, que espera o caixa emitir a NFC-e
+                    // no terminal POS (007): Receber (CPF/CNPJ), Dinheiro, 50,00 recebidos, Confirmar, depois Emitir Venda, que espera o caixa emitir a NFC-e
                     var abastecimento = new Abastecimento { idAbastecimento = int.Parse(id), idUsuarioLogado = usuario, idAtendenteLogado = atendente };
                     Func<SolralorController> terminal = () =>
                     {
@@ -225,6 +275,12 @@ namespace Tests
                         return new SolralorController();
                     };
                     terminal().CnpjCpf(abastecimento);
+                    var dinheiro = (IniciaTransacao)((ViewResult)terminal().Baixa(abastecimento)).Model;
+                    dinheiro.tipoRecebimento = 1;
+                    dinheiro.pagamentoDebito = dinheiro.pagamentoCredito = false;
+                    dinheiro = (IniciaTransacao)((ViewResult)terminal().BaixaConfirma(dinheiro)).Model;
+                    dinheiro.valorRecebidoString = 50m.ToString("N2");
+                    Assert.Equal(50m, ((IniciaTransacao)((ViewResult)terminal().ValorRecebimento(dinheiro)).Model).abastecimento.ValorRecebido);
                     Assert.Equal("RetornoTransacao", (terminal().BaixaDinheiro(abastecimento) as ViewResult)?.ViewName);
                     pos = Task.Run(() => terminal().EmitirVenda(abastecimento));
                 }
@@ -240,10 +296,13 @@ namespace Tests
                         "quantidade_pessoas, taxa_servico, desconto, numero_terminal) SELECT upper(md5('i26.relatorio')), upper(md5('i26.mesa')), 2, 10.5, 1.25, numero_terminal FROM terminal LIMIT 1");
                     comanda = true;
                 }
-                return comanda && Impresso(inicioImpressao).Contains("TOTAL POR PESSOA:                 = R$      3,24");
+                return comanda && Impresso(inicioImpressao).Contains("TOTAL POR PESSOA:                 = R$      3,24") &&
+                    BancoDados.Sql($"SELECT count(*) FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda WHERE i.id_abastecimento = {id} AND v.situacao = 3") == "1";
             }, IniciaLanbeFen(BancoDados.Nome, pasta));
 
-            Assert.Equal("48.14|7.777|2", BancoDados.Sql($"SELECT v.total_venda || '|' || i.quantidade || '|' || a.situacao FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda " +
+            // a NFC-e emitida: venda fechada (3) com o protocolo do autorizador
+            Assert.Equal("48.14|7.777|2|3|S", BancoDados.Sql($"SELECT v.total_venda || '|' || i.quantidade || '|' || a.situacao || '|' || v.situacao || '|' || " +
+                "CASE WHEN COALESCE(v.numero_protocolo_nfce, '') <> '' THEN 'S' ELSE 'N' END FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda " +
                 $"JOIN abastecimento a ON a.id_abastecimento = i.id_abastecimento WHERE i.id_abastecimento = {id} AND i.cancelado = 'N'"));
         }
     }

@@ -464,9 +464,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
 
 
-                // Nesta Avista mesmo na forma de pagamento Boleto e Convênio, o total da venda será 
-                // registrado como Cupom Fiscal.
-                int tipoVenda = (int)TipoVenda.Avista;
+                // A venda do terminal POS é emitida como NFC-e (ou CF-e SAT), os únicos drivers em que o POS
+                // encontra o movimento.
+                int tipoVenda = (int)TipoVenda.NFCe;
                 if (isCFeSAT)
                 {
                     tipoVenda = (int)TipoVenda.SAT;

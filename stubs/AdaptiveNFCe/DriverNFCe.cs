@@ -35,6 +35,8 @@ namespace AdaptiveNFCe
         private const string ARQUIVO_IMPRESSAO = "fiscal_impressao.txt";
         private const string ARQUIVO_CONTADORES = "fiscal_contadores.txt";
         private const string ARQUIVO_ESTADO = "fiscal_estado.txt";
+        // venda.situacao of a sale the checkout issues in the background (FrmFrenteCaixa.28.cs registraVendaTEF)
+        private const int SITUACAO_FINALIZACAO_TEF = 7;
 
         // 80 mm paper, font A.
         private const int LARGURA_FITA = 48;
@@ -817,7 +819,9 @@ namespace AdaptiveNFCe
         /// The authority's answer to the NFC-e of a closed sale (IDFe.TipoVenda.NFCe, IDFe.TipoSituacaoVenda.FECHADA)
         /// not yet authorised: the protocol goes into the sale row, whose checksum (the checkout's fields,
         /// order and key) is made again. Any other sale, or one already authorised (a DANFE printed again),
-        /// is left as it is. protocolo: the sale's protocol, empty for a sale without one.
+        /// is left as it is. protocolo: the sale's protocol, empty for a sale without one. A sale the checkout
+        /// issues in the background (a pump POS terminal's, situacao 7, SITUACAO_FINALIZACAO_TEF) is closed
+        /// here, as the real driver closes it (FrmFrenteCaixa doProcessaVendaTEF reads the row back).
         /// </summary>
         private bool AutorizaNFCe(int idVenda, out string protocolo)
         {
@@ -831,7 +835,8 @@ namespace AdaptiveNFCe
                     {
                         protocolo = venda[0].numero_protocolo_nfce;
                     }
-                    if (venda.Count == 0 || venda[0].tipo_venda != (int)IDFe.TipoVenda.NFCe || venda[0].situacao != (int)IDFe.TipoSituacaoVenda.FECHADA || protocolo.Length > 0)
+                    bool finalizacaoTef = venda.Count > 0 && venda[0].situacao == SITUACAO_FINALIZACAO_TEF;
+                    if (venda.Count == 0 || venda[0].tipo_venda != (int)IDFe.TipoVenda.NFCe || (venda[0].situacao != (int)IDFe.TipoSituacaoVenda.FECHADA && !finalizacaoTef) || protocolo.Length > 0)
                     {
                         return true;
                     }
@@ -843,6 +848,11 @@ namespace AdaptiveNFCe
                     }
                     protocolo = numero.ToString(CultureInfo.InvariantCulture);
                     dsVenda.VENDARow v = venda[0];
+                    if (finalizacaoTef)
+                    {
+                        v.situacao = (int)IDFe.TipoSituacaoVenda.FECHADA;
+                        v.fim_venda = DateTime.Now;
+                    }
                     v.numero_protocolo_nfce = protocolo;
                     v.checksum = AdaptiveFWHelper.GeraMD5(v.tipo_venda.ToString() + v.id_cliente + (v.Isnumero_serie_ecfNull() ? string.Empty : v.numero_serie_ecf) +
                         v.numero_cupom.ToString() + v.data_cupom.ToString("yyyyMMddHHmmss") + v.numero_ccf.ToString() +
