@@ -196,7 +196,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 GuidUsuarioCancelamento = prevendas[0].Isid_usuario_cancelamentoNull() ? string.Empty : prevendas[0].id_usuario_cancelamento,
                 Situacao = prevendas[0].situacao,
                 AcrescimoTaxa = prevendas[0].acrescimo,
-                DescontoComanda = prevendas[0].desconto
+                DescontoComanda = prevendas[0].desconto,
+                TotalComanda = prevendas[0].total_prevenda
             };
             dsItemPrevenda.ITEM_PREVENDADataTable itensPrevenda = null;
             using (var itemPrevenda = new dsItemPrevendaTableAdapters.ITEM_PREVENDATableAdapter())
