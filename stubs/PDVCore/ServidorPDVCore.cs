@@ -13,6 +13,8 @@
 //   POST /api/v2/obterTotalRetidoItemVendaManual             (VendaManual)
 //   POST /api/v1/estacionamento/<consultar-ticket|calcular-valor|confirmar-pagamento|estornar-pagamento>  (Estacionamento)
 //   GET /api/v1/ipp/promocoeskmv/<terminal>                  (Ipiranga)
+//   GET /api/v1/ipp/<terminalipiranga|obtersessioncode>/<terminal>, ipp/cancelamentospendentes,
+//       obtertransacaointegracao/<venda;de;até>, POST ipp/resgate-avulso  (Ipiranga)
 // Any other route is refused with 404 and {"mensagem": ...}, the error body 019 reads.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -165,6 +167,30 @@ namespace PDVCore
                 else if (rota.StartsWith("GET /api/v1/ipp/promocoeskmv/", StringComparison.Ordinal))
                 {
                     int status = new Ipiranga(conexao).PromocoesKmv(int.Parse(rota.Substring("GET /api/v1/ipp/promocoeskmv/".Length)), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
+                }
+                else if (rota.StartsWith("GET /api/v1/ipp/terminalipiranga/", StringComparison.Ordinal))
+                {
+                    int status = new Ipiranga(conexao).TerminalIpiranga(int.Parse(rota.Substring("GET /api/v1/ipp/terminalipiranga/".Length)), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
+                }
+                else if (rota.StartsWith("GET /api/v1/ipp/obtersessioncode/", StringComparison.Ordinal))
+                {
+                    int status = new Ipiranga(conexao).SessionCode(int.Parse(rota.Substring("GET /api/v1/ipp/obtersessioncode/".Length)), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
+                }
+                else if (rota == "GET /api/v1/ipp/cancelamentospendentes")
+                {
+                    Escreve(contexto, 200, "application/json", "[]");
+                }
+                else if (rota.StartsWith("GET /api/v1/obtertransacaointegracao/", StringComparison.Ordinal))
+                {
+                    int status = new Ipiranga(conexao).TransacoesIntegracao(Uri.UnescapeDataString(rota.Substring("GET /api/v1/obtertransacaointegracao/".Length)), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
+                }
+                else if (rota == "POST /api/v1/ipp/resgate-avulso")
+                {
+                    int status = new Ipiranga(conexao).ResgateAvulso(JObject.Parse(Corpo(requisicao)), out JToken retorno);
                     Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
                 }
                 else
