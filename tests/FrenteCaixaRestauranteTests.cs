@@ -120,6 +120,83 @@ namespace Tests
         }
 
         /// <summary>
+        /// F17: a comanda 11 com dois itens (Ctrl+B, F6) passada no totem e paga no cartão de crédito: o totem cobra o
+        /// total da comanda pelo TEF escolhido (discado), cujo gerenciador padrão não está ativo; o totem volta ao pagamento.
+        /// </summary>
+        [Fact]
+        public void PagaUmaComandaNoTotem()
+        {
+            string banco = BancoDados.Nome + "_totem_cartao";
+            int passo = 0;
+            NoCaixaComMovimento(banco, 4, janelas =>
+            {
+                if (passo == 0 && Clica(janelas, "CONTROLE DE COMANDA"))
+                    passo = 1;
+                else if (passo == 1 && janelas.ContainsValue("Controle de Comanda") && Clica(janelas, "F6 - Lan"))
+                    passo = 2;
+                else if (passo == 2 && Foca(janelas, "Item na Comanda"))
+                {
+                    Xdotool("type 11");
+                    Xdotool("key Tab");
+                    foreach (string item in new[] { "200", "201" })
+                    {
+                        Xdotool("type " + item);
+                        Xdotool("key Tab");
+                        Xdotool("key F2");
+                        Thread.Sleep(2000);
+                    }
+                    Xdotool("key Escape");
+                    passo = 3;
+                }
+                else if (passo == 3 && !janelas.Values.Any(n => n.Contains("Item na Comanda")) && Clica(janelas, "Esc - Retornar"))
+                    passo = 4;
+                else if (passo == 4 && Clica(janelas, "INICIAR TOTEM"))
+                    passo = 5;
+                else if (passo == 5 && Clica(janelas, "Iniciar Totem"))
+                    passo = 6;
+                else if (passo == 6 && janelas.ContainsValue("PASSE A COMANDA ELETRÔNICA") && Foca(janelas, "Solralor"))
+                {
+                    Xdotool("type CMD0011");
+                    Xdotool("key Return");
+                    passo = 7;
+                }
+                else if (passo == 7 && Foca(janelas, "Itens da Comanda"))
+                {
+                    Xdotool("key F2");
+                    passo = 8;
+                }
+                else if (passo == 8 && Clica(janelas, "NÃO"))
+                    passo = 9;
+                else if (passo == 9 && Clica(janelas, "CARTÃO DE CRÉDITO"))
+                    passo = 10;
+                else if (passo == 10 && janelas.ContainsValue("Selecione o Tipo de TEF") && Clica(janelas, "TEF DISCADO"))
+                    passo = 11;
+                return passo == 11 && !janelas.ContainsValue("Selecione o Tipo de TEF") && janelas.ContainsValue("SELECIONE O TIPO DE PAGAMENTO");
+            });
+        }
+
+        /// <summary>
+        /// F14: a recarga de celular do SiTef (Ctrl+T, SITEF POS, F3) abre a venda do item de recarga e chega ao CliSiTef
+        /// stand-in, que não tem comunicação com o SiTef: a venda é cancelada.
+        /// </summary>
+        [Fact]
+        public void RecargaDeCelularChegaAoSiTef()
+        {
+            string banco = BancoDados.Nome + "_recarga";
+            int passo = 0;
+            NoCaixaComMovimento(banco, 1, janelas =>
+            {
+                if (passo == 0 && Clica(janelas, "ADM TEF"))
+                    passo = 1;
+                else if (passo == 1 && Clica(janelas, "SITEF POS"))
+                    passo = 2;
+                else if (passo == 2 && janelas.Values.Any(n => n.Contains("Administrativas SITEF")) && Clica(janelas, "F3 - Recarga"))
+                    passo = 3;
+                return passo == 3 && BancoDados.Consulta(banco, "SELECT count(*) FROM venda WHERE situacao = 4") == "1";
+            });
+        }
+
+        /// <summary>
         /// Banco novo com tipo_terminal (ou o existente); o FrenteCaixa.exe com o PDVCore substituto, login de ADMIN, o movimento aberto
         /// (Ctrl+A) e, no painel inicial, passo chamado com as janelas visíveis até devolver true.
         /// </summary>
