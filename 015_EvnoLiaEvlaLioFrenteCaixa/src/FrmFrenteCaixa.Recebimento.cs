@@ -144,17 +144,28 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     // A forma de recebimento do tipo, antes do valor (como a venda manual e o vale-frete): a única
                     // do tipo, ou a escolhida na lista, que FormFormaRecebimento grava em Sessao.FormaRecebimento.
-                    if (!automatico && idTipoRecebimento == idTipoRegistro && (Sessao.FormaRecebimento == null || Sessao.FormaRecebimento.id_tipo_recebimento != idTipoRegistro))
+                    // O Pix (20) é a forma do tipo 1 ligada a uma conta financeira (PesquisaFormaRecebimentoPix).
+                    bool pix = idTipoRecebimento == TipoRecebimento.ALNETRA;
+                    if (!automatico && (idTipoRecebimento == idTipoRegistro || pix) && (Sessao.FormaRecebimento == null || Sessao.FormaRecebimento.id_tipo_recebimento != idTipoRegistro || Sessao.FormaRecebimento.Isid_conta_financeiraNull() == pix))
                     {
                         Sessao.FormaRecebimento = null;
                         dsFormaRecebimento.FORMA_RECEBIMENTODataTable formas;
                         using (var formaAdapter = new Persistencia.Mapeamento.dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter())
                         {
-                            formas = formaAdapter.PesquisaFormaRecebimentoPorIdTipoRecebimento(idTipoRegistro);
+                            formas = pix ? formaAdapter.PesquisaFormaRecebimentoPix() : formaAdapter.PesquisaFormaRecebimentoPorIdTipoRecebimento(idTipoRegistro);
                         }
                         if (formas.Count == 1)
                         {
                             Sessao.FormaRecebimento = formas[0];
+                        }
+                        else if (pix)
+                        {
+                            using (var escolhaPix = new FormFormaRecebimentoPAPreVenda(idTipoRegistro, true))
+                            {
+                                escolhaPix.Owner = this;
+                                if (escolhaPix.ShowDialog() != DialogResult.OK) return false;
+                                Sessao.FormaRecebimento = escolhaPix.DtFormaRecebimento[0];
+                            }
                         }
                         else
                         {
@@ -183,6 +194,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     recebimento.ValorTroco = recebimento.ValorRecebido > faltaReceber ? recebimento.ValorRecebido - faltaReceber : 0;
                     if (!FinalizaValidacaoTipoRecebimento(idTipoRegistro, recebimento, dsVenda[0].total_venda, recebimento.ValorRecebido >= faltaReceber)) return false;
+                    // A cobrança Pix: o recebimento fica pendente até o QR Code ser pago.
+                    if (pix)
+                    {
+                        Sessao.SalvaDadosPreCalculo();
+                        if (!RealizarPagamentoPix(dsVenda, ref recebimento, null, null, "Venda: " + numeroCupom, dsVenda[0].id_venda.ToString())) return false;
+                    }
                 }
 
                 Sessao.RecebimentosSessao.Add(recebimento);

@@ -109,7 +109,10 @@ INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, r
 (5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
 (4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
 (6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 99, 0, 86400, 0);
+(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 99, 0, 86400, 0),
+(7, 'VALE FRETE', 'N', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
+(8, 'TICKET', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
+(9, 'PAGAMENTO ANTECIPADO', 'N', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0);
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
 	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
@@ -118,7 +121,10 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 (upper(md5('FORMACREDITO')), '3', 'CREDITO TEF', 4, '03', 'Cartao Credito', 1, 12, 'S', 'N', 'N', 'S', 2, 0, 10, 'N'),
 (upper(md5('FORMAPRAZO')), '4', 'NOTA A PRAZO', 6, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'S', 2, 0, 0, 'N'),
 (upper(md5('FORMAPIX')), '5', 'PIX', 1, '01', 'Pix', 0, 1, 'N', 'N', 'N', 'S', 1, 0, 0, 'N'),
-(upper(md5('FORMACHEQUE')), '6', 'CHEQUE A VISTA', 2, '02', 'Cheque', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N');
+(upper(md5('FORMACHEQUE')), '6', 'CHEQUE A VISTA', 2, '02', 'Cheque', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N'),
+(upper(md5('FORMAVALEFRETE')), '7', 'VALE FRETE', 7, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N'),
+(upper(md5('FORMATICKET')), '8', 'TICKET', 8, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N'),
+(upper(md5('FORMAANTECIPADO')), '9', 'PAGAMENTO ANTECIPADO', 9, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N');
 UPDATE forma_recebimento SET id_pessoa_financeiro = '';
 -- Pix: a forma vinculada a uma conta financeira (a conta do provedor que o PDVCore cobra)
 UPDATE forma_recebimento SET id_conta_financeira = 1, api_pdv_key = '', api_pdv_secret = '', api_user_name = '', api_user_password = '', endpoint_api = '', endpoint_auth_api = ''
@@ -289,7 +295,7 @@ FROM	(VALUES
 ('permite_alterar_data_cheque', 1, 'N'),
 ('permite_cadastro_cidade', 1, 'N'),
 ('permite_cadastro_emitente', 1, 'N'),
-('permite_cheque_emitente_outro', 1, 'N'),
+('permite_cheque_emitente_outro', 1, 'S'),
 ('permite_emitir_venda_tef_wifi', 1, 'S'),
 ('permite_informar_dados_cliente_inicio_venda_cliente_sem_cnpj_cpf', 1, 'N'),
 ('permite_informar_maquina_equipamento_venda', 1, 'N'),
@@ -486,6 +492,18 @@ INSERT INTO emitente_cheque (id_emitente_cheque, agencia_cheque, bairro, celular
 	orgao_expedicao_rg, registro_excluido, sexo, sincronizacao, situacao, telefone, tipo_logradouro, versao_registro) VALUES
 (upper(md5('EMITENTECHEQUE1')), '0001', 'CENTRO', '41999990000', '80010000', '39053344705', '', '123456', CLOCK_TIMESTAMP(), CLOCK_TIMESTAMP(),
 	'', '', :'id_municipio', '', '', 'XV DE NOVEMBRO', 1, 'JOAO DA SILVA', '1234567', '100', '', 'SSP', 'N', 1, 'N', 1, '4133330000', 'Rua', 0);
+-- Bancos dos cheques recebidos na venda (F05): o banco do CMC7 digitado e procurado pelo codigo
+INSERT INTO banco (id_banco, codigo, nome, recebe_cheque, situacao) VALUES
+(upper(md5('BANCO001')), 1, 'BANCO DO BRASIL', 'S', 1), (upper(md5('BANCO104')), 104, 'CAIXA ECONOMICA FEDERAL', 'S', 1),
+(upper(md5('BANCO237')), 237, 'BRADESCO', 'S', 1), (upper(md5('BANCO341')), 341, 'ITAU UNIBANCO', 'S', 1);
+-- Nota a prazo (F05) do cliente frotista: o credito que a retaguarda liberou (situacao 2) para ele e para o tipo A PRAZO,
+-- e a data desta exportacao, dentro da validade das informacoes de credito (30 dias)
+UPDATE cliente SET credito_disponivel = 5000, limite_por_operacao = 1000, limite_diario = 5000, limite_semanal = 5000, limite_mensal = 5000,
+	vencimento_credito = CURRENT_DATE + 365, situacao_credito = 2 WHERE id_cliente = upper(md5('CLIENTEFROTA'));
+INSERT INTO tipo_recebimento_cliente (id_tipo_recebimento_cliente, credito_disponivel, id_cliente, id_tipo_recebimento, transacoes_disponiveis) VALUES
+(upper(md5('CREDITOFROTAPRAZO')), 5000, upper(md5('CLIENTEFROTA')), 6, 1000);
+UPDATE sis_parametro SET valor_data_hora = CLOCK_TIMESTAMP() WHERE id_parametro = 'ultima_exportacao';
+UPDATE sis_parametro SET valor_numerico = 2592000 WHERE id_parametro = 'validade_informacoes_credito';
 -- Tipo de impressao do DANFE que os dados da venda propoem (1 completa, 2 ecologica, 3 nao imprime)
 UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'define_tipo_impressao_padrao_danfe';
 -- Consulta Serasa (F11, Ctrl+X): o servidor do Serasa substituto (stubs/Serasa) nesta maquina; com ela ligada a
