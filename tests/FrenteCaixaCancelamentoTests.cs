@@ -107,6 +107,30 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void VendaPagaComPix()
+        {
+            Executa((iniciaFrenteCaixa, impresso) =>
+            {
+                Process frenteCaixa = iniciaFrenteCaixa();
+                Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "1", 300, VendeItem);
+                // RECEBER, PIX (F8) e F2 no valor: a cobrança feita ao PDVCore, que a deixa não paga
+                Conduz(frenteCaixa, "SELECT count(*) FROM transacao_pix", "1", 120, (janelas, principal) =>
+                {
+                    if (Clica(janelas, "Valor a Receber", 400, 58, "PIX", "RECEBER") && janelas.ContainsValue("Valor a Receber"))
+                    {
+                        Xdotool("key F2");
+                    }
+                });
+                // o cliente paga o QR Code: a venda fecha com o Pix recebido e impresso
+                Consulta("UPDATE transacao_pix SET situacao = 3, e2eid = 'E2E00000001'");
+                Conduz(frenteCaixa, "SELECT situacao FROM venda", "3", 90, (janelas, principal) => { });
+                Assert.Equal("PIX|6.00|S|E2E00000001", Consulta("SELECT f.denominacao || '|' || r.valor_recebido || '|' || r.pagamento_finalizado || '|' || r.nsu FROM recebimento_venda r JOIN forma_recebimento f USING (id_forma_recebimento) WHERE r.cancelado = 'N'"));
+                Assert.Matches(@"PIX +6,00", impresso());
+                return frenteCaixa;
+            });
+        }
+
         /// <summary>
         /// O banco próprio e a pasta como o README os prepara (com o [NTP] da abertura do movimento), a impressora sem
         /// cupom aberto, o NTP e o PDVCore; teste recebe como iniciar o FrenteCaixa.exe e o texto impresso desde o

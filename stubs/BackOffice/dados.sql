@@ -125,7 +125,7 @@ INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tip
 (upper(md5('FORMAVALEFRETE')), '7', 'VALE FRETE', 7, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N'),
 (upper(md5('FORMATICKET')), '8', 'TICKET', 8, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N'),
 (upper(md5('FORMAANTECIPADO')), '9', 'PAGAMENTO ANTECIPADO', 9, '05', 'Outros', 0, 1, 'N', 'N', 'N', 'N', 1, 0, 0, 'N');
-UPDATE forma_recebimento SET id_pessoa_financeiro = '';
+UPDATE forma_recebimento SET id_pessoa_financeiro = '', custo_financeiro = 0;
 -- Pix: a forma vinculada a uma conta financeira (a conta do provedor que o PDVCore cobra)
 UPDATE forma_recebimento SET id_conta_financeira = 1, api_pdv_key = '', api_pdv_secret = '', api_user_name = '', api_user_password = '', endpoint_api = '', endpoint_auth_api = ''
 WHERE id_forma_recebimento = upper(md5('FORMAPIX'));
