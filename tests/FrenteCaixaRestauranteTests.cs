@@ -74,6 +74,61 @@ namespace Tests
         }
 
         /// <summary>
+        /// F13: a pré-venda gravada pela venda assistida (022: as colunas do seu PedidoInsereAtualiza e InsereItemPedido)
+        /// baixada na venda de itens (F11, F2 - Baixar Pré-Venda, F2) e paga em espécie.
+        /// </summary>
+        [Fact]
+        public void BaixaUmaPreVendaDaVendaAssistida()
+        {
+            string banco = BancoDados.Nome + "_prevenda";
+            BancoDados.Cria(banco);
+            BancoDados.Consulta(banco, @"INSERT INTO prevenda (id_prevenda, tipo_prevenda, id_cliente, numero_prevenda, total_item, desconto, acrescimo,
+desconto_automatico, acrescimo_automatico, total_prevenda, situacao, observacao, sincronizacao, versao_registro, checksum, marca, modelo,
+ano_fabricacao, placa, renavam, odometro, data_prevenda, numero_ccf, numero_fabricacao, numero_coo_impressao, data_inclusao, id_usuario_inclusao)
+SELECT 'PV77', 2, (SELECT valor_alfanumerico FROM sis_parametro WHERE id_parametro = 'id_consumidor_padrao'), 77, 2 * preco, 0, 0, 0, 0, 2 * preco, 1, '',
+'N', nextval('seq_versao_registro'), md5('PV77'), '', '', 0, '', '', 0, CURRENT_TIMESTAMP, 0, '', 0, CURRENT_TIMESTAMP, (SELECT min(id_usuario) FROM usuario)
+FROM item WHERE trim(codigo) = '201';
+INSERT INTO item_prevenda (id_item_prevenda, id_prevenda, id_item, quantidade, quantidade_original, recalculo_quantidade_realizado, tipo_entrega, preco,
+total_bruto, desconto, acrescimo, desconto_automatico, acrescimo_automatico, total_item, cancelado, checksum, observacao, reimpressao)
+SELECT 'IPV77', 'PV77', id_item, 2, 2, 'N', 0, preco, 2 * preco, 0, 0, 0, 0, 2 * preco, 'N', md5('IPV77'), '', 'N' FROM item WHERE trim(codigo) = '201'");
+            int passo = 0;
+            NoCaixaComMovimento(null, 1, janelas =>
+            {
+                if (passo == 0 && Clica(janelas, "VENDER POR NFC-e"))
+                    passo = 1;
+                else if (passo == 1 && Clica(janelas, "VENDA ITENS"))
+                    passo = 2;
+                else if (passo == 2 && janelas.Values.Any(n => n.StartsWith("PISTA")) && Foca(janelas, "Solralor"))
+                {
+                    Xdotool("key F11");
+                    passo = 3;
+                }
+                else if (passo == 3 && Foca(janelas, "Opções de Pré-Venda"))
+                {
+                    Xdotool("key F2");
+                    passo = 4;
+                }
+                else if (passo == 4 && Foca(janelas, "Baixar Pré-Venda"))
+                {
+                    Xdotool("key F2");
+                    passo = 5;
+                }
+                else if (passo == 5 && BancoDados.Consulta(banco, "SELECT count(*) FROM item_venda") != "0")
+                {
+                    if (Foca(janelas, "Troco"))
+                        Xdotool("key F2");
+                    else if (Foca(janelas, "Valor a Receber"))
+                        Xdotool("key F2");
+                    else if (!Clica(janelas, "ESPÉCIE DE CAIXA"))
+                        Clica(janelas, "RECEBER");
+                }
+                return BancoDados.Consulta(banco, "SELECT situacao FROM venda") == "3";
+            }, banco, false);
+            // a pré-venda ligada à venda fechada, na situação em que o caixa a deixa (4, AguardandoBaixa)
+            Assert.Equal("201|2|3|4", BancoDados.Consulta(banco, "SELECT trim(it.codigo) || '|' || i.quantidade || '|' || v.situacao || '|' || p.situacao FROM venda v JOIN item_venda i USING (id_venda) JOIN item it USING (id_item) JOIN prevenda p ON p.id_venda = v.id_venda"));
+        }
+
+        /// <summary>
         /// F16: o ticket do estacionamento (arquivo do parceiro no stand-in do PDVCore) baixado (Ctrl+Alt+E): consultado,
         /// o valor calculado pelo PDVCore e o serviço posto na venda da nota de serviço.
         /// </summary>
@@ -198,9 +253,9 @@ namespace Tests
 
         /// <summary>
         /// Banco novo com tipo_terminal (ou o existente); o FrenteCaixa.exe com o PDVCore substituto, login de ADMIN, o movimento aberto
-        /// (Ctrl+A) e, no painel inicial, passo chamado com as janelas visíveis até devolver true.
+        /// (Ctrl+A) e, no painel inicial (ou, sem telaInicial, onde o passo o deixou), passo chamado com as janelas visíveis até devolver true.
         /// </summary>
-        static void NoCaixaComMovimento(string banco, int tipoTerminal, Func<Dictionary<string, string>, bool> passo, string existente = null)
+        static void NoCaixaComMovimento(string banco, int tipoTerminal, Func<Dictionary<string, string>, bool> passo, string existente = null, bool telaInicial = true)
         {
             if (existente == null)
             {
@@ -254,7 +309,7 @@ namespace Tests
                                 ultimaTecla = DateTime.Now;
                             }
                         }
-                        else if (!Clica(janelas, "TELA INICIAL"))
+                        else if (!telaInicial || !Clica(janelas, "TELA INICIAL"))
                         {
                             feito = passo(janelas);
                         }
