@@ -134,14 +134,22 @@ namespace Tests
                 "INSERT INTO recebimento_venda (id_venda, id_recebimento_venda, id_forma_recebimento, valor_recebido, cancelado) " +
                 $"VALUES ({venda}, 1, upper(md5('FORMADINHEIRO')), 10, 'N'), ({venda}, 2, upper(md5('FORMADINHEIRO')), 5, 'S')");
 
-            Assert.False(PDVCoreUtils.VerificaRecebimentosNaoRepassados(movimento, out mensagem));
-            Assert.Equal("Existem [1] recebimentos não repassados neste movimento.", mensagem);
-            Assert.True(PDVCoreUtils.ObtemRecebimentosARepassarPorIdMovimentoVenda(movimento, true, out var pendentes, out mensagem), mensagem);
-            Assert.True(PDVCoreUtils.RepassaRecebimentos(pendentes, "OBS", movimento, out var conferidos, out string comprovante, out mensagem), mensagem);
-            Assert.NotEmpty(conferidos[0].DataConferencia);
-            Assert.True(PDVCoreUtils.VerificaRecebimentosNaoRepassados(movimento, out mensagem), mensagem);
-            Assert.False(PDVCoreUtils.RepassaRecebimentos(pendentes, "OBS", movimento, out conferidos, out comprovante, out mensagem));
-            Assert.Contains("não está pendente de repasse", mensagem);
+            try
+            {
+                Assert.False(PDVCoreUtils.VerificaRecebimentosNaoRepassados(movimento, out mensagem));
+                Assert.Equal("Existem [1] recebimentos não repassados neste movimento.", mensagem);
+                Assert.True(PDVCoreUtils.ObtemRecebimentosARepassarPorIdMovimentoVenda(movimento, true, out var pendentes, out mensagem), mensagem);
+                Assert.True(PDVCoreUtils.RepassaRecebimentos(pendentes, "OBS", movimento, out var conferidos, out string comprovante, out mensagem), mensagem);
+                Assert.NotEmpty(conferidos[0].DataConferencia);
+                Assert.True(PDVCoreUtils.VerificaRecebimentosNaoRepassados(movimento, out mensagem), mensagem);
+                Assert.False(PDVCoreUtils.RepassaRecebimentos(pendentes, "OBS", movimento, out conferidos, out comprovante, out mensagem));
+                Assert.Contains("não está pendente de repasse", mensagem);
+            }
+            finally
+            {
+                // sem data, o movimento seria o último (e o aberto) em que os serviços 004 e 008 capturam no banco comum
+                BancoDados.Sql($"DELETE FROM movimento_venda WHERE id_movimento_venda = '{movimento}'");
+            }
         }
     }
 }
