@@ -128,8 +128,8 @@ namespace Tests
         {
             Assert.True(PDVCoreUtils.ConfiguraConexao(PARAMETROTableAdapter.Parametros<byte[]>("certificado_digital_pdv_core"), out string mensagem), mensagem);
             string movimento = Guid.NewGuid().ToString("N");
-            int venda = new Random().Next(800000, 900000);
-            BancoDados.Sql($"INSERT INTO movimento_venda (id_movimento_venda, situacao) VALUES ('{movimento}', 1); " +
+            int venda = int.Parse(BancoDados.Sql("SELECT nextval('seq_chave_primaria')")); // da sequência: uma chave acima dela faz os serviços 004/008 recusarem gravar
+            BancoDados.Sql($"INSERT INTO movimento_venda (id_movimento_venda, situacao, data_movimento) VALUES ('{movimento}', 1, '2001-01-01'); " +
                 $"INSERT INTO venda (id_venda, situacao, id_movimento_venda) VALUES ({venda}, 3, '{movimento}'); " +
                 "INSERT INTO recebimento_venda (id_venda, id_recebimento_venda, id_forma_recebimento, valor_recebido, cancelado) " +
                 $"VALUES ({venda}, 1, upper(md5('FORMADINHEIRO')), 10, 'N'), ({venda}, 2, upper(md5('FORMADINHEIRO')), 5, 'S')");
@@ -147,7 +147,8 @@ namespace Tests
             }
             finally
             {
-                // sem data, o movimento seria o último (e o aberto) em que os serviços 004 e 008 capturam no banco comum
+                // com data antiga e apagado no fim: o último movimento (aberto) do banco comum, em que os serviços 004 e 008
+                // capturam, continua o do teste que roda a frente de caixa ao mesmo tempo
                 BancoDados.Sql($"DELETE FROM movimento_venda WHERE id_movimento_venda = '{movimento}'");
             }
         }
