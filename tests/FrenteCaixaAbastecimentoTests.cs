@@ -291,8 +291,7 @@ namespace Tests
             // o banco comum dos testes tem movimentos de outras datas (dos testes de persistência): o turno do dia abre mesmo assim
             BancoDados.Sql("UPDATE sis_parametro SET valor_alfanumerico = 'S' WHERE id_parametro = 'permite_abrir_movimento_com_intervalo_de_dias_sem_movimento'");
             // o 004 recusa gravar com a sequência de chaves atrás das chaves fixas que outros testes gravaram no banco comum
-            BancoDados.Sql("SELECT setval('seq_chave_primaria', GREATEST((SELECT last_value FROM seq_chave_primaria), (SELECT MAX(m) FROM (SELECT MAX(id_venda) AS m FROM venda " +
-                "UNION ALL SELECT MAX(id_descontinuidade_encerrante) FROM descontinuidade_encerrante UNION ALL SELECT MAX(id_abastecimento) FROM abastecimento) AS r)))");
+            BancoDados.Sql(ServicosTests.SequenciaAlemDasChaves);
             Caixa(BancoDados.Nome, true, janelas =>
             {
                 if (pos == null && id.Length == 0)

@@ -18,6 +18,9 @@ namespace Tests
     [Collection("Servicos")]
     public class ServicosTests
     {
+        /// <summary>A sequência de chaves levada além das chaves gravadas (o 004 e o 008 recusam gravar com ela atrás).</summary>
+        internal const string SequenciaAlemDasChaves = "SELECT setval('seq_chave_primaria', GREATEST((SELECT last_value FROM seq_chave_primaria), (SELECT MAX(m) FROM (SELECT MAX(id_venda) AS m FROM venda " +
+            "UNION ALL SELECT MAX(id_descontinuidade_encerrante) FROM descontinuidade_encerrante UNION ALL SELECT MAX(id_abastecimento) FROM abastecimento) AS r)))";
         private const int PortaSemParar = 18733;
         private const int EstabelecimentoSemParar = 4321;
         private static readonly Lazy<bool> servidorSemParar = new Lazy<bool>(() =>
@@ -106,8 +109,7 @@ namespace Tests
         private static void RodaCaptura(System.ServiceProcess.ServiceBase servico, Func<bool> ate)
         {
             // O serviço recusa gravar se a sequência de chaves estiver atrás das chaves já gravadas (outros testes gravam chaves fixas).
-            BancoDados.Sql("SELECT setval('seq_chave_primaria', GREATEST((SELECT last_value FROM seq_chave_primaria), (SELECT MAX(m) FROM (SELECT MAX(id_venda) AS m FROM venda " +
-                "UNION ALL SELECT MAX(id_descontinuidade_encerrante) FROM descontinuidade_encerrante UNION ALL SELECT MAX(id_abastecimento) FROM abastecimento) AS r)))");
+            BancoDados.Sql(SequenciaAlemDasChaves);
             // A captura exige um movimento de venda aberto com data não anterior à do abastecimento.
             string movimento = BancoDados.Sql("SELECT upper(md5('h15.lanbefen.movimento'))");
             BancoDados.Sql("DELETE FROM movimento_venda WHERE id_movimento_venda = '" + movimento + "'");
