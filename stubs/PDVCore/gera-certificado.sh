@@ -13,17 +13,8 @@ set -e
 porta=${1:-8443}
 pasta=$(mktemp -d)
 trap 'rm -rf "$pasta"' EXIT
-# Mono's HttpListener fails every handshake with a key whose private exponent or CRT values are shorter
-# than their full length (a leading zero byte, about one key in fifty): such a key is made again.
-while :; do
-	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=127.0.0.1" \
-		-addext "subjectAltName=IP:127.0.0.1" -addext "basicConstraints=critical,CA:FALSE" \
-		-keyout "$pasta/pdvcore.key" -out "$pasta/pdvcore.pem" 2>/dev/null
-	openssl rsa -in "$pasta/pdvcore.key" -noout -text 2>/dev/null | awk '/^[a-zA-Z]/ { n = $1; next }
-		{ gsub(/[ :]/, ""); h[n] = h[n] $0 }
-		END { for (k in h) { s = h[k]; sub(/^00/, "", s); b[k] = length(s) / 2 }
-			exit !(b["privateExponent:"] == 256 && b["prime1:"] == 128 && b["prime2:"] == 128 && b["exponent1:"] == 128 && b["exponent2:"] == 128 && b["coefficient:"] == 128) }' && break
-done
+. "$(dirname "$0")/../gera-chave-rsa.sh"
+gera_chave_rsa "/CN=127.0.0.1" "$pasta/pdvcore.key" "$pasta/pdvcore.pem"
 openssl x509 -in "$pasta/pdvcore.pem" -outform DER -out "$pasta/pdvcore.cer"
 openssl rsa -in "$pasta/pdvcore.key" -outform PVK -pvk-none -out "$pasta/pdvcore.pvk" 2>/dev/null
 mono=${XDG_CONFIG_HOME:-$HOME/.config}/.mono

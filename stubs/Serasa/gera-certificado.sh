@@ -11,17 +11,8 @@ porta=${1:-8490}
 pasta=$(mktemp -d)
 trap 'rm -rf "$pasta"' EXIT
 config=${XDG_CONFIG_HOME:-$HOME/.config}
-# Mono's TLS server fails every handshake with a key whose private exponent or CRT values are shorter than their
-# full length (a leading zero byte, about one key in fifty): such a key is made again.
-while :; do
-	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=Serasa stand-in/CN=127.0.0.1" \
-		-addext "subjectAltName=IP:127.0.0.1" -addext "basicConstraints=critical,CA:FALSE" \
-		-keyout "$pasta/serasa.key" -out "$pasta/serasa.pem" 2>/dev/null
-	openssl rsa -in "$pasta/serasa.key" -noout -text 2>/dev/null | awk '/^[a-zA-Z]/ { n = $1; next }
-		{ gsub(/[ :]/, ""); h[n] = h[n] $0 }
-		END { for (k in h) { s = h[k]; sub(/^00/, "", s); b[k] = length(s) / 2 }
-			exit !(b["privateExponent:"] == 256 && b["prime1:"] == 128 && b["prime2:"] == 128 && b["exponent1:"] == 128 && b["exponent2:"] == 128 && b["coefficient:"] == 128) }' && break
-done
+. "$(dirname "$0")/../gera-chave-rsa.sh"
+gera_chave_rsa "/O=Serasa stand-in/CN=127.0.0.1" "$pasta/serasa.key" "$pasta/serasa.pem"
 mkdir -p "$config/serasa"
 openssl pkcs12 -export -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1 -in "$pasta/serasa.pem" -inkey "$pasta/serasa.key" -passout pass: -out "$config/serasa/$porta.pfx"
 # cert-sync keeps an older certificate with the same subject: the previous one of this stand-in leaves the trust store first.
