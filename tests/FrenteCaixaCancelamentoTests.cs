@@ -132,6 +132,60 @@ namespace Tests
         }
 
         /// <summary>
+        /// F16: o 99 Táxi (tipo 5) ligado à forma TICKET; no RECEBER o voucher do cartão fidelidade do frotista,
+        /// consultado no PDVCore; paga a venda, o acúmulo registrado; cancelada, a transação cancelada no programa.
+        /// </summary>
+        [Fact]
+        public void VendaComVoucherFidelidadeAcumulaECancela()
+        {
+            Executa((iniciaFrenteCaixa, impresso) =>
+            {
+                Consulta("UPDATE forma_recebimento SET guid_forma_fidelidade = '5' WHERE id_forma_recebimento = upper(md5('FORMATICKET')); " +
+                    "UPDATE cliente SET cartao_fidelidade = '7001' WHERE id_cliente = upper(md5('CLIENTEFROTA'))");
+                Process frenteCaixa = iniciaFrenteCaixa();
+                Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "1", 300, VendeItem);
+                Conduz(frenteCaixa, "SELECT situacao FROM venda", "3", 120, (janelas, principal) =>
+                {
+                    if (janelas.ContainsValue("Troco"))
+                    {
+                        Tecla(janelas.First(j => j.Value == "Troco").Key, "F2");
+                    }
+                    else if (Clica(janelas, "Voucher Fidelidade", 150, 22))
+                    {
+                        Xdotool("type 7001");
+                        Xdotool("key F2");
+                    }
+                    else if (Clica(janelas, "Valor a Receber", 400, 58, "ESPÉCIE DE CAIXA", "RECEBER") && janelas.ContainsValue("Valor a Receber"))
+                    {
+                        Xdotool("key ctrl+a");
+                        Xdotool("type 10,00");
+                        Xdotool("key F2");
+                    }
+                });
+                Assert.Equal("7001|S|TRANSPORTES FROTA LTDA|6.00", Consulta("SELECT voucher_fidelidade || '|' || sincronizacao_fidelidade || '|' || " +
+                    "(retorno_fidelidade::jsonb ->> 'cliente') || '|' || (retorno_fidelidade::jsonb ->> 'valor') FROM venda"));
+                // Ctrl+U, F2 na venda, o motivo: a venda cancelada e a sua transação cancelada no programa
+                Conduz(frenteCaixa, "SELECT situacao || sincronizacao_fidelidade FROM venda", "4C", 120, (janelas, principal) =>
+                {
+                    if (Clica(janelas, "Motivo do Cancelamento", 200, 50))
+                    {
+                        Xdotool("type \"DESISTENCIA DO CLIENTE\"");
+                        Xdotool("key F2");
+                    }
+                    else if (janelas.ContainsValue("Cancelamento de Vendas Por NFC-e"))
+                    {
+                        Xdotool($"key --window {janelas.First(j => j.Value == "Cancelamento de Vendas Por NFC-e").Key} F2");
+                    }
+                    else
+                    {
+                        Tecla(principal, "ctrl+u");
+                    }
+                });
+                return frenteCaixa;
+            });
+        }
+
+        /// <summary>
         /// O banco próprio e a pasta como o README os prepara (com o [NTP] da abertura do movimento), a impressora sem
         /// cupom aberto, o NTP e o PDVCore; teste recebe como iniciar o FrenteCaixa.exe e o texto impresso desde o
         /// início, e devolve o último FrenteCaixa.exe que iniciou.

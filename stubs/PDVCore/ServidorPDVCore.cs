@@ -119,6 +119,12 @@ namespace PDVCore
                 {
                     Escreve(contexto, new Fidelidades(conexao).ObtemAtivas(out JObject retorno), retorno);
                 }
+                else if (rota.StartsWith("GET /api/v1/fidelidade/", StringComparison.Ordinal) || rota.StartsWith("POST /api/v1/fidelidade/", StringComparison.Ordinal)
+                    || rota == "POST /api/v2/validaResgate" || rota == "POST /api/v2/limpaDadosFidelidadeVenda")
+                {
+                    // the other loyalty routes of the programmes 1-5 (Fidelidades)
+                    Escreve(contexto, new Fidelidades(conexao).Responde(rota, requisicao.HttpMethod == "POST" ? Corpo(requisicao) : string.Empty, out JObject retorno), retorno);
+                }
                 else if (rota == "POST /api/v2/aplicaCondicoesVenda")
                 {
                     Escreve(contexto, new CondicoesVenda(conexao).Aplica(JObject.Parse(Corpo(requisicao)), out JObject retorno), retorno);
