@@ -158,6 +158,48 @@ SELECT 'IPV77', 'PV77', id_item, 2, 2, 'N', 0, preco, 2 * preco, 0, 0, 0, 0, 2 *
         }
 
         /// <summary>
+        /// F16: num terminal Ipiranga (chave_acesso_terminal_ipp) com o Oferta é Sua ativo (situacao_oferta_sua), a venda
+        /// de um item paga em espécie (o painel de recebimento oferece o Abastece Aí no F9) envia ao fim o pedido da venda
+        /// ao Oferta é Sua pelo PDVCore (fidelidade tipo 6), que o parceiro substituto anota em ofertasua_pedidos.txt.
+        /// </summary>
+        [Fact]
+        public void VendaNoTerminalIpirangaEnviaOPedidoAoOfertaESua()
+        {
+            string banco = BancoDados.Nome + "_ipiranga", pedidos = Path.Combine(Pasta, "ofertasua_pedidos.txt");
+            BancoDados.Cria(banco);
+            BancoDados.Consulta(banco, "UPDATE sis_parametro SET valor_alfanumerico = 'CHAVEIPP' WHERE id_parametro = 'chave_acesso_terminal_ipp'; " +
+                "UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'situacao_oferta_sua'");
+            File.Delete(pedidos);
+            int passo = 0;
+            NoCaixaComMovimento(null, 1, janelas =>
+            {
+                if ((passo == 0 && Clica(janelas, "VENDER POR NFC-e")) || (passo == 1 && Clica(janelas, "VENDA ITENS")))
+                    passo++;
+                else if (passo == 2 && Foca(janelas, "Solralor"))
+                {
+                    Xdotool($"mousemove --window {janelas.First(j => j.Value == "Solralor").Key} 1060 380 click 1");
+                    Xdotool("type 100");
+                    Xdotool("key Return");
+                    passo = 3;
+                }
+                else if ((passo == 3 && BancoDados.Consulta(banco, "SELECT count(*) FROM item_venda") == "1" && Clica(janelas, "RECEBER (F10)"))
+                    || (passo == 4 && janelas.ContainsValue("ABASTECE AÍ (F9)") && Clica(janelas, "ESPÉCIE DE CAIXA")))
+                    passo++;
+                else if (passo == 5 && janelas.ContainsValue("Valor a Receber"))
+                {
+                    Xdotool($"mousemove --window {janelas.First(j => j.Value == "Valor a Receber").Key} 400 58 click 1");
+                    Xdotool("key ctrl+a");
+                    Xdotool("type 3,50");
+                    Xdotool("key F2");
+                    passo = 6;
+                }
+                return passo == 6 && File.Exists(pedidos);
+            }, banco, false);
+            Assert.Equal("3|3.50", BancoDados.Consulta(banco, "SELECT situacao || '|' || total_venda FROM venda"));
+            Assert.Matches("^" + BancoDados.Consulta(banco, "SELECT id_venda FROM venda") + @";1;3\.50;;52998224725;", File.ReadAllText(pedidos));
+        }
+
+        /// <summary>
         /// F17: num terminal de restaurante, o movimento aberto numa sessão e o caixa iniciado de novo (login com o
         /// movimento aberto): o totem de autoatendimento (Ctrl+I) abre.
         /// </summary>

@@ -15,6 +15,9 @@
 //   GET /api/v1/ipp/promocoeskmv/<terminal>                  (Ipiranga)
 //   GET /api/v1/ipp/<terminalipiranga|obtersessioncode>/<terminal>, ipp/cancelamentospendentes,
 //       obtertransacaointegracao/<venda;de;até>, POST ipp/resgate-avulso  (Ipiranga)
+//   GET /api/v1/ipp/<abasteceaiopen|abasteceaiobtainconfirm|abasteceaicancel|resgatarkmv>/<campos>, ipp/desfazertransacao/<id>/<motivo>,
+//       POST /api/v2/<consultaJornadaOfertaSua|consultaBeneficiosOfertaSua>, PUT /api/v1/fidelidade/<consultavoucher/6|processaresgate>
+//       (Oferta é Sua, fidelidade tipo 6)  (Ipiranga.Executa)
 // Any other route is refused with 404 and {"mensagem": ...}, the error body 019 reads.
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -109,6 +112,11 @@ namespace PDVCore
                 else if (!token.Valida(Bearer(requisicao.Headers["Authorization"])))
                 {
                     Escreve(contexto, 401, Mensagem("Token ausente, inválido ou expirado: autentique em /microservico/auth."));
+                }
+                else if (Ipiranga.Atende(rota))
+                {
+                    int status = new Ipiranga(conexao).Executa(rota, Corpo(requisicao), out JToken retorno);
+                    Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
                 }
                 else if (rota.StartsWith("GET /api/v1/emissordfe/valida-configuracao/", StringComparison.Ordinal))
                 {
