@@ -158,19 +158,32 @@ SELECT 'IPV77', 'PV77', id_item, 2, 2, 'N', 0, preco, 2 * preco, 0, 0, 0, 0, 2 *
         }
 
         /// <summary>
-        /// F16: num terminal Ipiranga (chave_acesso_terminal_ipp) com o Oferta é Sua ativo (situacao_oferta_sua), a venda
-        /// de um item paga em espécie (o painel de recebimento oferece o Abastece Aí no F9) envia ao fim o pedido da venda
-        /// ao Oferta é Sua pelo PDVCore (fidelidade tipo 6), que o parceiro substituto anota em ofertasua_pedidos.txt.
+        /// F16: num terminal Ipiranga (chave_acesso_terminal_ipp, com o concentrador TEF do Abastece Aí) com o Oferta é Sua
+        /// ativo (situacao_oferta_sua), a venda de um item: o Abastece Aí (F9 do recebimento) é recusado pelo parceiro
+        /// substituto atrás do PDVCore e não vira recebimento; paga em espécie, a venda envia ao fim o seu pedido ao
+        /// Oferta é Sua (fidelidade tipo 6), que o parceiro substituto anota em ofertasua_pedidos.txt.
         /// </summary>
         [Fact]
-        public void VendaNoTerminalIpirangaEnviaOPedidoAoOfertaESua()
+        public void VendaNoTerminalIpirangaRecusaOAbasteceAiEEnviaOPedidoAoOfertaESua()
         {
             string banco = BancoDados.Nome + "_ipiranga", pedidos = Path.Combine(Pasta, "ofertasua_pedidos.txt");
             BancoDados.Cria(banco);
             BancoDados.Consulta(banco, "UPDATE sis_parametro SET valor_alfanumerico = 'CHAVEIPP' WHERE id_parametro = 'chave_acesso_terminal_ipp'; " +
-                "UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'situacao_oferta_sua'");
+                "UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'situacao_oferta_sua'; INSERT INTO concentrador_tef (id_concentrador_tef, " +
+                "id_terminal, id_tipo_concentrador_tef, denominacao, configuracao, registro_excluido) SELECT md5('AAI'), id_terminal, 9, 'ABASTECE AI', '', 'N' FROM terminal");
             File.Delete(pedidos);
             int passo = 0;
+            // o valor (em x, y da janela) e F2
+            bool Valor(Dictionary<string, string> janelas, string nome, int x, int y)
+            {
+                if (!janelas.ContainsValue(nome))
+                    return false;
+                Xdotool($"mousemove --window {janelas.First(j => j.Value == nome).Key} {x} {y} click 1");
+                Xdotool("key ctrl+a");
+                Xdotool("type 3,50");
+                Xdotool("key F2");
+                return true;
+            }
             NoCaixaComMovimento(null, 1, janelas =>
             {
                 if ((passo == 0 && Clica(janelas, "VENDER POR NFC-e")) || (passo == 1 && Clica(janelas, "VENDA ITENS")))
@@ -183,19 +196,13 @@ SELECT 'IPV77', 'PV77', id_item, 2, 2, 'N', 0, preco, 2 * preco, 0, 0, 0, 0, 2 *
                     passo = 3;
                 }
                 else if ((passo == 3 && BancoDados.Consulta(banco, "SELECT count(*) FROM item_venda") == "1" && Clica(janelas, "RECEBER (F10)"))
-                    || (passo == 4 && janelas.ContainsValue("ABASTECE AÍ (F9)") && Clica(janelas, "ESPÉCIE DE CAIXA")))
+                    || (passo == 4 && Clica(janelas, "ABASTECE AÍ (F9)")) || (passo == 5 && Valor(janelas, "Valor Recebido", 200, 112))
+                    || (passo == 6 && !janelas.ContainsValue("Valor Recebido") && Clica(janelas, "ESPÉCIE DE CAIXA")) || (passo == 7 && Valor(janelas, "Valor a Receber", 400, 58)))
                     passo++;
-                else if (passo == 5 && janelas.ContainsValue("Valor a Receber"))
-                {
-                    Xdotool($"mousemove --window {janelas.First(j => j.Value == "Valor a Receber").Key} 400 58 click 1");
-                    Xdotool("key ctrl+a");
-                    Xdotool("type 3,50");
-                    Xdotool("key F2");
-                    passo = 6;
-                }
-                return passo == 6 && File.Exists(pedidos);
+                return passo == 8 && File.Exists(pedidos);
             }, banco, false);
-            Assert.Equal("3|3.50", BancoDados.Consulta(banco, "SELECT situacao || '|' || total_venda FROM venda"));
+            Assert.Equal("3|3.50|DINHEIRO", BancoDados.Consulta(banco, "SELECT v.situacao || '|' || v.total_venda || '|' || string_agg(f.denominacao, ',') FROM venda v " +
+                "JOIN recebimento_venda r USING (id_venda) JOIN forma_recebimento f ON f.id_forma_recebimento = r.id_forma_recebimento GROUP BY v.situacao, v.total_venda"));
             Assert.Matches("^" + BancoDados.Consulta(banco, "SELECT id_venda FROM venda") + @";1;3\.50;;52998224725;", File.ReadAllText(pedidos));
         }
 

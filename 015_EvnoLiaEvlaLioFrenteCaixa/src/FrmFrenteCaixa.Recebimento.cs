@@ -134,7 +134,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     (recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.InterfacePadrao ||
                      recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope ||
                      recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef ||
-                     recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef);
+                     recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef ||
+                     recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.AbasteceAi);
 
                 if (transacaoTef)
                 {
@@ -349,7 +350,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         }
 
         /// <summary>
-        /// Transação de cartão no concentrador TEF escolhido (Gerenciador Padrão, Scope, SiTef ou
+        /// Transação de cartão no concentrador TEF escolhido (Gerenciador Padrão, Scope, SiTef, Abastece Aí ou
         /// D-TEF), como no recebimento do totem: valor, transação, validação do tipo de
         /// recebimento e das parcelas, confirmação.
         /// </summary>
@@ -445,6 +446,26 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 fechaSessaoSCOPE(true);
                 return true;
+            }
+
+            if (tipoConcentrador == (int)TipoTef.AbasteceAi)
+            {
+                // Abastece Aí: a transação do QR code aberta pelo PDVCore e o pagamento esperado em
+                // FormPagamentoIpiranga até a confirmação do cliente no aplicativo.
+                string retornoAbasteceAi;
+                if (!Ipiranga.IpirangaWS.AbasteceAiOpen(Ipiranga.TipoAai.QrCode, venda.id_venda, recebimento.ValorRecebido, string.Empty, string.Empty, obterCPFVipAbasteceAi(venda.id_venda, true), out retornoAbasteceAi))
+                {
+                    Sessao.ExibeMensagemErro(retornoAbasteceAi);
+                    return false;
+                }
+                Ipiranga.Retorno transacao = Newtonsoft.Json.JsonConvert.DeserializeObject<Ipiranga.Retorno>(retornoAbasteceAi);
+                using (var form = new FormPagamentoIpiranga(Ipiranga.TipoAai.QrCode, venda.id_venda,
+                    Newtonsoft.Json.JsonConvert.DeserializeObject<Ipiranga.RetornoDetalhe>(transacao.detalhes.Replace("\\\"", "\"")), recebimento.ValorRecebido))
+                {
+                    form.Owner = this;
+                    if (form.ShowDialog() != DialogResult.OK) return false;
+                }
+                return FinalizaValidacaoTipoRecebimento(idTipoRecebimento, recebimento, venda.total_venda, lValido);
             }
 
             if (tipoConcentrador == (int)TipoTef.Sitef)
