@@ -1,10 +1,10 @@
 // Stand-in for PDVCore (not part of this repository): the loyalty routes of 019 PDVCoreUtils.4.cs for the
 // programme types 1-5 (015 TipoFidelidade: 1 Cibus, 2 Posto Aki, 3 FidelityClub, 4 Cresce Vendas, 5 99 Táxi; type 6,
-// Oferta é Sua, is not served here), called by the checkout's start (ConfiguraFidelidades), the sale's totalisation
+// Oferta é Sua, is listed here and served by Ipiranga.cs), called by the checkout's start (ConfiguraFidelidades), the sale's totalisation
 // (doSelecionarFidelidade, ConsultaVoucherFidelidade), its close (ProcessaAcumulo/ProcessaResgateFidelidade), the
 // redemption check of a payment and the cancellations.
 // Set-up: a programme is active while a payment form not excluded (forma_recebimento) names it in
-// guid_forma_fidelidade by its type number ('1'-'5'); the programme is tied to that form, its server (for the
+// guid_forma_fidelidade by its type number ('1'-'6'); the programme is tied to that form, its server (for the
 // FidelityClub, its agent's folder on the terminal) is the form's endpoint_api and its authentication the form's
 // api_pdv_key. A form naming anything else is refused as not set up in this PDVCore.
 // The loyalty partner behind PDVCore is an outside server; its stand-in here knows the customers by loyalty card
@@ -55,7 +55,7 @@ namespace PDVCore
                     new NpgsqlParameter("ativo", "N"));
             }
 
-            List<object[]> semPrograma = formas.Where(f => !int.TryParse(((string)f[1]).Trim(), out int tipo) || tipo < 1 || tipo > 5).ToList();
+            List<object[]> semPrograma = formas.Where(f => !int.TryParse(((string)f[1]).Trim(), out int tipo) || tipo < 1 || tipo > 6).ToList();
             if (semPrograma.Count > 0)
             {
                 retorno = JObject.FromObject(new RetornoEntidadeFidelidade
