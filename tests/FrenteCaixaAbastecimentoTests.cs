@@ -167,6 +167,64 @@ namespace Tests
         }
 
         [Fact]
+        public void F16_AbastecimentoConsultadoNoPremmiaEBaixadoEmDinheiro()
+        {
+            string banco = BancoDados.Nome + "_abast";
+            BancoDados.Cria(banco);
+            // um posto Premmia (README): o contrato, o acesso do posto ao parceiro e a forma de recebimento do Premmia
+            BancoDados.Consulta(banco, "UPDATE sis_parametro SET valor_alfanumerico = CASE id_parametro WHEN 'contrato_br_mania' THEN 'S' WHEN 'url_conexao_br_mania' " +
+                "THEN 'https://127.0.0.1/premmia' WHEN 'id_forma_recebimento_premmia' THEN upper(md5('FORMACREDITO')) ELSE 'POSTO1' END WHERE id_parametro IN " +
+                "('contrato_br_mania', 'url_conexao_br_mania', 'codigo_posto_br_mania', 'login_br_mania', 'password_br_mania', 'id_forma_recebimento_premmia'); " +
+                // a baixa rápida (Ctrl+F2) de abastecimentos sem forma de recebimento definida na automação
+                "UPDATE terminal SET imprimir_abastecimento_sem_pagamento = 'S'");
+            string pasta = Path.Combine(Path.GetTempPath(), "lanbefen-" + Guid.NewGuid().ToString("N"));
+            string doBico2 = "FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO2'))";
+            string venda = "SELECT v.situacao || '|' || v.total_venda || '|' || f.denominacao || '|' || r.valor_recebido FROM abastecimento a JOIN item_venda i USING (id_abastecimento) " +
+                "JOIN venda v USING (id_venda) JOIN recebimento_venda r USING (id_venda) JOIN forma_recebimento f ON f.id_forma_recebimento = r.id_forma_recebimento WHERE a.id_bico_combustivel = upper(md5('BICO2')) AND v.situacao <> 1";
+            DateTime ultimaTecla = DateTime.MinValue;
+            bool abasteceu = false, naoPago = false;
+            Caixa(banco, true, janelas =>
+            {
+                if (!abasteceu)
+                {
+                    File.AppendAllLines(Path.Combine(pasta, "lanbefen_abastecimentos.txt"), new[] { "05;10.000;6.190;61.90;10.000" });
+                    abasteceu = true;
+                }
+                else if (janelas.ContainsValue("Informação"))
+                {
+                    // a resposta do PDVCore: o abastecimento não foi pago pelo aplicativo Premmia
+                    naoPago = true;
+                    Responde(janelas.First(j => j.Value == "Informação").Key);
+                }
+                else if (janelas.ContainsValue("Valor a Receber"))
+                {
+                    Clica(janelas, "Valor a Receber", 400, 58);
+                    Xdotool("key ctrl+a");
+                    Xdotool("type 61,90");
+                    Xdotool("key F2");
+                }
+                else if (BancoDados.Consulta(banco, "SELECT count(*) " + doBico2) == "1" && DateTime.Now > ultimaTecla.AddSeconds(8))
+                {
+                    // na tela de venda, Ctrl+F2 (baixa rápida) leva à venda o abastecimento selecionado, consultado antes no
+                    // Premmia; a venda recebida em espécie
+                    ultimaTecla = DateTime.Now;
+                    if (naoPago && !Clica(janelas, "ESPÉCIE DE CAIXA"))
+                    {
+                        Clica(janelas, "RECEBER (F10)");
+                    }
+                    else if (!naoPago && !Clica(janelas, "VENDER POR NFC-e"))
+                    {
+                        Xdotool("key ctrl+F2");
+                    }
+                }
+                return BancoDados.Consulta(banco, venda) != string.Empty;
+            }, IniciaLanbeFen(banco, pasta));
+
+            Assert.True(naoPago, "a baixa não consultou o pagamento no Premmia");
+            Assert.Equal("3|61.90|DINHEIRO|61.90", BancoDados.Consulta(banco, venda));
+        }
+
+        [Fact]
         public void F06_AbastecimentoManualAfericaoEBicoConciliado()
         {
             string banco = BancoDados.Nome + "_abast";

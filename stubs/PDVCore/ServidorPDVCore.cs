@@ -193,6 +193,10 @@ namespace PDVCore
                     int status = new Ipiranga(conexao).ResgateAvulso(JObject.Parse(Corpo(requisicao)), out JToken retorno);
                     Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
                 }
+                else if (rota.StartsWith("GET /api/v1/brmania/", StringComparison.Ordinal))
+                {
+                    Escreve(contexto, new Premmia(conexao).Responde(rota.Substring("GET /api/v1/brmania/".Length), out JObject retorno), retorno);
+                }
                 else
                 {
                     Escreve(contexto, 404, Mensagem("Este PDVCore (stand-in) não atende " + rota + "."));
