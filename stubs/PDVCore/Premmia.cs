@@ -46,7 +46,7 @@ namespace PDVCore
                     return Erro(404, existe ? "Nenhum sell-out Premmia da venda " + idVenda + " para o CPF [" + (parametros.Length > 1 ? parametros[0] : "") + "]"
                         : "Venda " + idVenda + " não encontrada", out retorno);
                 }
-                return Erro(400, "Parâmetros inválidos: brmania/" + acao + "/" + string.Join("/", parametros), out retorno);
+                return Erro(404, "Este PDVCore (stand-in) não atende brmania/" + rota + ".", out retorno);
             }
         }
 
