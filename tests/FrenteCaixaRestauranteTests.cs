@@ -17,9 +17,12 @@ namespace Tests
     [Collection(nameof(ConfiguradorTests))]
     public class FrenteCaixaRestauranteTests
     {
-        /// <summary>F13: dois itens lançados na comanda 11 pelo controle de comandas (Ctrl+B) e a conferência impressa (F7).</summary>
+        /// <summary>
+        /// F13: dois itens lançados na comanda 11 pelo controle de comandas (Ctrl+B), a conferência impressa (F7) e a comanda
+        /// baixada pelo seu código (CMD0011) na venda (Ctrl+C, F2 - Baixar Comanda) e paga em espécie.
+        /// </summary>
         [Fact]
-        public void LancaEImprimeUmaComanda()
+        public void LancaImprimeEBaixaUmaComanda()
         {
             string banco = BancoDados.Nome + "_comanda";
             string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
@@ -63,9 +66,43 @@ namespace Tests
                     Xdotool("key F2");
                     passo = 7;
                 }
-                return passo == 7 && File.Exists(impressao) && new FileInfo(impressao).Length > inicio;
-            });
-            Assert.Equal("2|24.90", BancoDados.Consulta(banco, "SELECT count(*) || '|' || max(p.total_prevenda) FROM prevenda p JOIN comanda_eletronica c USING (id_comanda_eletronica) JOIN item_prevenda i USING (id_prevenda) WHERE c.numero = 11 AND p.situacao = 1"));
+                else if (passo == 7 && File.Exists(impressao) && new FileInfo(impressao).Length > inicio && Clica(janelas, "Esc - Retornar"))
+                    passo = 8;
+                else if (passo == 8 && !janelas.ContainsValue("Controle de Comanda") && Clica(janelas, "VENDER POR NFC-e"))
+                    passo = 9;
+                else if (passo == 9 && janelas.Values.Any(n => n.StartsWith("RECEBER")) && Foca(janelas, "Solralor"))
+                {
+                    Xdotool("key ctrl+c");
+                    passo = 10;
+                }
+                else if (passo == 10 && Foca(janelas, "Comanda Eletr"))
+                {
+                    Xdotool("key F2");
+                    passo = 11;
+                }
+                else if (passo == 11 && Foca(janelas, "Pesquisa Comanda"))
+                {
+                    Xdotool("type CMD0011");
+                    Xdotool("key Return");
+                    Thread.Sleep(2000);
+                    Xdotool("key F2");
+                    passo = 12;
+                }
+                else if (passo == 12 && Foca(janelas, "Itens da Comanda"))
+                {
+                    Xdotool("key F2");
+                    passo = 13;
+                }
+                else if (passo == 13)
+                {
+                    if (Foca(janelas, "Troco") || Foca(janelas, "Valor a Receber"))
+                        Xdotool("key F2");
+                    else if (!Clica(janelas, "ESPÉCIE DE CAIXA"))
+                        Clica(janelas, "RECEBER");
+                }
+                return passo == 13 && BancoDados.Consulta(banco, "SELECT count(*) FROM venda WHERE situacao = 3") == "1";
+            }, null, false);
+            Assert.Equal("2|24.90|2|3", BancoDados.Consulta(banco, "SELECT count(*) || '|' || max(p.total_prevenda) || '|' || max(p.situacao) || '|' || max(v.situacao) FROM prevenda p JOIN comanda_eletronica c USING (id_comanda_eletronica) JOIN item_prevenda i USING (id_prevenda) JOIN venda v USING (id_venda) WHERE c.numero = 11"));
             Thread.Sleep(2000);
             string impresso = Le(impressao, inicio);
             Assert.Contains("MESA: 11", impresso);
