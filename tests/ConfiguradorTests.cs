@@ -77,6 +77,9 @@ namespace Tests
                         Application.DoEvents();
                         acao(form);
                     }
+                    // o Dispose só pede ao X que destrua a janela: sem o envio, "Configurar Programas Solralor" segue visível
+                    // no display dos testes seguintes da frente de caixa (cujo "Solralor" ela responderia)
+                    Application.DoEvents();
                 }
                 catch (Exception e)
                 {

@@ -92,7 +92,6 @@ INSERT INTO item_prevenda (id_item_prevenda, id_prevenda, id_item, quantidade, q
 total_bruto, desconto, acrescimo, desconto_automatico, acrescimo_automatico, total_item, cancelado, checksum, observacao, reimpressao)
 SELECT 'IPV77', 'PV77', id_item, 2, 2, 'N', 0, preco, 2 * preco, 0, 0, 0, 0, 2 * preco, 'N', md5('IPV77'), '', 'N' FROM item WHERE trim(codigo) = '201'");
             int passo = 0;
-            DateTime tecla = DateTime.MinValue;
             NoCaixaComMovimento(null, 1, janelas =>
             {
                 if (passo == 0 && Clica(janelas, "VENDER POR NFC-e"))
@@ -103,24 +102,17 @@ SELECT 'IPV77', 'PV77', id_item, 2, 2, 'N', 0, preco, 2 * preco, 0, 0, 0, 0, 2 *
                 {
                     Xdotool("key F11");
                     passo = 3;
-                    tecla = DateTime.Now;
                 }
                 else if (passo == 3 && Foca(janelas, "Opções de Pré-Venda"))
                 {
                     Xdotool("key F2");
                     passo = 4;
-                    tecla = DateTime.Now;
                 }
                 else if (passo == 4 && Foca(janelas, "Baixar Pré-Venda"))
                 {
                     Xdotool("key F2");
                     passo = 5;
-                    tecla = DateTime.Now;
                 }
-                // sob carga a tecla às vezes se perde: se a janela que a recebeu segue aberta sem a seguinte, de novo
-                else if (passo >= 3 && passo <= 5 && DateTime.Now > tecla.AddSeconds(15) && BancoDados.Consulta(banco, "SELECT count(*) FROM item_venda") == "0"
-                    && janelas.Values.Any(n => n.Contains(new[] { "PISTA", "Opções de Pré-Venda", "Baixar Pré-Venda" }[passo - 3])))
-                    passo--;
                 else if (passo == 5 && BancoDados.Consulta(banco, "SELECT count(*) FROM item_venda") != "0")
                 {
                     if (Foca(janelas, "Troco"))
@@ -191,7 +183,6 @@ SELECT 'IPV77', 'PV77', id_item, 2, 2, 'N', 0, preco, 2 * preco, 0, 0, 0, 0, 2 *
         {
             string banco = BancoDados.Nome + "_totem_cartao";
             int passo = 0;
-            DateTime tecla = DateTime.MinValue;
             NoCaixaComMovimento(banco, 4, janelas =>
             {
                 if (passo == 0 && Clica(janelas, "CONTROLE DE COMANDA"))
@@ -223,16 +214,12 @@ SELECT 'IPV77', 'PV77', id_item, 2, 2, 'N', 0, preco, 2 * preco, 0, 0, 0, 0, 2 *
                     Xdotool("type CMD0011");
                     Xdotool("key Return");
                     passo = 7;
-                    tecla = DateTime.Now;
                 }
                 else if (passo == 7 && Foca(janelas, "Itens da Comanda"))
                 {
                     Xdotool("key F2");
                     passo = 8;
                 }
-                // a leitura perdida sob carga: o totem segue esperando a comanda (o leitor ocioso), passa de novo
-                else if (passo == 7 && DateTime.Now > tecla.AddSeconds(15) && janelas.ContainsValue("Passe o código de barras no leitor"))
-                    passo = 6;
                 else if (passo == 8 && Clica(janelas, "NÃO"))
                     passo = 9;
                 else if (passo == 9 && Clica(janelas, "CARTÃO DE CRÉDITO"))
