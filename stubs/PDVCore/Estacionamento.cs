@@ -30,8 +30,7 @@ namespace PDVCore
         public Estacionamento(string conexao)
         {
             this.conexao = conexao;
-            string pasta = Environment.GetEnvironmentVariable("ESTACIONAMENTO_DIR");
-            arquivo = Path.Combine(string.IsNullOrEmpty(pasta) ? Directory.GetCurrentDirectory() : pasta, "estacionamento_tickets.txt");
+            arquivo = ServidorPDVCore.ArquivoDoParceiro("ESTACIONAMENTO_DIR", "estacionamento_tickets.txt");
         }
 
         public int Responde(string acao, JObject entrada, out JObject retorno)

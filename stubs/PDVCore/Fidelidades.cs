@@ -192,8 +192,7 @@ namespace PDVCore
                 if (acao == "sincronizarprodutos")
                 {
                     List<object[]> itens = Banco.Linhas(conn, "SELECT codigo, descricao, preco FROM item WHERE coalesce(registro_excluido, 'N') = 'N' ORDER BY codigo");
-                    string pasta = Environment.GetEnvironmentVariable("FIDELIDADE_DIR");
-                    File.WriteAllLines(Path.Combine(string.IsNullOrEmpty(pasta) ? Directory.GetCurrentDirectory() : pasta, "fidelidade_produtos_" + tipo + ".txt"),
+                    File.WriteAllLines(ServidorPDVCore.ArquivoDoParceiro("FIDELIDADE_DIR", "fidelidade_produtos_" + tipo + ".txt"),
                         itens.Select(i => i[0] + ";" + i[1] + ";" + Convert.ToString(i[2], CultureInfo.InvariantCulture)));
                     return Resposta(ServidorPDVCore.Mensagem(itens.Count + " produto(s) enviado(s) ao programa de fidelidade."), out retorno);
                 }

@@ -289,10 +289,9 @@ namespace PDVCore
                     itens = Banco.Linhas(conn, "SELECT count(*), coalesce(sum(total_item), 0) FROM item_venda WHERE id_venda = :id AND coalesce(cancelado, 'N') = 'N'",
                         new NpgsqlParameter("id", idVenda))[0];
                 }
-                string pasta = Environment.GetEnvironmentVariable("IPIRANGA_DIR");
                 lock (typeof(Ipiranga))
                 {
-                    File.AppendAllText(Path.Combine(string.IsNullOrEmpty(pasta) ? Directory.GetCurrentDirectory() : pasta, "ofertasua_pedidos.txt"),
+                    File.AppendAllText(ServidorPDVCore.ArquivoDoParceiro("IPIRANGA_DIR", "ofertasua_pedidos.txt"),
                         string.Join(";", idVenda, itens[0], Convert.ToDecimal(itens[1]).ToString("0.00", CultureInfo.InvariantCulture),
                             (string)requisicao["cpfConsumidor"], (string)requisicao["cpfVip"], DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")) + Environment.NewLine);
                 }

@@ -264,6 +264,15 @@ namespace PDVCore
             return new JObject { ["mensagem"] = mensagem };
         }
 
+        /// <summary>
+        /// Arquivo de um parceiro (estacionamento, fidelidade, Ipiranga): na pasta da variável de ambiente, senão na pasta de trabalho.
+        /// </summary>
+        public static string ArquivoDoParceiro(string variavel, string nome)
+        {
+            string pasta = Environment.GetEnvironmentVariable(variavel);
+            return Path.Combine(string.IsNullOrEmpty(pasta) ? Directory.GetCurrentDirectory() : pasta, nome);
+        }
+
         private static void Escreve(HttpListenerContext contexto, int status, JObject corpo)
         {
             Escreve(contexto, status, "application/json", corpo.ToString(Formatting.None));
