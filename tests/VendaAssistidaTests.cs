@@ -134,6 +134,16 @@ namespace Tests
         {
             using (Sessao())
             {
+                // O código 1 acha dois clientes: DoPesquisaCliente abre a pesquisa, que os lista, e Selecionar devolve o escolhido.
+                var pesquisa = new FormPesquisa(ETipoPesquia.Cliente, "1", "");
+                pesquisa.Show();
+                var grade = Campo<DataGridView>(pesquisa, "dgPesquisa");
+                Assert.Equal(new object[] { "CONSUMIDOR", "TRANSPORTES FROTA LTDA" }, grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colNome"].Value));
+                grade.CurrentCell = grade.Rows[1].Cells[0];
+                string escolhido = ((DadosCliente)grade.CurrentRow.DataBoundItem).IdCliente;
+                Chama(pesquisa, "BtnSelecionar_Click");
+                Assert.Equal(escolhido, pesquisa.RegistroSelecionado);
+
                 DadosPedido pedido = SalvaNovo(ETipoPedido.PreVenda, ETipoRetirada.Retirar, ItemPelaTela("GASOLINA", "10,000"), ItemPelaTela("DIESEL", "2,000"));
 
                 DadosPedido lido = Pesquisa.CarregarPedido(pedido.IdPedido, string.Empty, ETipoPedido.NaoSelecionado);

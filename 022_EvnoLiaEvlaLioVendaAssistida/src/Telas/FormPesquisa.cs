@@ -272,6 +272,9 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 // This clears the columns, including the one placed by the designer, so each mode
                 // shows only its own set.
                 dgPesquisa.Columns.Clear();
+                // The grid matches its columns to the source's properties when it binds, before the
+                // first search in Load, so the source must already know the customer's properties.
+                bindingSource.DataSource = typeof(DadosCliente);
                 dc = new DataGridViewTextBoxColumn();
                 dc.Name = "colCodigo";
                 dc.HeaderText = "Código";
