@@ -401,6 +401,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             else if (TipoPesquia.Equals(ETipoPesquia.Veiculo))
             {
                 dgPesquisa.Columns.Clear();
+                bindingSource.DataSource = typeof(DadosVeiculo);
                 dc = new DataGridViewTextBoxColumn();
                 dc = new DataGridViewTextBoxColumn();
                 dc.Name = "colPlaca";
@@ -533,7 +534,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 ListaAtendente = Pesquisa.PesquisaAtendente(out totalRegistros);
                 // A row matches when its code equals the text exactly, or its name contains the
                 // text, ignoring case. Empty text matches every name.
-                bindingSource.DataSource = ListaAtendente.Where(at => (at.Codigo.Equals(txtDescricao.Text) || at.Nome.ToUpper().Contains(txtDescricao.Text.ToUpper())));
+                bindingSource.DataSource = ListaAtendente.Where(at => (at.Codigo.Equals(txtDescricao.Text) || at.Nome.ToUpper().Contains(txtDescricao.Text.ToUpper()))).ToList();
             }
             else
             {
