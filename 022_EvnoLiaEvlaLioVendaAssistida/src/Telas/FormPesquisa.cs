@@ -272,6 +272,9 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 // This clears the columns, including the one placed by the designer, so each mode
                 // shows only its own set.
                 dgPesquisa.Columns.Clear();
+                // The grid matches its columns to the source's properties when it binds, before the
+                // first search in Load, so the source must already know the customer's properties.
+                bindingSource.DataSource = typeof(DadosCliente);
                 dc = new DataGridViewTextBoxColumn();
                 dc.Name = "colCodigo";
                 dc.HeaderText = "Código";
@@ -398,6 +401,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             else if (TipoPesquia.Equals(ETipoPesquia.Veiculo))
             {
                 dgPesquisa.Columns.Clear();
+                bindingSource.DataSource = typeof(DadosVeiculo);
                 dc = new DataGridViewTextBoxColumn();
                 dc = new DataGridViewTextBoxColumn();
                 dc.Name = "colPlaca";
@@ -530,7 +534,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 ListaAtendente = Pesquisa.PesquisaAtendente(out totalRegistros);
                 // A row matches when its code equals the text exactly, or its name contains the
                 // text, ignoring case. Empty text matches every name.
-                bindingSource.DataSource = ListaAtendente.Where(at => (at.Codigo.Equals(txtDescricao.Text) || at.Nome.ToUpper().Contains(txtDescricao.Text.ToUpper())));
+                bindingSource.DataSource = ListaAtendente.Where(at => (at.Codigo.Equals(txtDescricao.Text) || at.Nome.ToUpper().Contains(txtDescricao.Text.ToUpper()))).ToList();
             }
             else
             {
