@@ -30,6 +30,8 @@ namespace Tests
                 // o movimento aberto (Ctrl+A) e um item vendido; o programa morre com a venda aberta
                 Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "1", 300, VendeItem);
                 Assert.Equal("1|1", Consulta("SELECT count(*) || '|' || min(situacao) FROM venda"));
+                // o cliente 2 (F2) na venda aberta, que volta com ela
+                Conduz(frenteCaixa, ClienteDaVenda, "2", 90, SelecionaCliente);
                 frenteCaixa.Kill();
                 frenteCaixa.WaitForExit();
 
@@ -38,6 +40,8 @@ namespace Tests
                 Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "2", 180, VendeItem);
                 Assert.Equal("1|1|2", Consulta("SELECT count(DISTINCT v.id_venda) || '|' || min(v.situacao) || '|' || count(*) FROM venda v JOIN item_venda i USING (id_venda)"));
                 Assert.Equal("100,201", Consulta("SELECT string_agg(trim(it.codigo), ',' ORDER BY it.codigo) FROM item_venda i JOIN item it USING (id_item)"));
+                Assert.Equal("2", Consulta(ClienteDaVenda));
+                Assert.Contains("2-TRANSPORTES FROTA LTDA", Janelas(true).Values);
 
                 // Ctrl+U cancela a venda aberta: situação 4, itens cancelados, cancelamento impresso
                 Conduz(frenteCaixa, "SELECT min(situacao) FROM venda", "4", 120, (janelas, principal) => Tecla(principal, "ctrl+u"));
@@ -54,6 +58,7 @@ namespace Tests
             {
                 Process frenteCaixa = iniciaFrenteCaixa();
                 Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "1", 300, VendeItem);
+                Conduz(frenteCaixa, ClienteDaVenda, "2", 90, SelecionaCliente);
                 // RECEBER, ESPÉCIE DE CAIXA, 10,00 para 6,00 e F2: a venda fechada e a NFC-e autorizada pelo substituto
                 Conduz(frenteCaixa, "SELECT situacao FROM venda", "3", 120, (janelas, principal) =>
                 {
@@ -77,6 +82,7 @@ namespace Tests
                 string protocolo = Consulta("SELECT numero_protocolo_nfce FROM venda");
                 Assert.NotEqual("", protocolo);
                 Assert.Contains("Protocolo de autorização: " + protocolo, impresso());
+                Assert.Contains("TRANSPORTES FROTA LTDA", impresso());
 
                 // Ctrl+U: a venda na lista, F2 cancela, Sim; o motivo "ERRO" recusado (menos de 15 caracteres), completado
                 bool recusado = false;
@@ -284,6 +290,24 @@ namespace Tests
                 Xdotool("type " + (Consulta("SELECT count(*) FROM item_venda") == "0" ? "201" : "100"));
                 Xdotool("key Return");
             }
+        }
+
+        const string ClienteDaVenda = "SELECT c.codigo FROM venda v JOIN cliente c USING (id_cliente)";
+
+        /// <summary>F2 no painel da venda; em Pesquisar Cliente, FROTA, Enter e F2 no cliente 2.</summary>
+        static void SelecionaCliente(Dictionary<string, string> janelas, string principal)
+        {
+            var pesquisa = janelas.FirstOrDefault(j => j.Value == "Pesquisar Cliente");
+            if (pesquisa.Key == null)
+            {
+                Tecla(principal, "F2");
+                return;
+            }
+            Xdotool($"windowfocus {pesquisa.Key}");
+            Xdotool("type FROTA");
+            Xdotool("key Return");
+            Thread.Sleep(2000);
+            Tecla(pesquisa.Key, "F2");
         }
 
         /// <summary>Clica (x, y) na primeira janela visível cujo nome começa por um dos nomes, na ordem dada.</summary>

@@ -20,6 +20,7 @@ using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCliente
 using dsCondicaoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoVendaTableAdapters;
 using dsEmitenteChequeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEmitenteChequeTableAdapters;
 using dsMunicipioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -455,6 +456,27 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         Sessao.NomeCliente = form.NomeCliente;
                         Sessao.CnpjCliente = form.CnpjCliente;
                         Sessao.IdVeiculoCliente = form.IdVeiculoCliente;
+
+                        // Venda aberta: o cliente (e o veículo) vão à venda, como na baixa de abastecimento com cliente
+                        if (Sessao.NumeroCupomAberto != 0)
+                        {
+                            dsVendaTableAdapters.VENDATableAdapter taVenda = new dsVendaTableAdapters.VENDATableAdapter();
+                            dsVenda.VENDADataTable dtVenda = taVenda.PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroCupomAberto, Sessao.NumeroSerieEcf);
+                            dtVenda[0].id_cliente = Sessao.IdCliente;
+                            dtVenda[0].cliente_rodape = Sessao.NomeCliente;
+                            dtVenda[0].cnpj_cpf_rodape = Sessao.CnpjCliente;
+                            if (!Sessao.IdVeiculoCliente.Equals(String.Empty))
+                            {
+                                dtVenda[0].id_veiculo_cliente = Sessao.IdVeiculoCliente;
+                            }
+                            dtVenda[0].checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(dtVenda[0].tipo_venda + dtVenda[0].id_cliente + dtVenda[0].numero_serie_ecf + dtVenda[0].numero_cupom +
+                                dtVenda[0].data_cupom.ToString("yyyyMMddHHmmss") + dtVenda[0].numero_ccf + dtVenda[0].total_item.ToString("N2").Replace(".", "").Replace(",", "") +
+                                (dtVenda[0].desconto + dtVenda[0].desconto_ajuste + dtVenda[0].desconto_automatico + dtVenda[0].desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") +
+                                (dtVenda[0].acrescimo + dtVenda[0].acrescimo_ajuste + dtVenda[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
+                                dtVenda[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "") + dtVenda[0].cliente_rodape + dtVenda[0].cnpj_cpf_rodape + (dtVenda[0].situacao == 4 ? "S" : "N") +
+                                dtVenda[0].chave_acesso_nfce + dtVenda[0].numero_protocolo_nfce + dtVenda[0].contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
+                            taVenda.Update(dtVenda);
+                        }
                     }
 
                     // For the default consumer, sale data such as the plate may be asked instead.

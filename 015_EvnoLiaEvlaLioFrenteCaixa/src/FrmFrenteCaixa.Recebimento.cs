@@ -185,6 +185,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     Sessao.RecebimentoVoPreCalculo = recebimento;
                     Sessao.ValorRecebidoPreCalculo = valorRecebido;
 
+                    // A prévia do desconto/acréscimo da forma (Sessao.InformacaoAlteracaoVenda), que a janela do
+                    // valor mostra e recalcula a cada valor digitado (pré-cálculo), como no vale-frete.
+                    decimal valorRecebidoPreCalculo = valorRecebido;
+                    if (!doCalcularDescontosAcrescimosRecebimento(idTipoRecebimento, Sessao.FormaRecebimento == null ? string.Empty : Sessao.FormaRecebimento.id_forma_recebimento, string.Empty,
+                        Sessao.DtClientePreCalculo, dsVenda, recebimento, ref valorRecebidoPreCalculo, false, false, null)) return false;
+
                     if (!obtemDadosRecebimento(this, idTipoRecebimento, recebimento, automatico, numeroCupom, recebeTotal)) return false;
 
                     if (recebimento.ValorRecebido <= 0)

@@ -308,9 +308,11 @@ namespace AdaptiveNFCe
                     linhas.AddRange(Cabecalho("DANFE NFC-e" + (tipoImpressaoDanfe == TipoImpressaoDANFE.Simplificado ? " SIMPLIFICADO" : string.Empty), numero));
                     linhas.Add("NFC-e nº " + numero.ToString("D6") + "  Venda: " + idVenda);
                     linhas.Add("Operador: " + (idUsuario ?? string.Empty));
-                    if (cupomAberto)
+                    // the consumer as the NFC-e has it: from the sale row, where the checkout also writes a
+                    // customer chosen after the coupon was opened
+                    foreach (dsVenda.VENDARow venda in new VENDATableAdapter().ObtemDadosVenda(idVenda))
                     {
-                        AdicionaConsumidor(linhas, cnpjCpfConsumidor, nomeConsumidor, enderecoConsumidor);
+                        AdicionaConsumidor(linhas, venda.cnpj_cpf_rodape, venda.cliente_rodape, cupomAberto ? enderecoConsumidor : string.Empty);
                     }
                     AdicionaItensRecebimentos(linhas, idVenda);
                     if (mensagem != null)
