@@ -469,12 +469,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             {
                                 dtVenda[0].id_veiculo_cliente = Sessao.IdVeiculoCliente;
                             }
-                            dtVenda[0].checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(dtVenda[0].tipo_venda + dtVenda[0].id_cliente + dtVenda[0].numero_serie_ecf + dtVenda[0].numero_cupom +
-                                dtVenda[0].data_cupom.ToString("yyyyMMddHHmmss") + dtVenda[0].numero_ccf + dtVenda[0].total_item.ToString("N2").Replace(".", "").Replace(",", "") +
-                                (dtVenda[0].desconto + dtVenda[0].desconto_ajuste + dtVenda[0].desconto_automatico + dtVenda[0].desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") +
-                                (dtVenda[0].acrescimo + dtVenda[0].acrescimo_ajuste + dtVenda[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
-                                dtVenda[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "") + dtVenda[0].cliente_rodape + dtVenda[0].cnpj_cpf_rodape + (dtVenda[0].situacao == 4 ? "S" : "N") +
-                                dtVenda[0].chave_acesso_nfce + dtVenda[0].numero_protocolo_nfce + dtVenda[0].contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
+                            dtVenda[0].checksum = calculaChecksumVendaCancelamento(dtVenda[0]);
                             taVenda.Update(dtVenda);
                         }
                     }
