@@ -20,6 +20,7 @@ using dsClienteTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCliente
 using dsCondicaoVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoVendaTableAdapters;
 using dsEmitenteChequeTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEmitenteChequeTableAdapters;
 using dsMunicipioTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters;
+using dsVendaTableAdapters = EvnoLia.EvlaLio.Persistencia.Mapeamento.dsVendaTableAdapters;
 
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
@@ -455,6 +456,22 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         Sessao.NomeCliente = form.NomeCliente;
                         Sessao.CnpjCliente = form.CnpjCliente;
                         Sessao.IdVeiculoCliente = form.IdVeiculoCliente;
+
+                        // Venda aberta: o cliente (e o veículo) vão à venda, como na baixa de abastecimento com cliente
+                        if (Sessao.NumeroCupomAberto != 0)
+                        {
+                            dsVendaTableAdapters.VENDATableAdapter taVenda = new dsVendaTableAdapters.VENDATableAdapter();
+                            dsVenda.VENDADataTable dtVenda = taVenda.PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroCupomAberto, Sessao.NumeroSerieEcf);
+                            dtVenda[0].id_cliente = Sessao.IdCliente;
+                            dtVenda[0].cliente_rodape = Sessao.NomeCliente;
+                            dtVenda[0].cnpj_cpf_rodape = Sessao.CnpjCliente;
+                            if (!Sessao.IdVeiculoCliente.Equals(String.Empty))
+                            {
+                                dtVenda[0].id_veiculo_cliente = Sessao.IdVeiculoCliente;
+                            }
+                            dtVenda[0].checksum = calculaChecksumVendaCancelamento(dtVenda[0]);
+                            taVenda.Update(dtVenda);
+                        }
                     }
 
                     // For the default consumer, sale data such as the plate may be asked instead.
