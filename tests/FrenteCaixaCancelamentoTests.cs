@@ -133,14 +133,18 @@ namespace Tests
 
         /// <summary>
         /// F16: o 99 Táxi (tipo 5) ligado à forma TICKET; no RECEBER o voucher do cartão fidelidade do frotista,
-        /// consultado no PDVCore; paga a venda, o acúmulo registrado; cancelada, a transação cancelada no programa.
+        /// consultado no PDVCore; paga a venda, o acúmulo registrado; cancelada, a transação cancelada no programa. Com o
+        /// Cresce Vendas (tipo 4, o voucher é o CNPJ do frotista, desconto sem valor), o cancelamento só vai ao programa
+        /// para a venda com a chave de acesso da sua NFC-e.
         /// </summary>
-        [Fact]
-        public void VendaComVoucherFidelidadeAcumulaECancela()
+        [Theory]
+        [InlineData("5", "7001", "6.00")]
+        [InlineData("4", "11444777000161", "0.0")]
+        public void VendaComVoucherFidelidadeAcumulaECancela(string tipo, string voucher, string valor)
         {
             Executa((iniciaFrenteCaixa, impresso) =>
             {
-                Consulta("UPDATE forma_recebimento SET guid_forma_fidelidade = '5' WHERE id_forma_recebimento = upper(md5('FORMATICKET')); " +
+                Consulta($"UPDATE forma_recebimento SET guid_forma_fidelidade = '{tipo}' WHERE id_forma_recebimento = upper(md5('FORMATICKET')); " +
                     "UPDATE cliente SET cartao_fidelidade = '7001' WHERE id_cliente = upper(md5('CLIENTEFROTA'))");
                 Process frenteCaixa = iniciaFrenteCaixa();
                 Conduz(frenteCaixa, "SELECT count(*) FROM item_venda", "1", 300, VendeItem);
@@ -152,7 +156,7 @@ namespace Tests
                     }
                     else if (Clica(janelas, "Voucher Fidelidade", 150, 22))
                     {
-                        Xdotool("type 7001");
+                        Xdotool("type " + voucher);
                         Xdotool("key F2");
                     }
                     else if (Clica(janelas, "Valor a Receber", 400, 58, "ESPÉCIE DE CAIXA", "RECEBER") && janelas.ContainsValue("Valor a Receber"))
@@ -162,7 +166,7 @@ namespace Tests
                         Xdotool("key F2");
                     }
                 });
-                Assert.Equal("7001|S|TRANSPORTES FROTA LTDA|6.00", Consulta("SELECT voucher_fidelidade || '|' || sincronizacao_fidelidade || '|' || " +
+                Assert.Equal(voucher + "|S|TRANSPORTES FROTA LTDA|" + valor, Consulta("SELECT voucher_fidelidade || '|' || sincronizacao_fidelidade || '|' || " +
                     "(retorno_fidelidade::jsonb ->> 'cliente') || '|' || (retorno_fidelidade::jsonb ->> 'valor') FROM venda"));
                 // Ctrl+U, F2 na venda, o motivo: a venda cancelada e a sua transação cancelada no programa
                 Conduz(frenteCaixa, "SELECT situacao || sincronizacao_fidelidade FROM venda", "4C", 120, (janelas, principal) =>

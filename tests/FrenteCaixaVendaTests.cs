@@ -14,7 +14,8 @@ namespace Tests
     /// VENDER POR NFC-e → VENDA ITENS, vende os itens 100 e 201 (9,50) e, em RECEBER (F10), tenta o débito pelo SiTef
     /// (o substituto do CliSiTef recusa: sem comunicação), recebe 4,00 no débito da maquininha sem TEF e 10,00 em
     /// espécie, com 4,50 de troco. A venda fica finalizada com os dois recebimentos e a NFC-e impressa pelo driver
-    /// fiscal substituto (fiscal_impressao.txt) traz os itens e os pagamentos.
+    /// fiscal substituto (fiscal_impressao.txt) traz os itens e os pagamentos; a venda tem a chave de acesso e o XML da
+    /// NFC-e, que o programa iniciado de novo copia para a pasta de backup (F18).
     /// </summary>
     [Collection(nameof(ConfiguradorTests))]
     public class FrenteCaixaVendaTests
@@ -35,6 +36,7 @@ namespace Tests
             long inicioImpressao = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
 
             string config = Path.Combine(Path.GetTempPath(), "frentecaixa-venda-" + Guid.NewGuid().ToString("N"));
+            BancoDados.Consulta(Banco, $"UPDATE sis_parametro SET valor_alfanumerico = '{config}' WHERE id_parametro LIKE 'frentecaixa.pasta_salvar_backup_pista%'");
             using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
             using (Process pdvCore = IniciaPDVCore(Banco, config))
             using (Process frenteCaixa = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
@@ -141,6 +143,31 @@ namespace Tests
                     Assert.Matches(@"DEBITO TEF +4,00", danfe);
                     Assert.Matches(@"DINHEIRO +10,00", danfe);
                     Assert.Matches(@"TROCO +4,50", danfe);
+
+                    // a chave de acesso da NFC-e (UF, CNPJ, modelo 65, série 1, o número da venda, dígito módulo 11) e o seu XML,
+                    // que o FrenteCaixa.exe iniciado de novo copia (SalvarXMLs) para a pasta de backup, aqui a deste teste
+                    string[] nfce = BancoDados.Consulta(Banco, "SELECT chave_acesso_nfce || '|' || lpad(numero_cupom::text, 9, '0') || '|' || " +
+                        "to_char(data_cupom, 'DDMMYYYY') || '|' || coalesce(length(xml_nfce), 0) FROM venda").Split('|');
+                    Assert.Matches("^41[0-9]{4}1122233300018165001" + nfce[1] + "1[0-9]{9}$", nfce[0]);
+                    int soma = Enumerable.Range(0, 43).Sum(i => (nfce[0][42 - i] - '0') * (2 + i % 8));
+                    Assert.Equal(soma % 11 < 2 ? 0 : 11 - soma % 11, nfce[0][43] - '0');
+                    frenteCaixa.Kill();
+                    frenteCaixa.WaitForExit();
+                    string zip = Path.Combine(config, "XML", nfce[2] + "_" + nfce[0] + ".zip");
+                    using (Process backup = Inicia("mono", $"\"{Path.Combine(Pasta, "FrenteCaixa.exe")}\"", config))
+                    {
+                        // o alerta das fontes, no início, antes da cópia
+                        for (DateTime limite = DateTime.Now.AddSeconds(90); !File.Exists(zip) && DateTime.Now < limite; Thread.Sleep(1000))
+                        {
+                            Janelas(true).Where(j => j.Value == "Alerta").ToList().ForEach(j => Responde(j.Key));
+                        }
+                        if (!backup.HasExited)
+                        {
+                            backup.Kill();
+                        }
+                    }
+                    Assert.True(File.Exists(zip), zip);
+                    Assert.Equal(nfce[3], new FileInfo(zip).Length.ToString());
                 }
                 finally
                 {

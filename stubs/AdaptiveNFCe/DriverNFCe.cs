@@ -9,7 +9,8 @@
 // - No NFC-e is sent anywhere: this stand-in is also the authority. FechaCupom authorises the sale's NFC-e
 //   (venda.tipo_venda 5, no protocol yet) by writing, as the real driver does, its authorisation protocol
 //   into the sale row: the next number of its own protocol count (PROTOCOLO in fiscal_contadores.txt), with
-//   the row's checksum made again. No access key or contingency is made; the printed DANFE says so.
+//   the NFC-e's access key and its XML (GeraChaveXml) and the row's checksum made again. No contingency is
+//   made; the printed DANFE says the numbering is local.
 // - The open coupon / linked non-fiscal receipt and the last coupon closed are kept in fiscal_estado.txt
 //   (as the printer keeps them in its memory), so a restart finds the coupon still open; status queries
 //   answer from that state; ObtemUltimaMensagemErro returns the error of the last failed call.
@@ -20,7 +21,10 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using EvnoLia.EvlaLio.DFe;
 using EvnoLia.EvlaLio.FrenteCaixa;
 using EvnoLia.EvlaLio.Persistencia.Mapeamento;
@@ -817,8 +821,8 @@ namespace AdaptiveNFCe
 
         /// <summary>
         /// The authority's answer to the NFC-e of a closed sale (IDFe.TipoVenda.NFCe, IDFe.TipoSituacaoVenda.FECHADA)
-        /// not yet authorised: the protocol goes into the sale row, whose checksum (the checkout's fields,
-        /// order and key) is made again. Any other sale, or one already authorised (a DANFE printed again),
+        /// not yet authorised: the protocol, the access key and the XML go into the sale row, whose checksum (the
+        /// checkout's fields, order and key) is made again. Any other sale, or one already authorised (a DANFE printed again),
         /// is left as it is. protocolo: the sale's protocol, empty for a sale without one. A sale the checkout
         /// issues in the background (a pump POS terminal's, situacao 7, SITUACAO_FINALIZACAO_TEF) is closed
         /// here, as the real driver closes it (FrmFrenteCaixa doProcessaVendaTEF reads the row back).
@@ -854,6 +858,7 @@ namespace AdaptiveNFCe
                         v.fim_venda = DateTime.Now;
                     }
                     v.numero_protocolo_nfce = protocolo;
+                    GeraChaveXml(v);
                     v.checksum = AdaptiveFWHelper.GeraMD5(v.tipo_venda.ToString() + v.id_cliente + (v.Isnumero_serie_ecfNull() ? string.Empty : v.numero_serie_ecf) +
                         v.numero_cupom.ToString() + v.data_cupom.ToString("yyyyMMddHHmmss") + v.numero_ccf.ToString() +
                         v.total_item.ToString("N2").Replace(".", "").Replace(",", "") +
@@ -869,6 +874,78 @@ namespace AdaptiveNFCe
             {
                 return Falha(ERRO_AUTORIZACAO, "Não foi possível autorizar a NFC-e da venda " + idVenda + ": " + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// The authorised NFC-e's access key and XML, written into the sale row (chave_acesso_nfce, xml_nfce, with
+        /// data_emissao_nfce, its emission) as the real driver writes them. The key follows the public NFC-e rule:
+        /// cUF (the company's IBGE code), AAMM, CNPJ, model, series (the sale's fiscal document model), number (the
+        /// coupon's), emission type (9 in offline contingency, else 1), numeric code (numero_ccf, as the checkout's
+        /// NFC-e query names it) and the check digit (mod 11, weights 2 to 9 from the right, 0 for a rest of 0 or 1).
+        /// The XML, unsigned and zipped as the checkout's XML backup (SalvarXMLs) saves it, holds the sale's items,
+        /// payments and totals from the checkout's own NFC-e queries (dsNFCe) and the authorisation protocol.
+        /// </summary>
+        private static void GeraChaveXml(dsVenda.VENDARow v)
+        {
+            CultureInfo inv = CultureInfo.InvariantCulture;
+            DateTime emissao = DateTime.Now;
+            EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCe.NFCeRow nfce = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters.NFCeTableAdapter().GetData(v.id_venda)[0];
+            string serie = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsModeloDocumentoFiscalTableAdapters.MODELO_DOCUMENTO_FISCALTableAdapter().ObtemModeloDocumentoFiscalPk(v.id_modelo_documento_fiscal)[0].serie.Trim();
+            string chave = nfce.codigo_ibge_empresa.Substring(0, 2) + emissao.ToString("yyMM", inv) + Regex.Replace(nfce.cnpj_cpf_empresa, "[^0-9]", "").PadLeft(14, '0') +
+                nfce.codigo_modelo_doc_fiscal + serie.PadLeft(3, '0') + nfce.numero_cupom.ToString("D9") + (v.contingencia_offline == "S" ? "9" : "1") +
+                Convert.ToString(nfce["codigo_numerico_nfce"], inv).PadLeft(8, '0');
+            int soma = 0;
+            for (int i = 0; i < chave.Length; i++)
+            {
+                soma += (chave[chave.Length - 1 - i] - '0') * (2 + i % 8);
+            }
+            chave += soma % 11 < 2 ? 0 : 11 - soma % 11;
+
+            XNamespace ns = "http://www.portalfiscal.inf.br/nfe";
+            XElement infNFe = new XElement(ns + "infNFe", new XAttribute("Id", "NFe" + chave), new XAttribute("versao", "4.00"),
+                new XElement(ns + "ide", new XElement(ns + "cUF", chave.Substring(0, 2)), new XElement(ns + "cNF", chave.Substring(35, 8)),
+                    new XElement(ns + "natOp", nfce.natureza_op), new XElement(ns + "mod", nfce.codigo_modelo_doc_fiscal), new XElement(ns + "serie", serie),
+                    new XElement(ns + "nNF", nfce.numero_cupom), new XElement(ns + "dhEmi", emissao.ToString("yyyy-MM-ddTHH:mm:sszzz", inv)),
+                    new XElement(ns + "tpEmis", chave.Substring(34, 1)), new XElement(ns + "cDV", chave.Substring(43))),
+                new XElement(ns + "emit", new XElement(ns + "CNPJ", chave.Substring(6, 14)), new XElement(ns + "xNome", Convert.ToString(nfce["nome_empresa"])),
+                    new XElement(ns + "xFant", Convert.ToString(nfce["fantasia_empresa"])),
+                    new XElement(ns + "enderEmit", new XElement(ns + "cMun", Convert.ToString(nfce["codigo_ibge_ender_empresa"])),
+                        new XElement(ns + "xMun", Convert.ToString(nfce["municipio_ender_empresa"])), new XElement(ns + "UF", Convert.ToString(nfce["uf_ender_empresa"])))));
+            decimal produtos = 0, baseIcms = 0, icms = 0;
+            foreach (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCe.ItemNFCeRow item in new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters.ItemNFCeTableAdapter().GetData(v.id_venda))
+            {
+                infNFe.Add(new XElement(ns + "det", new XAttribute("nItem", infNFe.Elements(ns + "det").Count() + 1),
+                    new XElement(ns + "prod", new XElement(ns + "cProd", item.codigo_item), new XElement(ns + "xProd", item.denominacao_item.Trim()),
+                        new XElement(ns + "NCM", Convert.ToString(item["codigo_ncm"])), new XElement(ns + "CFOP", Regex.Replace(Convert.ToString(item["cfop"]), "[^0-9]", "")),
+                        new XElement(ns + "uCom", Convert.ToString(item["sigla_unidade"])), new XElement(ns + "qCom", item.quantidade.ToString("0.0000", inv)),
+                        new XElement(ns + "vUnCom", item.preco.ToString("0.00########", inv)), new XElement(ns + "vProd", item.total_item.ToString("0.00", inv)))));
+                produtos += item.total_item;
+                baseIcms += item.Isbase_icmsNull() ? 0 : item.base_icms;
+                icms += item.IsicmsNull() ? 0 : item.icms;
+            }
+            infNFe.Add(new XElement(ns + "total", new XElement(ns + "ICMSTot", new XElement(ns + "vBC", baseIcms.ToString("0.00", inv)),
+                new XElement(ns + "vICMS", icms.ToString("0.00", inv)), new XElement(ns + "vProd", produtos.ToString("0.00", inv)),
+                new XElement(ns + "vDesc", nfce.desconto.ToString("0.00", inv)), new XElement(ns + "vOutro", nfce.acrescimo.ToString("0.00", inv)),
+                new XElement(ns + "vNF", nfce.total_venda.ToString("0.00", inv)))));
+            XElement pag = new XElement(ns + "pag");
+            decimal troco = 0;
+            foreach (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCe.RecebimentoNFCeRow recebimento in new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters.RecebimentoNFCeTableAdapter().GetData(v.id_venda))
+            {
+                pag.Add(new XElement(ns + "detPag", new XElement(ns + "tPag", recebimento.tipo_pagamento_dfe.ToString("D2")),
+                    new XElement(ns + "vPag", recebimento.valor_recebido.ToString("0.00", inv))));
+                troco += recebimento.valor_troco;
+            }
+            pag.Add(new XElement(ns + "vTroco", troco.ToString("0.00", inv)));
+            infNFe.Add(pag);
+            XDocument xml = new XDocument(new XDeclaration("1.0", "UTF-8", null), new XElement(ns + "nfeProc", new XAttribute("versao", "4.00"),
+                new XElement(ns + "NFe", infNFe),
+                new XElement(ns + "protNFe", new XAttribute("versao", "4.00"), new XElement(ns + "infProt", new XElement(ns + "chNFe", chave),
+                    new XElement(ns + "dhRecbto", emissao.ToString("yyyy-MM-ddTHH:mm:sszzz", inv)), new XElement(ns + "nProt", v.numero_protocolo_nfce),
+                    new XElement(ns + "cStat", 100), new XElement(ns + "xMotivo", "Autorizado o uso da NF-e")))));
+
+            v.xml_nfce = AdaptiveFWHelper.GeraZipMemoria(chave, Encoding.UTF8.GetBytes(xml.Declaration + xml.ToString(SaveOptions.DisableFormatting)));
+            v.chave_acesso_nfce = chave;
+            v.data_emissao_nfce = emissao;
         }
 
         private bool LeContadores(out int coo, out int ccf)
