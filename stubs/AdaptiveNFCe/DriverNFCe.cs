@@ -22,6 +22,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
@@ -884,8 +885,9 @@ namespace AdaptiveNFCe
         /// cUF (the company's IBGE code), AAMM, CNPJ, model, series (the sale's fiscal document model), number (the
         /// coupon's), emission type (9 in offline contingency, else 1), numeric code (numero_ccf, as the checkout's
         /// NFC-e query names it) and the check digit (mod 11, weights 2 to 9 from the right, 0 for a rest of 0 or 1).
-        /// The XML, unsigned and zipped as the checkout's XML backup (SalvarXMLs) saves it, holds the sale's items,
-        /// payments and totals from the checkout's own NFC-e queries (dsNFCe) and the authorisation protocol.
+        /// The XML, zipped as the checkout's XML backup (SalvarXMLs) saves it, holds the sale's items,
+        /// payments and totals from the checkout's own NFC-e queries (dsNFCe), the digest of infNFe (SHA-1, in the
+        /// signature's DigestValue; no signature: the company's certificate is not to be had) and the authorisation protocol.
         /// </summary>
         private static void GeraChaveXml(dsVenda.VENDARow v)
         {
@@ -904,6 +906,7 @@ namespace AdaptiveNFCe
             chave += soma % 11 < 2 ? 0 : 11 - soma % 11;
 
             XNamespace ns = "http://www.portalfiscal.inf.br/nfe";
+            XNamespace ds = "http://www.w3.org/2000/09/xmldsig#";
             XElement infNFe = new XElement(ns + "infNFe", new XAttribute("Id", "NFe" + chave), new XAttribute("versao", "4.00"),
                 new XElement(ns + "ide", new XElement(ns + "cUF", chave.Substring(0, 2)), new XElement(ns + "cNF", chave.Substring(35, 8)),
                     new XElement(ns + "natOp", nfce.natureza_op), new XElement(ns + "mod", nfce.codigo_modelo_doc_fiscal), new XElement(ns + "serie", serie),
@@ -940,7 +943,8 @@ namespace AdaptiveNFCe
             pag.Add(new XElement(ns + "vTroco", troco.ToString("0.00", inv)));
             infNFe.Add(pag);
             XDocument xml = new XDocument(new XDeclaration("1.0", "UTF-8", null), new XElement(ns + "nfeProc", new XAttribute("versao", "4.00"),
-                new XElement(ns + "NFe", infNFe),
+                new XElement(ns + "NFe", infNFe, new XElement(ds + "Signature", new XElement(ds + "SignedInfo", new XElement(ds + "Reference",
+                    new XAttribute("URI", "#NFe" + chave), new XElement(ds + "DigestValue", Convert.ToBase64String(SHA1.Create().ComputeHash(Encoding.UTF8.GetBytes(infNFe.ToString(SaveOptions.DisableFormatting))))))))),
                 new XElement(ns + "protNFe", new XAttribute("versao", "4.00"), new XElement(ns + "infProt", new XElement(ns + "chNFe", chave),
                     new XElement(ns + "dhRecbto", emissao.ToString("yyyy-MM-ddTHH:mm:sszzz", inv)), new XElement(ns + "nProt", v.numero_protocolo_nfce),
                     new XElement(ns + "cStat", 100), new XElement(ns + "xMotivo", "Autorizado o uso da NF-e")))));
