@@ -141,6 +141,8 @@ namespace Tests
             string pasta = Path.Combine(Path.GetTempPath(), "lanbefen-" + Guid.NewGuid().ToString("N"));
             string arquivo = Path.Combine(pasta, "lanbefen_abastecimentos.txt");
             string doBico2 = "FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO2'))";
+            string venda = "SELECT v.situacao || '|' || v.total_venda || '|' || r.valor_recebido FROM venda v JOIN recebimento_venda r USING (id_venda) " +
+                "WHERE r.id_forma_recebimento = upper(md5('FORMADINHEIRO')) AND v.situacao <> 1";
             DateTime ultimoClique = DateTime.MinValue;
             bool abasteceu = false;
             Caixa(banco, true, janelas =>
@@ -151,17 +153,27 @@ namespace Tests
                     File.AppendAllLines(arquivo, new[] { "05;10.000;6.190;61.90;10.000", "05;5.000;6.190;30.95;15.000" });
                     abasteceu = true;
                 }
+                else if (janelas.ContainsValue("Valor a Receber"))
+                {
+                    Clica(janelas, "Valor a Receber", 400, 58);
+                    Xdotool("key ctrl+a");
+                    Xdotool("type 92,85");
+                    Xdotool("key F2");
+                }
                 else if (BancoDados.Consulta(banco, "SELECT count(*) " + doBico2) == "2" && DateTime.Now > ultimoClique.AddSeconds(6))
                 {
-                    // na tela de venda, BAIXAR (F4) leva à venda o abastecimento selecionado (o primeiro da grade)
-                    if (Clica(janelas, "BAIXAR") || Clica(janelas, "VENDER POR NFC-e"))
+                    // na tela de venda, BAIXAR (F4) leva à venda o abastecimento selecionado (o primeiro da grade); os dois na
+                    // venda, ela é recebida em espécie
+                    bool naVenda = BancoDados.Consulta(banco, "SELECT count(*) " + doBico2 + " AND situacao = 2") == "2";
+                    if (naVenda ? Clica(janelas, "ESPÉCIE DE CAIXA") || Clica(janelas, "RECEBER (F10)") : Clica(janelas, "BAIXAR") || Clica(janelas, "VENDER POR NFC-e"))
                     {
                         ultimoClique = DateTime.Now;
                     }
                 }
-                return BancoDados.Consulta(banco, "SELECT count(*) " + doBico2 + " AND situacao = 2") == "2";
+                return BancoDados.Consulta(banco, venda) != string.Empty;
             }, IniciaLanbeFen(banco, pasta));
 
+            Assert.Equal("3|92.85|92.85", BancoDados.Consulta(banco, venda));
             Assert.Equal("10.000|61.90,5.000|30.95", BancoDados.Consulta(banco, "SELECT string_agg(i.quantidade || '|' || i.total_item, ',' ORDER BY i.quantidade DESC) " +
                 "FROM item_venda i JOIN abastecimento a ON a.id_abastecimento = i.id_abastecimento WHERE i.cancelado = 'N' AND a.situacao = 2"));
         }
@@ -230,9 +242,9 @@ namespace Tests
             string banco = BancoDados.Nome + "_abast";
             BancoDados.Cria(banco);
             // neste posto o bico 1 é de bomba sem automação: os abastecimentos são lançados à mão (F3), até os limites de
-            // pendentes; a grade mostra todos os abastecimentos (filtro 1)
+            // pendentes
             BancoDados.Consulta(banco, "UPDATE bico_combustivel SET id_automacao_bomba = NULL, maximo_abastecimento_pendente = 5, maximo_valor_pendente = 1000, " +
-                "maximo_litragem_pendente = 1000 WHERE id_bico_combustivel = upper(md5('BICO1')); UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'tipo_filtro_abastecimento'");
+                "maximo_litragem_pendente = 1000 WHERE id_bico_combustivel = upper(md5('BICO1'))");
             string doBico1 = "FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO1')) AND tipo_abastecimento = 4";
             DateTime ultimoClique = DateTime.MinValue;
             bool naVenda = false;

@@ -20,11 +20,11 @@ namespace Tests
         /// <summary>O turno aberto por ADMIN hoje neste terminal (o primeiro: MOVREPASSE).</summary>
         const string TurnoAberto = "INSERT INTO movimento_venda (id_movimento_venda, abertura, automatico, data_movimento, id_terminal, id_usuario, numero_movimento, " +
             "sincronizacao, situacao, tipo_filtro_abastecimento, tipo_movimento_venda) VALUES (upper(md5('MOVREPASSE')), now(), 'N', current_date, " +
-            "upper(md5('TERMINAL001')), upper(md5('USUARIOADMIN')), 1, 'N', 1, 0, 0); ";
+            "upper(md5('TERMINAL001')), upper(md5('USUARIOADMIN')), 1, 'N', 1, 1, 2); ";
 
         /// <summary>
-        /// Ao fechar o movimento com um recebimento não repassado, o "Não" do aviso abre o repasse: marcado, com a
-        /// observação, ele é gravado pelo PDVCore e o comprovante impresso.
+        /// Ao fechar o movimento com um recebimento não repassado, o "Não" do aviso abre o repasse; o Ctrl+R (movimento por
+        /// operador) oferece o repasse (F3): marcado, com a observação, ele é gravado pelo PDVCore e o comprovante impresso.
         /// </summary>
         [Fact]
         public void FechamentoOfereceORepasseDosRecebimentos()
@@ -43,6 +43,14 @@ namespace Tests
                 // "Existem [1] recebimentos não repassados neste movimento. Deseja prosseguir com o fechamento do movimento?"
                 Espera(frenteCaixa, "Aviso");
                 Clica(Espera(frenteCaixa, "No"));
+                Tecla(Espera(frenteCaixa, "Repasse de recebimentos"), "Escape");
+                Espera(frenteCaixa, () => Janelas(true).ContainsValue("Repasse de recebimentos"), aberta => !aberta, "fechar o repasse");
+                // o teclado volta ao painel inicial depois de uma troca de painel
+                Clica(Espera(frenteCaixa, "VENDER POR NFC-e", true));
+                Clica(Espera(frenteCaixa, "TELA INICIAL", true));
+                Tecla(Espera(frenteCaixa, "Solralor"), "ctrl+r");
+                Espera(frenteCaixa, "F3 - Repasse de Recebimentos");
+                Tecla(Espera(frenteCaixa, "Resumo de Vendas"), "F3");
                 string repasse = Espera(frenteCaixa, "Repasse de recebimentos");
                 Clica(Espera(frenteCaixa, "F5 - Marcar todos"));
                 Tecla(repasse, "F2");

@@ -136,14 +136,14 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 -- Tipos de recebimento e formas de recebimento
 INSERT INTO tipo_recebimento (id_tipo_recebimento, denominacao, exige_credito, recebe_com_restricao, permite_troco, permite_consumidor, permite_adiantamento, permite_pre_pagamento,
 	permite_sangria_deposito, permite_suprimento, recebimento_minimo, recebimento_maximo, troco_maximo, abastecimentos_permitidos, intervalo_abastecimento_venda, tempo_maximo_abastecimento, percentual_venda_minima) VALUES
-(1, 'DINHEIRO', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 0, 999999, 999999, 99, 0, 86400, 0),
-(5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(7, 'VALE FRETE', 'N', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(8, 'TICKET', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0),
-(9, 'PAGAMENTO ANTECIPADO', 'N', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 0, 86400, 0);
+(1, 'DINHEIRO', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 0, 999999, 999999, 99, 3600, 86400, 0),
+(5, 'CARTAO DE DEBITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 3600, 86400, 0),
+(4, 'CARTAO DE CREDITO', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 3600, 86400, 0),
+(6, 'A PRAZO', 'S', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 3600, 86400, 0),
+(2, 'CHEQUE', 'N', 'S', 'N', 'S', 'S', 'S', 'S', 'N', 0, 999999, 0, 99, 3600, 86400, 0),
+(7, 'VALE FRETE', 'N', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 3600, 86400, 0),
+(8, 'TICKET', 'N', 'S', 'N', 'S', 'S', 'S', 'N', 'N', 0, 999999, 0, 99, 3600, 86400, 0),
+(9, 'PAGAMENTO ANTECIPADO', 'N', 'S', 'N', 'N', 'N', 'N', 'N', 'N', 0, 999999, 0, 99, 3600, 86400, 0);
 
 INSERT INTO forma_recebimento (id_forma_recebimento, codigo, denominacao, id_tipo_recebimento, registrador_pagamento, denominacao_registrador_pagamen, tipo_captura, parcelas_maximas,
 	permite_parcelamento, permite_cheque_troco, permite_liquidar_titulo_cliente, imprimir_comprovante_venda, quantidade_vias_comprovante, dias_predatado, valor_minimo_parcela, registro_excluido) VALUES
@@ -381,12 +381,12 @@ FROM	(VALUES
 ('tipo_certificado_digital', 3, '2'),
 ('tipo_emissao_documento_fiscal_pessoa_fisica', 3, '0'),
 ('tipo_emissao_nfe_uso_consumo', 3, '0'),
-('tipo_filtro_abastecimento', 3, '0'),
+('tipo_filtro_abastecimento', 3, '1'),
 ('tipo_filtro_pesquisa_cliente', 3, '0'),
 ('tipo_filtro_pesquisa_item', 3, '0'),
 ('tipo_geracao_ponto', 3, '0'),
 ('tipo_informacao', 3, '0'),
-('tipo_movimento_venda', 3, '0'),
+('tipo_movimento_venda', 3, '2'),
 ('tipo_preco_nfe_uso_consumo', 1, ''),
 ('tipo_tela_login', 3, '0'),
 ('tipo_terminal', 3, '1'),
