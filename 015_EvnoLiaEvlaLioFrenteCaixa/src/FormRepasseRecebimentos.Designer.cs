@@ -967,7 +967,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.tblLayGridRecebimentos.Margin = new System.Windows.Forms.Padding(0);
             this.tblLayGridRecebimentos.Name = "tblLayGridRecebimentos";
             this.tblLayGridRecebimentos.RowCount = 1;
-            this.tblLayGridRecebimentos.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tblLayGridRecebimentos.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblLayGridRecebimentos.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 413F));
             this.tblLayGridRecebimentos.Size = new System.Drawing.Size(937, 413);
             this.tblLayGridRecebimentos.TabIndex = 1;
@@ -984,7 +984,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.tblLayNumeros.Location = new System.Drawing.Point(3, 622);
             this.tblLayNumeros.Name = "tblLayNumeros";
             this.tblLayNumeros.RowCount = 2;
-            this.tblLayNumeros.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tblLayNumeros.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblLayNumeros.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblLayNumeros.Size = new System.Drawing.Size(931, 163);
             this.tblLayNumeros.TabIndex = 35;
@@ -1119,7 +1119,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.tblLayButtons.Name = "tblLayButtons";
             this.tblLayButtons.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.tblLayButtons.RowCount = 1;
-            this.tblLayButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tblLayButtons.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tblLayButtons.Size = new System.Drawing.Size(931, 40);
             this.tblLayButtons.TabIndex = 35;
             // 
@@ -1127,6 +1127,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
             this.CancelButton = this.btnCancelar;
             this.ClientSize = new System.Drawing.Size(953, 842);
             this.ControlBox = false;
