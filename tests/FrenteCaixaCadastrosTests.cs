@@ -110,8 +110,8 @@ namespace Tests
             tcp.Stop();
             Executa(BancoDados.Nome + "_nfse", true, avisos =>
             {
-                Xdotool($"windowfocus {Janelas(true).First(j => j.Value == "Solralor").Key}");
-                Xdotool("key ctrl+e");
+                // Ctrl+E não chega ao painel depois da confirmação da abertura do movimento: o botão
+                Clica("VENDER POR NOTA FISCAL");
                 Espera("Registro de Vendas");
                 Clica("F3 - Pesquisar Cliente");
                 string pesquisa = Espera("Pesquisar Cliente");
@@ -230,14 +230,21 @@ namespace Tests
             long inicio = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
             Executa(BancoDados.Nome + "_menu_fiscal", false, avisos =>
             {
+                // sem o arquivo auxiliar que a software house emite para a instalação, o terminal PAF-NFC-e não abre movimento
                 Xdotool($"windowfocus {Janelas(true).First(j => j.Value == "Solralor").Key}");
-                Xdotool("key ctrl+alt+f");
+                Xdotool("key ctrl+a");
+                Espera("Erro");
+                Assert.Contains(Janelas(true).Values, n => n.StartsWith("Erro ao ler o arquivo auxiliar: "));
+                Confirma(avisos);
+                Assert.Equal("0", Consulta("SELECT count(*) FROM movimento_venda"));
+                // depois do diálogo a tecla não chega mais ao painel: o botão do menu fiscal
+                Clica("MENU FISCAL");
                 Espera("Menu Fiscal");
                 Clica("Identificação do PAF-NFC-e");
                 Tecla(Espera("Identificação do PAF-NFC-e"), "F2");
                 Thread.Sleep(4000);
                 Confirma(avisos);
-            });
+            }, pafNfce: true);
             using (var arquivo = new FileStream(impressao, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             using (var leitor = new StreamReader(arquivo))
             {
@@ -283,7 +290,7 @@ namespace Tests
                     Thread.Sleep(4000);
                     Confirma(avisos);
                 }
-            }, porta);
+            }, porta, true);
             string pasta = Path.Combine(Pasta, "Dados", DateTime.Now.Year.ToString(), DateTime.Now.Month.ToString("00"));
             string[] arquivos = Directory.GetFiles(pasta, "*.txt").Where(a => File.GetLastWriteTime(a) >= inicio).Select(a => File.ReadAllText(a, System.Text.Encoding.GetEncoding("ISO-8859-1"))).ToArray();
             Assert.Contains(arquivos, a => a.StartsWith("U111222333000181") && a.Contains("\nD211222333000181000000000000720"));
@@ -303,14 +310,18 @@ namespace Tests
 
         /// <summary>
         /// O checkout sobre um banco novo até o painel inicial com ADMIN logado (com movimento aberto por Ctrl+A, com a hora
-        /// do chronyd desta máquina, se movimento) e o passo do teste; ao fim, os processos encerrados.
+        /// do chronyd desta máquina, se movimento) e o passo do teste; ao fim, os processos encerrados. pafNfce: o terminal
+        /// PAF-NFC-e, sem o arquivo auxiliar (a partida mostra o erro de leitura e segue).
         /// </summary>
-        static void Executa(string nomeBanco, bool movimento, Action<List<string>> passo, int portaSincronizador = 0)
+        static void Executa(string nomeBanco, bool movimento, Action<List<string>> passo, int portaSincronizador = 0, bool pafNfce = false)
         {
             banco = nomeBanco;
             BancoDados.Cria(banco);
-            // um terminal PAF-NFC-e (os botões do menu fiscal pedem o driver AdaptivePAFNFCe)
-            BancoDados.Consulta(banco, "UPDATE terminal SET driver_ecf = 'AdaptivePAFNFCe'");
+            if (pafNfce)
+            {
+                // um terminal PAF-NFC-e (os botões do menu fiscal pedem o driver AdaptivePAFNFCe)
+                BancoDados.Consulta(banco, "UPDATE terminal SET driver_ecf = 'AdaptivePAFNFCe'");
+            }
             PreparaPasta(banco, portaSincronizador == 0 ? "" : "http://127.0.0.1:" + portaSincronizador);
             string ini = Path.Combine(Pasta, "Adaptive.ini");
             if (!File.ReadAllText(ini).Contains("[NTP]"))

@@ -71,15 +71,14 @@ namespace Tests
         }
 
         /// <summary>
-        /// A pasta do FrenteCaixa.exe como o README a prepara: Adaptive.ini do banco, chave EAD, PR.cfg, arquivo auxiliar
-        /// do PAF e o diretório do TEF discado.
+        /// A pasta do FrenteCaixa.exe como o README a prepara: Adaptive.ini do banco, chave EAD, PR.cfg e o diretório do
+        /// TEF discado.
         /// </summary>
         internal static void PreparaPasta(string banco, string urlSincronizador = "")
         {
             Exige(BancoDados.Executa(BancoDados.GravaIni, $"\"{Pasta}\" {BancoDados.Host} {banco} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta} {urlSincronizador}"));
             Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ChaveEAD", "gera-chave-ead.sh")}\" \"{Pasta}\"", null));
             Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ConfigUF", "gera-config-uf.sh")}\" \"{Pasta}\"", null));
-            Exige(Roda("bash", $"\"{Path.Combine(BancoDados.Raiz, "stubs", "ArquivoAuxiliar", "gera-arquivo-auxiliar.sh")}\" \"{Pasta}\" {BancoDados.Host} {banco} {BancoDados.Usuario} {BancoDados.Senha} {BancoDados.Porta}", null));
             Directory.CreateDirectory("/tmp/TEF_DIAL/req");
             Directory.CreateDirectory("/tmp/TEF_DIAL/resp");
             // o cupom que um teste anterior deixou aberto na "impressora" não é deste banco

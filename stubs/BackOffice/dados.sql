@@ -543,7 +543,7 @@ UPDATE sis_parametro SET valor_alfanumerico = 'Servidor=127.0.0.1;Porta=8490;Log
 INSERT INTO sis_parametro (id_parametro, descricao, tipo_parametro, tipo_valor, valor_binario) VALUES
 ('logotipo_empresa', 'logotipo_empresa', 1, 5, NULL);
 -- Menu fiscal (F15): o ECF virtual da NFC-e (marca Adaptive) e os checksums com que a retaguarda registrou bicos, bombas,
--- tanques e ECF, que o arquivo auxiliar do PAF (stubs/ArquivoAuxiliar) repete. O terminal fica AdaptiveNFCe: a venda do
+-- tanques e ECF, que o arquivo auxiliar do PAF (emitido pela software house) repete. O terminal fica AdaptiveNFCe: a venda do
 -- POS (007) só acha movimento em terminal AdaptiveNFCe/AdaptiveCFeSAT; um terminal PAF-NFC-e tem driver_ecf AdaptivePAFNFCe.
 UPDATE ecf SET marca = 'Adaptive', checksum = upper(md5('ECF' || numero_serie_ecf));
 UPDATE bico_combustivel SET checksum = upper(md5('BICO' || id_bico_combustivel || numero));
