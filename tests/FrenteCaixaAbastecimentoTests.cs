@@ -229,21 +229,31 @@ namespace Tests
         {
             string banco = BancoDados.Nome + "_abast";
             BancoDados.Cria(banco);
-            // neste posto o bico 1 é de bomba sem automação: os abastecimentos são lançados à mão (F3), até os limites de
-            // pendentes; a grade mostra todos os abastecimentos (filtro 1)
-            BancoDados.Consulta(banco, "UPDATE bico_combustivel SET id_automacao_bomba = NULL, maximo_abastecimento_pendente = 5, maximo_valor_pendente = 1000, " +
-                "maximo_litragem_pendente = 1000 WHERE id_bico_combustivel = upper(md5('BICO1')); UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'tipo_filtro_abastecimento'");
-            string doBico1 = "FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO1')) AND tipo_abastecimento = 4";
+            // a grade mostra todos os abastecimentos (filtro 1)
+            BancoDados.Consulta(banco, "UPDATE sis_parametro SET valor_numerico = 1 WHERE id_parametro = 'tipo_filtro_abastecimento'");
+            // o bico 4 dos dados da retaguarda não tem automação: os abastecimentos são lançados à mão (F3)
+            string doBico4 = "FROM abastecimento a WHERE a.id_bico_combustivel = upper(md5('BICO4'))";
             DateTime ultimoClique = DateTime.MinValue;
             bool naVenda = false;
             Caixa(banco, true, janelas =>
             {
-                string situacao = BancoDados.Consulta(banco, "SELECT COALESCE(MAX(situacao), 0) " + doBico1);
+                // a situação de cada lançamento: 1 pendente, 2 baixado, 4 aferição
+                string situacao = BancoDados.Consulta(banco, "SELECT COALESCE(string_agg(a.situacao::text, '' ORDER BY a.id_abastecimento), '') " + doBico4);
+                bool pago = BancoDados.Consulta(banco, "SELECT count(*) FROM venda WHERE situacao = 3") == "1";
                 if (janelas.ContainsValue("Abastecimento Manual"))
                 {
+                    // o bico 4, o último da lista
+                    Clica(janelas, "Bico:", 150, 8);
+                    Xdotool("key End Return");
                     Clica(janelas, "Litragem:", 100, 5);
                     Xdotool("type 2,5");
                     Clica(janelas, "F2 - Ok");
+                }
+                else if (janelas.ContainsValue("Valor a Receber"))
+                {
+                    // o total da venda, recebido em espécie
+                    Clica(janelas, "Valor a Receber", 300, 60);
+                    Xdotool("key F2");
                 }
                 else if (janelas.Values.Any(j => j.StartsWith("Registrar Aferi")))
                 {
@@ -263,15 +273,15 @@ namespace Tests
                 }
                 else if (janelas.Values.Any(j => j.StartsWith("Informe")))
                 {
-                    // o encerrante lido na bomba: o do lançamento
+                    // o encerrante lido na bomba, meio litro além do último lançamento: a conciliação lança a diferença
                     Clica(janelas, "Encerrante:", 80, 5);
                     Xdotool("key End BackSpace BackSpace BackSpace BackSpace BackSpace");
-                    Xdotool("type 2,500");
+                    Xdotool("type 5,500");
                     Clica(janelas, "F2 - Ok");
                 }
-                else if (janelas.Values.Any(j => j.StartsWith("Informa")))
+                else if (janelas.Values.Any(j => j.StartsWith("Informa") || j == "Pergunta"))
                 {
-                    Responde(janelas.First(j => j.Value.StartsWith("Informa")).Key);
+                    Responde(janelas.First(j => j.Value.StartsWith("Informa") || j.Value == "Pergunta").Key);
                 }
                 else if (janelas.Values.Any(j => j.StartsWith("Concilia")))
                 {
@@ -279,31 +289,39 @@ namespace Tests
                 }
                 else if (DateTime.Now > ultimoClique.AddSeconds(6))
                 {
-                    // na tela de venda, F3 lança o abastecimento manual e F9 registra a aferição; depois, no painel inicial,
-                    // CONCILIAR BICOS (Ctrl+C). Depois de um diálogo, as teclas chegam à tela de venda aberta de novo.
+                    // na tela de venda, F3 lança o abastecimento manual, BAIXAR (F4) o leva à venda, RECEBER (F10) em espécie;
+                    // F3 lança o segundo e F9 o registra como aferição; depois, no painel inicial, CONCILIAR BICOS (Ctrl+C).
+                    // Depois de um diálogo, as teclas chegam à tela de venda aberta de novo.
                     ultimoClique = DateTime.Now;
-                    if (situacao != "4" && Clica(janelas, "VENDER POR NFC-e"))
+                    string tecla = situacao == "" || situacao == "2" && pago ? "F3" : situacao == "21" ? "F9" : null;
+                    if (situacao.StartsWith("24") && Clica(janelas, "CONCILIAR BICOS")
+                        || situacao == "1" && Clica(janelas, "BAIXAR")
+                        || situacao == "2" && !pago && (Clica(janelas, "ESPÉCIE DE CAIXA") || Clica(janelas, "RECEBER (F10)")))
+                    {
+                    }
+                    else if (!situacao.StartsWith("24") && Clica(janelas, "VENDER POR NFC-e"))
                     {
                         naVenda = true;
                     }
-                    else if (situacao != "4" && naVenda)
+                    else if (tecla != null && naVenda)
                     {
-                        Xdotool(situacao == "0" ? "key F3" : "key F9");
+                        Xdotool("key " + tecla);
                         naVenda = false;
-                    }
-                    else if (situacao == "4" && Clica(janelas, "CONCILIAR BICOS"))
-                    {
                     }
                     else
                     {
                         Clica(janelas, "TELA INICIAL");
                     }
                 }
-                return situacao == "4" && BancoDados.Consulta(banco, "SELECT conciliado FROM bico_combustivel WHERE id_bico_combustivel = upper(md5('BICO1'))") == "S";
+                return situacao == "241" && BancoDados.Consulta(banco, "SELECT conciliado FROM bico_combustivel WHERE id_bico_combustivel = upper(md5('BICO4'))") == "S";
             });
 
-            Assert.Equal("2.5|0|2.5|2.5|teste", BancoDados.Consulta(banco, "SELECT a.quantidade || '|' || a.encerrante_inicial || '|' || a.encerrante || '|' || f.quantidade || '|' || " +
-                "f.observacao FROM abastecimento a JOIN afericao f ON f.id_abastecimento = a.id_abastecimento WHERE a.id_bico_combustivel = upper(md5('BICO1')) AND a.tipo_abastecimento = 4"));
+            // o primeiro baixado na venda paga em dinheiro; o segundo aferido; a diferença da conciliação ao preço do bico da grade
+            Assert.Equal("3|15.48|DINHEIRO|15.48", BancoDados.Consulta(banco, "SELECT v.situacao || '|' || v.total_venda || '|' || f.denominacao || '|' || r.valor_recebido " +
+                "FROM venda v JOIN recebimento_venda r USING (id_venda) JOIN forma_recebimento f ON f.id_forma_recebimento = r.id_forma_recebimento JOIN item_venda i USING (id_venda) " +
+                "WHERE i.id_abastecimento = (SELECT MIN(a.id_abastecimento) " + doBico4 + ")"));
+            Assert.Equal("2.5|6.190|2.5|,2.5|6.190|5.0|teste,0.500|6.190|5.500|", BancoDados.Consulta(banco, "SELECT string_agg(a.quantidade || '|' || a.preco || '|' || " +
+                "a.encerrante || '|' || COALESCE((SELECT f.observacao FROM afericao f WHERE f.id_abastecimento = a.id_abastecimento), ''), ',' ORDER BY a.id_abastecimento) " + doBico4));
         }
 
         [Fact]

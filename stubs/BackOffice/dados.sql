@@ -470,6 +470,13 @@ INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba
 	registro_excluido, bico_offline, conciliado, permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, ultimo_encerrante_capturado) VALUES
 (upper(md5('BICO3')), 3, 'BICO 3 GASOLINA', upper(md5('BOMBA2')), upper(md5('TANQUE1')), upper(md5('AUTOMACAO2')), '03', 1, 1, 'N', 'N', 'S', 'S', 'S', 'S', '0');
 UPDATE sis_parametro SET valor_alfanumerico = upper(md5('AUTOMACAO2')) WHERE id_parametro = 'eztech.guid_automacao';
+-- Bico 4 na bomba 3, sem automação: os abastecimentos são lançados à mão (F3 na tela de abastecimentos) e o bico é
+-- conciliado pelo encerrante lido na bomba (Ctrl+C).
+INSERT INTO bomba_combustivel (id_bomba_combustivel, numero, registro_excluido) VALUES (upper(md5('BOMBA3')), 3, 'N');
+INSERT INTO bico_combustivel (id_bico_combustivel, numero, denominacao, id_bomba_combustivel, id_tanque, nivel_preco, lado_bomba, registro_excluido, bico_offline, conciliado,
+	permite_recebimento_especie, permite_recebimento_cartao_credito, permite_recebimento_cartao_debito, permite_recebimento_cheque_a_prazo, permite_recebimento_cheque_a_vista,
+	permite_recebimento_nota_a_prazo, permite_recebimento_pagamento_antecipado, permite_recebimento_ticket, permite_recebimento_vale_frete, ultimo_encerrante_capturado) VALUES
+(upper(md5('BICO4')), 4, 'BICO 4 DIESEL', upper(md5('BOMBA3')), upper(md5('TANQUE2')), 1, 1, 'N', 'N', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 'S', 'S', '0');
 -- Limites de pendência dos bicos (abastecimento manual, bloqueio pela automação).
 UPDATE bico_combustivel SET maximo_abastecimento_pendente = 20, maximo_valor_pendente = 10000, maximo_litragem_pendente = 2000, maximo_tempo_pendente = 86400;
 -- Veículo do cliente de frota (localizar por placa)
