@@ -148,6 +148,86 @@ namespace Tests
         }
 
         /// <summary>
+        /// F07, antecipações (Ctrl+M) do frotista: o pagamento antecipado de 100,00 em espécie e o pré-pagamento de 40,00 por
+        /// PIX, pago com o seu end-to-end id, gravados com os comprovantes; F05, a venda dele paga com PAG. ANTECIPADO (F11),
+        /// o saldo validado pelo PDVCore.
+        /// </summary>
+        [Fact]
+        public void AntecipacoesGravadasEPagamentoAntecipadoUsadoNaVenda()
+        {
+            string banco = BancoDados.Nome + "_antecipado";
+            BancoDados.Cria(banco);
+            BancoDados.Consulta(banco, TurnoAberto);
+            Executa(banco, (frenteCaixa, avisos, impressao) =>
+            {
+                void Frotista(string pesquisa)
+                {
+                    string cliente = Espera(frenteCaixa, pesquisa);
+                    Xdotool($"windowfocus {cliente}");
+                    Xdotool("type FROTA");
+                    Xdotool("key Return");
+                    Thread.Sleep(2000);
+                    Tecla(cliente, "F2");
+                }
+                void Valor(string janela, int y, string valor, string tecla)
+                {
+                    Xdotool($"mousemove --window {Espera(frenteCaixa, janela, true)} 400 {y} click 1");
+                    Xdotool("key ctrl+a BackSpace");
+                    Xdotool($"type {valor}");
+                    Xdotool($"key {tecla}");
+                }
+                foreach (string opcao in new[] { "F3 - Pagamento Antecipado", "F4 - Pré-Pagamento" })
+                {
+                    Clica(Espera(frenteCaixa, "REGISTRAR ENTRADA", true));
+                    Clica(Espera(frenteCaixa, opcao));
+                    Frotista("Pesquisar Cliente");
+                    if (opcao.StartsWith("F3"))
+                    {
+                        Tecla(Espera(frenteCaixa, "Registrar Pagamento Antecipado"), "F2");
+                        Valor("Registrar Pagamento Antecipado", 200, "100,00", "F7");
+                        Responde(Espera(frenteCaixa, "Confirmação"));
+                    }
+                    else
+                    {
+                        // o PIX (F8) já marcado; o cliente paga o QR Code e o provedor devolve o end-to-end id
+                        Valor("Registrar Pré-Pagamento", 120, "40,00", "F7");
+                        Espera(frenteCaixa, "QRCode de Pagamento Pix", true);
+                        BancoDados.Consulta(banco, "UPDATE transacao_pix SET situacao = 3, e2eid = 'E2E00000040'");
+                    }
+                    Responde(Espera(frenteCaixa, "Informação"));
+                }
+                Assert.Equal("10:100.00:|11:40.00:E2E00000040", BancoDados.Consulta(banco, "SELECT string_agg(tipo_movimento || ':' || valor_movimento || ':' || nsu, '|' ORDER BY tipo_movimento) " +
+                    "FROM movimento_numerario WHERE situacao = 2 AND id_cliente = upper(md5('CLIENTEFROTA'))"));
+                string impresso = Espera(frenteCaixa, () => Impresso(impressao), t => t.Contains("NSU: E2E00000040"));
+                Assert.Contains("COMPROVANTE DE PAGAMENTO ANTECIPADO", impresso);
+                Assert.Contains("COMPROVANTE DE PRÉ PAGAMENTO", impresso);
+
+                Clica(Espera(frenteCaixa, "VENDER POR NFC-e", true));
+                Clica(Espera(frenteCaixa, "VENDA ITENS", true));
+                Clica(Espera(frenteCaixa, "SELECIONAR CLIENTE", true));
+                Frotista("Pesquisar Cliente");
+                // o teclado volta ao painel de itens depois de trocar de painel; o primeiro item pede o veículo, o motorista e os dados da venda
+                Clica(Espera(frenteCaixa, "PISTA (F8)"));
+                Clica(Espera(frenteCaixa, "VENDA ITENS", true));
+                Xdotool($"mousemove --window {Espera(frenteCaixa, "Solralor")} 1040 370 click 1");
+                Xdotool("type 100");
+                Xdotool("key Return");
+                foreach (string dialogo in new[] { "Veículos", "Motoristas do Cliente", "Dados da Venda" })
+                {
+                    Tecla(Espera(frenteCaixa, dialogo), "F2");
+                }
+                Espera(frenteCaixa, () => BancoDados.Consulta(banco, "SELECT count(*) FROM item_venda"), n => n == "1", "o item vendido");
+                Clica(Espera(frenteCaixa, "RECEBER (F10)"));
+                Clica(Espera(frenteCaixa, "PAG. ANTECIPADO", true));
+                Valor("Valor a Receber", 58, "3,50", "F2");
+                Espera(frenteCaixa, () => BancoDados.Consulta(banco, "SELECT situacao FROM venda"), s => s == "3", "a venda finalizada");
+                Assert.Equal("PAGAMENTO ANTECIPADO|3.50|S", BancoDados.Consulta(banco, "SELECT f.denominacao || '|' || r.valor_recebido || '|' || r.pagamento_finalizado " +
+                    "FROM recebimento_venda r JOIN forma_recebimento f USING (id_forma_recebimento) WHERE r.cancelado = 'N'"));
+                Assert.Matches(@"PAGAMENTO ANTECIPADO +3,50", Espera(frenteCaixa, () => Impresso(impressao), t => t.Contains("DANFE NFC-e")));
+            });
+        }
+
+        /// <summary>
         /// F07, pagamento de fatura (Ctrl+H): os dois títulos em aberto do frotista na retaguarda, marcados; um valor acima da
         /// fatura é recusado, o valor dela recebido em dinheiro; o sincronizador reserva os títulos sob a fatura, a frente de
         /// caixa grava o movimento de numerário com ela e imprime o comprovante.

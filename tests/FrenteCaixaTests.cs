@@ -132,7 +132,7 @@ namespace Tests
         /// <summary>Id e nome de cada janela do display (visiveis: só as visíveis).</summary>
         internal static Dictionary<string, string> Janelas(bool visiveis = false)
         {
-            return Xdotool(visiveis ? "search --onlyvisible --name ." : "search --name .").Split('\n').Where(id => id.Length > 0)
+            return Xdotool(visiveis ? "search --onlyvisible --name ." : "search --name .").Split('\n').Where(id => id.Length > 0).Distinct()
                 .ToDictionary(id => id, id => Xdotool("getwindowname " + id).Trim());
         }
 

@@ -184,6 +184,7 @@ FROM	(VALUES
 ('acrescimo_maximo_total', 2, '0'),
 ('acrescimo_maximo_venda', 2, '0'),
 ('ativar_solicitacao_suprimento_sangria_abertura_fechamento_movimento_venda', 1, 'N'),
+('bairro_endereco', 1, 'CENTRO'),
 ('bloquear_insercao_nsu_duplicado_mesmo_dia', 1, 'N'),
 ('bloqueia_venda_produto_e_servico_mesma_venda', 3, '0'),
 ('campos_imprimir_relatorio_venda', 3, '2097151'),
@@ -203,6 +204,7 @@ FROM	(VALUES
 ('codigo_rede_tef_totem', 1, 'CIELO'),
 ('codigo_token_nfce', 1, ''),
 ('comportamento_quando_nao_tem_preco_no_nivel_definido', 3, '0'),
+('complemento_endereco', 1, ''),
 ('configuracao_campo_opcional_1', 1, ''),
 ('configuracao_campo_opcional_2', 1, ''),
 ('configuracao_campo_opcional_3', 1, ''),
@@ -310,6 +312,7 @@ FROM	(VALUES
 ('liquida_titulo_vm_avulso', 1,'S'),
 ('litragem_maxima_afericao', 2, '0'),
 ('litragem_minima_afericao', 2, '0'),
+('logradouro_endereco', 1, 'RUA XV DE NOVEMBRO'),
 ('login_br_mania', 1, ''),
 ('maximo_dias_cheque_pre', 3, '0'),
 ('mensagem_comprovante_pontuacao', 1, ''),
@@ -317,6 +320,7 @@ FROM	(VALUES
 ('nao_gera_pontuacao_desconto_manual', 1,'N'),
 ('natureza_operacao_iss', 1, ''),
 ('nome_empresa', 1, 'Posto Local de Testes'),
+('numero_endereco', 1, '1000'),
 ('numero_linhas_espaco_nota_prazo', 3, '0'),
 ('numero_maximo_digitos_nsu', 3, '0'),
 ('numero_maximo_item_venda', 3, '990'),
@@ -355,6 +359,7 @@ FROM	(VALUES
 ('quantidade_vias_cpvt_sangria', 3, '0'),
 ('quantidade_vias_cpvt_suprimento', 3, '0'),
 ('quantidade_vias_cpvt_vale_motor', 3, '1'),
+('razao_social_empresa', 1, 'POSTO LOCAL DE TESTES LTDA'),
 ('saldo_aviso_sangria', 2, '4000'),
 ('saldo_exige_sangria', 2, '5000'),
 ('semparar_habilitado', 1, 'N'),
@@ -533,6 +538,8 @@ UPDATE cliente SET credito_disponivel = 5000, limite_por_operacao = 1000, limite
 	vencimento_credito = CURRENT_DATE + 365, situacao_credito = 2 WHERE id_cliente = upper(md5('CLIENTEFROTA'));
 INSERT INTO tipo_recebimento_cliente (id_tipo_recebimento_cliente, credito_disponivel, id_cliente, id_tipo_recebimento, transacoes_disponiveis) VALUES
 (upper(md5('CREDITOFROTAPRAZO')), 5000, upper(md5('CLIENTEFROTA')), 6, 1000);
+-- Pagamento antecipado (F05, PAG. ANTECIPADO): o saldo dos pagamentos antecipados do frotista (Ctrl+M) que a retaguarda ja recebeu
+UPDATE cliente SET valor_disponivel_pgto_antecipado = 500 WHERE id_cliente = upper(md5('CLIENTEFROTA'));
 UPDATE sis_parametro SET valor_data_hora = CLOCK_TIMESTAMP() WHERE id_parametro = 'ultima_exportacao';
 UPDATE sis_parametro SET valor_numerico = 2592000 WHERE id_parametro = 'validade_informacoes_credito';
 -- Tipo de impressao do DANFE que os dados da venda propoem (1 completa, 2 ecologica, 3 nao imprime)

@@ -11,6 +11,7 @@
 //   POST /api/v2/<ação da troca de numerário e da negociação>, obtemTotalTrocoNegociacao  (TrocaNumerario)
 //   POST /api/v1/pixadaptive/<ação>                          (Pix)
 //   POST /api/v2/obterTotalRetidoItemVendaManual             (VendaManual)
+//   POST /api/v2/validaSaldoPagamentoAntecipadoNaoSincronizado  (PagamentoAntecipado)
 //   POST /api/v1/estacionamento/<consultar-ticket|calcular-valor|confirmar-pagamento|estornar-pagamento>  (Estacionamento)
 //   GET /api/v1/ipp/promocoeskmv/<terminal>                  (Ipiranga)
 //   GET /api/v1/ipp/<terminalipiranga|obtersessioncode>/<terminal>, ipp/cancelamentospendentes,
@@ -141,6 +142,10 @@ namespace PDVCore
                 {
                     int status = new VendaManual(conexao).ObtemTotalRetidoItem(JObject.Parse(Corpo(requisicao)), out JToken retorno);
                     Escreve(contexto, status, "application/json", retorno.ToString(Formatting.None));
+                }
+                else if (rota == "POST /api/v2/validaSaldoPagamentoAntecipadoNaoSincronizado")
+                {
+                    Escreve(contexto, new PagamentoAntecipado(conexao).ValidaSaldoNaoSincronizado(JObject.Parse(Corpo(requisicao)), out JObject retorno), retorno);
                 }
                 else if (rota == "POST /api/v1/recebimentovenda/validarrestricaovendarecebimentovenda")
                 {
