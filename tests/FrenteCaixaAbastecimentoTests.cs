@@ -343,7 +343,7 @@ namespace Tests
             string encerrante = BancoDados.Sql("SELECT COALESCE(MAX(encerrante), 0) + 7.777 FROM abastecimento WHERE id_bico_combustivel = upper(md5('BICO2'))");
             string usuario = BancoDados.Sql("SELECT upper(md5('USUARIOADMIN'))"), atendente = BancoDados.Sql("SELECT upper(md5('ATENDENTE1'))");
             string id = string.Empty;
-            Task pos = null;
+            Task<ActionResult> pos = null;
             bool comanda = false;
             long inicioImpressao = Impresso(0).Length;
             // o banco comum dos testes tem movimentos de outras datas (dos testes de persistência): o turno do dia abre mesmo assim
@@ -396,6 +396,10 @@ namespace Tests
             Assert.Equal("48.14|7.777|2|3|S", BancoDados.Sql($"SELECT v.total_venda || '|' || i.quantidade || '|' || a.situacao || '|' || v.situacao || '|' || " +
                 "CASE WHEN COALESCE(v.numero_protocolo_nfce, '') <> '' THEN 'S' ELSE 'N' END FROM item_venda i JOIN venda v ON v.id_venda = i.id_venda " +
                 $"JOIN abastecimento a ON a.id_abastecimento = i.id_abastecimento WHERE i.id_abastecimento = {id} AND i.cancelado = 'N'"));
+            // a página do POS, que esperava a venda, mostra o DANFE da NFC-e com os dados da empresa
+            var pagina = Assert.IsType<ViewResult>(pos.Result);
+            Assert.Equal("ImprimirDANFENFC", pagina.ViewName);
+            Assert.Equal("POSTO LOCAL DE TESTES LTDA", ((Danfe)pagina.Model).NomeEmpresa);
         }
     }
 }

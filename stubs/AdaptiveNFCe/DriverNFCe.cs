@@ -8,8 +8,9 @@
 //   (CCF) are kept in fiscal_contadores.txt, so they go on across runs and instances.
 // - No NFC-e is sent anywhere: this stand-in is also the authority. FechaCupom authorises the sale's NFC-e
 //   (venda.tipo_venda 5, no protocol yet) by writing, as the real driver does, its authorisation protocol
-//   into the sale row: the next number of its own protocol count (PROTOCOLO in fiscal_contadores.txt), with
-//   the row's checksum made again. No access key or contingency is made; the printed DANFE says so.
+//   into the sale row: the next number of its own protocol count (PROTOCOLO in fiscal_contadores.txt), the
+//   access key and the authorised XML (zip), with the row's checksum made again. No contingency is made and
+//   nothing is sent: the printed DANFE says so.
 // - The open coupon / linked non-fiscal receipt and the last coupon closed are kept in fiscal_estado.txt
 //   (as the printer keeps them in its memory), so a restart finds the coupon still open; status queries
 //   answer from that state; ObtemUltimaMensagemErro returns the error of the last failed call.
@@ -20,6 +21,8 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
+using System.Security.Cryptography;
 using System.Text;
 using EvnoLia.EvlaLio.DFe;
 using EvnoLia.EvlaLio.FrenteCaixa;
@@ -817,7 +820,7 @@ namespace AdaptiveNFCe
 
         /// <summary>
         /// The authority's answer to the NFC-e of a closed sale (IDFe.TipoVenda.NFCe, IDFe.TipoSituacaoVenda.FECHADA)
-        /// not yet authorised: the protocol goes into the sale row, whose checksum (the checkout's fields,
+        /// not yet authorised: the protocol, the access key and the authorised XML go into the sale row, whose checksum (the checkout's fields,
         /// order and key) is made again. Any other sale, or one already authorised (a DANFE printed again),
         /// is left as it is. protocolo: the sale's protocol, empty for a sale without one. A sale the checkout
         /// issues in the background (a pump POS terminal's, situacao 7, SITUACAO_FINALIZACAO_TEF) is closed
@@ -854,6 +857,8 @@ namespace AdaptiveNFCe
                         v.fim_venda = DateTime.Now;
                     }
                     v.numero_protocolo_nfce = protocolo;
+                    v.chave_acesso_nfce = ChaveAcesso(v);
+                    v.xml_nfce = XmlAutorizado(v, protocolo);
                     v.checksum = AdaptiveFWHelper.GeraMD5(v.tipo_venda.ToString() + v.id_cliente + (v.Isnumero_serie_ecfNull() ? string.Empty : v.numero_serie_ecf) +
                         v.numero_cupom.ToString() + v.data_cupom.ToString("yyyyMMddHHmmss") + v.numero_ccf.ToString() +
                         v.total_item.ToString("N2").Replace(".", "").Replace(",", "") +
@@ -868,6 +873,57 @@ namespace AdaptiveNFCe
             catch (Exception ex)
             {
                 return Falha(ERRO_AUTORIZACAO, "Não foi possível autorizar a NFC-e da venda " + idVenda + ": " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// The NFC-e access key as the tax authority lays it out (44 digits): state of the company's municipality,
+        /// year and month of issue, company CNPJ, model 65, series of the sale's model, number (the coupon's), issue
+        /// type 1 (normal), numeric code (the CCF) and the modulo 11 check digit.
+        /// </summary>
+        private static string ChaveAcesso(dsVenda.VENDARow v)
+        {
+            string uf = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsMunicipioTableAdapters.MUNICIPIOTableAdapter().ObtemDadosMunicipioPk(Sessao.Parametros<string>("id_municipio_empresa"))[0].codigo_ibge.Substring(0, 2);
+            string serie = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsModeloDocumentoFiscalTableAdapters.MODELO_DOCUMENTO_FISCALTableAdapter().ObtemModeloDocumentoFiscalPk(v.id_modelo_documento_fiscal)[0].serie;
+            string chave = uf + v.data_cupom.ToString("yyMM") + Sessao.Parametros<string>("cnpj_empresa").PadLeft(14, '0') + "65" + int.Parse(serie).ToString("D3") +
+                v.numero_cupom.ToString("D9") + "1" + (v.numero_ccf % 100000000).ToString("D8");
+            int soma = 0;
+            for (int i = 0; i < chave.Length; i++)
+            {
+                soma += (chave[chave.Length - 1 - i] - '0') * (2 + i % 8);
+            }
+            return chave + (soma % 11 < 2 ? 0 : 11 - soma % 11);
+        }
+
+        /// <summary>
+        /// The authorised XML (nfeProc), zipped as the driver keeps it in the sale: the NFC-e with the items' ICMS total,
+        /// the signature with the infNFe's DigestValue (SHA-1; this authority has no company certificate, so there is no
+        /// SignatureValue) and the authorisation protocol.
+        /// </summary>
+        private static byte[] XmlAutorizado(dsVenda.VENDARow v, string protocolo)
+        {
+            decimal icms = 0;
+            foreach (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCe.ItemNFCeRow item in new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters.ItemNFCeTableAdapter().GetData(v.id_venda))
+            {
+                icms += item.icms;
+            }
+            string infNFe = "<infNFe Id=\"NFe" + v.chave_acesso_nfce + "\" versao=\"4.00\"><ide><mod>65</mod><nNF>" + v.numero_cupom + "</nNF><dhEmi>" +
+                v.data_cupom.ToString("yyyy-MM-ddTHH:mm:sszzz", CultureInfo.InvariantCulture) + "</dhEmi><tpEmis>1</tpEmis></ide><emit><CNPJ>" + Sessao.Parametros<string>("cnpj_empresa") +
+                "</CNPJ></emit><total><ICMSTot><vICMS>" + icms.ToString("0.00", CultureInfo.InvariantCulture) + "</vICMS><vNF>" + v.total_venda.ToString("0.00", CultureInfo.InvariantCulture) +
+                "</vNF></ICMSTot></total></infNFe>";
+            string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><nfeProc xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"4.00\"><NFe>" + infNFe +
+                "<Signature xmlns=\"http://www.w3.org/2000/09/xmldsig#\"><SignedInfo><Reference URI=\"#NFe" + v.chave_acesso_nfce + "\"><DigestValue>" +
+                Convert.ToBase64String(SHA1.Create().ComputeHash(Encoding.UTF8.GetBytes(infNFe))) + "</DigestValue></Reference></SignedInfo></Signature></NFe>" +
+                "<protNFe versao=\"4.00\"><infProt><chNFe>" + v.chave_acesso_nfce + "</chNFe><nProt>" + protocolo + "</nProt><cStat>100</cStat></infProt></protNFe></nfeProc>";
+            using (MemoryStream zip = new MemoryStream())
+            {
+                using (ZipArchive arquivo = new ZipArchive(zip, ZipArchiveMode.Create))
+                using (Stream entrada = arquivo.CreateEntry(v.chave_acesso_nfce + "-procNFe.xml").Open())
+                {
+                    byte[] bytes = Encoding.UTF8.GetBytes(xml);
+                    entrada.Write(bytes, 0, bytes.Length);
+                }
+                return zip.ToArray();
             }
         }
 
