@@ -820,8 +820,8 @@ namespace AdaptiveNFCe
 
         /// <summary>
         /// The authority's answer to the NFC-e of a closed sale (IDFe.TipoVenda.NFCe, IDFe.TipoSituacaoVenda.FECHADA)
-        /// not yet authorised: the protocol, the access key and the authorised XML go into the sale row, whose checksum (the checkout's fields,
-        /// order and key) is made again. Any other sale, or one already authorised (a DANFE printed again),
+        /// not yet authorised: the protocol, the access key and the authorised XML go into the sale row, whose
+        /// checksum (the checkout's fields, order and key) is made again. Any other sale, or one already authorised (a DANFE printed again),
         /// is left as it is. protocolo: the sale's protocol, empty for a sale without one. A sale the checkout
         /// issues in the background (a pump POS terminal's, situacao 7, SITUACAO_FINALIZACAO_TEF) is closed
         /// here, as the real driver closes it (FrmFrenteCaixa doProcessaVendaTEF reads the row back).
