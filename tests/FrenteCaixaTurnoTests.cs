@@ -50,7 +50,8 @@ namespace Tests
                     for (DateTime limite = DateTime.Now.AddSeconds(300); logins < 2 && !frenteCaixa.HasExited && DateTime.Now < limite; Thread.Sleep(2000))
                     {
                         var janelas = Janelas(true);
-                        var dialogo = janelas.FirstOrDefault(j => j.Value == "Alerta" || j.Value == "Atenção" || j.Value == "Erro" || j.Value == "Aviso" || j.Value == "Confirmação");
+                        var dialogo = janelas.FirstOrDefault(j => j.Value == "Alerta" || j.Value == "Atenção" || j.Value == "Erro" || j.Value == "Aviso" || j.Value == "Confirmação"
+                            || j.Value == "Pergunta" || j.Value.StartsWith("Informa"));
                         if (dialogo.Key != null)
                         {
                             avisos.Add(dialogo.Value);
@@ -70,6 +71,17 @@ namespace Tests
                                 Xdotool($"key --window {login.Key} Return");
                             }
                         }
+                        else if (janelas.Values.Any(n => n.StartsWith("Informe")))
+                        {
+                            // o encerrante lido na bomba do bico sem automação, o que o caixa propõe
+                            Xdotool($"mousemove --window {janelas.First(j => j.Value.StartsWith("F2 - Ok")).Key} 10 10 click 1");
+                        }
+                        else if (janelas.Values.Any(n => n.StartsWith("F2 - Conciliar")))
+                        {
+                            // F2 no bico pendente; conciliado, Esc - Cancelar fecha a conciliação
+                            string botao = BancoDados.Consulta(Banco, "SELECT count(*) FROM bico_combustivel WHERE conciliado = 'N' AND id_automacao_bomba IS NULL") != "0" ? "F2 - Conciliar" : "Esc - Cancelar";
+                            Xdotool($"mousemove --window {janelas.First(j => j.Value.StartsWith(botao)).Key} 10 10 click 1");
+                        }
                         else if (relatorio.Key != null && !imprimiu)
                         {
                             imprimiu = true;
@@ -85,6 +97,12 @@ namespace Tests
                             {
                                 Xdotool($"windowfocus {janelas.First(j => j.Value == "Solralor").Key}");
                                 Xdotool("key ctrl+a");
+                                ultimaTecla = DateTime.Now;
+                            }
+                            else if (BancoDados.Consulta(Banco, "SELECT count(*) FROM bico_combustivel WHERE conciliado = 'N' AND id_automacao_bomba IS NULL") != "0")
+                            {
+                                // o fechamento pede os bicos sem automação conciliados: CONCILIAR BICOS (Ctrl+C)
+                                Xdotool($"mousemove --window {janelas.First(j => j.Value.StartsWith("CONCILIAR BICOS")).Key} 20 20 click 1");
                                 ultimaTecla = DateTime.Now;
                             }
                             else if (fechar.Key != null)
