@@ -34,6 +34,8 @@ namespace Tests
             string impressao = Path.Combine(Pasta, "fiscal_impressao.txt");
             long inicioImpressao = File.Exists(impressao) ? new FileInfo(impressao).Length : 0;
 
+            // os bicos sem automação que o fechamento pede conciliados
+            const string bicosAConciliar = "SELECT count(*) FROM bico_combustivel WHERE conciliado = 'N' AND id_automacao_bomba IS NULL";
             string config = Path.Combine(Path.GetTempPath(), "frentecaixa-turno-" + Guid.NewGuid().ToString("N"));
             // O servidor NTP: chronyd servindo o relógio desta máquina só em 127.0.0.1 (se já houver um, este sai e aquele responde).
             using (Process ntp = Inicia("chronyd", $"-x -d \"local stratum 10\" \"allow 127.0.0.1\" \"bindaddress 127.0.0.1\" \"cmdport 0\" \"pidfile {config}.pid\"", null))
@@ -79,7 +81,7 @@ namespace Tests
                         else if (janelas.Values.Any(n => n.StartsWith("F2 - Conciliar")))
                         {
                             // F2 no bico pendente; conciliado, Esc - Cancelar fecha a conciliação
-                            string botao = BancoDados.Consulta(Banco, "SELECT count(*) FROM bico_combustivel WHERE conciliado = 'N' AND id_automacao_bomba IS NULL") != "0" ? "F2 - Conciliar" : "Esc - Cancelar";
+                            string botao = BancoDados.Consulta(Banco, bicosAConciliar) != "0" ? "F2 - Conciliar" : "Esc - Cancelar";
                             Xdotool($"mousemove --window {janelas.First(j => j.Value.StartsWith(botao)).Key} 10 10 click 1");
                         }
                         else if (relatorio.Key != null && !imprimiu)
@@ -99,7 +101,7 @@ namespace Tests
                                 Xdotool("key ctrl+a");
                                 ultimaTecla = DateTime.Now;
                             }
-                            else if (BancoDados.Consulta(Banco, "SELECT count(*) FROM bico_combustivel WHERE conciliado = 'N' AND id_automacao_bomba IS NULL") != "0")
+                            else if (BancoDados.Consulta(Banco, bicosAConciliar) != "0")
                             {
                                 // o fechamento pede os bicos sem automação conciliados: CONCILIAR BICOS (Ctrl+C)
                                 Xdotool($"mousemove --window {janelas.First(j => j.Value.StartsWith("CONCILIAR BICOS")).Key} 20 20 click 1");
