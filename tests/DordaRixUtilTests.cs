@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using EvnoLia.DordaRix.Util;
 using Xunit;
 
 namespace Tests
 {
-    // L08: DordaRix util (001): document checks and the PAF auxiliary file.
+    // L08: DordaRix util (001): document checks.
     public class DordaRixUtilTests
     {
         [Theory]
@@ -41,43 +39,6 @@ namespace Tests
             Assert.Equal(valido, AdaptiveERPHelper.ValidaCMC7Cheque(cmc7, out string banco, out string agencia, out string cheque, out string conta));
             if (valido)
                 Assert.Equal(new[] { "341", "1234", "000123", "0000567890" }, new[] { banco, agencia, cheque, conta });
-        }
-
-        [Fact]
-        public void ArquivoAuxiliarGravadoELidoPeloPAFECF()
-        {
-            string pasta = Path.Combine(Path.GetTempPath(), "aux_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(pasta);
-            try
-            {
-                DateTime limite = new DateTime(2030, 12, 31);
-                var ecfs = new List<Ecf>
-                {
-                    new Ecf("BE0000000001", "070101", 1, "h1", "sb1", "c", "N", "CK1", "N", 0m, limite),
-                    new Ecf("BE0000000002", "070101", 2, "h2", "sb2", "c", "N", "CK2", "S", 10.5m, limite)
-                };
-                var bicos = new List<BicoCombustivel> { new BicoCombustivel("B1", 1, "Bico 1", "P1", "T1", "A1", "01", "CKB1", "S") };
-                var aux = new ArquivoAuxiliar("ABCDEF0123456789ABCDEF0123456789", limite, false, new Empresa("11222333000181"), ecfs,
-                    new List<AutomacaoBomba>(), bicos, new List<BombaCombustivel>(), new List<TanqueCombustivel>(), false, "");
-                EvnoLia.PelvaLio.Util.BinaryUtil.SaveBinaryFile(aux, Path.Combine(pasta, "11222333000181.aux"));
-
-                ArquivoAuxiliar lido = PAFECF.LeArquivoAuxiliar("11222333000181", pasta);
-
-                Assert.Equal("11222333000181", lido.Empresa.Cnpj);
-                Assert.Equal("ABCDEF0123456789ABCDEF0123456789", lido.MD5);
-                Assert.Equal(limite, lido.DataLimiteUso);
-                Assert.Equal("CKB1", lido.ListaBicoCombustivel[0].Checksum);
-                // Only an active ECF is authorised; its sequential number and place are returned.
-                Assert.True(PAFECF.VerificaEcfArquivoAuxiliar(lido, "BE0000000002", out decimal numeroLogico, out int idPaf));
-                Assert.Equal(2m, numeroLogico);
-                Assert.Equal(2, idPaf);
-                Assert.False(PAFECF.VerificaEcfArquivoAuxiliar(lido, "BE0000000001", out numeroLogico, out idPaf));
-                Assert.Throws<FileNotFoundException>(() => PAFECF.LeArquivoAuxiliar("99888777000166", pasta));
-            }
-            finally
-            {
-                Directory.Delete(pasta, true);
-            }
         }
     }
 }

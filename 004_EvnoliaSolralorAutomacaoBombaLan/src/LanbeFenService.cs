@@ -136,10 +136,10 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                 EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters.PARAMETROTableAdapter.PararTarefaListenNotify();
 
                 // Join blocks until each thread finishes. threadCartoes is only created by
-                // iniciaThreadCartoes, so it is null if that was never called, and the exception
-                // is then logged.
+                // iniciaThreadCartoes (CBC06IF model), so it is joined only when it was started.
                 threadAutomacao.Join();
-                threadCartoes.Join();
+                if (threadCartoes != null)
+                    threadCartoes.Join();
                 logger.Info(string.Format("Serviço [{0}] parado com sucesso.", ServiceName));
             }
             catch (Exception e)
