@@ -428,6 +428,8 @@ namespace Tests
             var pagina = Assert.IsType<ViewResult>(pos.Result);
             Assert.Equal("ImprimirDANFENFC", pagina.ViewName);
             Assert.Equal("POSTO LOCAL DE TESTES LTDA", ((Danfe)pagina.Model).NomeEmpresa);
+            // o QR code leva à consulta da NFC-e da SEFAZ do estado da empresa (PR)
+            Assert.StartsWith("http://www.fazenda.pr.gov.br/nfce/qrcode?chNFe=", ((Danfe)pagina.Model).TextQRCode);
         }
     }
 }
