@@ -151,6 +151,22 @@ namespace Tests
                 Assert.Equal(new[] { 2m, 10m }, lido.ListaItens.Select(i => i.Quantidade).OrderBy(q => q));
                 Assert.Equal(59.90m + 12.38m, lido.TotalPedido);
                 Assert.Contains(Pesquisa.CarregarPedidos(new DadosFiltrosPedidos { IdCliente = "", IdItem = "", TipoPrevenda = ETipoPedido.PreVenda }), p => p.NumeroPedido == lido.NumeroPedido);
+
+                // O atendente escolhido na alteração do item é gravado e volta à tela quando o item é aberto de novo.
+                DadosItemPedido alterado = lido.ListaItens[0];
+                var item = new FormPrevendaItem(alterado) { TipoOperacao = ETipoOperacao.Edicao };
+                Assert.True(item.CargaTela());
+                Campo<TextBox>(item, "txtAtendente").Text = "1";
+                Chama(item, "txtAtendente_Leave");
+                Chama(item, "btnConfirmar_Click");
+                alterado.OperacaoItem = ETipoOperacao.Edicao;
+                Processamento.SalvarPedido(lido, ETipoOperacao.Edicao);
+                item = new FormPrevendaItem(Pesquisa.CarregarPedido(pedido.IdPedido, string.Empty, ETipoPedido.NaoSelecionado).ListaItens.Single(i => i.IdItemPedido == alterado.IdItemPedido)) { TipoOperacao = ETipoOperacao.Edicao };
+                Assert.True(item.CargaTela());
+                Assert.Equal("1 - ATENDENTE UM", Campo<TextBox>(item, "txtAtendente").Text);
+                // Sair do campo sem mudá-lo mantém o atendente (a busca pelo texto inteiro não acharia nenhum).
+                Chama(item, "txtAtendente_Leave");
+                Assert.Equal("1 - ATENDENTE UM", Campo<TextBox>(item, "txtAtendente").Text);
             }
         }
 

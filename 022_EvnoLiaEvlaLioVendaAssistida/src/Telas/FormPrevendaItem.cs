@@ -17,6 +17,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 
         private DadosItem Item;
         private string IdAtendente = string.Empty;
+        private string TextoAtendente = string.Empty;
 
         public FormPrevendaItem()
             : this(new DadosItemPedido())
@@ -49,6 +50,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 adpAcrescimo.Text = ItemPedido.ValorAcrescimo.ToString("N2");
                 txtObservacao.Text = ItemPedido.Observacao;
                 IdAtendente = ItemPedido.IdAtendente ?? string.Empty;
+                if (IdAtendente.Length > 0)
+                    DoCargaAtendente(DoPesquisaAtendente(string.Empty, IdAtendente));
                 if (ItemPedido.EntregaRetirada != ETipoRetirada.NaoSelecionado)
                     cmbRetirada.SelectedValue = (int)ItemPedido.EntregaRetirada;
                 // O item já gravado não troca de produto, só de valores.
@@ -92,7 +95,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 
         private void txtAtendente_Leave(object sender, EventArgs e)
         {
-            if (txtAtendente.ReadOnly || txtAtendente.Text.Trim().Equals(string.Empty))
+            if (txtAtendente.ReadOnly || txtAtendente.Text.Trim().Equals(string.Empty) || txtAtendente.Text.Equals(TextoAtendente))
                 return;
             DadosAtendente atendente = DoPesquisaAtendente(txtAtendente.Text.Trim());
             if (atendente == null || atendente.IdAtendente == null)
@@ -100,8 +103,13 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                 txtAtendente.Text = string.Empty;
                 return;
             }
+            DoCargaAtendente(atendente);
+        }
+
+        private void DoCargaAtendente(DadosAtendente atendente)
+        {
             IdAtendente = atendente.IdAtendente;
-            txtAtendente.Text = atendente.Codigo + " - " + atendente.Nome;
+            txtAtendente.Text = TextoAtendente = atendente.Codigo + " - " + atendente.Nome;
         }
 
         private void Valores_TextChanged(object sender, EventArgs e)
