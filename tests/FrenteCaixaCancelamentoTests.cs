@@ -106,6 +106,8 @@ namespace Tests
                 });
                 Assert.Equal("4|ERRO DO CLIENTE NA VENDA|" + protocolo, Consulta("SELECT situacao || '|' || motivo_cancelamento || '|' || numero_protocolo_nfce FROM venda"));
                 Assert.Equal("S|S", Consulta("SELECT string_agg(DISTINCT i.cancelado, ',') || '|' || string_agg(DISTINCT r.cancelado, ',') FROM item_venda i JOIN recebimento_venda r USING (id_venda)"));
+                // o cancelamento da NFC-e pelo substituto: o protocolo seguinte do seu contador e o XML do evento, zipado
+                Assert.Equal((int.Parse(protocolo) + 1) + "|true", Consulta("SELECT numero_protocolo_cancelamen_nfe || '|' || (xml_cancelamento_nfce IS NOT NULL) FROM venda"));
                 string cancelamento = impresso().Split(new[] { "CANCELAMENTO" }, StringSplitOptions.None).Last();
                 Assert.Contains("Documento cancelado: nº " + Consulta("SELECT id_venda FROM venda"), cancelamento);
                 Assert.Contains("Motivo: ERRO DO CLIENTE NA VENDA", cancelamento);

@@ -10,7 +10,8 @@
 //   (venda.tipo_venda 5, no protocol yet) by writing, as the real driver does, its authorisation protocol
 //   into the sale row: the next number of its own protocol count (PROTOCOLO in fiscal_contadores.txt), with
 //   the NFC-e's access key and its XML (GeraChaveXml) and the row's checksum made again. No contingency is
-//   made; the printed DANFE says the numbering is local.
+//   made; the printed DANFE says the numbering is local. CancelaCupom cancels an authorised NFC-e the same
+//   way: its cancellation protocol (the same count) and event XML into the sale row (CancelaNFCe).
 // - The open coupon / linked non-fiscal receipt and the last coupon closed are kept in fiscal_estado.txt
 //   (as the printer keeps them in its memory), so a restart finds the coupon still open; status queries
 //   answer from that state; ObtemUltimaMensagemErro returns the error of the last failed call.
@@ -354,8 +355,8 @@ namespace AdaptiveNFCe
 
         /// <summary>
         /// Cancels the open coupon; with none open, the document numbered numeroCupom (for an NFC-e the
-        /// checkout passes the sale id), or the last coupon closed here when numeroCupom is 0, by printing
-        /// a cancellation document.
+        /// checkout passes the sale id, whose authorised NFC-e is cancelled with the authority: CancelaNFCe),
+        /// or the last coupon closed here when numeroCupom is 0, by printing a cancellation document.
         /// </summary>
         public bool CancelaCupom(string motivo, IList<CDCCancelamento> comprovantesCancelamento, int numeroCupom, out string mensagemRetorno)
         {
@@ -385,6 +386,11 @@ namespace AdaptiveNFCe
             if (numeroCancelado == 0)
             {
                 Falha(ERRO_ESTADO, "Não há cupom fiscal para cancelar.");
+                mensagemRetorno = mensagemUltimoErro;
+                return false;
+            }
+            if (numeroCupom != 0 && !CancelaNFCe(numeroCupom, motivo))
+            {
                 mensagemRetorno = mensagemUltimoErro;
                 return false;
             }
@@ -876,6 +882,57 @@ namespace AdaptiveNFCe
             catch (Exception ex)
             {
                 return Falha(ERRO_AUTORIZACAO, "Não foi possível autorizar a NFC-e da venda " + idVenda + ": " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// The authority's answer to the cancellation of an authorised NFC-e (IDFe.TipoVenda.NFCe with its protocol and
+        /// access key, not yet cancelled): the cancellation protocol, the next number of the same count, and the XML of
+        /// the cancellation event (procEventoNFe, event 110111, zipped as the authorised XML) go into the sale row
+        /// (numero_protocolo_cancelamen_nfe, xml_cancelamento_nfce, which SalvarXMLs saves as <ddMMyyyy>_<key>C.zip), as
+        /// the real driver writes them; the checkout reads the row back and cancels it. Any other sale is left as it is.
+        /// </summary>
+        private bool CancelaNFCe(int idVenda, string motivo)
+        {
+            try
+            {
+                using (VENDATableAdapter taVenda = new VENDATableAdapter())
+                {
+                    dsVenda.VENDADataTable venda = taVenda.ObtemDadosVenda(idVenda);
+                    if (venda.Count == 0 || venda[0].tipo_venda != (int)IDFe.TipoVenda.NFCe || venda[0].Isnumero_protocolo_nfceNull() || venda[0].numero_protocolo_nfce.Length == 0 ||
+                        venda[0].Ischave_acesso_nfceNull() || venda[0].chave_acesso_nfce.Length == 0 || (!venda[0].Isnumero_protocolo_cancelamen_nfeNull() && venda[0].numero_protocolo_cancelamen_nfe.Length > 0))
+                    {
+                        return true;
+                    }
+
+                    int numero;
+                    if (!NovoProtocolo(out numero))
+                    {
+                        return false;
+                    }
+                    dsVenda.VENDARow v = venda[0];
+                    CultureInfo inv = CultureInfo.InvariantCulture;
+                    string chave = v.chave_acesso_nfce;
+                    string data = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz", inv);
+                    v.numero_protocolo_cancelamen_nfe = numero.ToString(inv);
+                    XNamespace ns = "http://www.portalfiscal.inf.br/nfe";
+                    XDocument xml = new XDocument(new XDeclaration("1.0", "UTF-8", null), new XElement(ns + "procEventoNFe", new XAttribute("versao", "1.00"),
+                        new XElement(ns + "evento", new XAttribute("versao", "1.00"), new XElement(ns + "infEvento", new XAttribute("Id", "ID110111" + chave + "01"),
+                            new XElement(ns + "cOrgao", chave.Substring(0, 2)), new XElement(ns + "CNPJ", chave.Substring(6, 14)), new XElement(ns + "chNFe", chave),
+                            new XElement(ns + "dhEvento", data), new XElement(ns + "tpEvento", "110111"), new XElement(ns + "nSeqEvento", 1), new XElement(ns + "verEvento", "1.00"),
+                            new XElement(ns + "detEvento", new XAttribute("versao", "1.00"), new XElement(ns + "descEvento", "Cancelamento"),
+                                new XElement(ns + "nProt", v.numero_protocolo_nfce), new XElement(ns + "xJust", motivo ?? string.Empty)))),
+                        new XElement(ns + "retEvento", new XAttribute("versao", "1.00"), new XElement(ns + "infEvento", new XElement(ns + "cStat", 135),
+                            new XElement(ns + "xMotivo", "Evento registrado e vinculado a NF-e"), new XElement(ns + "chNFe", chave), new XElement(ns + "tpEvento", "110111"),
+                            new XElement(ns + "nSeqEvento", 1), new XElement(ns + "dhRegEvento", data), new XElement(ns + "nProt", v.numero_protocolo_cancelamen_nfe)))));
+                    v.xml_cancelamento_nfce = AdaptiveFWHelper.GeraZipMemoria(chave + "C", Encoding.UTF8.GetBytes(xml.Declaration + xml.ToString(SaveOptions.DisableFormatting)));
+                    taVenda.Update(venda);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                return Falha(ERRO_AUTORIZACAO, "Não foi possível cancelar a NFC-e da venda " + idVenda + ": " + ex.Message);
             }
         }
 
