@@ -267,7 +267,7 @@ namespace Tests
                 }
                 else if (janelas.Values.Any(j => j.StartsWith("Registrar Aferi")))
                 {
-                    // o abastecimento marcado (Espaço) e confirmado; a litragem fora dos limites é aceita com o acesso do ADMIN
+                    // o abastecimento marcado (Espaço) e confirmado; os 2,5 L cabem nos limites de aferição dos dados da retaguarda
                     if (!janelas.Values.Any(j => j.StartsWith("Selecionados: 1")))
                     {
                         Clica(janelas, "Registrar Aferi", 163, 61);
