@@ -925,7 +925,7 @@ namespace AdaptiveNFCe
                         new XElement(ns + "retEvento", new XAttribute("versao", "1.00"), new XElement(ns + "infEvento", new XElement(ns + "cStat", 135),
                             new XElement(ns + "xMotivo", "Evento registrado e vinculado a NF-e"), new XElement(ns + "chNFe", chave), new XElement(ns + "tpEvento", "110111"),
                             new XElement(ns + "nSeqEvento", 1), new XElement(ns + "dhRegEvento", data), new XElement(ns + "nProt", v.numero_protocolo_cancelamen_nfe)))));
-                    v.xml_cancelamento_nfce = AdaptiveFWHelper.GeraZipMemoria(chave + "C", Encoding.UTF8.GetBytes(xml.Declaration + xml.ToString(SaveOptions.DisableFormatting)));
+                    v.xml_cancelamento_nfce = XmlZipado(chave + "C", xml);
                     taVenda.Update(venda);
                 }
                 return true;
@@ -934,6 +934,12 @@ namespace AdaptiveNFCe
             {
                 return Falha(ERRO_AUTORIZACAO, "Não foi possível cancelar a NFC-e da venda " + idVenda + ": " + ex.Message);
             }
+        }
+
+        /// <summary>The XML as the authority returns it (declaration, no formatting), zipped as one entry, nome.xml.</summary>
+        private static byte[] XmlZipado(string nome, XDocument xml)
+        {
+            return AdaptiveFWHelper.GeraZipMemoria(nome, Encoding.UTF8.GetBytes(xml.Declaration + xml.ToString(SaveOptions.DisableFormatting)));
         }
 
         /// <summary>
@@ -1006,7 +1012,7 @@ namespace AdaptiveNFCe
                     new XElement(ns + "dhRecbto", emissao.ToString("yyyy-MM-ddTHH:mm:sszzz", inv)), new XElement(ns + "nProt", v.numero_protocolo_nfce),
                     new XElement(ns + "cStat", 100), new XElement(ns + "xMotivo", "Autorizado o uso da NF-e")))));
 
-            v.xml_nfce = AdaptiveFWHelper.GeraZipMemoria(chave, Encoding.UTF8.GetBytes(xml.Declaration + xml.ToString(SaveOptions.DisableFormatting)));
+            v.xml_nfce = XmlZipado(chave, xml);
             v.chave_acesso_nfce = chave;
             v.data_emissao_nfce = emissao;
         }
