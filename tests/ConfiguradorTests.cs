@@ -88,7 +88,8 @@ namespace Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            thread.Join();
+            if (!thread.Join(TimeSpan.FromMinutes(2)))
+                throw new TimeoutException("o formulário segue aberto; diálogos: " + string.Join(", ", dialogos));
             if (erro != null)
                 throw erro;
             return dialogos;
@@ -183,6 +184,8 @@ namespace Tests
 
             Executa(form =>
             {
+                // o diálogo aberto na pasta do arquivo: a última pasta que o Mono lembra pode já não existir (o Mono então avisa e o Open trava)
+                ((OpenFileDialog)form.GetType().GetField("openFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).InitialDirectory = pasta;
                 Clica(form, "btnImportar");
                 lista = Lista(form).ToList();
             }, dialogo =>
