@@ -164,7 +164,7 @@ namespace EvnoLia.DordaRix.Util
         {
             // Removes the separator symbols and spaces found in printed or read CMC7 lines. What
             // remains must be exactly 30 digits.
-            String CMC7 = cmc7.Replace(" ", "").Replace("<", "").Replace(":", "");
+            String CMC7 = cmc7.Replace(" ", "").Replace("<", "").Replace(">", "").Replace(":", "");
 
             // The out values are cleared first, so on a length failure the caller gets empty
             // strings.
@@ -338,8 +338,8 @@ namespace EvnoLia.DordaRix.Util
 
         /// <summary>
         /// Alagoas: the check digit is (sum * 10) mod 11 over the first digits, weighted 2 upwards
-        /// from the right. A result of 10 becomes 0. A wrong length only sets the message, and the
-        /// calculation still runs.
+        /// from the right. A result of 10 becomes 0. A wrong length sets the message and returns
+        /// false.
         /// </summary>
         private static bool validaAL(string inscricao, out string mensagem)
         {
@@ -350,6 +350,7 @@ namespace EvnoLia.DordaRix.Util
             if (inscricao.Length != 9)
             {
                 mensagem = "Tamanho inválido. Tamanho requerido = 9";
+                return false;
             }
             try
             {
@@ -1509,13 +1510,13 @@ namespace EvnoLia.DordaRix.Util
                 for (Int64 n = inscricao.Length - 1; n >= 0; n--)
                 {
                     if (count > 9)
-                        count = 1;
+                        count = 2;
                     inscSoma = inscSoma + (Convert.ToInt64(inscricao[(int)n].ToString()) * count);
                     count = count + 1;
                 }
 
                 dg = 0;
-                // A result of 10 or 11 becomes 0 or 1. Weights run 2 to 9, then restart at 1.
+                // A result of 10 or 11 becomes 0 or 1. Weights run 2 to 9, then restart at 2.
                 if (11 - (inscSoma % 11) > 9)
                 {
                     dg = (11 - (inscSoma % 11)) - 10;
