@@ -18,7 +18,7 @@ namespace EvnoLia.DordaRix.Util
         public static string SerializaXml<T>(T objeto)
         {
             XElement rXml;
-            XmlSerializer ser = XmlSerializer.FromTypes(new[] { typeof(T) })[0];
+            XmlSerializer ser = new XmlSerializer(typeof(T));
             using (MemoryStream ms = new MemoryStream())
             {
                 using (TextReader tr = new StreamReader(ms, Encoding.UTF8))
@@ -36,7 +36,7 @@ namespace EvnoLia.DordaRix.Util
         public static T DeserializaXml<T>(string xml)
         {
             T rVal;
-            XmlSerializer ser = XmlSerializer.FromTypes(new[] { typeof(T) })[0];
+            XmlSerializer ser = new XmlSerializer(typeof(T));
             using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
             {
                 using (TextReader tr = new StreamReader(ms, Encoding.UTF8))
