@@ -68,12 +68,12 @@ namespace EvnoLia.PelvaLio.Agent.Util
                 MemoryStream streamWriter = new MemoryStream();
                 while (true)
                 {
-                  // Buffer size follows the entry length, capped at int.MaxValue; when the length
-                  // is unknown, a negative value would make the array allocation fail.
-                  int size = Int32.MaxValue;
-                  if (s.Length < int.MaxValue)
+                  // Buffer size follows the entry length when it is known and below int.MaxValue;
+                  // otherwise the size of the compressed input is used.
+                  int size = bArquivoZipado.Length;
+                  if (theEntry.Size >= 0 && theEntry.Size < int.MaxValue)
                   {
-                    size = (Convert.ToInt32(s.Length));
+                    size = (Convert.ToInt32(theEntry.Size));
                   }
                   byte[] data = new byte[size];
                   size = s.Read(data, 0, data.Length);
