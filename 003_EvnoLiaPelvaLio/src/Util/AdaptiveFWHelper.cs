@@ -482,6 +482,11 @@ namespace EvnoLia.PelvaLio.Util
                     zipStream.Close();
                 }
             }
+            catch
+            {
+                deletarOriginal = false;
+                throw;
+            }
             finally
             {
                 if (deletarOriginal)
@@ -512,6 +517,12 @@ namespace EvnoLia.PelvaLio.Util
                                 var arquivo = Path.Combine(path_file, entry.Name);
                                 if (!Path.GetFullPath(Path.Combine(diretorioBase, entry.Name)).StartsWith(diretorioBase, StringComparison.Ordinal))
                                     throw new InvalidDataException("Entrada do zip fora do diretório de destino: " + entry.Name);
+                                if (entry.IsDirectory)
+                                {
+                                    Directory.CreateDirectory(Path.GetFullPath(arquivo));
+                                    continue;
+                                }
+                                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(arquivo)));
                                 if (arquivo != string.Empty)
                                 {
                                     using (FileStream fileStreamOut = new FileStream(arquivo, FileMode.Create))
@@ -535,6 +546,11 @@ namespace EvnoLia.PelvaLio.Util
                         zipInStream.Close();
                     }
                 }
+            }
+            catch
+            {
+                deletarZip = false;
+                throw;
             }
             finally
             {
