@@ -149,20 +149,19 @@ namespace EvnoLia.PelvaLio.Util
         public List<EmailAlerta> Emails { get; set; }
 
         /// <summary>
-        /// Throws NullReferenceException when IdEtapaTrabalho is null and obj is an EtapaTrabalho.
+        /// When IdEtapaTrabalho is null, a step equals only itself.
         /// </summary>
         public override bool Equals(object obj)
         {
-            return ((obj is EtapaTrabalho) && this.IdEtapaTrabalho.Equals(((EtapaTrabalho)obj).IdEtapaTrabalho));
+            return ((obj is EtapaTrabalho) && (this.IdEtapaTrabalho == null ? ReferenceEquals(this, obj) : this.IdEtapaTrabalho.Equals(((EtapaTrabalho)obj).IdEtapaTrabalho)));
         }
 
         /// <summary>
-        /// The hash is per instance, so two steps that are Equals can still land in different hash
-        /// buckets; a HashSet or Dictionary key will not treat them as the same.
+        /// The hash comes from IdEtapaTrabalho, or is per instance while IdEtapaTrabalho is null.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return IdEtapaTrabalho == null ? base.GetHashCode() : IdEtapaTrabalho.GetHashCode();
         }
     }
 }
