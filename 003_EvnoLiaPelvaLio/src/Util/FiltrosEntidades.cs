@@ -49,9 +49,8 @@ namespace EvnoLia.PelvaLio.Util
         //Implementa comparacao do objeto FiltroEntidade
         public override int GetHashCode()
         {
-            // The hash is based on identity, so two equal filters can give different hashes;
-            // hash-based collections will not treat them as the same key.
-            return base.GetHashCode();
+            // The hash is based on IdFiltroEntidade, so two equal filters give the same hash.
+            return IdFiltroEntidade == null ? 0 : IdFiltroEntidade.GetHashCode();
         }
 
     }
