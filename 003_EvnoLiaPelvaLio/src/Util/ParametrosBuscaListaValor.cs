@@ -47,9 +47,9 @@ namespace EvnoLia.PelvaLio.Util
         //Implementa comparacao do objeto ParametrosBuscaListaValor
         public override int GetHashCode()
         {
-            // The hash is based on identity, so objects that are equal by key can still hash
-            // differently in a hash-based collection.
-            return base.GetHashCode();
+            // The hash is based on the key string, so objects that are equal by key
+            // hash the same in a hash-based collection.
+            return this.ToString().GetHashCode();
         }
     }
 }
