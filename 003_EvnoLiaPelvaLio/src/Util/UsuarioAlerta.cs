@@ -25,11 +25,11 @@ namespace EvnoLia.PelvaLio.Util
         }
 
         /// <summary>
-        /// Per-instance hash, so users that are Equals are not merged in a HashSet or Dictionary.
+        /// Hash based on IdUsuario, consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return IdUsuario.GetHashCode();
         }
     }
 }
