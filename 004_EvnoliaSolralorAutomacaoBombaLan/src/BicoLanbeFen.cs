@@ -171,9 +171,8 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
         public override int GetHashCode()
         {
-            // The hash is per instance and ignores IdBicoCombustivel, so two nozzles that compare
-            // equal can still hash differently in a dictionary or set.
-            return base.GetHashCode();
+            // The hash follows IdBicoCombustivel, so two nozzles that compare equal hash alike.
+            return idBicoCombustivel == null ? 0 : idBicoCombustivel.GetHashCode();
         }
     }
 }
