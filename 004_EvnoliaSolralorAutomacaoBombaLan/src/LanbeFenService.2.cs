@@ -545,7 +545,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
                             foreach (var drBico in dtBicosComb)
                             {
-                                if (!drBico.Isultima_verificacao_comunicacaoNull())
+                                if (!drBico.Isultima_verificacao_comunicacaoNull() && !drBico.registro_excluido.Equals("S") && LanbeFen.ListaBicos.ContainsKey(drBico.numero))
                                 {
                                     var tempoSemComunicacao = dtHoraOficial.Subtract(drBico.ultima_verificacao_comunicacao);
                                     // Nozzles only come through here when the controller cannot be
@@ -567,9 +567,8 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                             encerrante = dt[0].encerrante;
                                         }
 
-                                        // ListaBicos must already hold this nozzle number. That is
-                                        // only true after the configuration block has loaded it on
-                                        // this or an earlier cycle.
+                                        // The check above skips nozzles that ListaBicos does not
+                                        // hold, so the lookup below cannot miss.
                                         InsereHistoricoComunicacaoBico(drBico.id_bico_combustivel, dtHoraOficial, drBico.ultima_verificacao_comunicacao, encerrante, TipoHistoricoComunicacaoBico.Perda, LanbeFen.ListaBicos[drBico.numero].PrecoSistema);
                                         InsereMensagemPista("001", "Perda de Comunicação do Bico [" + drBico.id_bico_combustivel + "]", "Entre em contato com o suporte", dtHoraOficial, TipoMensagemPista.Informacao);
                                     }
