@@ -451,10 +451,10 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                                 continue;
                                             }
 
-                                            if ((!veiculo[0].Isid_combustivel_1Null() && item[0].id_item_tanque != veiculo[0].id_combustivel_1) ||
-                                                (!veiculo[0].Isid_combustivel_2Null() && item[0].id_item_tanque != veiculo[0].id_combustivel_2) ||
-                                                (!veiculo[0].Isid_combustivel_3Null() && item[0].id_item_tanque != veiculo[0].id_combustivel_3) ||
-                                                (!veiculo[0].Isid_combustivel_4Null() && item[0].id_item_tanque != veiculo[0].id_combustivel_4))
+                                            if ((veiculo[0].Isid_combustivel_1Null() || item[0].id_item_tanque != veiculo[0].id_combustivel_1) &&
+                                                (veiculo[0].Isid_combustivel_2Null() || item[0].id_item_tanque != veiculo[0].id_combustivel_2) &&
+                                                (veiculo[0].Isid_combustivel_3Null() || item[0].id_item_tanque != veiculo[0].id_combustivel_3) &&
+                                                (veiculo[0].Isid_combustivel_4Null() || item[0].id_item_tanque != veiculo[0].id_combustivel_4))
                                             {
                                                 InsereMensagemPista("508", "Combustível do Bico [" + bico[0].numero + " - " + bico[0].denominacao + "] não está liberado para o Veículo [" + veiculo[0].placa + "]", "", DateTime.Now, TipoMensagemPista.Erro);
                                                 continue;
