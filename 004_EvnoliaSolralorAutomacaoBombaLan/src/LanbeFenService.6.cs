@@ -256,12 +256,14 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                 logger.Debug("Gerando abastecimento perdido ao restabelecer comunicação...");
                                 logger.Debug(string.Format("idbicocombustivel={0}", dtBico[0].id_bico_combustivel));
                                 logger.Debug(string.Format("litragem={0}", (Convert.ToDecimal(Encerrante) - EncerranteReferencia)));
-                                // The price comes from the last recorded sale. A zero price yields
-                                // a zero total while the quantity is still booked.
+                                // The price comes from the last recorded sale, or from the table
+                                // price when that one is zero. A zero price yields a zero total
+                                // while the quantity is still booked.
                                 decimal _preco = Convert.ToDecimal(dtUltimoAbastecimento[0].preco);
                                 logger.Debug(string.Format("preco={0}", _preco));
                                 if (_preco == 0)
                                 {
+                                    _preco = PrecoTabela;
                                     logger.Debug(string.Format("preco_tabela={0}", _preco));
                                 }
                                 logger.Debug(string.Format("total={0}", Math.Round((Convert.ToDecimal(Encerrante) - EncerranteReferencia) * Convert.ToDecimal(_preco), 2, MidpointRounding.ToEven)));
