@@ -88,10 +88,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                 estaRodando = true;
                 threadAutomacao.Start();
 
-                // Waits until the worker thread reports Running before returning to the service
-                // controller. If the thread ends or blocks before it is ever seen as Running, this
-                // loop never exits.
-                while (threadAutomacao.ThreadState != ThreadState.Running)
+                // Waits until the worker thread has left the Unstarted state before returning to
+                // the service controller, whether it is then running, waiting or already finished.
+                while ((threadAutomacao.ThreadState & ThreadState.Unstarted) != 0)
                 {
                     logger.Info(string.Format("Aguardando início do serviço..."));
                     Thread.Sleep(100);
