@@ -59,9 +59,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
 
                 try
                 {
-                    // The controller is looked up by the display name, not by nomeInternoServico;
-                    // on Windows the two are the same.
-                    using (System.ServiceProcess.ServiceController sc = new System.ServiceProcess.ServiceController(nomeExibicaoServico))
+                    // The controller is looked up by the internal name; on Windows it is the same
+                    // as the display name.
+                    using (System.ServiceProcess.ServiceController sc = new System.ServiceProcess.ServiceController(nomeInternoServico))
                     {
                         if (sc.Status == System.ServiceProcess.ServiceControllerStatus.Running)
                         {
