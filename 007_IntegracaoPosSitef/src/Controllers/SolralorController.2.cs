@@ -112,10 +112,13 @@ namespace IntegracaoPosSitef.Controllers
                                         SET cnpj_cpf = :cnpj_cpf,
                                             id_cliente = NULL,
                                             id_veiculo_cliente = NULL
-                                        WHERE id_abastecimento = " + abastecimento.idAbastecimento.ToString() + ";";
+                                        WHERE id_terminal_pos_wireless = :id_terminal_pos_wireless
+                                        AND situacao IN (1, 7)
+                                        AND id_abastecimento = " + abastecimento.idAbastecimento.ToString() + ";";
 
                         PgSqlCommand comandoUpdate = connectionFactory.ObtemComando(textoUpdate, ref conexao);
                         comandoUpdate.Parameters.AddWithValue("cnpj_cpf", abastecimento.cnpjCpf);
+                        comandoUpdate.Parameters.AddWithValue("id_terminal_pos_wireless", id_terminal_pos_wireless);
                         comandoUpdate.ExecuteNonQuery();
 
                         logger.Debug("Abastecimento =[" +
