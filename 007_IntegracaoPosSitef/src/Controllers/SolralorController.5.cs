@@ -106,6 +106,7 @@ namespace IntegracaoPosSitef.Controllers
                             {
                                 abastecimento.idAbastecimento = (int)pgReader["id_abastecimento"];
                                 logger.Debug("Abastecimento localizado ID = " + abastecimento.idAbastecimento);
+                                retornoTransacao.SAC_01 = (int)abastecimento.idAbastecimento;
                             }
                             else
                             {
@@ -168,6 +169,17 @@ namespace IntegracaoPosSitef.Controllers
                                 logger.Info("idFormaRecebimentoPadro=" + idFormaRecebimentoPadrao);
                                 logger.Info("idAbastecimento=" + abastecimento.idAbastecimento);
                                 logger.Info("========================Final do Retorno da Transação========================");
+                            }
+                            else
+                            {
+                                string retorno = "Abastecimento nao disponivel para baixa. Verifique se o mesmo ja foi baixado.";
+                                logger.Error(retorno);
+
+                                IntegracaoPosSitef.Models.Usuario usuario = new Models.Usuario();
+                                usuario.ErroMensagem = retorno.ToString();
+                                usuario.idUsuarioLogado = abastecimento.idUsuarioLogado;
+                                usuario.idAtendenteLogado = abastecimento.idAtendenteLogado;
+                                return View("TrataErrosGenerico", usuario);
                             }
                         }
                         retornoTransacao.EmitirVenda = false;
