@@ -266,11 +266,11 @@ namespace IntegracaoPosSitef.Controllers
                                                                 WHERE   iv.id_venda = " + Dados["id_venda"] + @"
                                                                 AND iv.cancelado = 'N'";
 
-                                            // Only the row read here is formatted into the receipt
-                                            // item fields.
+                                            // Every row read here is added to the totals; the receipt
+                                            // item fields keep the last row read.
                                             Devart.Data.PostgreSql.PgSqlDataReader Dados3 = conn.ObtemComando(SQL3, ref Conexao).ExecuteReader();
 
-                                            if (Dados3.Read())
+                                            while (Dados3.Read())
                                             {
                                                 //Atualiza total vendido na venda
                                                 QuantidadeTotal += (decimal)Dados3["quantidade"];
@@ -560,10 +560,9 @@ namespace IntegracaoPosSitef.Controllers
                                                 XmlDocument IcmsTotDoc = new XmlDocument();
                                                 IcmsTotDoc.PreserveWhitespace = false;
                                                 IcmsTotDoc.LoadXml(doc.GetElementsByTagName("ICMSTot")[0].OuterXml);
-                                                // Convert.ToDecimal uses the current culture. The
-                                                // XML value uses a dot as decimal separator, so the
-                                                // parsed amount depends on the server culture.
-                                                VlrICMS = Convert.ToDecimal(IcmsTotDoc.GetElementsByTagName("vICMS")[0].InnerText);
+                                                // The XML value uses a dot as decimal separator, so
+                                                // it is parsed with the invariant culture.
+                                                VlrICMS = Convert.ToDecimal(IcmsTotDoc.GetElementsByTagName("vICMS")[0].InnerText, System.Globalization.CultureInfo.InvariantCulture);
                                             }
 
                                             // The QR text uses the same cpfcnpj chosen above for
@@ -748,7 +747,7 @@ namespace IntegracaoPosSitef.Controllers
                                             Devart.Data.PostgreSql.PgSqlDataReader DadosB = conn.ObtemComando(SQLB, ref Conexao).ExecuteReader();
 
                                             int NumeroItem = 1;
-                                            if (DadosB.Read())
+                                            while (DadosB.Read())
                                             {
                                                 //calcular os tributos
                                                 decimal valorTributos = Math.Round((decimal)DadosB["total_item"] * (decimal)DadosB["carga_tributaria_federal"] / 100, 2, MidpointRounding.ToEven);
@@ -771,7 +770,7 @@ namespace IntegracaoPosSitef.Controllers
                                                 // sequence and two spaces, then the code. This block
                                                 // is cut to 19 characters plus a space, leaving 22
                                                 // columns for the description.
-                                                string Campo13 = NumeroItem.ToString("D3") + "  ";
+                                                string Campo13 = (NumeroItem++).ToString("D3") + "  ";
                                                 
                                                 if (((string)DadosB["codigo_barra"]).Equals(string.Empty))
                                                 {
@@ -812,9 +811,9 @@ namespace IntegracaoPosSitef.Controllers
                                                     decimal xacrescimo = (decimal)DadosB["acrescimo"];
                                                     DescontoAcrescimoItem = "Acréscimo: " + xacrescimo.ToString("N2").PadLeft(18).PadRight(TamanhoCupom).Substring(0, TamanhoCupom);
                                                 }
-                                                // ItemOpc is set only when there is an adjustment,
-                                                // so it keeps its initial empty string otherwise.
-                                                if (!DescontoAcrescimoItem.Equals(string.Empty)) { danfe.ItemOpc = DescontoAcrescimoItem ; }
+                                                // ItemOpc follows the row read, empty when it has no
+                                                // adjustment.
+                                                danfe.ItemOpc = DescontoAcrescimoItem;
 
                                                 if (ParametroAlfanumerico("detalhar_tributo_lei_12741_nfce").Equals(("S")))
                                                 {
@@ -947,14 +946,10 @@ namespace IntegracaoPosSitef.Controllers
                                             doc.LoadXml(System.Text.Encoding.UTF8.GetString(XMLSATByte));
                                             string Assinatura = (doc.GetElementsByTagName("assinaturaQRCODE"))[0].InnerText;
                                             // The SAT QR text joins key, timestamp, total, buyer
-                                            // document and signature with "|". The total is first
-                                            // formatted with N2 under the current culture. Dots
-                                            // are then removed and the comma becomes the decimal
-                                            // point, so "1.234,56" gives "1234.56". Under a
-                                            // culture that uses a dot as decimal separator, the
-                                            // dot would be removed as well.
+                                            // document and signature with "|". In any culture,
+                                            // the total 1234.56 gives "1234.56".
                                             string textoQrCode = chaveCodBarra + "|" + ((DateTime)Dados2["data_cupom"]).ToString("yyyyMMddHHmmss") + "|" + 
-                                                ((decimal)Dados2["total_venda"]).ToString("N2").Replace(".", "").Replace(",", ".").Replace(" ", "") + "|" + cpfcnpj + "|" + Assinatura;
+                                                ((decimal)Dados2["total_venda"]).ToString("F2", System.Globalization.CultureInfo.InvariantCulture) + "|" + cpfcnpj + "|" + Assinatura;
                                             danfe.TextQRCode = textoQrCode;
 
                                             danfe.idUsuarioLogado = abastecimento.idUsuarioLogado;
@@ -968,6 +963,8 @@ namespace IntegracaoPosSitef.Controllers
                                         }
                                         
                                     }
+                                    i++;
+                                    System.Threading.Thread.Sleep(1000);
                                     continue;
                                 }
 
@@ -980,7 +977,7 @@ namespace IntegracaoPosSitef.Controllers
 
                             }
 
-                            // The counter only exceeds 60 when every attempt found no issued sale,
+                            // The counter only exceeds 60 when no attempt produced a receipt,
                             // so the operator is asked what to do.
                             if(i > 60)
                             {
