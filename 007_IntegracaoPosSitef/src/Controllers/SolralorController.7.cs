@@ -140,7 +140,7 @@ namespace IntegracaoPosSitef.Controllers
                         string enderecoClienteImprimirRodape = string.Empty;
 
                         if (!rsEndereco["logradouro"].ToString().Replace(" ", "").Equals(string.Empty))
-                        { enderecoClienteImprimirRodape += rsEndereco["tipoLogradouro"]?.ToString() + " "; }
+                        { enderecoClienteImprimirRodape += rsEndereco["logradouro"].ToString() + " "; }
 
                         if (!rsEndereco["numero"].ToString().Replace(" ", "").Equals(string.Empty))
                         { enderecoClienteImprimirRodape += rsEndereco["numero"].ToString() + " "; }
