@@ -65,10 +65,10 @@ namespace IntegracaoPosSitef.Controllers
             }
 
             // cDest is only added for a non-empty cnpj; a null cnpj throws here. dhEmi and digVal
-            // are sent as hex of their ASCII bytes, not as plain text. In a comma-decimal culture,
-            // 1234.5 formats as "1234,50" and becomes "1234.50". cIdToken is padded to six digits,
+            // are sent as hex of their ASCII bytes, not as plain text. In any culture,
+            // 1234.5 formats as "1234.50". cIdToken is padded to six digits,
             // so 1 becomes "000001".
-            parQRCode += (cnpj.Equals(string.Empty) ? "" : "&cDest=" + cnpj) + "&dhEmi=" + ArrayBytesToHexadecimalString(converterString(dataCupom.ToString("yyyy-MM-ddTHH:mm:sszzz"))) + "&vNF=" + totalVenda.ToString("F2").Replace(".", "").Replace(",", ".").Replace(" ", "") + "&vICMS=" + vIcms.ToString("F2").Replace(".", "").Replace(",", ".").Replace(" ", "") + "&digVal=" + ArrayBytesToHexadecimalString(converterString(DigestValue)) + "&cIdToken=" + ParametroInteiro("numero_token_nfce").ToString("D6");
+            parQRCode += (cnpj.Equals(string.Empty) ? "" : "&cDest=" + cnpj) + "&dhEmi=" + ArrayBytesToHexadecimalString(converterString(dataCupom.ToString("yyyy-MM-ddTHH:mm:sszzz"))) + "&vNF=" + totalVenda.ToString("F2", System.Globalization.CultureInfo.InvariantCulture) + "&vICMS=" + vIcms.ToString("F2", System.Globalization.CultureInfo.InvariantCulture) + "&digVal=" + ArrayBytesToHexadecimalString(converterString(DigestValue)) + "&cIdToken=" + ParametroInteiro("numero_token_nfce").ToString("D6");
             logger.Debug("parQRCode= " + parQRCode);
             // The token code is appended with no separator and hashed, but it never goes into the
             // address. The hash is lower-cased here, while GerarHashSHA1 returns upper case.
