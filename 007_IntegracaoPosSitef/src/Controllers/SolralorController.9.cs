@@ -468,7 +468,7 @@ namespace IntegracaoPosSitef.Controllers
 								// is present, or when PodeAplicarPrecoFixoAbastecimento allows it
 								// for this refuelling. A non-positive value leaves the price
 								// unchanged.
-								if (abastecimento.IdCliente.Equals(string.Empty) || (((abastecimento.cnpjCpf != null) && !abastecimento.cnpjCpf.Equals(String.Empty)) || this.PodeAplicarPrecoFixoAbastecimento(abastecimento.idAbastecimento.Value)))
+								if (string.IsNullOrEmpty(abastecimento.IdCliente) || (((abastecimento.cnpjCpf != null) && !abastecimento.cnpjCpf.Equals(String.Empty)) || this.PodeAplicarPrecoFixoAbastecimento(abastecimento.idAbastecimento.Value)))
 								{
 									if ((decimal)drCondicoesVenda["valor_porcentagem_condicao"] > 0)
 									{
@@ -510,7 +510,7 @@ namespace IntegracaoPosSitef.Controllers
 
 							case (int)CondicaoVendaTipoCondicao.PrecoNivelPreco:
 
-								if (abastecimento.IdCliente.Equals(string.Empty) || (((abastecimento.cnpjCpf != null) && !abastecimento.cnpjCpf.Equals(String.Empty)) || this.PodeAplicarPrecoFixoAbastecimento(abastecimento.idAbastecimento.Value)))
+								if (string.IsNullOrEmpty(abastecimento.IdCliente) || (((abastecimento.cnpjCpf != null) && !abastecimento.cnpjCpf.Equals(String.Empty)) || this.PodeAplicarPrecoFixoAbastecimento(abastecimento.idAbastecimento.Value)))
 								{
 									decimal precoVenda;
 
