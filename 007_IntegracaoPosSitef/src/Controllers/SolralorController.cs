@@ -197,6 +197,7 @@ namespace IntegracaoPosSitef.Controllers
                             usuario.idAtendenteLogado = dr["id_atendente"] is DBNull ? string.Empty : (string)dr["id_atendente"];
                             logger.Debug("idAtendenteLogado=" + usuario.idAtendenteLogado);
 
+                            usuario.Senha = null;
                             return RedirectToAction("ListaAbastecimentos", usuario);
                         }
                         logger.Debug("Login invalido.");
