@@ -190,12 +190,12 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
         }
 
         /// <summary>
-        /// The hash comes from object identity while Equals compares IdBicoCombustivel, so two
-        /// equal nozzles can hash differently and hashed collections may treat them as distinct.
+        /// The hash comes from IdBicoCombustivel, the same field Equals compares, so equal
+        /// nozzles hash alike in hashed collections.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return idBicoCombustivel == null ? 0 : idBicoCombustivel.GetHashCode();
         }
     }
 }
