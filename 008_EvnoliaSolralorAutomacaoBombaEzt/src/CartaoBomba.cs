@@ -24,12 +24,12 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
         }
 
         /// <summary>
-        /// This returns the reference hash, so two equal cards usually get different hashes.
-        /// Hash-based collections such as HashSet and Dictionary will not treat them as duplicates.
+        /// This combines Cartao and IdBomba, so two equal cards get the same hash.
+        /// Hash-based collections such as HashSet and Dictionary will treat them as duplicates.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ((Cartao == null ? 0 : Cartao.GetHashCode()) * 397) ^ IdBomba;
         }
     }
 }
