@@ -708,9 +708,10 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
                   // takes the next slot.
                   this.GetAttendantByOrdinal(AttendantsCount, ref AttendantID);
                   // The controller stores only eight card characters. So each database identifier
-                  // is compared by its characters 8 to 15, upper-cased and left-padded with zeros
-                  // to 16. This is the same form the tags collected above were normalised to.
-                  if (!lstId.Contains(codeAutomation.Substring(8, 8).ToUpper().PadLeft(16, '0')))
+                  // is left-padded with zeros to 16 and compared by its characters 8 to 15,
+                  // upper-cased and left-padded with zeros to 16. This is the same form the tags
+                  // collected above were normalised to.
+                  if (!lstId.Contains(codeAutomation.PadLeft(16, '0').Substring(8, 8).ToUpper().PadLeft(16, '0')))
                   {
                     ++AttendantID;
 
