@@ -221,6 +221,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                     if (!ObtemSituacaoPista(cartaoBomba.IdBomba, out idLadoBomba, out status))
                                     {
                                         logger.Info("IdBomba=" + cartaoBomba.IdBomba + "; Não foi possível obter a Situação da Pista");
+                                        intentos++;
                                     }
                                     else
                                     {
