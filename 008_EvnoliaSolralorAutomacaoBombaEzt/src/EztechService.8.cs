@@ -411,13 +411,14 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
         }
 
         /// <summary>
-        /// Unlike the other commands, this one does not take EzTech.LOCK_COMANDOS, so it can run at
+        /// Like the other commands, this one takes EzTech.LOCK_COMANDOS, so it never runs at
         /// the same time as a locked command.
         /// </summary>
         private int PaymentAuthorise(Int32 PumpID, Int64 tagAtendent, Int64 tagClient, bool PresetDolar, decimal valor)
         {
             logger.Trace(String.Empty);
             logger.Debug("IdBomba=" + PumpID + "; tagAtendent=" + tagAtendent + "; tagClient=" + tagClient + "; presetValor=" + PresetDolar + "; valor="+valor);
+            lock (EzTech.LOCK_COMANDOS)
             try
             {
                 Int16 temp_tran_moeda = 255;
@@ -448,12 +449,13 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
         }
 
         /// <summary>
-        /// This runs outside EzTech.LOCK_COMANDOS, the same as PaymentAuthorise.
+        /// This runs inside EzTech.LOCK_COMANDOS, the same as PaymentAuthorise.
         /// </summary>
         private int  PaymentReserve(Int32 PumpID)
         {
             logger.Trace(String.Empty);
             logger.Debug("IdBomba=" + PumpID);
+            lock (EzTech.LOCK_COMANDOS)
             try
             {
                 return EzTech.NativeMethods.PaymentReserve(PumpID,CLIENT_ID,string.Empty);
