@@ -81,10 +81,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                 estaRodando = true;
                 threadAutomacao.Start();
 
-                // Blocks OnStart until the worker is scheduled. This loop only exits while the
-                // thread is exactly Running. A worker that is sleeping or waiting at each check
-                // keeps it spinning, and one that has already stopped makes it spin forever.
-                while (threadAutomacao.ThreadState != ThreadState.Running)
+                // Blocks OnStart until the worker has left the Unstarted state, whether it is now
+                // running, sleeping, waiting or already stopped.
+                while ((threadAutomacao.ThreadState & ThreadState.Unstarted) != 0)
                 {
                     logger.Info($"Aguardando início do serviço...");
                     System.Threading.Thread.Sleep(100);
@@ -127,9 +126,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
             threadCartoes = new Thread(executaMonitoramentoCartoes);
             threadCartoes.Start();
             
-            // Unlike OnStart, WaitSleepJoin is also accepted, since the card monitor may already
-            // be sleeping when checked.
-            while (threadCartoes.ThreadState != ThreadState.Running && threadCartoes.ThreadState != ThreadState.WaitSleepJoin)
+            // As in OnStart, waits only until the card monitor has left the Unstarted state, since
+            // it may already be sleeping or stopped when checked.
+            while ((threadCartoes.ThreadState & ThreadState.Unstarted) != 0)
             {
                 logger.Info($"Aguardando início do monitoramento de cartões...");
                 System.Threading.Thread.Sleep(100);
