@@ -1,5 +1,6 @@
 using NLog;
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text;
 namespace EvnoLia.IntegracaoDTef
@@ -116,9 +117,10 @@ namespace EvnoLia.IntegracaoDTef
         private static Logger logger = LogManager.GetCurrentClassLogger();
 
         /// <summary>
-        /// Reads the last transaction's log from the driver and fills dados. Returns false only
-        /// when the first log is empty. In that case dados is a fresh object with default values,
-        /// never null. The driver's return codes are logged but not checked.
+        /// Reads the last transaction's log from the driver and fills dados. Returns false when
+        /// the first log is too short, or the extended call fails or its log is too short. In that
+        /// case dados is a fresh object with default values, never null. The driver's return
+        /// codes are logged, and only the extended call's is checked.
         /// </summary>
         public static bool ObtemDadosTransacaoAtual(out DadosTransacaoVO dados)
         {
@@ -139,17 +141,17 @@ namespace EvnoLia.IntegracaoDTef
             ret = ObtemLogUltimaTransacao(logUltimaTransacaoEstendido);
             logger.Info("ObtemLogUltimaTransacao=" + ret);
             logger.Info("DADOS RETORNADOS: " + logUltimaTransacaoEstendido.ToString());
-            // Only the first log is checked for emptiness. An empty or short extended log still
-            // makes the brand Substring further down throw.
-            if (logUltimaTransacao.Length == 0)
+            // Both logs must be long enough for every fixed offset read below, and the extended
+            // call must have succeeded.
+            if (logUltimaTransacao.Length < 166 || ret != RETORNO_OK || logUltimaTransacaoEstendido.Length < 78)
             {
                 return false;
             }
             // Fields are read at fixed offsets: day at 13, month at 15, year at 17 to 20, then
             // hour, minute and second at 21, 23 and 25. For example "25122023143005" from offset
-            // 13 yields "25-12-2023 14:30:05". Convert.ToDateTime parses this with the current
-            // culture, so the day-month order depends on the machine's regional settings.
-            dados.DataHoraTransacao = Convert.ToDateTime(logUltimaTransacao.ToString().Substring(13, 2) + "-" + logUltimaTransacao.ToString().Substring(15, 2) + "-" + logUltimaTransacao.ToString().Substring(17, 4) + " " + logUltimaTransacao.ToString().Substring(21, 2) + ":" + logUltimaTransacao.ToString().Substring(23, 2) + ":" + logUltimaTransacao.ToString().Substring(25, 2));
+            // 13 yields "25-12-2023 14:30:05". This is parsed with a fixed day-month-year format,
+            // independent of the machine's regional settings.
+            dados.DataHoraTransacao = DateTime.ParseExact(logUltimaTransacao.ToString().Substring(13, 2) + "-" + logUltimaTransacao.ToString().Substring(15, 2) + "-" + logUltimaTransacao.ToString().Substring(17, 4) + " " + logUltimaTransacao.ToString().Substring(21, 2) + ":" + logUltimaTransacao.ToString().Substring(23, 2) + ":" + logUltimaTransacao.ToString().Substring(25, 2), "dd-MM-yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             // The instalment count is the two digits at offset 104. Convert.ToInt32 throws on
             // non-numeric text such as blanks.
             dados.Parcelas = Convert.ToInt32(logUltimaTransacao.ToString().Substring(104, 2));
