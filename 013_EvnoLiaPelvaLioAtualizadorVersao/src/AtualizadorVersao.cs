@@ -40,6 +40,7 @@ namespace EvnoLia.PelvaLio.AtualizadorVersaoBD
         private static string Usuario;
         private static string Password;
         private static bool upgradeEmAndamento;
+        private static bool baseAtualizada;
         private static string md5ArquivoUpgrade;
         private static string owner = string.Empty;
         private static string grupoGrantWizard = string.Empty;
@@ -140,7 +141,7 @@ namespace EvnoLia.PelvaLio.AtualizadorVersaoBD
                 software = (string)dr["software"];
                 upgradeEmAndamento = dr["upgrade_em_andamento"].ToString().Equals("S");
                 md5BD = (string)dr["md5_arquivo_upgrade"];
-                if (validaAplicacao() && !doAplicaScript(WE))
+                if (validaAplicacao() ? !doAplicaScript(WE) : !baseAtualizada)
                 {
                     return false;
                 }
@@ -162,6 +163,7 @@ namespace EvnoLia.PelvaLio.AtualizadorVersaoBD
         private static bool validaAplicacao()
         {
             logger.Trace(string.Empty);
+            baseAtualizada = false;
             if ((conn == null) || (conn.State != ConnectionState.Open))
             {
                 Error("Conexão com o banco de dados não foi aberta.");
@@ -203,6 +205,7 @@ namespace EvnoLia.PelvaLio.AtualizadorVersaoBD
             {
                 Info("Base de Dados já está atualizada.");
                 Info("*SUCESSO*");
+                baseAtualizada = true;
                 return false;
             }
             return true;
@@ -2180,7 +2183,7 @@ WHERE	name = 'server_version_num';"
             string[] partes = new string[3];
             partes[0] = comando.Substring(comando.IndexOf("on ") + "on ".Length).Replace(" ", "#").Replace("(", "#").Replace("using ", "#");
             partes[0] = partes[0].Substring(0, partes[0].IndexOf("#"));
-            partes[1] = comando.Substring(comando.LastIndexOf("index ") + "index ".Length, comando.IndexOf(" on ") - (comando.LastIndexOf("index") + "index ".Length)).Trim();
+            partes[1] = comando.Substring(comando.LastIndexOf("index ") + "index ".Length, comando.IndexOf(" on ") - (comando.LastIndexOf("index ") + "index ".Length)).Trim();
             partes[2] = comando.Substring(comando.IndexOf(" on " + partes[0]) + (" on " + partes[0]).Length);
             partes[2] = partes[2].Replace("::character varying", string.Empty).Replace("::text", string.Empty).Replace("::bigint", string.Empty).Replace("as bigint", string.Empty).Replace("::double precision", string.Empty).Replace("::bpchar", string.Empty).Replace("[", string.Empty).Replace("]", string.Empty).Replace(";", string.Empty).Replace(" in (", string.Empty).Replace(" = any (array", string.Empty).Replace("cast(", string.Empty).Replace("(", string.Empty).Replace(")", string.Empty).Replace(" ", string.Empty).Replace("usingbtree", string.Empty).Trim();
             return string.Join("|", partes).ToLower();
