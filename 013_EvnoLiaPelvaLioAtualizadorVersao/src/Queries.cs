@@ -25,6 +25,7 @@ namespace EvnoLia.PelvaLio.AtualizadorVersaoBD
 			WHERE	b.indisprimary = false 
 			AND a.relkind = 'i' 
 			AND c.nspname = 'public' 
+			AND NOT EXISTS (SELECT 1 FROM pg_constraint d WHERE d.conindid = a.oid AND d.contype IN ('u', 'x')) 
 			ORDER BY
 				a.relname;";
 
