@@ -121,6 +121,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 e.Handled = true;
             }
+            base.OnKeyPress(e);
         }
 
         protected override void OnTextChanged(EventArgs e)
