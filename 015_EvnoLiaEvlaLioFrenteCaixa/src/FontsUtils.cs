@@ -48,13 +48,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 logger.Info("Fonte registrada no sistema: " + fileName);
                 // The registry value name is the file name without its extension, not the family
                 // name inside the font. Writing under HKEY_LOCAL_MACHINE needs write access to
-                // that key. A failure is logged by the catch below and not rethrown.
+                // that key. A failure is logged by the catch below and rethrown.
                 var fontName = Path.GetFileNameWithoutExtension(fontFilePath); Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion\Fonts", fontName, fileName);
                 logger.Info("Fonte registrada no registro do Windows: " + fontName);
             }
             catch (Exception ex)
             {
                 logger.Error("Erro ao instalar a fonte '" + fileName + "': " + ex.Message, ex);
+                throw;
             }
         }
         public static bool IsFontFamilyInstalled(string fontName)
