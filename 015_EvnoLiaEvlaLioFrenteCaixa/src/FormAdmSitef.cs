@@ -162,7 +162,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     break;
 
                 case Keys.F3:
-                    doRecargaCelular();
+                    if (btnRecargaCelular.Enabled)
+                        doRecargaCelular();
                     break;
             }
         }
