@@ -514,6 +514,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				return;
 			}
 
+			var encerranteAnterior = bico.UltimoEncerranteCapturado;
+
 			using (FormAlterarEncerranteBico frmAlterarEncerranteBico = new FormAlterarEncerranteBico())
 			{
 				frmAlterarEncerranteBico.UltimoEncerrante = bico.UltimoEncerranteCapturado;
@@ -537,8 +539,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			{
 				taBico.CustomTransaction = transaction;
 				dsBico.BICO_COMBUSTIVELDataTable bicos = taBico.ObtemDadosBicoPk(bico.IdBicoCombustivel);
-				// If the key lookup returns no row, indexing [0] throws. The catch then rolls back
-				// and logs, and the user sees no message.
+				// If the key lookup returns no row, indexing [0] throws. The catch then rolls back,
+				// logs, restores the previous reading and shows an error message.
 				bicos[0].ultimo_encerrante_capturado = bico.UltimoEncerranteCapturado;
 				taBico.Update(bicos);
 
@@ -548,6 +550,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			{
 				transaction.Rollback();
 				logger.Error(ex);
+				bico.UltimoEncerranteCapturado = encerranteAnterior;
+				Sessao.ExibeMensagemErro("Erro ao alterar o encerrante do bico. " + ex.Message, true);
 			}
 			finally
 			{
@@ -853,6 +857,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			// 
 			// Bloqueado
 			// 
+			this.Bloqueado.DataPropertyName = "Bloqueado";
 			this.Bloqueado.HeaderText = "Bloqueado";
 			this.Bloqueado.MinimumWidth = 6;
 			this.Bloqueado.Name = "Bloqueado";
