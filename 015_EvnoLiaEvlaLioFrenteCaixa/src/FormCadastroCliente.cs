@@ -464,6 +464,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 voFormCliente.TipoEmissao = Convert.ToInt32(((ComboBoxCliente)comboBoxEmissao.SelectedItem).Valor);
             }
+            else if (tipoVisualizacao == TipoVisualizacao.Alteracao)
+            {
+                voFormCliente.TipoEmissao = ((FormDadosClienteVO)this.bindingSource.DataSource).TipoEmissao;
+            }
             voFormCliente.HabilitaGeracaoPonto = checkBoxHabilitaGeracaoPontos.Checked;
 
             //Guarda o objeto no campo do formulário
