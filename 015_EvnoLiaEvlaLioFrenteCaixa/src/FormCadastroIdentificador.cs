@@ -215,6 +215,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void FormCadastroIdentificador_Load(object sender, EventArgs e)
         {
             txtIdentificador.Text = identificador.Identificador;
+            txtDenominacao.Text = identificador.Denominacao;
+            txtObs.Text = identificador.Observacao;
 
             // Tipo 1 allows linking only an attendant. Every other type allows only a customer and
             // vehicle. The early return keeps the attendant search enabled for Tipo 1.
