@@ -499,6 +499,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // the sale update either commit together or roll back together. All adapters use
                 // taVenda's connection, which was opened above.
                 PgSqlTransaction tran = (PgSqlTransaction)taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                bool transacaoConfirmada = false;
                 try
                 {
                     taItemVenda.CustomTransaction = tran;
@@ -618,19 +619,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // The prevenda checksum is rebuilt after numero_ccf is set to 0 and
                             // the other fields are changed. A missing data_impressao is encoded as
                             // fourteen zeros so that the string layout stays fixed. The values are
-                            // read from prevendaDataTable[0] and vendaDataTable[0].
-                            prevendasRow.checksum = AdaptiveFWHelper.GeraMD5(prevendaDataTable[0].id_prevenda.ToString() +
-                                prevendaDataTable[0].tipo_prevenda.ToString() +
-                                prevendaDataTable[0].id_cliente +
-                                prevendaDataTable[0].numero_prevenda +
-                                prevendaDataTable[0].data_prevenda.ToString("yyyyMMddHHmmss") +
-                                (prevendaDataTable[0].Isnumero_serie_ecf_baixaNull() ? "" : prevendaDataTable[0].numero_serie_ecf_baixa) +
-                                prevendaDataTable[0].numero_ccf.ToString() +
-                                prevendaDataTable[0].total_prevenda.ToString("N2").Replace(",", "").Replace(".", "") +
-                                (prevendaDataTable[0].Isdata_impressaoNull() ? "00000000000000" : prevendaDataTable[0].data_impressao.ToString("yyyyMMddHHmmss")) +
-                                prevendaDataTable[0].numero_coo_impressao.ToString() +
+                            // read from prevendasRow and vendaDataTable[0].
+                            prevendasRow.checksum = AdaptiveFWHelper.GeraMD5(prevendasRow.id_prevenda.ToString() +
+                                prevendasRow.tipo_prevenda.ToString() +
+                                prevendasRow.id_cliente +
+                                prevendasRow.numero_prevenda +
+                                prevendasRow.data_prevenda.ToString("yyyyMMddHHmmss") +
+                                (prevendasRow.Isnumero_serie_ecf_baixaNull() ? "" : prevendasRow.numero_serie_ecf_baixa) +
+                                prevendasRow.numero_ccf.ToString() +
+                                prevendasRow.total_prevenda.ToString("N2").Replace(",", "").Replace(".", "") +
+                                (prevendasRow.Isdata_impressaoNull() ? "00000000000000" : prevendasRow.data_impressao.ToString("yyyyMMddHHmmss")) +
+                                prevendasRow.numero_coo_impressao.ToString() +
                                 vendaDataTable[0].numero_cupom.ToString() +
-                                (prevendaDataTable[0].Isnumero_serie_ecf_impressaoNull() ? "" : prevendaDataTable[0].numero_serie_ecf_impressao) +
+                                (prevendasRow.Isnumero_serie_ecf_impressaoNull() ? "" : prevendasRow.numero_serie_ecf_impressao) +
                                 Sessao.MD5_CHECKSUM_PAF_ECF);
                         }
 
@@ -792,6 +793,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // away. The fidelity and parking notifications below run after commit, so
                     // their failure does not undo the local cancellation.
                     tran.Commit();
+                    transacaoConfirmada = true;
 
                     logger.Info("tipoFidelidade=" + tipoFidelidade);
 
@@ -904,8 +906,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 catch (Exception ex)
                 {
-                    tran.Rollback();
                     logger.Error(ex.ToString());
+
+                    if (transacaoConfirmada)
+                    {
+                        return true;
+                    }
+
+                    tran.Rollback();
                     Sessao.ExibeMensagemErro("Erro ao tentar cancelar a venda. " + ex.Message);
                     return false;
                 }
