@@ -304,7 +304,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     private void FormConsultaAfericaoMovimento_KeyDown(object sender, KeyEventArgs e)
     {
       // F3 is caught here because the form previews keys before its controls do.
-      if (e.KeyCode == Keys.F3)
+      if (e.KeyCode == Keys.F3 && btnCancelaAfericao.Visible)
         doCancelarAfericao();
     }
   }
