@@ -752,11 +752,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             {
                                 // For tabs that are not pending, any change is reverted to the
                                 // stored values, so the report always prints what was saved.
-                                if (f2.TaxaServico != Math.Round(r.acrescimo / r.total_prevenda * 100, 2, MidpointRounding.ToEven) ||
+                                if (f2.TaxaServico != Math.Round(r.acrescimo / r.total_item * 100, 2, MidpointRounding.ToEven) ||
                                 f2.DescontoConta != r.desconto)
                                 {
                                     Sessao.ExibeMensagemAviso("A taxa de serviço e desconto não pode ser aplicado em comandas com situação diferente de pendente.");
-                                    f2.TaxaServico = Math.Round(r.acrescimo / r.total_prevenda * 100, 2, MidpointRounding.ToEven);
+                                    f2.TaxaServico = Math.Round(r.acrescimo / r.total_item * 100, 2, MidpointRounding.ToEven);
                                     f2.DescontoConta = r.desconto;
                                 }
                             }
