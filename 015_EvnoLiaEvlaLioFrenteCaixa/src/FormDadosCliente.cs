@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using NLog;
@@ -243,7 +244,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // The per-type values are summed back from their formatted text, so they depend on
                 // the format set when each limit was built.
-                totalRecebimentoPorTipo += Convert.ToDecimal(limite.CreditoDisponivel);
+                totalRecebimentoPorTipo += decimal.Parse(limite.CreditoDisponivel, NumberStyles.Number | NumberStyles.AllowParentheses);
             }
 
             // Caps the overall available credit at the sum of the per-type values. If the client
