@@ -578,7 +578,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             this.btnSelecionarCliente.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.btnSelecionarCliente.BackColor = Color.FromArgb(255, 255, 255);
             this.btnSelecionarCliente.Cursor = Cursors.Hand;
-            this.btnSelecionarCliente.DialogResult = DialogResult.Cancel;
+            this.btnSelecionarCliente.DialogResult = DialogResult.None;
             this.btnSelecionarCliente.DisabledForeColor = Color.FromArgb(152, 174, 195);
             this.btnSelecionarCliente.FlatAppearance.BorderSize = 0;
             this.btnSelecionarCliente.FlatStyle = FlatStyle.Flat;
