@@ -448,7 +448,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             FormConsultaVendaVORecebimentos recebimento = (FormConsultaVendaVORecebimentos)gridRecebimentos.CurrentRow.DataBoundItem;
             // Clipboard.SetText throws on a null or empty string, so a payment row without an NSU
-            // causes an exception here.
+            // is skipped here.
+            if (string.IsNullOrEmpty(recebimento.Nsu))
+            {
+                return;
+            }
             Clipboard.SetText(recebimento.Nsu);
             Sessao.ExibeMensagemInformacao("NSU Copiado");
         }
