@@ -203,6 +203,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     return;
                 }
 
+                if (ExtensaoExecutavel(Path.GetExtension(NomeArquivo.TrimEnd('.', ' '))))
+                {
+                    MessageBox.Show(this, "Tipo de arquivo não permitido para visualização.", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
                 string FullPath = Path.Combine(Path.GetTempPath(), NomeArquivo);
 
                 File.WriteAllBytes(FullPath, Convert.FromBase64String(Doc.DocumentoB64));
@@ -215,6 +221,22 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 MessageBox.Show(this, ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+        }
+
+        private static bool ExtensaoExecutavel(string Extensao)
+        {
+            var Bloqueadas = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+            {
+                ".exe", ".com", ".bat", ".cmd", ".scr", ".pif", ".cpl", ".msi", ".msc", ".vbs", ".vbe",
+                ".js", ".jse", ".wsf", ".wsh", ".ps1", ".hta", ".lnk", ".reg", ".jar", ".url", ".appref-ms"
+            };
+
+            string PathExt = Environment.GetEnvironmentVariable("PATHEXT") ?? string.Empty;
+            foreach (string Ext in PathExt.Split(';'))
+                if (!string.IsNullOrWhiteSpace(Ext))
+                    Bloqueadas.Add(Ext.Trim());
+
+            return Bloqueadas.Contains(Extensao ?? string.Empty);
         }
 
         private void FormDocumentoNegociacao_Load(object sender, EventArgs e)
