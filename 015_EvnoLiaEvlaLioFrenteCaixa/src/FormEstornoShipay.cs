@@ -93,7 +93,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         labelStatus.Invoke(wslt, labelStatus, "Pagamento estornado com sucesso.");
                         DialogResult = DialogResult.OK;
                         cancelaEstornoShipay = true;
-                        break;
+                        return;
                     }
                 }
 
@@ -101,9 +101,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 Thread.Sleep(2000);                
             }
 
-            // Reached after status 5 or when the flag is set from outside, and both end the dialog
-            // with OK.
-            DialogResult = DialogResult.OK;
+            // Reached only when the flag is set from outside before any final status, which ends
+            // the dialog with Cancel.
+            DialogResult = DialogResult.Cancel;
         }
     }
 }
