@@ -462,6 +462,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 						else
 						{
 							Sessao.ExibeMensagemInformacao("Pagamento não foi estornado e continua como aprovado.");
+							Sessao.LimpaMensagemRodape();
+							DialogResult = DialogResult.OK;
+							return;
 						}
 						break;
 					}
@@ -474,7 +477,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 						DialogResult = DialogResult.Cancel;
 						return;
 					}
-					// Reached only from DevolucaoPendente, whatever the refund form returned.
+					// Reached only from DevolucaoPendente, after the refund form confirmed the refund.
 					Sessao.LimpaMensagemRodape();
 					DialogResult = DialogResult.Cancel;
 					return;
@@ -517,8 +520,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					{
 						Sessao.ExibeMensagemInformacao("Pedido de cancelamento realizado, porem pendente até o processamento.", popUp: false, -1);
 						bool flag = false;
-						// Polls every 2 s until Situacao is 4 or 5. Situacao 3 closes with OK
-						// instead.
+						// Polls every 2 s, asking the cashier each round whether to keep waiting,
+						// until Situacao is 4 or 5. Situacao 3 closes with OK instead.
 						while (!flag)
 						{
 							ConsultaResponse consultaResponse = FrmFrenteCaixa.ConsultarStatusTransacaoPix(RetornoQRCode.IdTransacao, FormaRecebimento, out mensagemErroPix);
@@ -542,6 +545,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 									flag = true;
 									break;
 								}
+							}
+							if (!Sessao.QuestaoImportante(this, "O cancelamento ainda está pendente. Deseja continuar aguardando?"))
+							{
+								LigaThreadValidaPagamentoPix();
+								return;
 							}
 							Thread.Sleep(2000);
 						}
