@@ -778,9 +778,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
                     // The first time tax appears for a dialog opened with none, the row is
                     // revealed and the 28-pixel shift done on load is repeated. The impostoRetido
-                    // field is not updated, so a later change repeats the shift.
+                    // field is then updated, so the shift happens only once.
                     if(FormVO.ImpostoRetido != impostoRetido) {
                         if(impostoRetido == 0) {
+                            tblLayImpostoRetido.Visible = true;
                             lblImpostoRet.Visible = true;
                             textBoxImpostoRetido.Visible = true;
 
@@ -790,6 +791,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             this.textBoxImpostoRetido.Top -= 28;
                         }
                         textBoxImpostoRetido.Text = string.Format("{0:n2}", FormVO.ImpostoRetido);
+                        impostoRetido = FormVO.ImpostoRetido;
                     }
                 }
             }
