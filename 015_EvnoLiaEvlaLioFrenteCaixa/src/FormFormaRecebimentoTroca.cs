@@ -183,10 +183,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
             }
 
-            // With no filter and exactly one match there is nothing to choose, so the grid and
+            // With a session method, no filter and exactly one match there is nothing to choose, so the grid and
             // filter are hidden and the form shrinks by their heights to show only the value
             // entry. Type 7 is excluded because its freight fields still need the full layout.
-            if (this.idTipoRecebimento != 7 && (string.IsNullOrEmpty(txtCodigo.Text) && this.dsFormaRecebimento1.FORMAS_RECEBIMENTO_GRID.Count == 1))
+            if (Sessao.FormaRecebimento != null && this.idTipoRecebimento != 7 && (string.IsNullOrEmpty(txtCodigo.Text) && this.dsFormaRecebimento1.FORMAS_RECEBIMENTO_GRID.Count == 1))
             {
                 this.Height -= gridFormaRecebimento.Height;
                 this.Height -= txtCodigo.Height;
