@@ -64,12 +64,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 concNaoUtiliz = dtbConcentradorTef.Where(t => t.id_tipo_concentrador_tef != 9 && t.id_tipo_concentrador_tef != 10).ToList();
             }
 
-            // This filter is built from the full table, not from the result of the previous
-            // filter. When both conditions hold, only type 11 is removed and types 9 and 10 stay
-            // listed.
+            // This filter is built from the result of the previous filter. When both conditions
+            // hold, types 9, 10 and 11 are all removed.
             if ((!TodosTEF) && (Sessao.VerificaIntegracaoPremmia()))
             {
-                concNaoUtiliz = dtbConcentradorTef.Where(t => t.id_tipo_concentrador_tef != 11).ToList();
+                concNaoUtiliz = concNaoUtiliz.Where(t => t.id_tipo_concentrador_tef != 11).ToList();
             }
 
             // Rows past the fifth are still added to concentradores, but they get no button or key
