@@ -84,8 +84,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // then bytes keep accumulating.
                     if (numeroTrilha.ToString().Contains("(") && numeroTrilha.ToString().Contains(")"))
                     {
-                        // The card number is the 16 characters starting at index 3 of the track,
-                        // so a track shorter than 19 characters throws here.
+                        // The card number is the 16 characters starting at index 3 of the track;
+                        // a track shorter than 19 characters is dropped and reading starts over.
+                        if (numeroTrilha.Length < 19)
+                        {
+                            numeroTrilha.Remove(0, numeroTrilha.Length);
+                            continue;
+                        }
                         this.numeroCartao = numeroTrilha.ToString().Substring(3, 16);
 
                         var atendente = da_at.PesquisaAtendentePorIdentificacaoAutomacao(this.numeroCartao);
