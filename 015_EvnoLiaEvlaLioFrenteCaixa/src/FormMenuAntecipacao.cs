@@ -33,12 +33,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             if (e.KeyCode == Keys.F2)
             {
-                doAdiantamentoCliente();
+                if (btnAdiantamentoCliente.Enabled)
+                    doAdiantamentoCliente();
 
             }
             else if (e.KeyCode == Keys.F3)
             {
-                doPagamentoAntecipado();
+                if (btnPagamentoAntecipado.Enabled)
+                    doPagamentoAntecipado();
             }
             else if (e.KeyCode == Keys.F4)
             {
