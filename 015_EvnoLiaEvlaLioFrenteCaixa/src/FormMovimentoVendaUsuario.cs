@@ -75,8 +75,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 		/// <summary>
 		/// Sorts ascending only, so clicking the same header again gives the same order. The sort
-		/// always reads from the list passed to the constructor, not from the lists rebound after a
-		/// release or block. Unknown columns, such as the tick column, keep the current source and
+		/// reads from the list last returned by a release or block, or from the list passed to the
+		/// constructor. Unknown columns, such as the tick column, keep the current source and
 		/// only repaint.
 		/// </summary>
 		private void doOrdernarColuna(DataGridViewColumn coluna)
@@ -181,6 +181,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				Sessao.ExibeMensagemAviso(msgErro, true);
 				return;
 			}
+			this.usuarios = usuarios;
 			this.bindingSource1.DataSource = usuarios;
 			gridUsuarios.DataSource = this.bindingSource1;
 		}
@@ -224,6 +225,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			// After blocking, only users without a block date stay listed, so just-blocked users
 			// drop out of the grid. Releasing keeps all returned users.
 			usuarios = usuarios.Where(x => x.DataBloqueio == "").ToList();
+			this.usuarios = usuarios;
 			this.bindingSource1.DataSource = usuarios;
 			gridUsuarios.DataSource = this.bindingSource1;
 
