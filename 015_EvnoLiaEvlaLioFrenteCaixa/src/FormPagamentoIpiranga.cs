@@ -98,9 +98,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 Sessao.ExibeMensagemErro("Erro : " + ex.Message, true);
                 DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                return;
             }
-            // Polling starts even when the image failed to decode and the dialog result was set to
-            // Cancel.
+            // Polling starts only after the image has decoded.
             iniciaThread();
         }
 
@@ -115,21 +115,23 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         private void Wprogress_DoWork(object sender, DoWorkEventArgs e)
         {
-            for (int i = segundosPg; i >= 0; i--)
+            int total = segundosPg;
+            for (int i = total; i >= 0; i--)
             {
                 // Percent of the countdown still left, from 100 down to 0. Example: segundosPg=120
                 // and i=30 gives 30*100/120 = 25. Integer division rounds down, and a segundosPg
                 // of 0 makes this line throw.
-                int percentualFixado = i * 100 / segundosPg;
+                int percentualFixado = i * 100 / total;
                 wprogress.ReportProgress(percentualFixado);
                 Thread.Sleep(1000);
             }
         }
         private void Wprogress2_DoWork(object sender, DoWorkEventArgs e)
         {
-            for (int i = segundosPg; i >= 0; i--)
+            int total = segundosPg;
+            for (int i = total; i >= 0; i--)
             {
-                int percentualFixado = i * 100 / segundosPg;
+                int percentualFixado = i * 100 / total;
                 wprogress2.ReportProgress(percentualFixado);
                 Thread.Sleep(1000);
             }
@@ -188,6 +190,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // stopped.
                 while (threadVerificaPagamento != null && threadVerificaPagamento.IsAlive)
                 {
+                    Application.DoEvents();
                     Thread.Sleep(200);
                 }
                 threadVerificaPagamento = null;
