@@ -120,7 +120,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 taCHEQUE_TROCO_GRID.FillPesquisaChequeNumero(this.dsChequeTroco1.CHEQUE_TROCO_GRID,
                                                              situacao, situacao, Sessao.Parametros<string>("controlar_responsavel_cheque_tr"), idUsuario, numero);
 
-                decimal valor = taCHEQUE_TROCO_GRID.ObtemTotalChequesTrocoProNumero(situacao, situacao, Sessao.Parametros<string>("controlar_responsavel_cheque_tr"), idUsuario, numero).Value;
+                decimal valor = taCHEQUE_TROCO_GRID.ObtemTotalChequesTrocoProNumero(situacao, situacao, Sessao.Parametros<string>("controlar_responsavel_cheque_tr"), idUsuario, numero).GetValueOrDefault();
 
                 // The format gives two decimals with group separators, and negatives in
                 // parentheses. With pt-BR separators, 1234.5 shows as "1.234,50" and -10 as
