@@ -391,18 +391,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // change to the field order or formatting here must match wherever
                             // this checksum is checked.
                             dr.checksum = AdaptiveFWHelper.GeraMD5(
-                               wdtPrevenda[0].id_prevenda.ToString() +
-                               wdtPrevenda[0].tipo_prevenda.ToString() +
-                               wdtPrevenda[0].id_cliente +
-                               wdtPrevenda[0].numero_prevenda.ToString() +
-                               wdtPrevenda[0].data_prevenda.ToString("yyyyMMddHHmmss") +
-                               (wdtPrevenda[0].Isnumero_serie_ecf_baixaNull() ? "" : wdtPrevenda[0].numero_serie_ecf_baixa) +
-                               wdtPrevenda[0].numero_ccf.ToString() +
-                               wdtPrevenda[0].total_prevenda.ToString("N2").Replace(",", "").Replace(".", "") +
-                               (wdtPrevenda[0].Isdata_impressaoNull() ? "00000000000000" : wdtPrevenda[0].data_impressao.ToString("yyyyMMddHHmmss")) +
-                               wdtPrevenda[0].numero_coo_impressao.ToString() +
+                               dr.id_prevenda.ToString() +
+                               dr.tipo_prevenda.ToString() +
+                               dr.id_cliente +
+                               dr.numero_prevenda.ToString() +
+                               dr.data_prevenda.ToString("yyyyMMddHHmmss") +
+                               (dr.Isnumero_serie_ecf_baixaNull() ? "" : dr.numero_serie_ecf_baixa) +
+                               dr.numero_ccf.ToString() +
+                               dr.total_prevenda.ToString("N2").Replace(",", "").Replace(".", "") +
+                               (dr.Isdata_impressaoNull() ? "00000000000000" : dr.data_impressao.ToString("yyyyMMddHHmmss")) +
+                               dr.numero_coo_impressao.ToString() +
                                wVendaDataTable[0].numero_cupom.ToString() +
-                               (wdtPrevenda[0].Isnumero_serie_ecf_impressaoNull() ? "" : wdtPrevenda[0].numero_serie_ecf_impressao) +
+                               (dr.Isnumero_serie_ecf_impressaoNull() ? "" : dr.numero_serie_ecf_impressao) +
                                SEGREDO_CHECKSUM);
 
                         }
