@@ -139,7 +139,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // 
             this.btnOK.BackColor = Color.FromArgb(12, 53, 95);
             this.btnOK.Cursor = Cursors.Hand;
-            this.btnOK.DialogResult = DialogResult.Cancel;
+            this.btnOK.DialogResult = DialogResult.None;
             this.btnOK.DisabledForeColor = Color.FromArgb(152, 174, 195);
             this.btnOK.FlatAppearance.BorderSize = 0;
             this.btnOK.FlatStyle = FlatStyle.Flat;
