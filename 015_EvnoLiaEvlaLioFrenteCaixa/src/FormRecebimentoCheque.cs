@@ -241,7 +241,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             logger.Trace(string.Empty);
             // ValidateChildren runs the Validating handlers first, so the VO holds the current
             // CMC7 and the dates before the checks below read them.
-            this.ValidateChildren();
+            if (!this.ValidateChildren())
+            {
+                return;
+            }
 
 
             if (VoForm.IdBanco.Equals(string.Empty) || VoForm.Agencia.Replace(" ", "").Equals(string.Empty) ||
@@ -268,7 +271,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // For bank 237, when the issuer's stored account has 7 digits, the account is cut
                 // to positions 3-9 of the 10-character field so it can be compared with the stored
                 // value.
-                if (textBoxCMC7.Text.Substring(0, 3) == "237" && emitenteChequeDataTable[0].conta_corrente_cheque.Length == 7)
+                if (textBoxCodigoBanco.Text == "237" && emitenteChequeDataTable[0].conta_corrente_cheque.Length == 7)
                 {
                     VoForm.Conta = VoForm.Conta.Replace(" ", "").Substring(3, 7);
                 }
