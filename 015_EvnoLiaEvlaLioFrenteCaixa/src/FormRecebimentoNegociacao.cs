@@ -268,10 +268,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return true;
             }
 
-            // The amount still to pay deducts both the value received before this dialog and the
-            // negotiated total. The negotiated total is only as current as the last call to
+            // The amount still to pay deducts the value received before this dialog. The
+            // negotiated total is only as current as the last call to
             // atualizaTotais.
-            decimal totalAPagar = Sessao.ValorTotalVenda - (this.valorRecebido + totalNegociacao);
+            decimal totalAPagar = Sessao.ValorTotalVenda - this.valorRecebido;
 
             // While the negotiated total is still below the amount left to pay, the new payment is
             // accepted with no check per registrador.
@@ -495,9 +495,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                     dicRecebimento[vfItem.IdPessoaFinanceiro].ValorRecebido += vfItem.ValorRecebido;
 
-                    if ((valorRecebido + dicRecebimento[vfItem.IdPessoaFinanceiro].ValorRecebido - Sessao.ValorTotalVenda) > 0)
+                    if ((valorRecebido - this.totalNegociacao + dicRecebimento[vfItem.IdPessoaFinanceiro].ValorRecebido - Sessao.ValorTotalVenda) > 0)
                     {
-                        dicRecebimento[vfItem.IdPessoaFinanceiro].ValorTroco = (valorRecebido
+                        dicRecebimento[vfItem.IdPessoaFinanceiro].ValorTroco = (valorRecebido - this.totalNegociacao
                             + dicRecebimento[vfItem.IdPessoaFinanceiro].ValorRecebido - Sessao.ValorTotalVenda);
                     }
                 }
@@ -733,9 +733,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
 
             // The payment ids of the manual sale are numbered from 1 in order. Negotiated payments
-            // then continue from the highest of those ids. Example: with two manual payments
-            // numbered 1 and 2, the first negotiated payment gets 2, because the counter is
-            // incremented after it is assigned.
+            // then continue after the highest of those ids. Example: with two manual payments
+            // numbered 1 and 2, the first negotiated payment gets 3.
             int idRecebimentoVenda = 1;
             IList<object> objCalculo = new List<object>();
 
@@ -752,9 +751,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         IdFormaRecebimento = item.IdFormaRecebimento, //Incluído o id_forma_recebimento para o caso de existirem taxas de recebimento especificas por forma de pagamento
                         IdRecebimentoVenda = item.IdRecebimentoVenda
                     });
-                    if (item.IdRecebimentoVenda > idRecebimentoVenda)
+                    if (item.IdRecebimentoVenda >= idRecebimentoVenda)
                     {
-                        idRecebimentoVenda = item.IdRecebimentoVenda;
+                        idRecebimentoVenda = item.IdRecebimentoVenda + 1;
                     }
                 }
             }
