@@ -354,9 +354,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                     dicRecebimento[vf.IdPessoaFinanceiro].ValorRecebido += vf.ValorRecebido;
 
-                    if (((valorRecebido + dicRecebimento[vf.IdPessoaFinanceiro].ValorRecebido) - Sessao.ValorTotalVenda) > 0)
+                    if (((this.valorRecebido + dicRecebimento[vf.IdPessoaFinanceiro].ValorRecebido) - Sessao.ValorTotalVenda) > 0)
                     {
-                        dicRecebimento[vf.IdPessoaFinanceiro].ValorTroco = (valorRecebido + dicRecebimento[vf.IdPessoaFinanceiro].ValorRecebido) - Sessao.ValorTotalVenda;
+                        dicRecebimento[vf.IdPessoaFinanceiro].ValorTroco = (this.valorRecebido + dicRecebimento[vf.IdPessoaFinanceiro].ValorRecebido) - Sessao.ValorTotalVenda;
                     }
                 }
 
@@ -537,7 +537,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                           , acrescimo_automatico = item.AcrescimoAutomatico });
             }
 
-            int id = 1;
+            int id = 0;
             IList<dynamic> recebimentos = new List<dynamic>();
 
             if (Sessao.RecebimentosVendaManual != null)
@@ -563,11 +563,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
             }
 
-            // The first voucher takes the value of id itself. With two manual receipts numbered 1
-            // and 2, id is 2, so the first voucher also gets 2. With no manual receipts it gets 1.
+            // The first voucher takes the number after id. With two manual receipts numbered 1
+            // and 2, id is 2, so the first voucher gets 3. With no manual receipts it gets 1.
             foreach (VoRecebimento cc in ValesFrete)
             {
-                cc.IdRecebimentoVenda = id++;
+                cc.IdRecebimentoVenda = ++id;
 
                 recebimentos.Add(new
                 {
