@@ -56,7 +56,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 string item = row.numero.ToString().PadRight(colunas2).Substring(0, colunas2) + " ";
                 // The "/" in the format is the current culture's date separator, not always a
                 // literal slash.
-                item += row.data_emissao.ToString("MM/dd/yyyy").PadLeft(14).Substring(0, 14) + " ";
+                item += row.data_emissao.ToString("dd/MM/yyyy").PadLeft(14).Substring(0, 14) + " ";
                 // n2 uses the current culture's group and decimal separators, and always shows two
                 // decimals.
                 item += string.Format("{0:n2}", row.valor).PadLeft(14).Substring(0, 14) + " ";
@@ -103,7 +103,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void FormConsultaChequeTroco_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F2)
-                doGeraRelatorio();
+                doImprime();
         }
 
         private void btImprimir_Click(object sender, EventArgs e)
