@@ -89,7 +89,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 string linha = chequeTrocoRow.numero.ToString().PadRight(larguraNumero).Substring(0, larguraNumero) + " ";
                 // The '/' in the custom format becomes the current culture's date separator.
-                linha = linha + chequeTrocoRow.data_emissao.ToString("MM/dd/yyyy").PadLeft(14).Substring(0, 14) + " ";
+                linha = linha + chequeTrocoRow.data_emissao.ToString("dd/MM/yyyy").PadLeft(14).Substring(0, 14) + " ";
                 // n2 uses the current culture's separators; an amount wider than 14 characters
                 // loses its rightmost digits.
                 linha += string.Format("{0:n2}", chequeTrocoRow.valor).PadLeft(14).Substring(0, 14) + " ";
