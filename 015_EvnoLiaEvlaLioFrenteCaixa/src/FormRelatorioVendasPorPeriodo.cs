@@ -2511,6 +2511,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 					this.dataInicio = formPeriodo.DataInicial;
 					this.dataFim = formPeriodo.DataFinal;
+					this.idMovimentoVenda = string.Empty;
 					this.porTerminal = formPeriodo.PorTerminal;
                     porCategoria = formPeriodo.PorCategoria;
 
@@ -2819,7 +2820,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				}
 
 				// A period report then runs and replaces the movement report. The movement id
-				// stays filled, so the sections still query by that movement.
+				// is cleared when a period is chosen, so the sections query by that period.
 				if (prePeriodo)
 				{
 					doGeraRelatorio(false);
