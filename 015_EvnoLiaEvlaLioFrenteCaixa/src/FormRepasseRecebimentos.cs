@@ -939,7 +939,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 recebimentosLista.Add(recebimento);
             }
 
-            // Uses Sessao.MovimentoVenda without the null check that doOk does.
+            // With no open sales movement there is no id to pass, so the report quietly stops.
+            if (Sessao.MovimentoVenda == null)
+                return;
+
             using (FormRelatorioRepasse formcRepasse = new FormRelatorioRepasse(Sessao.MovimentoVenda.id_movimento_venda, recebimentosLista, this.radioBtnNaoConferidos.Checked, this.delGeraRelatorioRepasse))
             {
                 formcRepasse.Owner = this;
