@@ -97,25 +97,25 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					this.doCredito();
 					break;
 				case Keys.F5:
-					this.doValeFrete();
+					if (this.btnValeFrete.Visible) this.doValeFrete();
 					break;
 				case Keys.F6:
-					this.doCheque();
+					if (this.btnCheque.Visible) this.doCheque();
 					break;
 				case Keys.F7:
-					this.doTicket();
+					if (this.btnTicket.Visible) this.doTicket();
 					break;
 				case Keys.F8:
 					this.doAlneTra();
 					break;
 				case Keys.F9:
-					this.doChequePre();
+					if (this.btnChequePre.Visible) this.doChequePre();
 					break;
 				case Keys.F10:
-					this.doAPrazo();
+					if (this.btnAPrazo.Visible) this.doAPrazo();
 					break;
 				case Keys.F11:
-					this.doPagamentoAntecipado();
+					if (this.btnPagamentoAntecipado.Visible) this.doPagamentoAntecipado();
 					break;
 				default:
 					break;
