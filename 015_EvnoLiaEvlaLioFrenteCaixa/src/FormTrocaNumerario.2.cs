@@ -53,9 +53,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 string mensagem_retorno;
                 // A null customer sums across all customers. The first argument picks the running
-                // total (false) or today's total (true). The return message is not checked.
+                // total (false) or today's total (true). A returned message stops the validation.
                 PDVCoreUtils.obtemSomaTotalTrocaNumerario(false, null, out total_troca_numerario, out mensagem_retorno);
+                if (!mensagem_retorno.IsNullOrEmpty())
+                {
+                    Sessao.ExibeMensagemErro(mensagem_retorno);
+                    return false;
+                }
                 PDVCoreUtils.obtemSomaTotalTrocaNumerario(true, null, out total_troca_numerario_hoje, out mensagem_retorno);
+                if (!mensagem_retorno.IsNullOrEmpty())
+                {
+                    Sessao.ExibeMensagemErro(mensagem_retorno);
+                    return false;
+                }
                 // Limits are inclusive, so the check fails only when the past total plus this
                 // entry total goes above the limit. For example, with a limit of 1000, 600 already
                 // exchanged and 400 new, the exchange is accepted; with 401 new, it is refused.
@@ -78,7 +88,17 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // These reuse the same variables, now holding this customer's totals for the
                 // per-customer limits below.
                 PDVCoreUtils.obtemSomaTotalTrocaNumerario(false, IdCliente, out total_troca_numerario, out mensagem_retorno);
+                if (!mensagem_retorno.IsNullOrEmpty())
+                {
+                    Sessao.ExibeMensagemErro(mensagem_retorno);
+                    return false;
+                }
                 PDVCoreUtils.obtemSomaTotalTrocaNumerario(true, IdCliente, out total_troca_numerario_hoje, out mensagem_retorno);
+                if (!mensagem_retorno.IsNullOrEmpty())
+                {
+                    Sessao.ExibeMensagemErro(mensagem_retorno);
+                    return false;
+                }
 
                 if (dtCliente[0].permite_troca_numerario.Equals("N"))
                 {
@@ -207,6 +227,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
 
             logger.Debug("Inserir entradas e saidas troca de numerario");
+            List<LancamentoTrocaNumerario> novosLancamentos = new List<LancamentoTrocaNumerario>();
+            bool lancamentosGravados = false;
             try
             {
                 // Entry numbers continue from the highest already in Lancamentos, so rows saved
@@ -215,7 +237,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 int AutoIncrementLancamentoTrocaNumerario = Lancamentos.Count == 0 ? 1 : Lancamentos.Max(l => l.IdLancamentoTrocaNumerario) + 1; // AutoIncrement
 
                 dsFormaRecebimento.FORMA_RECEBIMENTODataTable dtForma = new dsFormaRecebimento.FORMA_RECEBIMENTODataTable();
-                List<LancamentoTrocaNumerario> novosLancamentos = new List<LancamentoTrocaNumerario>();
                 List<ItemTrocaNumerario> novosItens = new List<ItemTrocaNumerario>();
 
                 foreach (VoRecebimento obj in ListaValorEntrada)
@@ -400,6 +421,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (!mensagem.IsNullOrEmpty())
                     {
                         Sessao.ExibeMensagemErro(mensagem);
+                        desmarcarLancamentosNaoGravados(novosLancamentos);
                         PDVCoreUtils.ExcluirTrocaNumerario(IdTrocaNumerario.ToString(), out mensagem);
 
                         if (!mensagem.IsNullOrEmpty())
@@ -413,6 +435,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         return false;
                     }
                 }
+                lancamentosGravados = true;
                 // All items of the exchange are deleted and reinserted with numbers 1..n on every
                 // save, so item numbers are positional and are not stable between saves.
                 PDVCoreUtils.ExcluirItensTrocaNumerario(this.IdTrocaNumerario.ToString(), out mensagem);
@@ -505,11 +528,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                 // Saves again with simulation turned off so the adjusted item
                                 // prices are written back without applying the sales condition a
-                                // second time. The outer call then returns true directly, skipping
-                                // the print dialog and the OK DialogResult below.
-                                doSalvarRascunho(silenciosa, false);
-
-                                return true;
+                                // second time. The outer call then returns that save's result directly,
+                                // skipping the print dialog and the OK DialogResult below.
+                                return doSalvarRascunho(silenciosa, false);
                             }
                         }
                     }
@@ -530,6 +551,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             catch (Exception err)
             {
                 logger.Error(err.ToString());
+                if (!lancamentosGravados)
+                {
+                    desmarcarLancamentosNaoGravados(novosLancamentos);
+                }
                 Sessao.ExibeMensagemErro(this, "Não foi possível registrar Troca de Numerário. Erro: " + err.Message);
                 return false;
             }
@@ -541,6 +566,31 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 DialogResult = DialogResult.OK;
             }
             return true;
+        }
+
+        /// <summary>
+        /// Clears the entry numbers of screen rows whose entries were not stored, so a later save inserts them again.
+        /// </summary>
+        private void desmarcarLancamentosNaoGravados(List<LancamentoTrocaNumerario> novosLancamentos)
+        {
+            foreach (VoRecebimento obj in ListaValorEntrada)
+            {
+                if (obj.IdLancamentoTrocaNumerario != null && novosLancamentos.Any(l => l.IdLancamentoTrocaNumerario == obj.IdLancamentoTrocaNumerario))
+                {
+                    obj.IdLancamentoTrocaNumerario = null;
+                }
+            }
+            foreach (LancamentoTrocaSaidaGrid obj in ListaValorSaida)
+            {
+                if (obj.Item == null && obj.Recebimento != null && obj.Recebimento.IdLancamentoTrocaNumerario != null && novosLancamentos.Any(l => l.IdLancamentoTrocaNumerario == obj.Recebimento.IdLancamentoTrocaNumerario))
+                {
+                    obj.Recebimento.IdLancamentoTrocaNumerario = null;
+                }
+            }
+            foreach (LancamentoTrocaNumerario l in novosLancamentos)
+            {
+                Lancamentos.Remove(l);
+            }
         }
     }
 }
