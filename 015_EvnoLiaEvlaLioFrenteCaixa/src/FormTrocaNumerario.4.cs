@@ -34,13 +34,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					decimal valor_maximo_troca_numerario_dia = this.dtCliente[0].valor_maximo_troca_numerario_dia;
 					decimal somaTrocas;
 					string mensagemErro;
-					// The running totals are read for this.IdCliente, which still holds the
-					// previously selected customer at this point (it is reassigned only at the
-					// end), so the limits below compare the new customer's caps against the
-					// earlier customer's totals; mensagemErro from these calls is not checked.
-					PDVCoreUtils.obtemSomaTotalTrocaNumerario(false, this.IdCliente, out somaTrocas, out mensagemErro);
+					// The running totals are read for the newly selected customer, so the limits
+					// below compare its caps against its own totals; mensagemErro from these
+					// calls is not checked.
+					PDVCoreUtils.obtemSomaTotalTrocaNumerario(false, formPesquisaCliente.IdCliente, out somaTrocas, out mensagemErro);
 					decimal somaTrocasDia;
-					PDVCoreUtils.obtemSomaTotalTrocaNumerario(true, this.IdCliente, out somaTrocasDia, out mensagemErro);
+					PDVCoreUtils.obtemSomaTotalTrocaNumerario(true, formPesquisaCliente.IdCliente, out somaTrocasDia, out mensagemErro);
 					// Permission and limit checks apply only when the screen is in cash-exchange
 					// mode; otherwise any customer returned by the search is accepted.
 					if (this.trocaNumerario)
