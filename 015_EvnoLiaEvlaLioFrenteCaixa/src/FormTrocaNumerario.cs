@@ -513,10 +513,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // rounded to two places with banker's rounding: 10% of 1234.55 gives 123.455,
                     // which rounds to 123.46.
                     decimal valorMinimo = Math.Round(tipoRecebimento.percentual_venda_minima / 100m * totalRecebido, 2, MidpointRounding.ToEven);
-                    // Item totals are subtracted once per receiving type that has a positive
-                    // minimum, so with two such types of minimum 100 and 50 and items worth 30,
-                    // the charge comes to (100 - 30) + (50 - 30) = 90.
+                    // Item totals are subtracted only once, with the first receiving type that has
+                    // a positive minimum, so with two such types of minimum 100 and 50 and items
+                    // worth 30, the charge comes to (100 + 50) - 30 = 120.
                     itemConsumacao.TotalItem += valorMinimo - totalItens;
+                    totalItens = 0;
                 }
             }
 
