@@ -93,11 +93,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     txtTotalTrocoTicketValeCredito.Location = txtTotalTrocoCheque.Location;
                 }
             }
-            // Tickets already chosen are restored into the ticket grid. Only items reaching
-            // bindingSource2 are restored, so preset cheques are not reloaded.
+            // Items already chosen are restored: tickets into the ticket grid and cheques into
+            // the cheque grid.
             if (trocosSelecionados != null) {
                 foreach (VoTrocoValeFrete troco in trocosSelecionados) {
-                    bindingSource2.Add(troco);
+                    if (troco.TipoValor == 0) bindingSource2.Add(troco);
+                    else bindingSource1.Add(troco);
                 }
             }
             gridTicket.DataSource = bindingSource2;
@@ -170,7 +171,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             }
             // The daily limit adds today's stored ticket total to this sale's tickets. Both this
             // and the per-sale limit are read from parameters on every call.
-            if((decimal)new TICKET_VALE_CREDITO_VENDATableAdapter().ObtemTotalTicketValeCreditoDiario()+totalTicketValeCredito > Sessao.Parametros<decimal>("limite_vale_credito_diario")) {
+            if(totalTicketValeCredito > 0 && (decimal)new TICKET_VALE_CREDITO_VENDATableAdapter().ObtemTotalTicketValeCreditoDiario()+totalTicketValeCredito > Sessao.Parametros<decimal>("limite_vale_credito_diario")) {
                 sb.AppendLine("O Troco em Ticket ultrapassa o limite diário de [R$ " + Sessao.Parametros<decimal>("limite_vale_credito_diario").ToString() + "].");
             }
             // Any exceeded limit is gathered into a single prompt. Going over needs both the
