@@ -246,8 +246,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 this.Numero = Convert.ToInt32(textBoxNumero.Text);
                 // Here the number is always required, because an empty box makes Convert.ToInt32
-                // throw. The flag is still set to "S".
-                this.numeroAutomatico = "S";
+                // throw. The flag is set to "N", as the number was typed by the operator.
+                this.numeroAutomatico = "N";
             }
             catch (Exception ex)
             {
