@@ -306,9 +306,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 cancelaValidacaoItens = true;
             }
 
-            // Runs on the worker thread; setting DialogResult closes the modal dialog with OK,
+            // Marshalled to the UI thread; setting DialogResult closes the modal dialog with OK,
             // also when stopped early.
-            this.DialogResult = DialogResult.OK;
+            this.Invoke(new MethodInvoker(() => this.DialogResult = DialogResult.OK));
         }
 
         protected override void Dispose(bool disposing)
