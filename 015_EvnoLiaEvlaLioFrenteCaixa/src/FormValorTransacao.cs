@@ -299,8 +299,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
 
                     // Compares the stored checksum with one computed by the data layer for the
-                    // code as typed.
-                    if (!tableAdapter.ObtemMD5(idTicket).Equals(ticket[0].checksum))
+                    // upper-cased code.
+                    if (!tableAdapter.ObtemMD5(idTicket.ToUpper()).Equals(ticket[0].checksum))
                     {
                         Sessao.ExibeMensagemAviso("Checksum do ticket está incorreto.");
                         txtNumeroDocumento.Text = string.Empty;
