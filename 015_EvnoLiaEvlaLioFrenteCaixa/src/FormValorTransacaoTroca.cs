@@ -71,10 +71,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 foreach (VoRecebimento vo in Sessao.RecebimentosSessao)
                 {
                     // Tickets are compared on their first 16 characters only, so two numbers
-                    // sharing that prefix count as the same ticket. Both strings must have at
-                    // least 16 characters or Substring throws; that includes IdTicket on every
-                    // receipt already in the session.
-                    if (vo.IdTicket.Substring(0, 16).Equals(ticket.Substring(0, 16)))
+                    // sharing that prefix count as the same ticket. Shorter strings are compared
+                    // whole.
+                    if (vo.IdTicket.Substring(0, Math.Min(16, vo.IdTicket.Length)).Equals(ticket.Substring(0, Math.Min(16, ticket.Length))))
                     {
                         Sessao.ExibeMensagemAviso("Esse ticket já foi utilizado.");
                         txtNumeroDocumento.Text = string.Empty;
