@@ -203,12 +203,17 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(string.Empty);
 
-            // Only the required-selection case is guarded; the lines below read CurrentRow, so
-            // they need a current row in the grid.
+            // Only the required-selection case shows a warning; the lines below read CurrentRow,
+            // so without a current row in the grid nothing is selected.
             if (SelecaoObrigatoria && gridVeiculos.RowCount ==0)
             {
                 Sessao.ExibeMensagemAviso("É necessário selecionar um Veículo", true);
                 gridVeiculos.Focus();
+                return;
+            }
+
+            if (gridVeiculos.CurrentRow == null)
+            {
                 return;
             }
 
