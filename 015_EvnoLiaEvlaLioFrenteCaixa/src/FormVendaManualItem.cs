@@ -201,7 +201,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // Values 1 or 2 select the case-sensitive queries. Any other value normalizes the
                 // filter with SubstituirLetrasSimilarToUpper and uses the case-insensitive
                 // queries.
-                if (Sessao.Parametros<int>("tipo_filtro_pesquisa_cliente") == 1 || Sessao.Parametros<int>("tipo_filtro_pesquisa_cliente") == 2)
+                if (Sessao.Parametros<int>("tipo_filtro_pesquisa_item") == 1 || Sessao.Parametros<int>("tipo_filtro_pesquisa_item") == 2)
                 {
                     // In service-only mode, only service items are searched.
                     if (this.apenasServico)
@@ -297,6 +297,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // If no ITEM row has this code, it is looked up as a marked-down code. When found,
             // CodigoRemarcacao is set and the marked-down quantity check below runs. If neither
             // lookup finds a row, dt stays empty and dt[0] is read later.
+            this.CodigoRemarcacao = string.Empty;
             if (dt.Count == 0)
             {
                 using (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters.ITEMTableAdapter taItem = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsItemTableAdapters.ITEMTableAdapter())
