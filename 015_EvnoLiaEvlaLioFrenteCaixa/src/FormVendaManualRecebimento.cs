@@ -46,8 +46,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // Pagamento Antecipado is always shown.
             foreach (string opcao in tipoRecebimentoBloquear.Split(';'))
             {
-                // Only Visible changes here, and the KeyDown handler checks nothing, so a hidden
-                // option's function key still selects it.
+                // Only Visible changes here, and the KeyDown handler checks Visible, so a hidden
+                // option's function key does nothing.
                 switch (opcao)
                 {
                     case "1":
@@ -91,28 +91,28 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     doCancela();
                     break;
                 case Keys.F2:
-                    doEspecie();
+                    if (btnEspécie.Visible) doEspecie();
                     break;
                 case Keys.F3:
-                    doDebito();
+                    if (btnDebito.Visible) doDebito();
                     break;
                 case Keys.F4:
-                    doCredito();
+                    if (btnCredito.Visible) doCredito();
                     break;
                 case Keys.F5:
-                    doValeFrete();
+                    if (btnValeFrete.Visible) doValeFrete();
                     break;
                 case Keys.F6:
-                    doCheque();
+                    if (btnCheque.Visible) doCheque();
                     break;
                 case Keys.F7:
-                    doTicket();
+                    if (btnTicket.Visible) doTicket();
                     break;
                 case Keys.F9:
-                    doChequePre();
+                    if (btnChequePre.Visible) doChequePre();
                     break;
                 case Keys.F10:
-                    doAPrazo();
+                    if (btnAPrazo.Visible) doAPrazo();
                     break;
                 case Keys.F11:
                     doPagamentoAntecipado();
