@@ -215,10 +215,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                         string mensagem;
                         
-                        // The schedule check receives the logged-in user's attendant, not
-                        // item.IdAtendente. A non-empty message from the session replaces the
-                        // default out-of-hours text.
-                        if (! item.IdAtendente.Equals(string.Empty) && !Sessao.ValidaHorarioAtendente(Sessao.IdAtendenteUsuarioLogado, Sessao.ObtemDataHoraServidor(), out mensagem))
+                        // The schedule check receives item.IdAtendente. A non-empty message from
+                        // the session replaces the default out-of-hours text.
+                        if (! item.IdAtendente.Equals(string.Empty) && !Sessao.ValidaHorarioAtendente(item.IdAtendente, Sessao.ObtemDataHoraServidor(), out mensagem))
                         {
                             if (mensagem.Equals(string.Empty))
                             {
@@ -686,9 +685,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
 
-                    // idAtendente is always empty here, so the dialog always opens, even when an
-                    // attendant was already reused from the grid.
-                    if (idAtendente.Equals(string.Empty))
+                    // The dialog opens only when no attendant was set above or reused from the
+                    // grid.
+                    if (item.IdAtendente.Equals(string.Empty))
                     {
                         using (FormAtendente form2 = new FormAtendente(Sessao.ObtemDataHoraServidor()))
                         {
@@ -719,9 +718,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
             }
 
-            // This overwrites any attendant set above with the dialog choice, or with an empty
-            // value when the mode did not ask.
-            item.IdAtendente = idAtendente;
+            // The dialog choice, when one was made, becomes the item's attendant.
+            if (!idAtendente.Equals(string.Empty))
+            {
+                item.IdAtendente = idAtendente;
+            }
 
             item.PrecoOriginal = itemcadastro[0].preco;
             item.RegistradorOriginal = string.Empty;
