@@ -206,9 +206,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 voRecebimento.Add(neg);
                             }
 
-                            // These assignments are overwritten right after the label by
-                            // codVendedorAut and senhaVendedorAut, which are still empty on this
-                            // path.
+                            // These assignments are kept after the label, because type 7 is
+                            // excluded there from the codVendedorAut and senhaVendedorAut copy.
                             voVenda.IdUsuarioLibercaoVenda = frm.IdUsuarioLiberacaoVenda;
                             voVenda.ObservacaoLiberacaoVenda = frm.ObservacaoLiberacaoVenda;
                             // Jumps past every gateway and generic path. Because type 7 is
@@ -923,8 +922,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // goto after their own amounts and change are set.
                     DepoisRecebimentos:
 
-                    voVenda.IdUsuarioLibercaoVenda = codVendedorAut;
-                    voVenda.ObservacaoLiberacaoVenda = senhaVendedorAut;
+                    if (frmRecebimento.IdTipoRecebimento != 7)
+                    {
+                        voVenda.IdUsuarioLibercaoVenda = codVendedorAut;
+                        voVenda.ObservacaoLiberacaoVenda = senhaVendedorAut;
+                    }
 
                     if (frmRecebimento.IdTipoRecebimento != 7)
                     {
@@ -1030,10 +1032,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                     Sessao.ExibeMensagemErro(mensagem);
 
-                                    // Passes the last entry in Recebimentos. After a negotiation,
-                                    // that is the largest negotiated entry and not necessarily a
-                                    // ticket.
-                                    cancelaUltimoRecebimentoTicket(Recebimentos.Last());
+                                    // Passes the last ticket entry in Recebimentos, even after a
+                                    // negotiation.
+                                    cancelaUltimoRecebimentoTicket(Recebimentos.Last(t => t.IdTipoRecebimento == 8));
                                     return;
                                 }
 
@@ -1067,7 +1068,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 else
                                 {
                                     // Cancela ultimo recebimento que é do tipo ticket
-                                    cancelaUltimoRecebimentoTicket(Recebimentos.Last());
+                                    cancelaUltimoRecebimentoTicket(Recebimentos.Last(t => t.IdTipoRecebimento == 8));
 
                                     return;
                                 }
