@@ -59,10 +59,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // The client's default percentages are applied to the item total and truncated before
             // dividing by 100. With a total of 150.75 and 3 percent, 452.25 truncates to 452,
-            // giving 4.52. The result is added to any amount already there, so each totalization
-            // that gets past the early return adds it again.
-            voVenda.DescontoAutomatico += (Math.Truncate(voVenda.TotalItem * dtCliente[0].desconto_padrao) / 100);
-            voVenda.AcrescimoAutomatico += (Math.Truncate(voVenda.TotalItem * dtCliente[0].acrescimo_padrao) / 100);
+            // giving 4.52. The result replaces any amount already there, so a totalization that
+            // is retried after an abort does not add it again.
+            voVenda.DescontoAutomatico = (Math.Truncate(voVenda.TotalItem * dtCliente[0].desconto_padrao) / 100);
+            voVenda.AcrescimoAutomatico = (Math.Truncate(voVenda.TotalItem * dtCliente[0].acrescimo_padrao) / 100);
 
             // A discount that equals or exceeds the item total is rejected before the percentage
             // checks, so a sale can never total zero or less through discounts alone.
@@ -305,10 +305,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 totalLitragem = dtVeiculoCliente[0].litragem_disponivel - dtVendasTemp[0].total_litragem;
                             }
                             // The value limit is compared with the sale total including automatic
-                            // amounts and the voVenda fields. It leaves out the retained amount
-                            // and uses voVenda.Acrescimo and Desconto, which are assigned from the
-                            // arguments only further down.
-                            if (dtVeiculoCliente[0].valor_disponivel > 0 && totalValor < voVenda.TotalItem + voVenda.Acrescimo + voVenda.AcrescimoAutomatico - voVenda.Desconto - voVenda.DescontoAutomatico)
+                            // amounts and the acrescimo and desconto arguments. It leaves out the
+                            // retained amount.
+                            if (dtVeiculoCliente[0].valor_disponivel > 0 && totalValor < voVenda.TotalItem + acrescimo + voVenda.AcrescimoAutomatico - desconto - voVenda.DescontoAutomatico)
                             {
                                 Sessao.ExibeMensagemErro(this, "Valor total da venda ultrapassa o valor disponível do veículo.");
                                 return false;
