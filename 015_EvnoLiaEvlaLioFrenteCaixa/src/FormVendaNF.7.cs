@@ -350,9 +350,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     saldoEstoque    = default(decimal);
                     using (daoSaldoItem = new dsSaldoItemTableAdapters.SALDO_ITEMTableAdapter())
                     {
-                        dtSaldoItem = daoSaldoItem.ObtemSaldoItemPK(dtItem[0].id_item, idLocalEstoque);
+                        dtSaldoItem = daoSaldoItem.ObtemSaldoItemPK(rowItem.id_item, idLocalEstoque);
                     }
-                    quantidadeItensAberto = (decimal?)daoItemVenda.ObtemQtdeItemNaoSincronizadoPorLocalEstoque(dtItem[0].id_item, idLocalEstoque);
+                    quantidadeItensAberto = (decimal?)daoItemVenda.ObtemQtdeItemNaoSincronizadoPorLocalEstoque(rowItem.id_item, idLocalEstoque);
                     if (dtSaldoItem.Count > 0)
                     {
                         // Available stock is the stored balance minus the quantities on sale lines
