@@ -198,7 +198,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 using (CLIENTETableAdapter clienteTableAdapter = new CLIENTETableAdapter())
                 {
                     dsCliente.CLIENTEDataTable clienteDataTable = clienteTableAdapter.ObtemDadosClientePk(prevendaVo.IDCliente);
-                    prevendaVo.NomeCliente = clienteDataTable[0].nome;
+                    prevendaVo.NomeCliente = clienteDataTable.Count > 0 ? clienteDataTable[0].nome : string.Empty;
                 }
                 dsItemPrevenda.ITEM_PREVENDADataTable prevendaDataTable1;
                 using (ITEM_PREVENDATableAdapter prevendaTableAdapter1 = new ITEM_PREVENDATableAdapter())
