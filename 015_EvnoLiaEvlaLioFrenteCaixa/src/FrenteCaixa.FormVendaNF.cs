@@ -948,9 +948,17 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     if (Sessao.EmitirNotaFiscalCupom)
                     {
-                        // Runs after commit. A failure here goes to the catch block, where
-                        // Rollback on an already committed transaction can throw again.
-                        EmitirNotaFiscal(idVenda, txtObservacao.Text, false);
+                        // Runs after commit. A failure here is logged and shown, and the saved
+                        // sale is kept.
+                        try
+                        {
+                            EmitirNotaFiscal(idVenda, txtObservacao.Text, false);
+                        }
+                        catch (Exception exNota)
+                        {
+                            logger.Error(exNota.ToString());
+                            Sessao.ExibeMensagemErro(this, "Não foi possível emitir a nota fiscal. " + exNota.Message, true);
+                        }
                     }
                     Sessao.InicializaDadosVenda();
                     doSair(true);
