@@ -22,8 +22,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         public class Arquivo
         {
             /// <summary>
-            /// Has no attribute, so it is serialized as a child element named CDATA.
+            /// Mapped to the text content of the arquivo element.
             /// </summary>
+            [XmlText]
             public string CDATA { get; set; }
             [XmlAttribute(AttributeName = "nroArquivo")]
             public string NroArquivo { get; set; }
