@@ -344,14 +344,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
 
                         //Verifica se o percentual do desconto no total da venda é maior que o percentual informado no cadastro de parametro "DESCONTO_MAXIMO_TOTAL"
-                        if ((((VendaRow.desconto + VendaRow.desconto_fidelidade + VendaRow.desconto_automatico) / VendaRow.total_item) * 100) > Sessao.Parametros<decimal>("desconto_maximo_total"))
+                        if ((((descontoVenda - descontoTefVenda) / vlrTotalVenda) * 100) > Sessao.Parametros<decimal>("desconto_maximo_total"))
                         {
                             Sessao.ExibeMensagemErro("O Valor do desconto aplicado no valor total da venda é superior ao permitido.", true);
                             return false;
                         }
 
                         //Verifica se o percentual do acrescimo no total da venda é maior que o percentual informado no cadastro de parametro "ACRESCIMO_MAXIMO_TOTAL"
-                        if ((((VendaRow.acrescimo + VendaRow.acrescimo_automatico) / VendaRow.total_item) * 100) > Sessao.Parametros<decimal>("acrescimo_maximo_total"))
+                        if (((acrescimoVenda / vlrTotalVenda) * 100) > Sessao.Parametros<decimal>("acrescimo_maximo_total"))
                         {
                             Sessao.ExibeMensagemErro("O Valor do acréscimo aplicado no valor total da venda é superior ao permitido.", true);
                             return false;
@@ -404,8 +404,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     SqlTransaction.Commit();
 
-                    // Each call to validaImpostosItemVenda overwrites this message, so after the
-                    // loop it holds only the last item's result.
+                    // This message keeps the first failure reported by validaImpostosItemVenda
+                    // for any item.
                     string message = string.Empty;
                     try
                     {
@@ -451,7 +451,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             ItemVendaTableAdapter.Update(ItemVendaRow);
 
                             ///ValidaImpostosServicos
-                            validaImpostosItemVenda(ItemVendaRow, out message);
+                            string mensagemItem;
+                            validaImpostosItemVenda(ItemVendaRow, out mensagemItem);
+                            if (message.Equals(string.Empty) && !string.IsNullOrEmpty(mensagemItem))
+                                message = mensagemItem;
                         } // Fim Foreach
 
                         SqlTransaction.Commit();
@@ -461,6 +464,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         logger.Debug(ex.ToString());
                         // At this point the sale is already committed as finished.
                         return false;
+                    }
+                    finally
+                    {
+                        ItemVendaTableAdapter.Connection.Close();
                     }
 
                     // Retorna a venda para a situcao alterada anteriormente para a validacao da nota
