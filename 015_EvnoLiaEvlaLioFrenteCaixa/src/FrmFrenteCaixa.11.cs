@@ -699,6 +699,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 }
                                 else if (Sessao.DadosVoucher.IsDesconto())
                                 {
+                                    decimal descontoManualAnterior = descontoManual;
                                     wtAdapter.Connection.Open();
                                     try
                                     {
@@ -807,6 +808,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         catch (System.Exception ex)
                                         {
                                             Sessao.ExibeMensagemErro("Erro ao salvar desconto nos itens");
+                                            descontoManual = descontoManualAnterior;
                                             logger.Error(ex.ToString());
                                             oRdrTransaction.Rollback();
                                             // A rollback leaves the items unchanged in the
