@@ -132,7 +132,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                         if (!cnpjCpfVendaAnterior.Equals(vo.CnpjCpfRodape.Replace(".", "").Replace("-", "").Replace("/", "").Replace("0", "")))
                         {
-                            if (vo.CnpjCpfRodape.Length > 8 && Sessao.Parametros<String>("cnpj_empresa").StartsWith(cpfEmpresa.Substring(0, 8)))
+                            if (vo.CnpjCpfRodape.Length > 8 && cpfEmpresa.Length >= 8 && Sessao.Parametros<String>("cnpj_empresa").StartsWith(cpfEmpresa.Substring(0, 8)))
                             {
                                 int tipoEmissaoNfeConsumo = 1;
                                 if (!Sessao.IsParametroNull("tipo_emissao_nfe_uso_consumo"))
