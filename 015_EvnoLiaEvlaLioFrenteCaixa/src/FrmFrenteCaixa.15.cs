@@ -734,7 +734,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 Sessao.PreDescontoAutomaticoVenda = Sessao.PreDescontoAutomaticoVenda + _dtr.desconto_regra_automatico;
                                 Sessao.PreAcrescimoAutomaticoVenda = Sessao.PreAcrescimoAutomaticoVenda + _dtr.acrescimo_regra_automatico;
 
-                                Sessao.ValorTotalVenda = Sessao.ValorTotalVenda;
+                                Sessao.ValorTotalVenda = Sessao.ValorTotalVenda - _dtr.desconto_regra_automatico + _dtr.acrescimo_regra_automatico;
                                 _porcentagemPagamento = _porcentagemPagamento + (_dtr.valor_recebido / Sessao.TotalVendaOriginal);
 
                                 _valorFinalizado = _valorFinalizado + _dtr.valor_recebido;
