@@ -51,7 +51,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             //Trata código informado por leitor de código de barras de balança
             bool codigoBalanca = !Sessao.EhPrevenda && voItemVenda.IdAbastecimento == 0 && Sessao.Parametros<string>("trata_codigo_balanca").Equals("S")
                 && voItemVenda.Codigo.Length == Sessao.Parametros<int>("tamanho_codigo_balanca")
-                && voItemVenda.Codigo.Length > 0 && Convert.ToInt32(voItemVenda.Codigo[0].ToString()) == Sessao.Parametros<int>("identificador_codigo_balanca");
+                && voItemVenda.Codigo.Length > 0 && int.TryParse(voItemVenda.Codigo[0].ToString(), out int identificadorBalanca) && identificadorBalanca == Sessao.Parametros<int>("identificador_codigo_balanca");
 
             // Stays empty for non-scale codes; later steps test for empty to decide whether the
             // quantity came from a scale label.
