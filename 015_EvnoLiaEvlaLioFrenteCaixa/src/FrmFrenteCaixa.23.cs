@@ -82,9 +82,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     logger.Error($"ErroJson={conteudoErroJson}");
                     // On a non-success status the body is expected to be a MensagemErroPix JSON
                     // object. If it is empty or not JSON, deserialization yields null or throws,
-                    // and the throw falls into the catch below, which replaces msgErro with the
+                    // and both end in the catch below, which replaces msgErro with the
                     // local error.
-                    msgErro = JsonConvert.DeserializeObject<MensagemErroPix>(conteudoErroJson);
+                    msgErro = JsonConvert.DeserializeObject<MensagemErroPix>(conteudoErroJson) ?? throw new Exception($"Resposta de erro sem conteúdo (HTTP {(int)response.StatusCode}).");
                 }
             }
             catch (Exception ex)
@@ -147,7 +147,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     logger.Error("Erro para consultar pagamento.");
                     string conteudoErroJson = Task.Run(async () => await response.Content.ReadAsStringAsync()).Result;
                     logger.Error($"ErroJson={conteudoErroJson}");
-                    msgErro = JsonConvert.DeserializeObject<MensagemErroPix>(conteudoErroJson);
+                    msgErro = JsonConvert.DeserializeObject<MensagemErroPix>(conteudoErroJson) ?? throw new Exception($"Resposta de erro sem conteúdo (HTTP {(int)response.StatusCode}).");
                 }
             }
             catch (Exception ex)
@@ -209,7 +209,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     logger.Error("Erro para cancelar pagamento Pix.");
                     string conteudoErroJson = Task.Run(async () => await response.Content.ReadAsStringAsync()).Result;
                     logger.Error($"ErroJson={conteudoErroJson}");
-                    msgErro = JsonConvert.DeserializeObject<MensagemErroPix>(conteudoErroJson);
+                    msgErro = JsonConvert.DeserializeObject<MensagemErroPix>(conteudoErroJson) ?? throw new Exception($"Resposta de erro sem conteúdo (HTTP {(int)response.StatusCode}).");
                 }
             }
             catch (Exception ex)
@@ -268,7 +268,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     logger.Error("Erro para estornar pagamento Pix.");
                     string conteudoErroJson = Task.Run(async () => await response.Content.ReadAsStringAsync()).Result;
                     logger.Error($"ErroJson={conteudoErroJson}");
-                    msgErro = JsonConvert.DeserializeObject<MensagemErroPix>(conteudoErroJson);
+                    msgErro = JsonConvert.DeserializeObject<MensagemErroPix>(conteudoErroJson) ?? throw new Exception($"Resposta de erro sem conteúdo (HTTP {(int)response.StatusCode}).");
                 }
             }
             catch (Exception ex)
