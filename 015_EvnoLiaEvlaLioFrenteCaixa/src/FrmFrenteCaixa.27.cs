@@ -27,7 +27,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // This is a substring check only. It does not prove that each key has a value, so
                 // a malformed entry can still fail during parsing.
                 if (!configuracao.Contains("ACCESS_TOKEN=") || !configuracao.Contains("STORE_ID=") || !configuracao.Contains("POS_ID=") || !configuracao.Contains("USER_ID="))
-                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=XXXXXXXX;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
 
                 IDictionary<string, string> dict = new Dictionary<string, string>();
                 foreach (string item in configuracao.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries))
