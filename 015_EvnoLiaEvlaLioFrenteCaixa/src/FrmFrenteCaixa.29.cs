@@ -89,8 +89,20 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // The async call is blocked on through Task.Run so that it does not resume on this
             // thread's synchronization context. A failure in it surfaces as an AggregateException
-            // from .Result.
-            var transacao = Task.Run(async () => await PDVCoreUtils.ObtemTransacaoIntegracao(idVenda)).Result;
+            // from Wait and stops the issue, leaving the sale untouched.
+            var tarefaTransacao = Task.Run(async () => await PDVCoreUtils.ObtemTransacaoIntegracao(idVenda));
+            try
+            {
+                tarefaTransacao.Wait();
+            }
+            catch (AggregateException ex)
+            {
+                var msgFalha = ex.InnerException != null ? ex.InnerException.Message : ex.Message;
+                logger.Warn("Erro ao obter as transações de integração da venda: " + msgFalha);
+                SalvarMensagemPista(IdMensagemProcessaVendaTEFNFe, "ProcessaVendaNFe", "Erro ao obter as transações de integração da venda: " + msgFalha + ".", string.Empty, 2);
+                return;
+            }
+            var transacao = tarefaTransacao.Result;
 
             if (transacao != null)
             {
@@ -533,12 +545,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // The unlock runs on every path, including the early returns taken before the lock
                 // was granted. In that case pg_advisory_unlock just returns false for a lock this
-                // session never held. If Open itself threw, this command fails too, and the
-                // exception escapes from finally.
-                PgSqlCommand cmdDropVenda = new PgSqlCommand("select pg_advisory_unlock(" + idVenda + ")", taVenda.Connection);
-                cmdDropVenda.CommandType = CommandType.Text;
-                cmdDropVenda.ExecuteNonQuery();
-                logger.Info("Lock Liberado.");
+                // session never held. If Open itself threw, no lock can be held, so the unlock is
+                // skipped.
+                if (taVenda.Connection.State == ConnectionState.Open)
+                {
+                    PgSqlCommand cmdDropVenda = new PgSqlCommand("select pg_advisory_unlock(" + idVenda + ")", taVenda.Connection);
+                    cmdDropVenda.CommandType = CommandType.Text;
+                    cmdDropVenda.ExecuteNonQuery();
+                    logger.Info("Lock Liberado.");
+                }
 
                 taVenda.Connection.Close();
                 taVenda.Connection.Dispose();
