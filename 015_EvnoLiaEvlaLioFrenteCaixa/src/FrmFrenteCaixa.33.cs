@@ -752,9 +752,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					}
 
 
-					// baixaPrevendaComandaSemCarregarItem returning true ends the method with
+					// baixaPrevendaComandaSemCarregarItem returning false ends the method with
 					// false.
-					if (baixaPrevendaComandaSemCarregarItem(Sessao.PrevendaComanda, numeroCupomAberto)) return false;
+					if (!baixaPrevendaComandaSemCarregarItem(Sessao.PrevendaComanda, numeroCupomAberto)) return false;
 
 					
 					#region FidelityClub
