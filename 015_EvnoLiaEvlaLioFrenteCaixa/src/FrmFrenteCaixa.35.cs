@@ -1580,9 +1580,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                         string arquivoConfiguracao = Parametros<string>("frentecaixa.configuracao_tef_discado");
 
-                                        // The dial-up transaction is keyed by the open-coupon
-                                        // number read at the top of the method.
-                                        if (!realizaTransacaoTEF(cupomAbertoNumero.ToString(), voRecebimento, arquivoConfiguracao, out var podeChamarCancelamento, out var erroConfiguracao))
+                                        // The dial-up transaction is keyed by the expected
+                                        // sequence number computed above.
+                                        if (!realizaTransacaoTEF(cooAtualizacao.ToString(), voRecebimento, arquivoConfiguracao, out var podeChamarCancelamento, out var erroConfiguracao))
                                         {
                                             BloquearInput(false);
 
