@@ -100,6 +100,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
             try {
                 movimentoNumerarioTransacao = movimentoNumerarioTA.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                bool transacaoEncerrada = false;
 
                 try {
                     // Every adapter that writes in this method must be bound to the same
@@ -397,6 +398,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                     movimentoNumerarioTA.Update(dt);
                                     movimentoNumerarioTransacao.Commit();
                                 }
+                                transacaoEncerrada = true;
 
                                 Sessao.BloquearInput(false);
                                 Sessao.ExibeMensagemErro(mensagem);
@@ -508,7 +510,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                 Sessao.ExibeMensagemAviso(string.Empty, false);
 
                                 // If printing fails, the operator either retries through a
-                                // management report or gives up. Giving up cancels the SiTef
+                                // management report or gives up. Giving up cancels the TEF
                                 // transaction and the sale. The movement itself is already in the
                                 // open transaction and is not committed on that return.
                                 if (falhaImpressao) {
@@ -521,8 +523,21 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                             Sessao.ExibeMensagemAviso("O adiantamento de cliente será cancelado.");
                                             logger.Info("Selecionado Não.");
                                             logger.Info("Cancelando transação conforme solicitado.");
-                                            EvnoLia.IntegracaoSiTef.SiTef.FinalizaTransacao(false, voMovimento.Recebimento.Coo, voMovimento.DataMovimento);
+                                            if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef) {
+                                                EvnoLia.IntegracaoSiTef.SiTef.FinalizaTransacao(false, voMovimento.Recebimento.Coo, voMovimento.DataMovimento);
+                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef) {
+                                                EvnoLia.IntegracaoDTef.DTef.FinalizaTransacao();
+                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope) {
+                                                this.fechaSessaoSCOPE(false);
+                                            } else if (voMovimento.Recebimento.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.InterfacePadrao) {
+                                                string mensagemErro = string.Empty;
+                                                tefDiscado.NaoConfirmaTransacao(out mensagemErro);
+                                                if (!mensagemErro.Equals(string.Empty)) {
+                                                    Sessao.ExibeMensagemInformacao(mensagemErro);
+                                                }
+                                            }
                                             Sessao.ExibeMensagemAviso("Transação TEF não efetuada. Por favor, reter o cupom.");
+                                            Sessao.BloquearInput(false);
 
                                             if (!this.doCancelarVenda(false, false, true)) {
                                                 MessageBox.Show(this, "Não é possível cancelar a venda pois foi iniciada a impressão de um Relatório Gerencial ou o ECF está inoperante.", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -634,6 +649,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                     movimentoNumerarioTA.Update(movimentoNumerarioRow);
                                     movimentoNumerarioTransacao.Commit();
                                 }
+                                transacaoEncerrada = true;
 
                                 bool cupomAberto = false;
 
@@ -696,6 +712,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         // failure here never undoes the saved movement. Pre-payment receipts are
                         // looked up by GuidMovimentoNumerario, which is set at creation.
                         movimentoNumerarioTransacao.Commit();
+                        transacaoEncerrada = true;
 
                         string textoMensagemSucesso = string.Empty;
 
@@ -756,9 +773,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
                 } catch (Exception ex) {
                     // Any exception undoes every write in the transaction. A pending SiTef
-                    // transaction is cancelled and the current sale is discarded. Rollback assumes
-                    // the transaction has not already been committed or rolled back.
+                    // transaction is cancelled and the current sale is discarded. Once the
+                    // transaction has been committed or rolled back, only the error is shown.
                     logger.Debug(ex.ToString());
+
+                    if (transacaoEncerrada) {
+                        Sessao.ExibeMensagemErro(ex.Message, true);
+                        return;
+                    }
 
                     movimentoNumerarioTransacao.Rollback();
                     Sessao.ExibeMensagemErro(mensagem + " " + ex.Message, true);
