@@ -734,10 +734,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 //Sincroniza até a Data Atual
                 do
                 {
-                    // The sync covers yesterday and today and repeats with no limit until it
-                    // reports success, so the screen waits until then.
+                    // The sync covers yesterday and today and repeats until it reports success or
+                    // the user chooses not to try again.
                     sineronizaoOk = executaProcedimentosPAFNFC(dataParametroEmpresa.Date.AddDays(-1), dataParametroEmpresa.Date);
-                } while (sineronizaoOk == false);
+                } while (sineronizaoOk == false
+                    && MessageBox.Show(this, "Não foi possível concluir a sincronização. Deseja tentar novamente?"
+                    , "Confirmação", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes);
             }
             #endregion
 
