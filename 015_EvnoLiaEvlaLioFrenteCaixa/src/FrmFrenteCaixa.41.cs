@@ -128,7 +128,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         }
                                         //Excluindo Cheques-Trocos da venda
                                         taChequeTrocoVenda.ExcluiChequeTrocoVenda(recVenda.id_venda);
-                                        break;
+                                        continue;
                                     }
                                 }
                             }
@@ -190,7 +190,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         }
                                         //Excluindo Cheques-Trocos da venda
                                         taChequeTrocoVenda.ExcluiChequeTrocoVenda(recVenda.id_venda);
-                                        break;
+                                        continue;
                                     }
                                 }
                             }
