@@ -281,10 +281,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             if (idVenda != 0)
             {
-                // The model id stays empty unless the service-invoice branch picked one. The `[0]`
-                // lookup assumes the id matches a stored model, and an id with no row throws here.
-                TipoModeloDocumentoFiscal tipoModeloDFe =
-                    (TipoModeloDocumentoFiscal)
+                // The model id stays empty unless the service-invoice branch picked one, so the
+                // model type is looked up only for a service invoice.
+                TipoModeloDocumentoFiscal tipoModeloDFe = tipo != TipoVenda.NotaFiscalDeServico
+                    ? default(TipoModeloDocumentoFiscal)
+                    : (TipoModeloDocumentoFiscal)
                     new Persistencia.Mapeamento.dsModeloDocumentoFiscalTableAdapters.
                         MODELO_DOCUMENTO_FISCALTableAdapter()
                         .ObtemModeloDocumentoFiscalPk(idModeloDocumentoFiscal)[0].tipo;
