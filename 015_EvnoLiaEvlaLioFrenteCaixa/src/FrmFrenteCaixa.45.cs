@@ -314,6 +314,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     Sessao.ExibeMensagemErro("Erro ao tentar marcar a venda para emissão. [" + ex.Message + "]", !automatico);
                     return false;
                 }
+                finally
+                {
+                    vendaTableAdapter.Connection.Close();
+                }
                 IList<string> rodapeNFe = new List<string>();
                 if (venda.TipoVenda == (long)TipoVenda.NotaFiscalEletronica)
                 {
