@@ -427,7 +427,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 												// third character, e.g. "ABC1234" becomes
 												// "ABC-1234". Otherwise the sale's plate is printed
 												// as stored.
-												stInfo += "PLACA: " + (_prevenda.Placa.Replace(" ", "").Replace("-", "").Length == 7 ? dtVenda[0].placa.Replace(" ", "").Replace("-", "").Insert(3, "-").ToUpper() : dtVenda[0].placa);
+												stInfo += "PLACA: " + (_prevenda.Placa.Replace(" ", "").Replace("-", "").Length == 7 ? _prevenda.Placa.Replace(" ", "").Replace("-", "").Insert(3, "-").ToUpper() : dtVenda[0].placa);
 											}
 
 											if (_prevenda.Odometro != 0)
