@@ -427,6 +427,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             {
                                 logger.Error(ex.ToString());
                                 tr.Rollback();
+                                Sessao.ExibeMensagemErro("Erro ao registrar o pagamento antecipado da comanda. O movimento de numerário foi registrado sem a parcela. [" + ex.Message + "]");
                             }
                             finally
                             {
