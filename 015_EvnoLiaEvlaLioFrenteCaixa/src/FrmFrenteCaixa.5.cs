@@ -419,9 +419,17 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                 if (!Sessao.IdMotoristaCliente.Equals(String.Empty))
                                 {
-                                    // This assumes dtMotoristaCliente has a row whenever a driver
-                                    // id is set. Line 449, by contrast, guards against an empty
-                                    // table.
+                                    // dtMotoristaCliente can be empty when the driver was
+                                    // preselected but the driver lookup branch above did not run.
+                                    // It is loaded here so that dtMotoristaCliente[0] is valid.
+                                    if (dtMotoristaCliente.Count == 0)
+                                    {
+                                        using (dsMotoristaClienteTableAdapters.MOTORISTA_CLIENTETableAdapter taMotoristaCliente = new dsMotoristaClienteTableAdapters.MOTORISTA_CLIENTETableAdapter())
+                                        {
+                                            dtMotoristaCliente = taMotoristaCliente.ObtemDadosMotoristaClientePk(Sessao.IdMotoristaCliente);
+                                        }
+                                    }
+
                                     frmDadosVendaVO.Motorista = dtMotoristaCliente[0].nome;
                                 }
 
