@@ -535,6 +535,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
           {
             ((DbTransaction) transaction).Rollback();
             FrmFrenteCaixa.logger.Error(ex.ToString());
+            throw;
           }
         }
         finally
