@@ -164,6 +164,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 frm.FormVO.ValorVenda = recebimentoVo.ValorRecebido;
                                 frm.FormVO.ValorAcrescimo = 0;
                                 frm.FormVO.ValorDesconto = 0;
+                                frm.FormVO.ImpostoRetido = impostoRetido;
                             }
 
                             frm.CalcularDescontosAcrescimosRecebimento = new FrmFrenteCaixa.delCalcularDescontosAcrescimosRecebimento(doCalcularDescontosAcrescimosRecebimento);
