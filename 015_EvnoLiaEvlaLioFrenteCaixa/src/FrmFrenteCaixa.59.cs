@@ -109,7 +109,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
 
             // Valida a diferenca dos abastecimentos na venda
-            if (dtItemVenda.Count > 1) {
+            if (qtdVendasAbastecimentos > 1) {
                 // The reference time is the new fueling when there is one, otherwise the first
                 // sale item with a fueling date, so each item is compared against that one time
                 // and not against each other.
