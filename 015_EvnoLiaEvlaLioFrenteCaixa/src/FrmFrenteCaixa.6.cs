@@ -346,12 +346,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         var recebimentosAbastecimento = Sessao.RecebimentosSessao.Where(r => r.IdAbastecimento != null &&
                                                             r.IdAbastecimento == dtItemVenda[0].id_abastecimento);
 
+                        var recebimentoRemovido = recebimentosAbastecimento.FirstOrDefault();
+
                         if (recebimentosAbastecimento.Count() > 0)
                         {
                             logger.Info($"Removendo do Cache o Recebimento do Abastecimento [{dtItemVenda[0].id_abastecimento}]");
                             // Only the first cached receipt for this dispense is removed, even if
                             // several match.
-                            Sessao.RecebimentosSessao.Remove(recebimentosAbastecimento.First());
+                            Sessao.RecebimentosSessao.Remove(recebimentoRemovido);
 
                             logger.Debug($"Sessao.RecebimentosSessao.Count: {Sessao.RecebimentosSessao.Count}");
                         }
@@ -379,10 +381,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 {
                                     if (!Sessao.ValidaAcessoUsuario(5140, true, true))
                                     {
-                                        // Returning here leaves the transaction open with the
-                                        // dispense already released. It is neither committed nor
-                                        // rolled back before the connection is closed in the
-                                        // finally block.
+                                        // Returning here rolls back the dispense release and
+                                        // puts the removed receipt back in the session cache.
+                                        Tran.Rollback();
+                                        if (recebimentoRemovido != null)
+                                        {
+                                            Sessao.RecebimentosSessao.Add(recebimentoRemovido);
+                                        }
                                         return;
                                     }
 
