@@ -84,7 +84,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         var formaRecebto = fracb.ObtemDadosFormaRecebimentoPk(recebimentoVo.IdFormaRecebimento);
                         if (!formaRecebto[0].Isid_conta_financeiraNull())
                         {
-                            permiteTroco = Sessao.Parametros<string>("permite_troco_pix").Equals("S");
+                            permiteTroco = !Sessao.Parametros<string>("permite_troco_pix").Equals("S");
                             trocoMaximo = Sessao.Parametros<decimal>("valor_maximo_troco_pix");
                         }
                     }
