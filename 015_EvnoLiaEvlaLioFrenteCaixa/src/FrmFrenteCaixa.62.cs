@@ -349,13 +349,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 
                 // When parcelling is off, the second instalment fails the check. The parcelling
-                // failures below return without clearing RecebimentosSessao, unlike the two checks
-                // above. Instalments already added stay in the list.
+                // failures below also clear RecebimentosSessao, like the two checks above.
                 if (formaRecebimento[0].permite_parcelamento.Equals("N"))
                 {
                     if (recebimentoVo.QuantidadeParcela > 1)
                     {
                         Sessao.ExibeMensagemErro("Não é permitido parcelamento para esta forma de recebimento.");
+                        Sessao.RecebimentosSessao.Clear();
                          
                         return false;
                     }
@@ -365,6 +365,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (recebimentoVo.QuantidadeParcela <= 0)
                     {
                         Sessao.ExibeMensagemErro("A quantidade de parcelas deve ser maior que 0.");
+                        Sessao.RecebimentosSessao.Clear();
                         return false;
                     }
 
@@ -373,6 +374,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (recebimentoVo.QuantidadeParcela > formaRecebimento[0].parcelas_maximas)
                     {
                         Sessao.ExibeMensagemErro("Quantidade de parcelas máximas excedida.");
+                        Sessao.RecebimentosSessao.Clear();
 
                         return false;
                     }
@@ -384,6 +386,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         if (parcela.Valor < formaRecebimento[0].valor_minimo_parcela)
                         {
                             Sessao.ExibeMensagemAviso("O valor da parcela [" + parcela.Valor.ToString() + "] é menor que o mínimo permitido.");
+                            Sessao.RecebimentosSessao.Clear();
 
                             return false;
                         }
