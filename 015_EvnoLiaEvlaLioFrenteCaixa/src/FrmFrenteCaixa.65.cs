@@ -519,9 +519,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 {
                                     frmMenu.Owner = owner;
                                     (Sessao.Formulario as FrmFrenteCaixa).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
-                                    // Cancelling the dialog leaves continua and buffer as they
-                                    // were. The menu text itself is then sent back, because buffer
-                                    // is not cleared on this path.
+                                    // Cancelling the dialog aborts the collection and empties
+                                    // buffer, so the menu text is not sent back.
                                     if (frmMenu.ShowDialog() == DialogResult.OK)
                                     {
                                         (Sessao.Formulario as FrmFrenteCaixa).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
@@ -610,6 +609,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                 buffer.Append(frmMenu.ValorSelecionado.ToString());
                                             }
                                         }
+                                    }
+                                    else
+                                    {
+                                        continua = -1;
+                                        buffer.Remove(0, buffer.Length);
                                     }
                                     (Sessao.Formulario as FrmFrenteCaixa).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                                 }
