@@ -693,6 +693,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     Sessao.FormaRecebimento = null;
                     Sessao.InicializaDadosVenda();
                     AtualizaTela();
+                    return;
                 }
 
                 // Cancelling goes through a sale that has just been opened from the pre-sale. A
