@@ -67,8 +67,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if ((dataMovimentoVendaECF != DateTime.MinValue && dataMovimentoVendaECF.Date < Sessao.ObtemDataHoraServidor().Date) || (Sessao.MovimentoVenda != null && Sessao.MovimentoVenda.data_movimento.Date < Sessao.ObtemDataHoraServidor().Date))
                 {
                     // This reads Sessao.MovimentoVenda even when only the printer date triggered
-                    // the branch, so it needs MovimentoVenda to be non-null at this point.
-                    logger.Debug("DataMovimento=" + Sessao.MovimentoVenda.data_movimento.Date.ToString("ddMMyyyy"));
+                    // the branch, so a null MovimentoVenda logs an empty date.
+                    logger.Debug("DataMovimento=" + (Sessao.MovimentoVenda != null ? Sessao.MovimentoVenda.data_movimento.Date.ToString("ddMMyyyy") : string.Empty));
 
                     // my como é do movimento do dia anterior, entao valida a data de fechamento do movimento:
                     bool permiteFechamentoMovimento;
