@@ -55,7 +55,6 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
           dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter abastecimentoTa = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter();
           dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter abastecimentoTemp = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter();
           dsAfericaoTableAdapters.AFERICAOTableAdapter afericaoTa = new dsAfericaoTableAdapters.AFERICAOTableAdapter();
-          afericaoTa.Connection.Open();
           string observacao = string.Empty;
           IList<AbastecimentoVO> afericoes;
           using (FormVendaManualAbastecimentos f = new FormVendaManualAbastecimentos("Registrar Aferição", string.Empty))
@@ -126,7 +125,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     dsHistoricoComunicacaoBico.HISTORICO_COMUNICACAO_BICORow historicoBicoRow;
                     if (!historicoBicoList.ContainsKey(key))
                     {
-                      historicoBicoRow = historicoBicoTa.VerificaUltimoHistoricoBico(key)[0];
+                      dsHistoricoComunicacaoBico.HISTORICO_COMUNICACAO_BICODataTable historicoBico = historicoBicoTa.VerificaUltimoHistoricoBico(key);
+                      if (historicoBico.Rows.Count == 0)
+                      {
+                        Sessao.ExibeMensagemErro("Não foi possível encontrar o histórico de comunicação do bico [" + afericao.Bico + "].");
+                        return;
+                      }
+                      historicoBicoRow = historicoBico[0];
                       historicoBicoList.Add(key, historicoBicoRow);
                     }
                     else
@@ -202,9 +207,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               tempTa.Connection.Close();
             }
           }
+          afericaoTa.Connection.Open();
           try
           {
             PgSqlTransaction transaction = afericaoTa.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+            bool committed = false;
             try
             {
               afericaoTa.CustomTransaction = transaction;
@@ -300,12 +307,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               }
               Sessao.LimpaIdUsuarioMaster();
               transaction.Commit();
+              committed = true;
               Sessao.RelatorioAfericaoBico(afericoes);
               Sessao.ExibeMensagemInformacao("Aferição registrada com sucesso!", true);
             }
             catch (Exception msg)
             {
-              transaction.Rollback();
+              if (!committed)
+                transaction.Rollback();
               FrmFrenteCaixa.logger.Debug(msg.ToString());
               Sessao.ExibeMensagemErro("Não foi possível registrar a aferição. " + msg.Message, true);
             }
