@@ -389,14 +389,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                 }
 
                                 tmp = tmp + "REFERENTE AO RECEBIMENTO LANCADO COMO " + formaRecebimentoDataTable[0].denominacao;
-                                // The text is printed only when it is longer than the tape. The
-                                // full acknowledgement always is, so in practice the wrap always
-                                // runs.
+                                // Text longer than the tape is wrapped. Shorter text is printed
+                                // on a single line.
                                 if (tmp.Length > largura) {
                                     for (int k = 0; k < tmp.Length; k += largura) {
                                         string tmpOut = tmp.PadRight(tmp.Length + largura).Substring(k, largura);
                                         comprovantesVendaTmp.Add(tmpOut);
                                     }
+                                }
+                                else {
+                                    comprovantesVendaTmp.Add(tmp);
                                 }
 
                                 // numero_linhas_espaco_nota_prazo sets the number of blank lines
