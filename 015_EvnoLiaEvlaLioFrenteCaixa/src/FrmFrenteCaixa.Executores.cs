@@ -103,6 +103,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         {
                             vendaRow = daVenda.ObtemDadosVenda(vendaRow.id_venda_substituicao)[0];
                             GerarComprovanteNotaPrazo(vendaRow.id_venda, dtCliente, numeroLinhasIgnoradasComprovanteNotaPrazo, mensagemIF, out comprovantesVenda, out temTicket);                            
+                            break;
                         }
                         else
                         {
