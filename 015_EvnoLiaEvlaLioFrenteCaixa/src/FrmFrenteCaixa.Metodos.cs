@@ -290,9 +290,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                     if (formAtendente.ShowDialog() != DialogResult.OK) {
                                         ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                                         // Cancelling the attendant dialog, or failing the
-                                        // attendant check below, returns without closing the card
-                                        // session or cancelling the sale, unlike the other failure
-                                        // paths after the session opens.
+                                        // attendant check below, closes the card session and
+                                        // cancels the sale, like the other failure paths after
+                                        // the session opens.
+                                        SiTef.FinalizaTransacao(false, numeroCupomAberto, dtVenda[0].data_cupom);
+                                        doCancelarVenda(false, false);
                                         return false;
                                     }
                                     ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
@@ -312,6 +314,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         if (!linha.Isid_atendenteNull()) {
                             if (itemAtual.IdAtendente != linha.id_atendente) {
                                 Sessao.ExibeMensagemErro("Não é permitido atendentes diferentes na mesma venda.");
+                                SiTef.FinalizaTransacao(false, numeroCupomAberto, dtVenda[0].data_cupom);
+                                doCancelarVenda(false, false);
                                 return false;
                             }
                         }
