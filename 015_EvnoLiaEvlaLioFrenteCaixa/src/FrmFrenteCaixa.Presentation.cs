@@ -69,7 +69,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // Reached when fetching the active programs failed or returned no list; startup
                 // goes on without any loyalty job.
-                Sessao.ExibeMensagemAviso(this, "Erro ao configurar o módulo de fidelidades: " + retorno.mensagem + ".");
+                Sessao.ExibeMensagemAviso(this, "Erro ao configurar o módulo de fidelidades: " + (retorno != null ? retorno.mensagem : string.Empty) + ".");
             }
         }
 
@@ -249,6 +249,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (threadSincronizarVendasFidelidadeEstaRodandoCresceVendas)
                 {
                     PDVCoreUtils.SincronizarVendasFidelidade((int)TipoFidelidade.CresceVendas);
+                    ultimoCicloSincronizarVendasFidelidadeCresceVendas = DateTime.Now;
                 }
             }
         }
