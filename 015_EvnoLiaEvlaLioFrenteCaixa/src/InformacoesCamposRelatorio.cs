@@ -15,7 +15,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int RECEBIMENTOS = 0x20;
 		public const int CHEQUE_TROCO = 0x40;
 		public const int SANGRIA = 0x80;
-		public const int DEPOSITOS_AUTOMATICO = 0x81;
+		public const int DEPOSITOS_AUTOMATICO = 0x200000;
 		public const int VALE_MOTORISTA = 0x100;
 		public const int PAGAMENTO_FATURA = 0x200;
 		public const int SUPRIMENTO = 0x400;
