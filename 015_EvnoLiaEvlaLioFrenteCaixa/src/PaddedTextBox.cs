@@ -46,8 +46,7 @@ public class PaddedTextBox : TextBox
 
 	private void UpdatePadding()
 	{
-		// The padding goes into the high 16 bits of lParam. For example, 8 becomes 8 << 16 =
-		// 524288.
-		SendMessage(base.Handle, 211, (nint)1L, (nint)(_paddingLeft << 16));
+		// The padding goes into the low 16 bits of lParam. For example, 8 stays 8.
+		SendMessage(base.Handle, 211, (nint)1L, (nint)_paddingLeft);
 	}
 }
