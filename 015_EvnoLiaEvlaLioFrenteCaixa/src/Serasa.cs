@@ -631,8 +631,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         }
 
         /// <summary>
-        /// Record "48". Position 134 is skipped, and the generic-CEP flag is read at 135, the last
-        /// character of the 135-character... record length minus one.
+        /// Record "48". The generic-CEP flag is read at 134, the last character of the
+        /// 135-character record.
         /// </summary>
         private struct ENDEREÇO_CEP
         {
@@ -650,7 +650,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 bairro = dados.Substring(72, 30);
                 cidade = dados.Substring(102, 30);
                 uf = dados.Substring(132, 2);
-                generico = dados.Substring(135, 1).Equals("S") ? "Sim" : "Não";
+                generico = dados.Substring(134, 1).Equals("S") ? "Sim" : "Não";
             }
 
             public override string ToString()
@@ -1096,12 +1096,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     sslStream.Flush();
                     string dadosRecebidos = Receber(sslStream);
                     logger.Debug("Dados Recebidos: " + dadosRecebidos);
-                    // Each record code appears at most once in the result, so the loop below
-                    // handles at most one record per code.
+                    // A repeated record code gets a suffix in its key, so the loop below switches
+                    // on the first 2 characters of each key.
                     IDictionary<String, String> retorno = TrataRetornoBruto(dadosRecebidos);
                     foreach (String chave in retorno.Keys)
                     {
-                        switch (chave)
+                        switch (chave.Substring(0, 2))
                         {
                             case "00":
                                 registrosRetorno.Add(new CONFIRMEI(retorno[chave], Tipo).ToString());
@@ -1193,7 +1193,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         }
 
         /// <summary>
-        /// Reads from the stream until a read returns 0 bytes or a read returns exactly 3 bytes,
+        /// Reads from the stream until a read returns 0 bytes or a read ends with the 0x03 byte,
         /// and decodes each chunk on its own as UTF-8.
         /// </summary>
         private String Receber(SslStream sslStream)
@@ -1211,7 +1211,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 char[] chars = new char[decoder.GetCharCount(buffer, 0, bytesReceived)];
                 decoder.GetChars(buffer, 0, bytesReceived, chars, 0);
                 messageData.Append(chars);
-            } while (bytesReceived != 0 && bytesReceived != EOF);
+            } while (bytesReceived != 0 && buffer[bytesReceived - 1] != EOF);
             return messageData.ToString();
         }
 
@@ -1239,9 +1239,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     throw new Exception("Código de retorno [" + codigo + "] do protocolo da serasa não tratado pelo solralor. Entre em contato com o Suporte.");
                 }
-                // If a record is shorter than its table length, Substring throws. If the same code
-                // appears twice, Dictionary.Add throws an ArgumentException.
-                retorno.Add(codigo, Bruto.Substring(contador, tamanhoRetornos[codigo]));
+                // If a record is shorter than its table length, Substring throws. A repeated code
+                // is stored under the code followed by a sequence number.
+                String chave = codigo;
+                int repeticao = 1;
+                while (retorno.ContainsKey(chave))
+                {
+                    chave = codigo + "#" + repeticao++;
+                }
+                retorno.Add(chave, Bruto.Substring(contador, tamanhoRetornos[codigo]));
                 // The "99" record is stored before the loop stops, so the caller still sees it.
                 if (codigo.Equals("99"))
                 {
