@@ -41,13 +41,13 @@ public static partial class Sessao {
 
             DataSets.Mapeamento.dsMovimentoVenda.MOVIMENTO_VENDADataTable movimentoVendaDT = new dsMovimentoVenda.MOVIMENTO_VENDADataTable();
             using (DataSets.Mapeamento.dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter MOVIMENTO_VENDATableAdapter = new DataSets.Mapeamento.dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter()) {
-                movimentoVendaDT = MOVIMENTO_VENDATableAdapter.ObtemDadosMovimentoVendaPk(vendaOutrosMovimentosDataTable[0].id_movimento_venda);
+                if (vendaOutrosMovimentosDataTable.Count > 0) { movimentoVendaDT = MOVIMENTO_VENDATableAdapter.ObtemDadosMovimentoVendaPk(vendaOutrosMovimentosDataTable[0].id_movimento_venda); }
             }
             StringBuilder mensagem = new StringBuilder();
 
             // The message shown here treats status 2 as a shift that is already closed. In that
             // case the receipt is cancelled without asking the operator.
-            if (movimentoVendaDT[0].situacao == 2) {
+            if (movimentoVendaDT.Count > 0 && movimentoVendaDT[0].situacao == 2) {
                 mensagem = new StringBuilder("Existe um Documento Fiscal aberto que pertence a um movimento de venda que já se encontra Fechado. O Solralor irá cancelar este cupom automaticamente.");
                 MessageBox.Show(formulario, mensagem.ToString(), "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -73,36 +73,38 @@ public static partial class Sessao {
                 }
 
             } else {
-                dsUsuario.USUARIODataTable usuarioDataTable = new dsUsuario.USUARIODataTable();
-                using (DataSets.Mapeamento.dsUsuarioTableAdapters.USUARIOTableAdapter UsuarioTableAdapter = new DataSets.Mapeamento.dsUsuarioTableAdapters.USUARIOTableAdapter()) {
-                    usuarioDataTable = UsuarioTableAdapter.ObtemDadosUsuarioPk(movimentoVendaDT[0].id_usuario);
-                }
-
-                // Status 3 means the receipt was finalized in another shift. It gets its own
-                // message and is never offered for cancellation.
-                if (vendaOutrosMovimentosDataTable[0].situacao == 3) {
-                    mensagem = new StringBuilder("O Documento Fiscal aberto foi encontrado finalizado em outro movimento de venda. Erro gravíssimo. Favor entrar em contato com o suporte técnico.\n\n");
-                } else {
-                    mensagem = new StringBuilder("Existe um Documento Fiscal aberto que não foi encontrado no movimento de venda atual. A Operação não poderá continuar até que o Documento Fiscal seja fechado ou cancelado.\n\n");
-                }
-                mensagem.Append("Dados do cupom/movimento em aberto:\n\n");
-                mensagem.Append("Número do cupom: " + vendaOutrosMovimentosDataTable[0].numero_cupom.ToString() + "\n");
-                mensagem.Append("Número do movimento: " + movimentoVendaDT[0].numero_movimento.ToString() + "\n");
-                mensagem.Append("Data do movimento: " + movimentoVendaDT[0].data_movimento.ToString("dd/MM/yyyy") + "\n");
-                mensagem.Append("Usuário do movimento: " + usuarioDataTable[0].nome);
-
-                if (!vendaOutrosMovimentosDataTable[0].Isid_modelo_documento_fiscalNull()) {
-                    DataSets.Mapeamento.dsModeloDocumentoFiscal.MODELO_DOCUMENTO_FISCALDataTable modeloDocumentoFiscalDataTable = new DataSets.Mapeamento.dsModeloDocumentoFiscal.MODELO_DOCUMENTO_FISCALDataTable();
-                    using (DataSets.Mapeamento.dsModeloDocumentoFiscalTableAdapters.MODELO_DOCUMENTO_FISCALTableAdapter modeloDocumentoTableAdapter = new DataSets.Mapeamento.dsModeloDocumentoFiscalTableAdapters.MODELO_DOCUMENTO_FISCALTableAdapter()) {
-                        modeloDocumentoFiscalDataTable = modeloDocumentoTableAdapter.ObtemModeloDocumentoFiscalPk(vendaOutrosMovimentosDataTable[0].id_modelo_documento_fiscal);
+                if (vendaOutrosMovimentosDataTable.Count > 0) {
+                    dsUsuario.USUARIODataTable usuarioDataTable = new dsUsuario.USUARIODataTable();
+                    using (DataSets.Mapeamento.dsUsuarioTableAdapters.USUARIOTableAdapter UsuarioTableAdapter = new DataSets.Mapeamento.dsUsuarioTableAdapters.USUARIOTableAdapter()) {
+                        usuarioDataTable = UsuarioTableAdapter.ObtemDadosUsuarioPk(movimentoVendaDT[0].id_usuario);
                     }
-                    mensagem.Append("\nModelo Doc. Fiscal da Venda: " + modeloDocumentoFiscalDataTable[0].codigo_modelo_documento + " - " + modeloDocumentoFiscalDataTable[0].denominacao + "(Série: " + modeloDocumentoFiscalDataTable[0].serie + ")");
-                }
 
-                MessageBox.Show(mensagem.ToString(), "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // The details are shown first so the operator can see the conflicting shift before
-                // this early exit.
-                if (vendaOutrosMovimentosDataTable[0].situacao == 3) { return false; }
+                    // Status 3 means the receipt was finalized in another shift. It gets its own
+                    // message and is never offered for cancellation.
+                    if (vendaOutrosMovimentosDataTable[0].situacao == 3) {
+                        mensagem = new StringBuilder("O Documento Fiscal aberto foi encontrado finalizado em outro movimento de venda. Erro gravíssimo. Favor entrar em contato com o suporte técnico.\n\n");
+                    } else {
+                        mensagem = new StringBuilder("Existe um Documento Fiscal aberto que não foi encontrado no movimento de venda atual. A Operação não poderá continuar até que o Documento Fiscal seja fechado ou cancelado.\n\n");
+                    }
+                    mensagem.Append("Dados do cupom/movimento em aberto:\n\n");
+                    mensagem.Append("Número do cupom: " + vendaOutrosMovimentosDataTable[0].numero_cupom.ToString() + "\n");
+                    mensagem.Append("Número do movimento: " + movimentoVendaDT[0].numero_movimento.ToString() + "\n");
+                    mensagem.Append("Data do movimento: " + movimentoVendaDT[0].data_movimento.ToString("dd/MM/yyyy") + "\n");
+                    mensagem.Append("Usuário do movimento: " + usuarioDataTable[0].nome);
+
+                    if (!vendaOutrosMovimentosDataTable[0].Isid_modelo_documento_fiscalNull()) {
+                        DataSets.Mapeamento.dsModeloDocumentoFiscal.MODELO_DOCUMENTO_FISCALDataTable modeloDocumentoFiscalDataTable = new DataSets.Mapeamento.dsModeloDocumentoFiscal.MODELO_DOCUMENTO_FISCALDataTable();
+                        using (DataSets.Mapeamento.dsModeloDocumentoFiscalTableAdapters.MODELO_DOCUMENTO_FISCALTableAdapter modeloDocumentoTableAdapter = new DataSets.Mapeamento.dsModeloDocumentoFiscalTableAdapters.MODELO_DOCUMENTO_FISCALTableAdapter()) {
+                            modeloDocumentoFiscalDataTable = modeloDocumentoTableAdapter.ObtemModeloDocumentoFiscalPk(vendaOutrosMovimentosDataTable[0].id_modelo_documento_fiscal);
+                        }
+                        mensagem.Append("\nModelo Doc. Fiscal da Venda: " + modeloDocumentoFiscalDataTable[0].codigo_modelo_documento + " - " + modeloDocumentoFiscalDataTable[0].denominacao + "(Série: " + modeloDocumentoFiscalDataTable[0].serie + ")");
+                    }
+
+                    MessageBox.Show(mensagem.ToString(), "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // The details are shown first so the operator can see the conflicting shift before
+                    // this early exit.
+                    if (vendaOutrosMovimentosDataTable[0].situacao == 3) { return false; }
+                }
 
                 if (cancelarCupom) {
                     // The automatic cancellation is offered only for a discarded sale (status 4).
@@ -386,8 +388,12 @@ public static partial class Sessao {
             customTransaction.Commit();
         } catch (Exception ex) {
             logger.Error(ex);
+            customTransaction.Rollback();
             ExibeMensagemErro("Não foi possível gravar o Vale Brinde: " + ex.Message);
             return false;
+        } finally {
+            VENDATableAdapter.Connection.Close();
+            VENDATableAdapter.Dispose();
         }
         return true;
     }
