@@ -288,12 +288,11 @@ public static partial class Sessao
         logger.Debug("XML GerarXMLArquivosPAFNFCe = " + stringXMLSemAssinar);
 
         string stringXMLAssinado, mensagemAssinatura;
-        // On signing failure the method returns after logging only. Callers are not told and still
-        // report success.
+        // On signing failure the method logs and throws, so callers report the error.
         if (!AssinaXML.Assina(x509Certificate2, stringXMLSemAssinar, AssinaXML.TipoAssinatura.Menu_Fiscal, out stringXMLAssinado, out mensagemAssinatura))
         {
             logger.Error("Erro ao assinar xml [" + mensagemAssinatura + "]");
-            return;
+            throw new Exception("Erro ao assinar xml [" + mensagemAssinatura + "]");
         }
 
         logger.Debug("XML GerarXMLArquivosPAFNFCe Assinado = " + stringXMLAssinado);
