@@ -312,6 +312,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         private static string erroEstornoPix = String.Empty;
 
+        private static bool movimentoNumerarioAutomaticoRegistrado = false;
+
         #endregion
 
         private static string filtroSelecionado = "DataAbastecimento";
@@ -682,10 +684,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     // Dictionary.Add throws on a duplicate payment-form id. That
                                     // exception would reach the outer catch and roll the whole
                                     // close back.
-                                    dicSuprimentos.Add(dtFormaRecebimento[iCount].id_forma_recebimento, valorSaldoExecutivo);
                                     doRegistraSangriaSuprimentoFechamentoCaixa(1, valorSaldoExecutivo, dtFormaRecebimento[iCount].id_forma_recebimento, "",
                                                                                ConverteRegistradoresMovimentoNumerario,
                                                                                RegistrarMovimentoNumerario);
+                                    if (movimentoNumerarioAutomaticoRegistrado)
+                                    {
+                                        dicSuprimentos.Add(dtFormaRecebimento[iCount].id_forma_recebimento, valorSaldoExecutivo);
+                                    }
                                 }
                             }
                         }
@@ -793,6 +798,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                                        FrmFrenteCaixa.delRegistrarMovimentoNumerario RegistrarMovimentoNumerario)
         {
             logger.Trace(String.Empty);
+            movimentoNumerarioAutomaticoRegistrado = false;
 
             if (!VerificaUsuarioLogado(true))
             {
@@ -898,6 +904,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // taking it as a parameter, which is why the id has to be swapped before this call
             // rather than passed in.
             RegistrarMovimentoNumerario(movimentoNumerario, false);
+            movimentoNumerarioAutomaticoRegistrado = true;
 
             //Em caso de suprimento restaura o movimento original
             if (tipoMovimento == 2)
