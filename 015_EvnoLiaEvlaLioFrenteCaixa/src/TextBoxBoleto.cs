@@ -33,13 +33,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             // Reset first so that any exception leaves the code marked not validated.
             CodigoBoletoValidado = false;
+            DataVencimento = null;
+            Valor = null;
 
              try
             {
                 var validou = new ValidacaoCodigoBarrasTitulo(limparMascara((sender as TextBox).Text));
 
-                // When the code carries no date or amount, the previous DataVencimento and Valor
-                // stay as they were.
+                // When the code carries no date or amount, DataVencimento and Valor stay null.
                 if (validou.RetornaDataVencimento)
                 {
                     DataVencimento = validou.DataVencimento;
