@@ -63,6 +63,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 prevendas = prevendaPendenteAdptr.ObtemPrevendaVinculadaComanda(comandaEletronicaVO.UuidComandaEletronica);
             }
+            if (prevendas.Count == 0)
+                return false;
 
             var prevendaComanda = new PrevendaComandaVendaVO
             {
@@ -181,6 +183,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             using (var prevendaPendenteAdptr = new dsPrevendaTableAdapters.PREVENDATableAdapter())
             {
                 prevendas = prevendaPendenteAdptr.ObtemPrevendaVinculadaComanda(comandaEletronicaVO.UuidComandaEletronica);
+            }
+            if (prevendas.Count == 0)
+            {
+                Sessao.ExibeMensagemAviso("Nenhuma pré-venda pendente encontrada para a comanda eletrônica.");
+                txtCodigoComandaEletronica.Text = string.Empty;
+                return null;
             }
 
             retorno = new PrevendaComandaVendaVO
