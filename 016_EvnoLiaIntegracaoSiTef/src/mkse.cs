@@ -36,7 +36,7 @@ namespace EvnoLia.IntegracaoSiTef
             try
             {
                 buffer = Marshal.AllocHGlobal(64);
-                result = Marshal.AllocHGlobal(2);
+                result = Marshal.AllocHGlobal(3);
 
                 SEObtemChaveSeguranca(buffer, NumeroCartao, chaveSecreta, result);
 
@@ -101,7 +101,7 @@ namespace EvnoLia.IntegracaoSiTef
 
             try
             {
-                result = Marshal.AllocHGlobal(2);
+                result = Marshal.AllocHGlobal(3);
                 buffer = Marshal.AllocHGlobal(20);
 
                 SEObtemSenhaClienteDireto(buffer, senhaDigitada, ChaveSeguranca, chaveSecreta, result);
