@@ -298,12 +298,12 @@ namespace EvnoLia.PDVCoreClient
             return AplicaCondicoesVenda(idVenda, 0, string.Empty, string.Empty, 1, 0, false, recebimentosCache, out retorno);
         }
         /// <summary>
-        /// The bin argument is not forwarded; an empty BIN is sent instead, with porcentagem 1 and
+        /// The bin argument is forwarded as the card BIN, with porcentagem 1 and
         /// valorRecebimentoAtual 0.
         /// </summary>
         public static bool ProcessaCondicaoVenda(long idVenda, int idTipoRecebimento, string idFormaRecebimento, string bin, out RetornoAplicaCondicoesvenda retorno)
         {
-            return AplicaCondicoesVenda(idVenda, idTipoRecebimento, idFormaRecebimento, string.Empty, 1, 0, false, null, out retorno);
+            return AplicaCondicoesVenda(idVenda, idTipoRecebimento, idFormaRecebimento, bin, 1, 0, false, null, out retorno);
         }
         /// <summary>
         /// The full overload passes every argument through unchanged. simular is forwarded to the
