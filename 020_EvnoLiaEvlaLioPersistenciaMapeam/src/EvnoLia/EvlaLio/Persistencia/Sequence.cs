@@ -30,13 +30,13 @@ namespace EvnoLia.EvlaLio.Persistencia
 
         /// <summary>
         /// The result is 32 uppercase hex characters, because the dashes of the Guid's "D" format
-        /// are removed. The static fields are shared, so calls from more than one thread at once
-        /// can overwrite each other's value.
+        /// are removed. Each call keeps its values in locals, so calls from more than one thread
+        /// at once do not overwrite each other's value.
         /// </summary>
         public static string ObtemProximoId()
         {
-            novoId = "";
-            guid = Guid.NewGuid();
+            string novoId = "";
+            Guid guid = Guid.NewGuid();
             novoId = EliminaCaracteres(guid.ToString());
 
             return novoId.ToUpper();
