@@ -1015,6 +1015,13 @@ AND (NOT EXISTS (SELECT 1 AS EXPR1
                 "_bico_combustivel\r\nAND\ttipo_abastecimento <> 6\r\nORDER BY ordem DESC, id_abasteci" +
                 "mento DESC\r\nLIMIT\t1";
             this._commandCollection[40].CommandType = global::System.Data.CommandType.Text;
+            param = new global::Devart.Data.PostgreSql.PgSqlParameter();
+            param.ParameterName = "id_bico_combustivel";
+            param.PgSqlType = global::Devart.Data.PostgreSql.PgSqlType.Char;
+            param.Size = 32;
+            param.IsNullable = true;
+            param.SourceColumn = "id_bico_combustivel";
+            this._commandCollection[40].Parameters.Add(param);
             this._commandCollection[41] = new Devart.Data.PostgreSql.PgSqlCommand();
             this._commandCollection[41].Connection = this.Connection;
             this._commandCollection[41].CommandText = "SELECT\t*\r\nFROM\tabastecimento\r\nWHERE\ttipo_abastecimento <> 6\r\nORDER BY ordem " +
