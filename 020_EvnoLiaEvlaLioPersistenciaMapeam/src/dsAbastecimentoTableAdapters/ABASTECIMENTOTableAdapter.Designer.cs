@@ -85,7 +85,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters {
                 "ansacao_tef\", \"cnpj_cpf\", \"ordem\", \"id_cliente\", \"comprovante_loja\", \"comprova" +
                 "nte_cliente\", \"email_cliente\", \"emitir_venda\", \"id_forma_recebimento_tef\", \"pr" +
                 "eco_original\", \"acrescimo\", \"desconto\", \"id_abastecimento_origem\", \"valor_rec" +
-                "ebido\", \"id_chave_integracao\") VALUES (:id_abastecimento, :guid_abastecimento, :ti" +
+                "ebido\", \"id_prevenda\", \"id_chave_integracao\") VALUES (:id_abastecimento, :guid_abastecimento, :ti" +
                 "po_abastecimento, :data_abastecimento, :data_captura, :id_bico_combustivel, :id_au" +
                 "tomacao_bomba, :quantidade, :preco, :total, :encerrante, :encerrante_inicial, :dura" +
                 "cao_abastecimento, :retorno_automacao, :id_atendente, :id_veiculo_cliente, :id_form" +
@@ -95,7 +95,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters {
                 "ca, :id_tipo_concentrador_tef, :codigo_rede_tef, :codigo_bandeira_tef, :codigo_tipo" +
                 "_transacao_tef, :cnpj_cpf, :ordem, :id_cliente, :comprovante_loja, :comprovante_cli" +
                 "ente, :email_cliente, :emitir_venda, :id_forma_recebimento_tef, :preco_original, :ac" +
-                "rescimo, :desconto, :id_abastecimento_origem, :valor_recebido, :id_chave_integracao" +
+                "rescimo, :desconto, :id_abastecimento_origem, :valor_recebido, :id_prevenda, :id_chave_integracao" +
                 ")";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             param0 = new global::Devart.Data.PostgreSql.PgSqlParameter();
@@ -447,7 +447,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters {
                 "\r\n\t\t\t\t\t\tquebra_continuidade_verificada = :quebra_continuidade_verificada, odometro = :odometro, placa = :placa, id_tipo_concentrador_tef = :id_tipo_concentrador_tef, codigo_rede_tef = :codigo_rede_tef," +
                 "\r\n\t\t\t\t\t\tcodigo_bandeira_tef = :codigo_bandeira_tef, codigo_tipo_transacao_tef = :codigo_tipo_transacao_tef, cnpj_cpf = :cnpj_cpf, ordem = :ordem, id_cliente = :id_cliente, comprovante_loja = :comprovante_loja," +
                 "\r\n\t\t\t\t\t\tcomprovante_cliente = :comprovante_cliente, email_cliente = :email_cliente, emitir_venda = :emitir_venda, id_forma_recebimento_tef = :id_forma_recebimento_tef, preco_original = :preco_original, acrescimo = :acrescimo," +
-                "\r\n\t\t\t\t\t\tdesconto = :desconto, id_abastecimento_origem = :id_abastecimento_origem, valor_recebido = :valor_recebido, id_chave_integracao = :id_chave_integracao" +
+                "\r\n\t\t\t\t\t\tdesconto = :desconto, id_abastecimento_origem = :id_abastecimento_origem, valor_recebido = :valor_recebido, id_prevenda = :id_prevenda, id_chave_integracao = :id_chave_integracao" +
                 "\r\n\t\t\t\t\t\tWHERE  (id_abastecimento = :Original_id_abastecimento)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             param0 = new global::Devart.Data.PostgreSql.PgSqlParameter();
