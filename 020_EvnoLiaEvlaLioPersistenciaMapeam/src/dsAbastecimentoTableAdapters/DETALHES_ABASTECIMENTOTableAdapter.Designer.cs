@@ -179,7 +179,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAbastecimentoTableAdapters {
 	c.codigo AS cod_cliente,
 	c.nome AS nome_cliente,
 	c.cnpj_cpf AS cnpj_cpf_cliente,
-	v.placa,
+	v.placa AS placa_veiculo,
 	v.denominacao AS denominacao_veiculo,
 	a.guid_abastecimento,
 	CASE WHEN a.situacao = 1 THEN 'Pendente'
@@ -250,7 +250,7 @@ WHERE   	b.id_bico_combustivel = :id_bico_combustivel
 	c.codigo AS cod_cliente,
 	c.nome AS nome_cliente,
 	c.cnpj_cpf AS cnpj_cpf_cliente,
-	v.placa,
+	v.placa AS placa_veiculo,
 	v.denominacao AS denominacao_veiculo,
 	a.guid_abastecimento,
 	CASE WHEN a.situacao = 1 THEN 'Pendente'
