@@ -621,7 +621,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsAtendenteTableAdapters {
             this._commandCollection[4].CommandText = "SELECT a.codigo, a.hora_fim, a.hora_fim_intervalo, a.hora_inicio, a.hora_inicio_in" +
                 "tervalo, a.id_atendente, a.maximo_abastecimento_pendente, a.maximo_litragem_pende" +
                 "nte, a.maximo_tempo_pendente, a.maximo_valor_pendente, a.nome, a.registro_excluido" +
-                ", a.tipo_validacao_login FROM atendente a INNER JOIN identificador_atendente i ON " +
+                ", a.cpf, a.tipo_validacao_login FROM atendente a INNER JOIN identificador_atendente i ON " +
                 "i.id_atendente = a.id_atendente WHERE (a.registro_excluido = \'N\') AND (i.identifi" +
                 "cador_automacao = :identificador_automacao)";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
