@@ -953,7 +953,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsEmitenteChequeTableAdapters 
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = @"
                       UPDATE	emitente_cheque
-                      SET	sincronizacao = 'N'
+                      SET	sincronizacao = 'S'
                       WHERE	(id_emitente_cheque = :Original_id_emitente_cheque)
                       AND	versao_registro = :Original_versao_registro
                     ";
