@@ -249,7 +249,7 @@ WHERE  (id_item_prevenda = :Original_id_item_prevenda) AND (id_prevenda = :Origi
             this._adapter.InsertCommand = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO \"public\".\"item_prevenda\" (\"id_item_prevenda\", \"id_prevenda\", \"id_it" +
-                "em\", \"quantidade\", \"quantidade_original\", \"recalculo_quantidade_realizado\", \"pre" +
+                "em\", \"quantidade\", \"quantidade_original\", \"quantidade_convertida\", \"recalculo_quantidade_realizado\", \"pre" +
                 "co\", \"total_bruto\", \"desconto\", \"acrescimo\", \"desconto_automatico\", \"acrescimo_" +
                 "automatico\", \"total_item\", \"id_atendente\", \"tipo_entrega\", \"observacao\", \"id_a" +
                 "rea_preparacao\", \"data_impressao_area_preparacao\", \"data_finalizacao_area_prepar" +
@@ -257,7 +257,7 @@ WHERE  (id_item_prevenda = :Original_id_item_prevenda) AND (id_prevenda = :Origi
                 ", \"reimpressao\", \"id_combo\", \"id_item_prevenda_pai\", \"data_inclusao\", \"id_usuar" +
                 "io_inclusao\", \"id_abastecimento\", \"data_entrega\", \"sequencia_pedido\", \"id_preve" +
                 "nda_destino\") VALUES (:id_item_prevenda, :id_prevenda, :id_item, :quantidade, :q" +
-                "uantidade_original, :recalculo_quantidade_realizado, :preco, :total_bruto, :desco" +
+                "uantidade_original, :quantidade_convertida, :recalculo_quantidade_realizado, :preco, :total_bruto, :desco" +
                 "nto, :acrescimo, :desconto_automatico, :acrescimo_automatico, :total_item, :id_at" +
                 "endente, :tipo_entrega, :observacao, :id_area_preparacao, :data_impressao_area_pr" +
                 "eparacao, :data_finalizacao_area_preparacao, :data_cancelamento, :id_usuario_cance" +
@@ -496,7 +496,7 @@ WHERE  (id_item_prevenda = :Original_id_item_prevenda) AND (id_prevenda = :Origi
             this._adapter.UpdateCommand = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = @"UPDATE item_prevenda
-SET          id_item_prevenda = :id_item_prevenda, id_prevenda = :id_prevenda, id_item = :id_item, quantidade = :quantidade, quantidade_original = :quantidade_original, recalculo_quantidade_realizado = :recalculo_quantidade_realizado, 
+SET          id_item_prevenda = :id_item_prevenda, id_prevenda = :id_prevenda, id_item = :id_item, quantidade = :quantidade, quantidade_original = :quantidade_original, quantidade_convertida = :quantidade_convertida, recalculo_quantidade_realizado = :recalculo_quantidade_realizado, 
                   preco = :preco, total_bruto = :total_bruto, desconto = :desconto, acrescimo = :acrescimo, desconto_automatico = :desconto_automatico, acrescimo_automatico = :acrescimo_automatico, total_item = :total_item, 
                   id_atendente = :id_atendente, tipo_entrega = :tipo_entrega, observacao = :observacao, id_area_preparacao = :id_area_preparacao, data_impressao_area_preparacao = :data_impressao_area_preparacao, 
                   data_finalizacao_area_preparacao = :data_finalizacao_area_preparacao, data_cancelamento = :data_cancelamento, id_usuario_cancelamento = :id_usuario_cancelamento, cancelado = :cancelado, checksum = :checksum, 
@@ -540,6 +540,13 @@ WHERE  (id_item_prevenda = :Original_id_item_prevenda) AND (id_prevenda = :Origi
             param.Size = 3;
             param.IsNullable = true;
             param.SourceColumn = "quantidade_original";
+            this._adapter.UpdateCommand.Parameters.Add(param);
+            param = new global::Devart.Data.PostgreSql.PgSqlParameter();
+            param.ParameterName = "quantidade_convertida";
+            param.DbType = global::System.Data.DbType.Decimal;
+            param.PgSqlType = global::Devart.Data.PostgreSql.PgSqlType.Numeric;
+            param.IsNullable = true;
+            param.SourceColumn = "quantidade_convertida";
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new global::Devart.Data.PostgreSql.PgSqlParameter();
             param.ParameterName = "recalculo_quantidade_realizado";
