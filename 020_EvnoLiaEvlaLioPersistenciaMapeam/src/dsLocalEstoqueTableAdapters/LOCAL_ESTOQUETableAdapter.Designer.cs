@@ -511,7 +511,7 @@ WHERE  (id_local_estoque = :Original_id_local_estoque)";
                 "d_item_tanque, id_local_estoque, inclinacao_tanque, numero_tanque, raio, regist" +
                 "ro_excluido, tipo_combustivel FROM local_estoque WHERE (numero_tanque <> 0) AND" +
                 " (registro_excluido = \'N\') AND (fornecimento_sob_demanda = \'N\') OR (registro_e" +
-                "xcluido = \'N\') AND (fornecimento_sob_demanda = \'N\') AND (id_item_tanque <> NULL" +
+                "xcluido = \'N\') AND (fornecimento_sob_demanda = \'N\') AND (id_item_tanque IS NOT NULL" +
                 ") ORDER BY denominacao";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
         }
