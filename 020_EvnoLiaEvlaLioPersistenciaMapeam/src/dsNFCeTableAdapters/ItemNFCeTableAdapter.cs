@@ -247,7 +247,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters
 				",\r\n\ti.codigo_beneficio_fiscal_uf,\r\n\ti.decimais_quantidade,\r\n\tiv.id_tipo_tributacao_al" +
 				"iquota_venda_consumidor,\r\n\tiv.base_icms_efet,\r\n\tiv.base_icms_efet_reduzida,\r\n\tiv.aliq" +
 				"uota_icms_efet,\r\n\tiv.icms_efet,\r\n\tiv.id_tipo_tributacao_aliquota_fcp,\r\n\tiv.base_fcp,\r" +
-				"\n\tiv.aliquota_fcp,\r\n\tiv.fcp,\r\n\tCOALESCE(tt.reducao_base, 0) AS reducao_base_icms_efet" +
+				"\n\tiv.aliquota_fcp,\r\n\tiv.fcp,\r\n\tCOALESCE(tte.reducao_base, 0) AS reducao_base_icms_efet" +
 				"\r\nFROM\titem_venda AS iv\r\n\tINNER JOIN venda AS v ON (v.id_venda = iv.id_venda)" +
 				"\r\n\tINNER JOIN item AS i ON (i.id_item = iv.id_item)\r\n\tLEFT OUTER JOIN cst AS cst_i" +
 				"cms ON(cst_icms.id_cst = iv.id_cst_icms)\t\r\n\tLEFT OUTER JOIN tipo_tributacao_ecf AS tt" +
@@ -257,7 +257,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsNFCeTableAdapters
 				"stecimento = iv.id_abastecimento\r\n\tLEFT OUTER JOIN bico_combustivel AS b ON b.id_bico" +
 				"_combustivel = a.id_bico_combustivel\r\n\tLEFT OUTER JOIN bomba_combustivel AS bc ON bc." +
 				"id_bomba_combustivel = b.id_bomba_combustivel\r\n\tLEFT OUTER JOIN local_estoque AS le " +
-				"ON le.id_local_estoque = b.id_tanque\r\nWHERE\tiv.id_venda = :id_venda\r\nAND\tiv.cancelado" +
+				"ON le.id_local_estoque = b.id_tanque\r\n\tLEFT OUTER JOIN tipo_tributacao_ecf AS tte ON (tte.id_tipo_tributacao_ecf = iv.id_tipo_tributacao_aliquota_venda_consumidor)" +
+				"\r\nWHERE\tiv.id_venda = :id_venda\r\nAND\tiv.cancelado" +
 				" = \'N\'";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			global::Devart.Data.PostgreSql.PgSqlParameter param = new global::Devart.Data.PostgreSql.PgSqlParameter();
