@@ -446,6 +446,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters
             // WHERE the original ones, so a row changed elsewhere since it was read is not
             // touched. SET also writes id_tipo_recebimento, so the key itself can change through
             // this command. Parameters 0 to 15 hold the new values and 16 to 31 the originals.
+            // Parameter 32 holds the new permite_pre_pagamento; when it is null the stored value
+            // is kept.
             // Update(...) fills them by those indexes, so the Add order below must stay as it is.
             this._adapter.UpdateCommand.CommandText = "UPDATE \"public\".\"tipo_recebimento\" SET \"id_tipo_recebimento\" = :id_tipo_recebim" +
                 "ento, \"denominacao\" = :denominacao, \"exige_credito\" = :exige_credito, \"receb" +
@@ -456,7 +458,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters
                 "abastecimento_venda\" = :intervalo_abastecimento_venda, \"tempo_maximo_abasteciment" +
                 "o\" = :tempo_maximo_abastecimento, \"percentual_venda_minima\" = :percentual_vend" +
                 "a_minima, \"permite_sangria_deposito\" = :permite_sangria_deposito, \"permite_supr" +
-                "imento\" = :permite_suprimento, \"permite_adiantamento\" = :permite_adiantamento WH" +
+                "imento\" = :permite_suprimento, \"permite_adiantamento\" = :permite_adiantamento, \"permite_pre_pagamento\" = COALESCE(:permite_pre_pagamento, \"permite_pre_pagamento\") WH" +
                 "ERE ((\"id_tipo_recebimento\" = :Original_id_tipo_recebimento) AND (\"denominacao" +
                 "\" = :Original_denominacao) AND (\"exige_credito\" = :Original_exige_credito) AND " +
                 "(\"recebe_com_restricao\" = :Original_recebe_com_restricao) AND (\"recebimento_min" +
@@ -708,6 +710,13 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters
             param.IsNullable = true;
             param.SourceColumn = "permite_adiantamento";
             param.SourceVersion = global::System.Data.DataRowVersion.Original;
+            this._adapter.UpdateCommand.Parameters.Add(param);
+            param = new global::Devart.Data.PostgreSql.PgSqlParameter();
+            param.ParameterName = "permite_pre_pagamento";
+            param.DbType = global::System.Data.DbType.AnsiStringFixedLength;
+            param.PgSqlType = PgSqlType.Char;
+            param.IsNullable = true;
+            param.SourceColumn = "permite_pre_pagamento";
             this._adapter.UpdateCommand.Parameters.Add(param);
         }
         
@@ -1166,6 +1175,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsTipoRecebimentoTableAdapters
             else {
                 ((global::Devart.Data.PostgreSql.PgSqlParameter)(this.Adapter.UpdateCommand.Parameters[31])).Value = ((string)(Original_permite_adiantamento));
             }
+            // Parameter 32 is left null, so permite_pre_pagamento keeps its stored value.
+            ((global::Devart.Data.PostgreSql.PgSqlParameter)(this.Adapter.UpdateCommand.Parameters[32])).Value = global::System.DBNull.Value;
             // This uses the same open and close rule as Delete: only a connection that was Closed
             // before the call is closed again.
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
