@@ -232,7 +232,7 @@ WHERE 	(id_venda = :Original_id_venda)";
             this._commandCollection[7].Connection = this.Connection;
             this._commandCollection[7].CommandText = "UPDATE\tvenda\r\nSET\tmensagem_sefaz = \'\'\r\nWHERE\ttipo_venda = 5\r\nAND ((situacao = " +
 "5\r\n  AND id_contingencia_dfe IS NOT NULL)\r\n OR (situacao = 7))\r\nAND mensagem_sefaz l" +
-"ike \'RETORNO SEFAZ:\'";
+"ike \'RETORNO SEFAZ:%\'";
             this._commandCollection[7].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[8] = new global::Devart.Data.PostgreSql.PgSqlCommand();
             this._commandCollection[8].Connection = this.Connection;
