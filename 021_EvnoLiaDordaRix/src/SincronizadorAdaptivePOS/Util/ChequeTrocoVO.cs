@@ -29,7 +29,7 @@ namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return IdChequeTroco == null ? 0 : IdChequeTroco.GetHashCode();
         }
 
         public override string ToString()
