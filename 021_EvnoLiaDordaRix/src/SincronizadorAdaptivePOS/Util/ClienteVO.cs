@@ -217,8 +217,7 @@ namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
         }
 
         /// <summary>
-        /// Only the listed text fields are normalized, and each must be non-null, since
-        /// limpaBrancos calls Trim on it.
+        /// Only the listed text fields are normalized; a null field is left as null.
         /// </summary>
         public void LimpaEspacosEmBranco()
         {
@@ -248,6 +247,7 @@ namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
         /// </summary>
         private string limpaBrancos(string s)
         {
+            if (s == null) return null;
             s = s.Trim();
             while (s.IndexOf("  ") >= 0)
             {
@@ -258,7 +258,7 @@ namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
         }
 
         /// <summary>
-        /// Every field listed must be non-null or this throws. EmailNFe is uppercased here but is
+        /// A null field is left as null. EmailNFe is uppercased here but is
         /// not whitespace-cleaned by LimpaEspacosEmBranco.
         /// </summary>
         public void ToUpper()
@@ -288,7 +288,7 @@ namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
         /// </summary>
         private string toUpper(string s)
         {
-            return s.ToUpper();
+            return s == null ? null : s.ToUpper();
         }
     }
 }
