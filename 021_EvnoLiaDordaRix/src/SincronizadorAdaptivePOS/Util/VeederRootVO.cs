@@ -80,12 +80,12 @@ namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
         #endregion
 
         /// <summary>
-        /// Unlike the other classes, this prints every field, ChaveSeguranca included, into any log
-        /// that formats the object.
+        /// Unlike the other classes, this prints every field into any log that formats the object,
+        /// with ChaveSeguranca masked.
         /// </summary>
         public override string ToString()
         {
-            return string.Format(@"[VeederRootVO: ChaveSeguranca={0}, HabilitaCapturaArmazenada={1}, HabilitaCapturaMonitoramento={2}, IntervaloCapturaMonitoramento={3}, HabilitaMonitoramentoAssinatura={4}, TipoComunicacaoVeederRoot={5}, PortaSerial={6}, EnderecoIP={7}, PortaTCP={8}, TraducaoCodigoTanque={9}]", this.ChaveSeguranca, this.HabilitaCapturaArmazenada, this.HabilitaCapturaMonitoramento, this.IntervaloCapturaMonitoramento, this.HabilitaMonitoramentoAssinatura, this.TipoComunicacaoVeederRoot, this.PortaSerial, this.EnderecoIP, this.PortaTCP, this.TraducaoCodigoTanque);
+            return string.Format(@"[VeederRootVO: ChaveSeguranca={0}, HabilitaCapturaArmazenada={1}, HabilitaCapturaMonitoramento={2}, IntervaloCapturaMonitoramento={3}, HabilitaMonitoramentoAssinatura={4}, TipoComunicacaoVeederRoot={5}, PortaSerial={6}, EnderecoIP={7}, PortaTCP={8}, TraducaoCodigoTanque={9}]", this.ChaveSeguranca == null ? null : "****", this.HabilitaCapturaArmazenada, this.HabilitaCapturaMonitoramento, this.IntervaloCapturaMonitoramento, this.HabilitaMonitoramentoAssinatura, this.TipoComunicacaoVeederRoot, this.PortaSerial, this.EnderecoIP, this.PortaTCP, this.TraducaoCodigoTanque);
         }
     }
 }
