@@ -106,6 +106,10 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// <returns>Retorna a string sem espaços em brancos.</returns>
         private string limpaBrancos(string s)
         {
+            if (s == null)
+            {
+                return null;
+            }
             //Executa a função trim dentro da string que se deseja limpar os brancos.
             s = s.Trim();
             //Laço para excluir brancos duplicados dentro da string.
@@ -132,7 +136,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// <returns>Retorna a string em caixa alta.</returns>
         private string toUpper(string s)
         {
-            return s.ToUpper();
+            return s == null ? null : s.ToUpper();
         }
         /// <summary>
         /// Obtém a representação textual do valor desta instância. Este método está sobrecarregado da classe base Object.
