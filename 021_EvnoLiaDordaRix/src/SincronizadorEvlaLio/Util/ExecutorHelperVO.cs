@@ -73,9 +73,9 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
                     logger.Debug("subDiretorio=" + Path.GetDirectoryName(dir));
                     if (!Path.GetFileName(dir).ToUpper().Equals("LOG"))
                     {
-                        // Recursion calls the overload without incluirBin, so file bytes are
-                        // loaded only for the top folder.
-                        ObtemArquivosCliente(dir, Path.Combine(pastaNome, Path.GetFileName(dir)), ref listaArquivosCliente);
+                        // Recursion passes incluirBin on, so file bytes are loaded for every
+                        // subfolder as well.
+                        ObtemArquivosCliente(dir, Path.Combine(pastaNome, Path.GetFileName(dir)), ref listaArquivosCliente, incluirBin);
                     }
                 }
 
