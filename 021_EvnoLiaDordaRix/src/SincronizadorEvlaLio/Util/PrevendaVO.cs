@@ -209,12 +209,11 @@ namespace EvnoLia.DordaRix.SincronizadorAdaptivePOS.Util
         }
 
         /// <summary>
-        /// The hash comes from object identity while Equals compares Numero, so equal rows can hash
-        /// differently and hashed collections may not find them.
+        /// The hash comes from Numero, the same field Equals compares, so equal rows hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Numero.GetHashCode();
         }
         public override string ToString()
         {
