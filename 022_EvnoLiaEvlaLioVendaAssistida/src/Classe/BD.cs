@@ -84,6 +84,13 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
                 logger.Error("Erro ao validar conexão do SQL -> " + e.ToString());
                 throw;
             }
+            finally
+            {
+                if (_objReaderDpg != null && !_objReaderDpg.IsClosed)
+                {
+                    _objReaderDpg.Close();
+                }
+            }
             return bolRetorno;
         }
 
