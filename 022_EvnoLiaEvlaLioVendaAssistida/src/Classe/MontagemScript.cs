@@ -745,12 +745,13 @@ ORDER BY data_entrega DESC, data_inclusao_entrega DESC
                     {
                         if (idRegistro.IndexOf('-') > -1)
                         {
-                            FiltroSqlTmp += (FiltroSqlTmp.Length > 0) ? " AND " : "";
-                            FiltroSqlTmp = " id_entrega_prevenda IN(" + idRegistro + ") ";
+                            FiltroSqlTmp += (FiltroSqlTmp.Length > 0) ? " OR " : "";
+                            FiltroSqlTmp += " id_entrega_prevenda IN(" + idRegistro + ") ";
                         }
                         else
                         {
-                            FiltroSqlTmp = " id_prevenda IN(" + idRegistro + ") ";
+                            FiltroSqlTmp += (FiltroSqlTmp.Length > 0) ? " OR " : "";
+                            FiltroSqlTmp += " id_prevenda IN(" + idRegistro + ") ";
                         }
                     }
                 }
@@ -780,7 +781,7 @@ ORDER BY data_entrega DESC, data_inclusao_entrega DESC
                             FiltroSqlTmp = $"{ FiltroSqlTmp }{ (FiltroSqlTmp.Length > 0 ? " AND " : "") }{ "  situacao_entrega = " }{ (int)filtros.SituacaoEntrega }{ "  " }" ;
                             break;
                         case ESituacaoEntrega.Devolvida:
-                            FiltroSqlTmp = $"{ FiltroSqlTmp }{ (FiltroSqlTmp.Length > 0 ? " AND " : "") }{ "  situacao_entrega = " }{ (int)filtros.SituacaoEntrega }{ " OR ultima_situacao_entrega = 3 " }" ;
+                            FiltroSqlTmp = $"{ FiltroSqlTmp }{ (FiltroSqlTmp.Length > 0 ? " AND " : "") }{ "  (situacao_entrega = " }{ (int)filtros.SituacaoEntrega }{ " OR ultima_situacao_entrega = 3) " }" ;
                             break;
                         case ESituacaoEntrega.Pendente:
                             FiltroSqlTmp = $"{ FiltroSqlTmp }{ (FiltroSqlTmp.Length > 0 ? " AND " : "") }{ "  (situacao_entrega = 9 OR ultima_situacao_entrega = 3) " }";
