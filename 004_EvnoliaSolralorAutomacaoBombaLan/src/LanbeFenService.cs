@@ -110,10 +110,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
             threadCartoes = new Thread(executaMonitoramentoCartoes);
             threadCartoes.Start();
 
-            // WaitSleepJoin is accepted as well as Running, because the card monitor may already
-            // be sleeping or waiting by the time the state is polled. Running alone could make
-            // this loop spin.
-            while (threadCartoes.ThreadState != ThreadState.Running && threadCartoes.ThreadState != ThreadState.WaitSleepJoin)
+            // Waits only until the card monitor has left the Unstarted state, since it may already
+            // be sleeping, waiting or finished by the time the state is polled.
+            while ((threadCartoes.ThreadState & ThreadState.Unstarted) != 0)
             {
                 logger.Info(string.Format("Aguardando início do monitoramento de cartões..."));
                 Thread.Sleep(100);

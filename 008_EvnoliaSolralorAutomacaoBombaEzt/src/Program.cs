@@ -78,9 +78,8 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
 
                 try
                 {
-                    // The controller is opened with the full display-style name on every platform,
-                    // even though installation on Mono uses nomeServico.
-                    using (ServiceController servico = new ServiceController(nomeServicoCompleto))
+                    // The controller is opened with the installed service name, nomeServico.
+                    using (ServiceController servico = new ServiceController(nomeServico))
                     {
                         if (servico.Status == ServiceControllerStatus.Running)
                         {

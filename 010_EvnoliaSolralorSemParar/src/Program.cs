@@ -54,7 +54,7 @@ namespace Evnolia.Solralor.SemParar
 
                 try
                 {
-                    using (ServiceController controller = new ServiceController(nomeExterno))
+                    using (ServiceController controller = new ServiceController(nome))
                     {
                         if (controller.Status == ServiceControllerStatus.Running)
                         {

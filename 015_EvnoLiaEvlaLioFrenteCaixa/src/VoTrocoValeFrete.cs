@@ -101,12 +101,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         }
 
         /// <summary>
-        /// The hash is reference based and does not follow Equals, so two equal instances can land
-        /// in different buckets of a hash set or dictionary.
+        /// The hash follows the identifier, as Equals does.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return idChequeTroco == null ? 0 : idChequeTroco.GetHashCode();
         }
     }
 }

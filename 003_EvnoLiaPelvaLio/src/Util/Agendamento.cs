@@ -253,7 +253,7 @@ namespace EvnoLia.PelvaLio.Util
         }
 
         /// <summary>
-        /// Compared by IdAgendamento and throws when it is null; the hash stays per instance.
+        /// Compared by IdAgendamento and throws when it is null; the hash follows IdAgendamento.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -262,7 +262,7 @@ namespace EvnoLia.PelvaLio.Util
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return IdAgendamento == null ? 0 : IdAgendamento.GetHashCode();
         }
     }
 }

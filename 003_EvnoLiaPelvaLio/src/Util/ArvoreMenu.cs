@@ -89,7 +89,7 @@ namespace EvnoLia.PelvaLio.Util
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return IdArvoreMenu == null ? 0 : IdArvoreMenu.GetHashCode();
         }
 
         public override string ToString()

@@ -202,7 +202,7 @@ namespace EvnoLia.PelvaLio.Util
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Id.GetHashCode();
         }
     }
 
@@ -228,7 +228,7 @@ namespace EvnoLia.PelvaLio.Util
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Id.GetHashCode();
         }
     }
 }

@@ -3,8 +3,7 @@ using System;
 namespace EvnoLia.PelvaLio.Util
 {
     /// <summary>
-    /// Equality uses IdSecaoAlerta only and throws when it is null; the hash stays per instance, so
-    /// hash-based collections do not merge equal sections.
+    /// Equality uses IdSecaoAlerta only and throws when it is null; the hash follows IdSecaoAlerta.
     /// </summary>
     [Serializable]
     public class SecaoAlerta
@@ -29,6 +28,6 @@ namespace EvnoLia.PelvaLio.Util
             return ((obj is SecaoAlerta) && this.IdSecaoAlerta.Equals(((SecaoAlerta)obj).IdSecaoAlerta));
         }
 
-        public override int GetHashCode() => base.GetHashCode();
+        public override int GetHashCode() => IdSecaoAlerta == null ? 0 : IdSecaoAlerta.GetHashCode();
     }
 }

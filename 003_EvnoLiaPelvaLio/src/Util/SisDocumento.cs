@@ -138,12 +138,11 @@ namespace EvnoLia.PelvaLio.Util
     }
 
     /// <summary>
-    /// Uses the reference hash, so two documents that are equal by name usually hash differently,
-    /// and hash sets and dictionary keys do not find them as equal.
+    /// The hash follows Nome, so two documents that are equal by name hash alike.
     /// </summary>
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      return Nome == null ? 0 : Nome.GetHashCode();
     }
 
     public override string ToString()

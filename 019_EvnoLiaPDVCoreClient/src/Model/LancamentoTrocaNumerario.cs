@@ -166,12 +166,11 @@ namespace EvnoLia.PDVCoreClient.Model
         }
 
         /// <summary>
-        /// Inherits the reference hash, so two Equal entries usually hash differently; hash-based
-        /// lookups such as Dictionary or HashSet will not find an equal copy.
+        /// The hash follows both ids, as Equals does.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ((IdTrocaNumerario == null ? 0 : IdTrocaNumerario.GetHashCode()) * 397) ^ IdLancamentoTrocaNumerario;
         }
     }
 }

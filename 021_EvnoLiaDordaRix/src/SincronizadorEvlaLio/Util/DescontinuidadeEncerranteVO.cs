@@ -35,7 +35,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 	    public string Checksum {get;set;}
 
 	    /// <summary>
-	    /// All six fields must be non-null, or Trim throws.
+	    /// A null field is left as null.
 	    /// </summary>
 	    public void LimpaEspacosEmBranco() 
         {
@@ -48,6 +48,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 	    }
 	    private string limpaBrancos(string s) 
         {
+		    if (s == null) return null;
 		    s = s.Trim();
 		    // The loop repeats because a single Replace pass does not collapse runs of three or
 		    // more spaces.
@@ -69,7 +70,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         }
         private string toUpper(string s)
         {
-            return s.ToUpper();
+            return s == null ? null : s.ToUpper();
         }
     }
 }

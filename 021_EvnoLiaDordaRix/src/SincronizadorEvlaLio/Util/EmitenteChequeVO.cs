@@ -43,8 +43,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 		public Int64 VersaoRegistro { get; set; }
 		/// <summary>
 		/// Normalises only the free-text fields; Id fields, Municipio, numeric and date members are
-		/// left as they are. Every listed string must be non-null, since limpaBrancos calls Trim on
-		/// it and a null throws.
+		/// left as they are. A null field is left as null.
 		/// </summary>
 		public void LimpaEspacosEmBranco()
 		{
@@ -74,6 +73,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 		/// </summary>
 		private string limpaBrancos(string s)
 		{
+			if (s == null) return null;
 			s = s.Trim();
 			// Replace works left to right without rescanning its own output, so a single pass over
 			// "   " leaves "  "; the loop repeats until no double space remains.
@@ -83,8 +83,8 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 			return s;
 		}
 		/// <summary>
-		/// Uppercases the same fields that LimpaEspacosEmBranco cleans, so both methods have the
-		/// same null precondition. ToUpper uses the current culture, so results can differ between
+		/// Uppercases the same fields that LimpaEspacosEmBranco cleans; a null field is left as
+		/// null. ToUpper uses the current culture, so results can differ between
 		/// machines with different culture settings.
 		/// </summary>
 		public void ToUpper()
@@ -110,7 +110,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 		}
 		private string toUpper(string s)
 		{
-			return s.ToUpper();
+			return s == null ? null : s.ToUpper();
 		}
 		
 		/// <summary>

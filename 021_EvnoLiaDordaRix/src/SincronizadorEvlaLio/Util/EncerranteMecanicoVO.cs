@@ -19,7 +19,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// </summary>
         public void LimpaEspacosEmBranco()
         {
-            // Throws if Observacao is null, because the trim runs on it directly.
+            // A null Observacao is left as null.
             this.Observacao = limpaBrancos(this.Observacao);
         }
 
@@ -31,6 +31,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         {
             // Trim first, then collapse runs of spaces; the loop repeats until no double space
             // remains, so "a    b" becomes "a b".
+            if (s == null) return null;
             s = s.Trim();
             while (s.IndexOf("  ") >= 0)
                 s = s.Replace("  ", " ");
@@ -43,7 +44,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// </summary>
         public void ToUpper()
         {
-            // Throws if Observacao is null; uses the current culture's upper-case rules.
+            // A null Observacao is left as null; uses the current culture's upper-case rules.
             this.Observacao = toUpper(this.Observacao);
         }
 
@@ -53,7 +54,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// <param name="s">Objeto a ser tratado</param>
         private String toUpper(String s)
         {
-            return s.ToUpper();
+            return s == null ? null : s.ToUpper();
         }
         #endregion
 

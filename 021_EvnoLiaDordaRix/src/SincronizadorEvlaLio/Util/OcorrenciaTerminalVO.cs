@@ -36,7 +36,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// </summary>
         public void LimpaEspacosEmBranco()
         {
-            // Ocorrencia must be non-null before this call, because the helper calls Trim on it.
+            // A null Ocorrencia is left as null.
             Ocorrencia = limpaBrancos(Ocorrencia);
         }
         
@@ -49,6 +49,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         {
             // Trim removes leading and trailing whitespace, but only runs of the space character
             // are collapsed below. Tabs and line breaks inside the text are kept.
+            if (s == null) return null;
             s = s.Trim();
             // A single Replace pass is not enough, because it only pairs up spaces without
             // overlap. For example, five spaces become three, then two, then one, so the loop runs
@@ -65,7 +66,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// </summary>
         public void ToUpper()
         {
-            // Ocorrencia must be non-null before this call.
+            // A null Ocorrencia is left as null.
             Ocorrencia = toUpper(Ocorrencia);
         }
 
@@ -78,7 +79,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         {
             // String.ToUpper follows the current culture, so the result can differ between
             // machines with different culture settings.
-            return s.ToUpper();
+            return s == null ? null : s.ToUpper();
         }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException if any of the three text fields is null.
+		/// A null text field is left as null.
 		/// </summary>
 		public void LimpaEspacosEmBranco()
 		{
@@ -76,6 +76,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 		}
 		private string limpaBrancos(string s)
 		{
+			if (s == null) return null;
 			s = s.Trim();
 			// One Replace pass can leave doubled spaces behind; four spaces become two, for
 			// example. The loop repeats until every run is a single space.
@@ -93,11 +94,11 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 			Observacao = toUpper(Observacao);
 		}
 		/// <summary>
-		/// Uses the current culture's casing rules and throws on null.
+		/// Uses the current culture's casing rules; a null stays null.
 		/// </summary>
 		private string toUpper(string s)
 		{
-			return s.ToUpper();
+			return s == null ? null : s.ToUpper();
 		}
 
 		public override string ToString()

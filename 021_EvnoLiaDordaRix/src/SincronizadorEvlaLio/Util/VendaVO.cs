@@ -337,7 +337,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 		}
 
 		/// <summary>
-		/// Every listed field must be non-null, or limpaBrancos throws.
+		/// A null field is left as null.
 		/// </summary>
 		public void LimpaEspacosEmBranco()
 		{
@@ -359,6 +359,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 		}
 		private string limpaBrancos(string s)
 		{
+			if (s == null) return null;
 			s = s.Trim();
 			// Repeats the replacement until no double spaces remain, so any run of spaces becomes
 			// one space.
@@ -367,7 +368,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 		}
 
 		/// <summary>
-		/// Uses the current culture's casing rules. Every listed field must be non-null, and Email
+		/// Uses the current culture's casing rules. A null field is left as null, and Email
 		/// is left unchanged.
 		/// </summary>
 		public void ToUpper()
@@ -390,7 +391,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 
 		private string toUpper(string s)
 		{
-			return s.ToUpper();
+			return s == null ? null : s.ToUpper();
 		}
 
 		public override String ToString()
