@@ -562,9 +562,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         {
                             // Change cheques are looked up by the sale id, not by the receipt.
                             // They return to situacao 1, and fixed-value cheques (tipo_valor 2)
-                            // are zeroed. The link rows are then deleted, and the loop over
-                            // receipts stops at the first form that allows change cheques, so they
-                            // are released only once.
+                            // are zeroed. The link rows are then deleted, so later receipts find
+                            // none and the cheques are released only once.
                             foreach (dsChequeTrocoVenda.CHEQUE_TROCO_VENDARow chequeTrocoVendaRow in taChequeTrocoVenda.ObtemChequeTrocoVenda(recebimentoVendaRow.id_venda))
                             {
                                 dsChequeTroco.CHEQUE_TROCODataTable chequeTrocoDataTable = taChequeTroco.ObtemChequeTrocoPk(chequeTrocoVendaRow.id_cheque_troco);
@@ -579,7 +578,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             }
 
                             taChequeTrocoVenda.ExcluiChequeTrocoVenda(recebimentoVendaRow.id_venda);
-                            break;
+                            continue;
                         }
                     }
 

@@ -358,9 +358,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // ValidateChildren runs the date Validating handlers, which copy the masked dates into
             // VoForm. It must come after the required-field check and before VoForm is read below.
-            // Its result is ignored, so an invalid date only shows its warning and does not stop
-            // the dialog from returning OK.
-            this.ValidateChildren();
+            // An invalid date shows its warning and keeps the dialog open.
+            if (!this.ValidateChildren())
+            {
+                return;
+            }
 
             // Any status other than LIBERADO blocks confirmation, even in view-only mode, so a
             // blocked issuer can never leave the dialog with OK.

@@ -84,14 +84,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // Label text goes through Invoke because this method runs on the worker
                         // thread, not the UI thread.
                         labelStatus.Invoke(wslt, labelStatus, "Pagamento não foi estornado e continua como aprovado.");
-                        DialogResult = DialogResult.Cancel;
+                        this.Invoke(new MethodInvoker(() => DialogResult = DialogResult.Cancel));
                         cancelaEstornoShipay = true;
                         return;
                     }
                     else if(dadosConsulta.Situacao == 5)
                     {
                         labelStatus.Invoke(wslt, labelStatus, "Pagamento estornado com sucesso.");
-                        DialogResult = DialogResult.OK;
+                        this.Invoke(new MethodInvoker(() => DialogResult = DialogResult.OK));
                         cancelaEstornoShipay = true;
                         return;
                     }
@@ -103,7 +103,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Reached only when the flag is set from outside before any final status, which ends
             // the dialog with Cancel.
-            DialogResult = DialogResult.Cancel;
+            this.Invoke(new MethodInvoker(() => DialogResult = DialogResult.Cancel));
         }
     }
 }

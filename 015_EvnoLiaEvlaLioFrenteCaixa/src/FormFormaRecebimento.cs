@@ -150,10 +150,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             }
 
             // && binds tighter than ||, so the grid is collapsed either for a non-7 type with an
-            // empty filter and a single row or a session method, or for type 7 with more than one
+            // empty filter and a session method, or for type 7 with more than one
             // row and a session method. Because this runs on every filter change, the height is
             // subtracted again each time the condition holds.
-            if ((idTipoRecebimento.HasValue && idTipoRecebimento.Value != 7 && string.IsNullOrEmpty(txtFiltro.Text) && (this.dsFormaRecebimento1.FORMAS_RECEBIMENTO_GRID.Count == 1 || Sessao.FormaRecebimento != null))||
+            if ((idTipoRecebimento.HasValue && idTipoRecebimento.Value != 7 && string.IsNullOrEmpty(txtFiltro.Text) && Sessao.FormaRecebimento != null)||
                 (idTipoRecebimento.HasValue && idTipoRecebimento.Value == 7 && this.dsFormaRecebimento1.FORMAS_RECEBIMENTO_GRID.Count > 1) && Sessao.FormaRecebimento != null) {
                 this.Height -= this.gridFormaRecebimento.Height;
                 this.Height -= this.txtFiltro.Height;

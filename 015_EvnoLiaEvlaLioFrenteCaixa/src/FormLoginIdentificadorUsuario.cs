@@ -127,7 +127,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         this.idAtendenteUsuario = atendente[0].id_atendente;
                         // Setting DialogResult closes the modal dialog; IdUsuario is then
                         // non-empty, which marks a card login.
-                        this.DialogResult = DialogResult.OK;
+                        this.Invoke(new MethodInvoker(() => this.DialogResult = DialogResult.OK));
                         return;
                     }
                 }

@@ -354,7 +354,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             {
                                 labelStatus.Invoke(wsetLabelText, new object[] { labelStatus, "NÃO FOI POSSÍVEL RECEBER UM RETORNO DE CONFIRMAÇÃO." });
                                 Thread.Sleep(1000);
-                                DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                                this.Invoke(new MethodInvoker(() => DialogResult = System.Windows.Forms.DialogResult.Cancel));
                                 break;
                             }
                         }
@@ -365,7 +365,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         RetornoTransacao = ret.RetornoTransacao;
                         labelStatus.Invoke(wsetLabelText, new object[] { labelStatus, "PAGAMENTO EXPIRADO." });
                         Thread.Sleep(1000);
-                        DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                        this.Invoke(new MethodInvoker(() => DialogResult = System.Windows.Forms.DialogResult.Cancel));
                         break;
                     }
                     continue;
@@ -390,7 +390,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     Sessao.LimpaMensagemRodape();
                     labelStatus.Invoke(wsetLabelText, new object[] { labelStatus, "PAGAMENTO APROVADO." });
                     Thread.Sleep(1000);
-                    DialogResult = System.Windows.Forms.DialogResult.OK;
+                    this.Invoke(new MethodInvoker(() => DialogResult = System.Windows.Forms.DialogResult.OK));
                 }
             }
         }

@@ -332,9 +332,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             if (wDataTableFormaRecebimento[0].permite_cheque_troco.Equals("S"))
                             {
 
-                                // Change cheques are looked up by sale, not by receipt. The break
-                                // below makes sure they are released only once, even when several
-                                // receipts allow change cheques.
+                                // Change cheques are looked up by sale, not by receipt. Their
+                                // links are deleted below, so they are released only once, even
+                                // when several receipts allow change cheques.
                                 foreach (dsChequeTrocoVenda.CHEQUE_TROCO_VENDARow dr1 in wChequeTrocoVendaTableAdapter.ObtemChequeTrocoVenda(dr.id_venda))
                                 {
                                     dsChequeTroco.CHEQUE_TROCODataTable wChequeTroco = wChequeTrocoTableAdapter.ObtemChequeTrocoPk(dr1.id_cheque_troco);
@@ -350,7 +350,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 }
 
                                 wChequeTrocoVendaTableAdapter.ExcluiChequeTrocoVenda(dr.id_venda);
-                                break;
+                                continue;
                             }
 
                         }

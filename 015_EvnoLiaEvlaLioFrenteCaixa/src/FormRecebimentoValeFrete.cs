@@ -183,10 +183,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             novaLista.Add(novoRecebimento);
 
-            // The ceiling is the sale total minus what was already received and what vouchers
-            // already cover. Example: total 100, received 30, vouchers 20 gives 50; since 20 < 50,
-            // the check passes at once.
-            decimal valorMaximoValeFrete = Sessao.ValorTotalVenda - (valorRecebido + totalValeFrete);
+            // The ceiling is the sale total minus what was already received before this dialog.
+            // Example: total 100, received 30, vouchers 20 gives 70; since 20 < 70, the check
+            // passes at once.
+            decimal valorMaximoValeFrete = Sessao.ValorTotalVenda - valorRecebido;
 
             if (totalValeFrete < valorMaximoValeFrete)
             {

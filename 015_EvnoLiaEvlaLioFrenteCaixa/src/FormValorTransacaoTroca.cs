@@ -104,10 +104,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         return;
                     }
 
-                    // The ticket as typed, without ToUpper, is passed to ObtemMD5, while both
-                    // lookups above use the uppercased form; the checksum comparison therefore
-                    // depends on the case the cashier entered.
-                    if (!taTicket.ObtemMD5(ticket).Equals(dtTicket[0].checksum))
+                    if (!taTicket.ObtemMD5(ticket.ToUpper()).Equals(dtTicket[0].checksum))
                     {
                         Sessao.ExibeMensagemAviso("Checksum do ticket está incorreto.");
                         txtNumeroDocumento.Text = string.Empty;

@@ -151,7 +151,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 (voItemVenda.Codigo.Length == Sessao.Parametros<int>("tamanho_codigo_balanca")))
             {
                 //****Verifica se o primeiro dígito é o identificador do código de barra da balança
-                if (Convert.ToInt32(voItemVenda.Codigo[0].ToString()) == Sessao.Parametros<int>("identificador_codigo_balanca"))
+                if (int.TryParse(voItemVenda.Codigo[0].ToString(), out int identificadorBalanca) && identificadorBalanca == Sessao.Parametros<int>("identificador_codigo_balanca"))
                 {
                     codigoBarraBalanca = voItemVenda.Codigo;
                     // The full scale barcode is kept in codigoBarraBalanca before Codigo is

@@ -484,10 +484,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             decimal vlrMaximoTrocaNumerarioDia = Sessao.Parametros<decimal>("valor_maximo_troca_numerario_dia");
             string msgErro;
             // The first call returns the total of exchanges not limited to a date, and the second
-            // the total for the current date. Their error messages are not checked, so a failed
-            // query leaves the sum at its default.
+            // the total for the current date. A returned error message stops the exchange.
             PDVCoreUtils.obtemSomaTotalTrocaNumerario(false, null, out decimal vlrTrocaFeito, out msgErro);
+            if (!String.IsNullOrEmpty(msgErro)) { Sessao.ExibeMensagemErro(msgErro); return; }
             PDVCoreUtils.obtemSomaTotalTrocaNumerario(true, null, out decimal vlrTrocaData, out msgErro);
+            if (!String.IsNullOrEmpty(msgErro)) { Sessao.ExibeMensagemErro(msgErro); return; }
 
             // The limit counts as reached when it is equal to or below the amount already
             // exchanged. For example, with a limit of 500.00 and 500.00 already exchanged, the

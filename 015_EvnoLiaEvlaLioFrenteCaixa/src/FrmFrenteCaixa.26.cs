@@ -508,7 +508,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=XXXXXXXX;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();
@@ -569,7 +569,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=XXXXXXXX;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();
@@ -623,7 +623,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=XXXXXXXX;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();
@@ -678,7 +678,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=XXXXXXXX;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();
@@ -736,7 +736,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         configuracao.Contains("USER_ID=")
                 ))
                 {
-                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=APP_WUH-8971202626479767-272328-8x3i1w8c8n1t5z3d9f1j8d9o8q4f3x5g-550027573;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
+                    throw new AdaptivePOSException("Configuração do Mercado Pago é inválida. É necessário configurar ACCESS_TOKEN=XXXXXXXX;STORE_ID=00000000;POS_ID=00000000;USER_ID=000000000;");
                 }
 
                 IDictionary<string, string> config = new Dictionary<string, string>();

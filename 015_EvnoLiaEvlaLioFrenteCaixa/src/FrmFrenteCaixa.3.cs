@@ -583,8 +583,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             else if (!codigoBalanca.Equals(string.Empty) && Sessao.Parametros<int>("tipo_informacao") == 1 && voItemVenda.Preco > 0 && !Sessao.EhPrevenda && Sessao.Parametros<string>("trata_codigo_balanca").Equals("S") && lblCodigoProduto.Text.Length == Sessao.Parametros<int>("tamanho_codigo_balanca"))
             {
                 // Only codes whose first digit equals the configured scale identifier are read as
-                // scale labels. Convert.ToInt32 throws if that first character is not a digit.
-                if (Convert.ToInt32(lblCodigoProduto.Text[0].ToString()) == Sessao.Parametros<int>("identificador_codigo_balanca"))
+                // scale labels.
+                if (int.TryParse(lblCodigoProduto.Text[0].ToString(), out int identificadorBalanca) && identificadorBalanca == Sessao.Parametros<int>("identificador_codigo_balanca"))
                 {
                     // The amount is cut from the barcode itself, with a zero-based start position,
                     // then scaled by the configured decimals. For example, with start 7, length 5

@@ -224,6 +224,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // All three adapters share one connection and transaction, so the item, the sale
                 // and the dispense release commit or roll back together.
                 PgSqlTransaction Tran = DalItemVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                bool committed = false;
                 try
                 {
                     DalItemVenda.CustomTransaction = Tran;
@@ -439,9 +440,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             $"{dtVenda[0].tipo_venda}{dtVenda[0].id_cliente}{dtVenda[0].numero_serie_ecf}{dtVenda[0].numero_cupom}{dtVenda[0].data_cupom:yyyyMMddHHmmss}{dtVenda[0].numero_ccf}{dtVenda[0].total_item.ToString("N2").Replace(".", "").Replace(",", "")}{(dtVenda[0].desconto + dtVenda[0].desconto_ajuste + dtVenda[0].desconto_automatico + dtVenda[0].desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "")}{(dtVenda[0].acrescimo + dtVenda[0].acrescimo_ajuste + dtVenda[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "")}{dtVenda[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "")}{dtVenda[0].cliente_rodape}{dtVenda[0].cnpj_cpf_rodape}{(dtVenda[0].situacao == 4 ? "S" : "N")}{dtVenda[0].chave_acesso_nfce}{dtVenda[0].numero_protocolo_nfce}{dtVenda[0].contingencia_offline}{Sessao.MD5_CHECKSUM_PAF_ECF}");
                     DalVenda.Update((DataRow)dtVenda[0]);
                     // Commit comes before the receipt tape update, so a failure while printing
-                    // lands in the catch below, which calls Rollback on a transaction that is
-                    // already committed.
+                    // lands in the catch below, which then skips the rollback.
                     Tran.Commit();
+                    committed = true;
 
                     //Cancelar o Item na Fita Detalhe
                     if (dtItemVenda[0].Isid_comboNull())
@@ -463,7 +464,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 catch (Exception ex)
                 {
-                    Tran.Rollback();
+                    if (!committed)
+                        Tran.Rollback();
                     logger.Debug(ex.ToString());
                     Sessao.ExibeMensagemErro($"Não foi possível efetuar o cancelamento do Item. {ex.Message}", true);
                 }

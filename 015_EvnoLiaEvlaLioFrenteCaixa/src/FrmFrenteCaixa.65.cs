@@ -627,14 +627,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 if (frmObtemCampo.ShowDialog() == DialogResult.OK)
                                 {
                                     (Sessao.Formulario as FrmFrenteCaixa).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
-                                    // Only an OK dialog sets continua. Cancelling leaves the
-                                    // previous value in place.
+                                    // Closing the dialog without OK aborts the collection and
+                                    // empties buffer (else branch below).
                                     continua = (int) frmObtemCampo.AcaoSelecionada;
                                     if (frmObtemCampo.AcaoSelecionada == 0)
                                     {
                                         buffer.Remove(0, buffer.Length);
                                         buffer.Append(frmObtemCampo.ValorPreenchido.ToString());
                                     }
+                                }
+                                else
+                                {
+                                    continua = -1;
+                                    buffer.Remove(0, buffer.Length);
                                 }
                                 (Sessao.Formulario as FrmFrenteCaixa).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                             }
@@ -771,6 +776,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         {
                                             continua = (int) frmObtemCampo.AcaoSelecionada;
                                             valorPreenchido = frmObtemCampo.ValorPreenchido;
+                                        }
+                                        else
+                                        {
+                                            continua = -1;
+                                            buffer.Remove(0, buffer.Length);
                                         }
                                         (Sessao.Formulario as FrmFrenteCaixa).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
                                     }

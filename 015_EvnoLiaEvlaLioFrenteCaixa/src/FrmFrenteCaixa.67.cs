@@ -587,6 +587,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 {
                                     logger.Error(ex.ToString());
                                     transaction.Rollback();
+                                    Sessao.ExibeMensagemErro("Erro ao registrar o pagamento antecipado da pré-venda. O movimento de numerário foi registrado sem a parcela. [" + ex.Message + "]");
                                     return;
                                 }
                             }

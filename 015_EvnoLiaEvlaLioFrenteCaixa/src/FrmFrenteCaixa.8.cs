@@ -294,14 +294,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                                 if (Sessao.Parametros<string>("imprime_lista_item_comprovante_venda").Equals(Constantes.S)) {
                                     tmp = tmp + ": ";
 
-                                    // In this branch the opening text is printed only when it is
-                                    // longer than the tape. A shorter text is dropped, because tmp
-                                    // is cleared further down.
+                                    // Text longer than the tape is wrapped. Shorter text is
+                                    // printed on a single line.
                                     if (tmp.Length > largura) {
                                         for (int k = 0; k < tmp.Length; k += largura) {
                                             string tmpOut = tmp.PadRight(tmp.Length + largura).Substring(k, largura);
                                             comprovantesVendaTmp.Add(tmpOut);
                                         }
+                                    }
+                                    else {
+                                        comprovantesVendaTmp.Add(tmp);
                                     }
                                     linhaBuffer = "DESCRICAO".PadRight(tamanhoDescricao).Substring(0, tamanhoDescricao) + " ";
                                     linhaBuffer += "QUANTIDADE".PadLeft(MINUTOS_PERDA_COMUNICACAO_BICO).Substring(0, MINUTOS_PERDA_COMUNICACAO_BICO) + " ";

@@ -128,7 +128,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // The cashier decides whether the sale goes on without loyalty, since the programs
                 // could not be read.
-                if(!Sessao.QuestaoImportante(this, retorno.mensagem + ". Deseja continuar sem o módulo de fidelidade?"))
+                if(!Sessao.QuestaoImportante(this, (retorno != null ? retorno.mensagem : string.Empty) + ". Deseja continuar sem o módulo de fidelidade?"))
                 {
                     return false; // Abortar /cancelar o pagamento
                 }

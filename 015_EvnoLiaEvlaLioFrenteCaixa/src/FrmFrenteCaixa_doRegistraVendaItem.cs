@@ -220,7 +220,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             if (!Sessao.EhPrevenda && Sessao.Parametros<string>("trata_codigo_balanca").Equals("S") && lblCodigoProduto.Text.Length == Sessao.Parametros<int>("tamanho_codigo_balanca"))
                             {
                                 char tmpIdentificador = lblCodigoProduto.Text[0];
-                                if (Convert.ToInt32(tmpIdentificador.ToString()) == Sessao.Parametros<int>("identificador_codigo_balanca"))
+                                if (int.TryParse(tmpIdentificador.ToString(), out int identificadorBalanca) && identificadorBalanca == Sessao.Parametros<int>("identificador_codigo_balanca"))
                                 {
                                     logger.Debug(String.Format("codigo={0}", lblCodigoProduto.Text));
                                     codigoOriginal = lblCodigoProduto.Text.Substring(Sessao.Parametros<int>("posicao_inicial_codigo_item"), Sessao.Parametros<int>("tamanho_codigo_item"));
@@ -528,7 +528,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (!Sessao.EhPrevenda && voItemVenda.IdAbastecimento == 0 && Sessao.Parametros<string>("trata_codigo_balanca").Equals("S") && voItemVenda.Codigo.Length == Sessao.Parametros<int>("tamanho_codigo_balanca"))
                 {
                     char tmpIdentificador = voItemVenda.Codigo[0];
-                    ehCodigoBalanca = (Convert.ToInt32(tmpIdentificador.ToString()) == Sessao.Parametros<int>("identificador_codigo_balanca"));
+                    ehCodigoBalanca = int.TryParse(tmpIdentificador.ToString(), out int identificadorCodigoBalanca) && identificadorCodigoBalanca == Sessao.Parametros<int>("identificador_codigo_balanca");
                 }
                 // codigoOriginal is overwritten here with the full typed code. Whatever the
                 // earlier lookup stored in it is replaced.

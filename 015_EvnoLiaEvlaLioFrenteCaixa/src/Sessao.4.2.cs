@@ -278,8 +278,8 @@ public static partial class Sessao
 
         string stringXMLSemAssinar = AssinaXML.SerializaXml(menuFiscal);
 
-        // The serializer emits the CDATA property as an element. Its tags are stripped so only the
-        // content remains inside Arquivo.
+        // The CDATA property is now written as the text of Arquivo, so no <CDATA> tags are
+        // emitted and this replacement finds nothing to strip.
         stringXMLSemAssinar = stringXMLSemAssinar.Replace("<CDATA>", "").Replace("</CDATA>", "");
         // The replacement only matches an exactly bare <menuFiscal> start tag. If the serializer
         // already writes attributes, the namespace is not added here.
