@@ -30,6 +30,7 @@ namespace Tests
 
         [Theory]
         [InlineData("<34112341<0180001235<200005678909:", true)]
+        [InlineData("<34112341<0180001235>200005678909:", true)]   // as printed: ">" before the account field
         [InlineData("<34112341<0180001235<200005678908:", false)]  // account digit
         [InlineData("<34112341<0180001235<300005678909:", false)]  // bank/branch digit
         [InlineData("<34112340<0180001235<200005678909:", false)]  // cheque digit

@@ -282,7 +282,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// F10, consulta de troca numerária (F11, F9): lista a troca confirmada do turno, que o F4 cancela com o motivo.
+        /// F10, consulta de troca numerária (F11, F9): lista a troca confirmada do turno, que o F4 cancela com o motivo; antes, o
+        /// relatório de cheques troco pendentes (Ctrl+P, F6) imprime a emissão do cheque como dd/MM/yyyy.
         /// </summary>
         [Fact]
         public void ConsultaDeTrocaNumerariaListaECancela()
@@ -293,9 +294,17 @@ namespace Tests
                 "INSERT INTO troca_numerario (id_troca_numerario, data_troca, id_cliente, id_movimento_venda, id_usuario_lancamento, negociacao, numero_cnf, placa, situacao) " +
                 "VALUES ('3f0c2a8e-6b1d-4c1e-9a7e-2d5b8c9e0f11', now(), upper(md5('CLIENTEFROTA')), upper(md5('MOVREPASSE')), upper(md5('USUARIOADMIN')), 'N', 7, 'XYZ9876', 2); " +
                 "INSERT INTO lancamento_troca_numerario (id_troca_numerario, id_lancamento_troca_numerario, recebimento_pagamento, id_forma_recebimento, valor_troca) " +
-                "VALUES ('3f0c2a8e-6b1d-4c1e-9a7e-2d5b8c9e0f11', 1, 1, upper(md5('FORMAPRAZO')), 40)");
+                "VALUES ('3f0c2a8e-6b1d-4c1e-9a7e-2d5b8c9e0f11', 1, 1, upper(md5('FORMAPRAZO')), 40); " +
+                "INSERT INTO cheque_troco (id_cheque_troco, data_emissao, id_usuario_responsavel, numero, situacao, tipo_valor, valor) " +
+                "VALUES (upper(md5('CHEQUETROCO1')), '2024-03-05 10:00', upper(md5('USUARIOADMIN')), 4321, 1, 1, 25)");
             Executa(banco, (frenteCaixa, avisos, impressao) =>
             {
+                Clica(Espera(frenteCaixa, "RELATÓRIOS", true));
+                Clica(Espera(frenteCaixa, "F6 - Cheques Troco Pendentes"));
+                Espera(frenteCaixa, "Cheques Troco Pendentes");
+                Clica(Espera(frenteCaixa, "F2 - Imprimir"));
+                string relatorio = Espera(frenteCaixa, () => Impresso(impressao), t => t.Contains("CHEQUES TROCO PENDENTES"));
+                Assert.Contains("05/03/2024", relatorio);
                 Clica(Espera(frenteCaixa, "CONSULTAS (F11)"));
                 Clica(Espera(frenteCaixa, "F9 - Consultar Troca Numerário"));
                 Espera(frenteCaixa, "Consulta Troca Numerário");

@@ -99,6 +99,29 @@ namespace Tests
         }
 
         [Fact]
+        public void BaixaEmDinheiroRecusaAbastecimentoJaBaixado()
+        {
+            int id = NovoAbastecimento();
+            Sql($"UPDATE abastecimento SET situacao = 2 WHERE id_abastecimento = {id}");
+
+            var r = Assert.IsType<ViewResult>(Terminal().BaixaDinheiro(Posta<Abastecimento>($"idAbastecimento={id}&idUsuarioLogado={IdAdmin}&idAtendenteLogado={IdAtendente}")));
+
+            Assert.Equal("TrataErrosGenerico", r.ViewName);
+        }
+
+        [Fact]
+        public void CpfNaoAlteraAbastecimentoDeOutroTerminal()
+        {
+            int id = NovoAbastecimento();
+            Sql($"UPDATE abastecimento SET id_terminal_pos_wireless = upper(md5('OUTROPOS')) WHERE id_abastecimento = {id}");
+
+            var r = Assert.IsType<ViewResult>(Terminal().Baixa(Posta<Abastecimento>($"idAbastecimento={id}&cnpjCpf=52998224725&idUsuarioLogado={IdAdmin}&idAtendenteLogado={IdAtendente}")));
+
+            Assert.Equal("TrataErrosGenerico", r.ViewName);
+            Assert.Equal(string.Empty, Sql($"SELECT cnpj_cpf FROM abastecimento WHERE id_abastecimento = {id}"));
+        }
+
+        [Fact]
         public void RetornoDoSiTefGravaOsDadosDoCartao()
         {
             int id = NovoAbastecimento();

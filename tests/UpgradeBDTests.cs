@@ -31,6 +31,13 @@ namespace Tests
             Assert.True(r.Codigo == 0, r.Saida);
             Assert.Contains("Base de Dados já está atualizada.", r.Saida);
             Assert.Equal("5", BancoDados.Consulta(Banco, "SELECT count(*) FROM sis_historico_versao"));
+
+            // um upgrade em andamento (interrompido) recusa o release: sai com erro, sem dizer sucesso
+            BancoDados.Consulta(Banco, "UPDATE sis_controle_versao SET upgrade_em_andamento = 'S'");
+            r = Upgrade();
+            Assert.True(r.Codigo == 1, r.Saida);
+            Assert.Contains("já existe um upgrade em andamento", r.Saida);
+            Assert.DoesNotContain("execucao_upgrade_db=sucesso;", r.Saida);
         }
 
         [Fact]

@@ -259,6 +259,14 @@ namespace Tests
                 DadosPedido lido = Pesquisa.CarregarPedido(pedido.IdPedido, string.Empty, ETipoPedido.NaoSelecionado);
                 Assert.Equal(ESituacaoPedido.EmEntrega, lido.Situacao);
                 Assert.Equal(ESituacaoEntrega.EmEntrega, lido.UltimaSituacaoEntrega);
+
+                // Entrega devolvida (Cancelar na tela): o filtro Devolvida lista o pedido só dentro do período escolhido.
+                entrega.Situacao = ESituacaoEntrega.Devolvida;
+                Processamento.EntregaAcao(entrega, ETipoAcaoEntrega.Cancelar);
+                filtroEntrega.SituacaoEntrega = ESituacaoEntrega.Devolvida;
+                Assert.Single(Pesquisa.ObtemListaEntrega(filtroEntrega), e => e.IdPedido == pedido.IdPedido);
+                filtroEntrega.DataInicial = filtroEntrega.DataFinal = DateTime.Today.AddDays(10);
+                Assert.DoesNotContain(Pesquisa.ObtemListaEntrega(filtroEntrega), e => e.IdPedido == pedido.IdPedido);
             }
         }
 
