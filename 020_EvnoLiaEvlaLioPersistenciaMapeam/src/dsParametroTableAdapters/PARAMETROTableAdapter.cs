@@ -206,7 +206,8 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters
 
         /// <summary>
         /// A conexão de escuta usa os dados da string de conexão das demais (host, porta, banco,
-        /// usuário e senha).
+        /// usuário e senha), sem SSL: sob o Mono a espera por notificações (Wait) num fluxo SSL
+        /// falha com "Operation on non-blocking socket would block".
         /// </summary>
         private static string ConnectionStringListen()
         {
@@ -220,6 +221,7 @@ namespace EvnoLia.EvlaLio.Persistencia.Mapeamento.dsParametroTableAdapters
             destino.Password = Convert.ToString(origem["Password"]);
             destino.Pooling = false;
             destino.KeepAlive = 30;
+            destino.SslMode = SslMode.Disable;
             return destino.ConnectionString;
         }
 
