@@ -155,7 +155,7 @@ namespace Tests
             string encerrante = EncerranteApos(bico, "12.345");
             string linha = "SELECT id_abastecimento || '|' || total || '|' || situacao FROM abastecimento WHERE id_bico_combustivel = '" + bico + "' AND quantidade = 12.345 AND encerrante = " + encerrante;
             var avisos = new System.Collections.Generic.List<string>();
-            using (var escuta = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Username=postgres;Password=postgres;Database=" + BancoDados.Nome))
+            using (var escuta = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Username=postgres;Password=postgres;SSL Mode=Disable;Database=" + BancoDados.Nome))
             {
                 escuta.Open();
                 escuta.Notification += (s, e) => avisos.Add(e.Payload);
