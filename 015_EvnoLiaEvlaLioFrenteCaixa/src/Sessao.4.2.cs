@@ -278,9 +278,6 @@ public static partial class Sessao
 
         string stringXMLSemAssinar = AssinaXML.SerializaXml(menuFiscal);
 
-        // The CDATA property is now written as the text of Arquivo, so no <CDATA> tags are
-        // emitted and this replacement finds nothing to strip.
-        stringXMLSemAssinar = stringXMLSemAssinar.Replace("<CDATA>", "").Replace("</CDATA>", "");
         // The replacement only matches an exactly bare <menuFiscal> start tag. If the serializer
         // already writes attributes, the namespace is not added here.
         stringXMLSemAssinar = stringXMLSemAssinar.Replace("<menuFiscal>", "<menuFiscal xmlns=\"http://www.sef.sc.gov.br/nfce\">");
