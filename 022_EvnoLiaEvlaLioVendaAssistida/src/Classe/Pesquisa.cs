@@ -177,14 +177,14 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
                         analiseItem.DadosUnitario.Custo = analiseItem.CustoUnitario * analiseItem.Quantidade;
                         analiseItem.DadosUnitario.Lucro = analiseItem.PrecoVenda - analiseItem.DadosUnitario.Custo;
                         analiseItem.DadosUnitario.Markup = (analiseItem.CustoUnitario == 0 ? 0 : analiseItem.DadosUnitario.Lucro / analiseItem.DadosUnitario.Custo);
-                        analiseItem.DadosUnitario.PercentualLucro = analiseItem.DadosUnitario.Lucro / analiseItem.PrecoVenda;
+                        analiseItem.DadosUnitario.PercentualLucro = (analiseItem.PrecoVenda == 0 ? 0 : analiseItem.DadosUnitario.Lucro / analiseItem.PrecoVenda);
                         analiseItem.DadosUnitario.LucroMinimo = (analiseItem.DadosUnitario.Custo / (1 - analiseItem.MargemMinima / 100)) - analiseItem.DadosUnitario.Custo;
                         analiseItem.DadosUnitario.LucroDesejado = (analiseItem.DadosUnitario.Custo / (1 - analiseItem.MargemDesejada / 100)) - analiseItem.DadosUnitario.Custo;
 
                         analiseItem.DadosMedio.Custo = analiseItem.CustoUltimo * analiseItem.Quantidade;
                         analiseItem.DadosMedio.Lucro = analiseItem.PrecoVenda - analiseItem.DadosMedio.Custo;
                         analiseItem.DadosMedio.Markup = (analiseItem.CustoUltimo == 0 ? 0 : analiseItem.DadosMedio.Lucro / analiseItem.DadosMedio.Custo);
-                        analiseItem.DadosMedio.PercentualLucro = analiseItem.DadosMedio.Lucro / analiseItem.PrecoVenda;
+                        analiseItem.DadosMedio.PercentualLucro = (analiseItem.PrecoVenda == 0 ? 0 : analiseItem.DadosMedio.Lucro / analiseItem.PrecoVenda);
                         analiseItem.DadosMedio.LucroMinimo = (analiseItem.DadosMedio.Custo / (1 - analiseItem.MargemMinima / 100)) - analiseItem.DadosMedio.Custo;
                         analiseItem.DadosMedio.LucroDesejado = (analiseItem.DadosMedio.Custo / (1 - analiseItem.MargemDesejada / 100)) - analiseItem.DadosMedio.Custo;
 
@@ -323,9 +323,9 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
                                     decimal preco_controle = Math.Round(preco, 2, MidpointRounding.ToEven);
                                     decimal preco_minimo = Math.Round((decimal)drPrecoNegociado["preco_minimo"], 2, MidpointRounding.ToEven);
                                     decimal diferenca = preco_controle - preco_minimo;
-                                    if (desconto > diferenca)
+                                    if (desconto > diferenca * item.Quantidade)
                                     {
-                                        desconto = desconto + (diferenca * item.Quantidade);
+                                        desconto = diferenca * item.Quantidade;
                                     }
                                 }
                                 else
@@ -348,9 +348,9 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
                                     decimal preco_controle = Math.Round(preco, 2, MidpointRounding.ToEven);
                                     decimal preco_maximo = Math.Round((decimal)drPrecoNegociado["preco_maximo"], 2, MidpointRounding.ToEven);
                                     decimal diferenca = preco_maximo - preco_controle;
-                                    if (acrescimo > diferenca)
+                                    if (acrescimo > diferenca * item.Quantidade)
                                     {
-                                        acrescimo = acrescimo + (diferenca * item.Quantidade);
+                                        acrescimo = diferenca * item.Quantidade;
                                     }
                                 }
                                 else
@@ -373,9 +373,9 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
                                     decimal preco_controle = Math.Round(preco, 2, MidpointRounding.ToEven);
                                     decimal preco_minimo = Math.Round((decimal)drPrecoNegociado["preco_minimo"], 2, MidpointRounding.ToEven);
                                     decimal diferenca = preco_controle - preco_minimo;
-                                    if (desconto > diferenca)
+                                    if (desconto > diferenca * item.Quantidade)
                                     {
-                                        desconto = desconto + (diferenca * item.Quantidade);
+                                        desconto = diferenca * item.Quantidade;
                                     }
                                 }
                                 else
@@ -398,9 +398,9 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
                                     decimal preco_controle = Math.Round(preco, 2, MidpointRounding.ToEven);
                                     decimal preco_maximo = Math.Round((decimal)drPrecoNegociado["preco_maximo"], 2, MidpointRounding.ToEven);
                                     decimal diferenca = preco_maximo - preco_controle;
-                                    if (acrescimo > diferenca)
+                                    if (acrescimo > diferenca * item.Quantidade)
                                     {
-                                        acrescimo = acrescimo + (diferenca * item.Quantidade);
+                                        acrescimo = diferenca * item.Quantidade;
                                     }
                                 }
                                 else
