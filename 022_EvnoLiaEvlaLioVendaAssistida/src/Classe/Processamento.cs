@@ -161,8 +161,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
         }
 
         /// <summary>
-        /// Sets ComandoSQL on each item according to its OperacaoItem. Errors are only logged here;
-        /// an item left without a command is then caught by SalvarPedido on insert.
+        /// Sets ComandoSQL on each item according to its OperacaoItem. Errors are logged here and
+        /// rethrown, so SalvarPedido rolls back the whole order.
         /// </summary>
         private static void DoSalvarItensPedido(ref DadosPedido pedido, ETipoOperacao tipoOperacao)
         {
@@ -200,6 +200,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
             catch (Exception ex)
             {
                 logger.Error("Erro ao Montar o Script do Item Pedido -> [{0}]", ex.Message);
+                throw;
             }
         }
 
