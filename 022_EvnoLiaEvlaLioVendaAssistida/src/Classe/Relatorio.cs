@@ -898,7 +898,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
             {
                 case "tipo_entrega":
                     // Only code 1 means delivery. Every other number shows as pick-up.
-                    if (!Convert.ToInt32(conteudo).Equals(1))
+                    if (conteudo.Length == 0 || !Convert.ToInt32(conteudo).Equals(1))
                         retorno = "Retira";
                     else
                         retorno = "Entrega";
@@ -954,7 +954,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Classe
 
                     break;
                 case "tipo_entrega2":
-                    if (Convert.ToInt32(conteudo).Equals(1))
+                    if (conteudo.Length > 0 && Convert.ToInt32(conteudo).Equals(1))
                         retorno = "E";
                     else
                         retorno = "R";
