@@ -109,7 +109,10 @@ namespace EvnoLia.EvlaLio.VendaAssistida
             // When no user ends up logged in, the window is closed. This passes through
             // FormClosing, which still asks for confirmation unless ForcarSaida is set.
             if (!Parametros.UsuarioLogado)
+            {
                 this.Close();
+                return;
+            }
 
             // The label is refreshed because the user who unlocks may differ from the one who
             // locked.
