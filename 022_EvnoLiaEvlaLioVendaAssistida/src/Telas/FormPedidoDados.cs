@@ -461,6 +461,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                     if (TipoOperacao.Equals(ETipoOperacao.Inclusao))
                     {
                         Pedido.ListaItens.Add(form.ItemPedido);
+                        bindingSource.DataSource = Pedido.ListaItens;
+                        dgItens.Columns[OrdemColuna].HeaderCell.SortGlyphDirection = SortOrder.None;
                     }
                     else Pedido.ListaItens[index] = form.ItemPedido;
 
@@ -764,7 +766,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 
             // The address is read by position from Cliente.Endereco. This relies on cmbEndereco
             // being bound to that same list in the same order, as DoCargaCliente does.
-            p.IdEnderecoEntrega = Cliente.Endereco[cmbEndereco.SelectedIndex].IdEndereco;
+            p.IdEnderecoEntrega = cmbEndereco.SelectedIndex >= 0 ? Cliente.Endereco[cmbEndereco.SelectedIndex].IdEndereco : string.Empty;
 
             Processamento.SalvarPedido(p, TipoOperacao);
 
@@ -786,22 +788,26 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             }
             else if (e.KeyCode == Keys.F4 && tabControle.SelectedTab == tabItens)
             {
-                TelaItem(ETipoOperacao.Edicao);
+                if (btnItensEdicao.Enabled)
+                    BtnItensEdicao_Click(null, null);
                 return;
             }
             else if (e.KeyCode == Keys.Insert && tabControle.SelectedTab == tabItens)
             {
-                TelaItem(ETipoOperacao.Inclusao);
+                if (btnItensInclusao.Enabled)
+                    BtnItensInclusao_Click(null, null);
                 return;
             }
             else if (e.KeyCode == Keys.Delete && tabControle.SelectedTab == tabItens)
             {
-                TelaItem(ETipoOperacao.Exclusao);
+                if (btnItensExclusao.Enabled)
+                    BtnItensExclusao_Click(null, null);
                 return;
             }
             else if (e.KeyCode == Keys.F10)
             {
-                ToolSalvar_Click(null, null);
+                if (toolSalvar.Enabled)
+                    ToolSalvar_Click(null, null);
                 return;
             }
             else if (e.KeyCode == Keys.F9)
@@ -1004,7 +1010,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 
         private void ToolItemVisualizar_Click(object sender, EventArgs e)
         {
-            BtnItemVisualizar_Click(null, null);
+            BtnItensVisualizar_Click(null, null);
         }
 
         private void ToolItemExcluir_Click(object sender, EventArgs e)
