@@ -626,6 +626,10 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
         /// <param name="e"></param>
         private void dgPesquisa_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if ((TipoPesquia == ETipoPesquia.Cliente && this.ListaCliente == null) || (TipoPesquia == ETipoPesquia.Veiculo && this.ListaVeiculo == null) || ((TipoPesquia == ETipoPesquia.Item || TipoPesquia == ETipoPesquia.ItemEquivalente) && this.ListaItem == null))
+            {
+                return;
+            }
             // Clicking the same header flips the order. Clicking a new header always starts
             // ascending.
             if (e.ColumnIndex == this.OrdemColuna)
