@@ -785,6 +785,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                         {
 							DoAdicionarCombo(formPedidoItem.ItemPedido);
                         }
+						bindingSource.DataSource = Pedido.ListaItens;
+						dgItens.Columns[OrdemColuna].HeaderCell.SortGlyphDirection = SortOrder.None;
 					}
 					else
 					{
@@ -1209,8 +1211,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 			}
 			dadosPedido.IdCliente = Cliente.IdCliente;
 			dadosPedido.Placa = adpPlaca.Text.ToString().ToUpper();
-			// Throws when the odometer text is not a whole number.
-			dadosPedido.Odometro = Convert.ToInt32(adpOdometro.Text);
+			// An empty odometer is stored as zero; other text that is not a whole number throws.
+			dadosPedido.Odometro = adpOdometro.Text.Equals(string.Empty) ? 0 : Convert.ToInt32(adpOdometro.Text);
 			dadosPedido.Modelo = adpModelo.Text;
 			dadosPedido.Marca = adpMarca.Text;
 			dadosPedido.Renavam = txtRenavam.Text;
@@ -1277,15 +1279,24 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 			}
 			else if (e.KeyCode == Keys.F4 && (object)tabControle.SelectedTab == tabItens)
 			{
-				TelaItem(ETipoOperacao.Edicao);
+				if (btnItensEdicao.Enabled)
+				{
+					BtnItensEdicao_Click(null, null);
+				}
 			}
 			else if (e.KeyCode == Keys.Insert && (object)tabControle.SelectedTab == tabItens)
 			{
-				TelaItem(ETipoOperacao.Inclusao);
+				if (btnItensInclusao.Enabled)
+				{
+					BtnItensInclusao_Click(null, null);
+				}
 			}
 			else if (e.KeyCode == Keys.Delete && (object)tabControle.SelectedTab == tabItens)
 			{
-				TelaItem(ETipoOperacao.Exclusao);
+				if (btnItensExclusao.Enabled)
+				{
+					BtnItensExclusao_Click(null, null);
+				}
 			}
 			else if (e.KeyCode == Keys.F10)
 			{
@@ -1812,6 +1823,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 					{
 						item.ValorDesconto += descontoItem;
 						item.ValorAcrescimo += acrescimoItem;
+						item.OperacaoItem = ((item.OperacaoItem == ETipoOperacao.Inclusao) ? ETipoOperacao.Inclusao : ETipoOperacao.Edicao);
 					}
 					if (item.ValorTotalLiquido > totalItemMaisCaro)
 					{
@@ -1968,7 +1980,12 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 
 		private void adpPlaca_TextChanged(object sender, EventArgs e)
 		{
-			adpPlaca.Text = adpPlaca.Text.ToUpper();
+			if (adpPlaca.Text != adpPlaca.Text.ToUpper())
+			{
+				int posicaoCursor = adpPlaca.SelectionStart;
+				adpPlaca.Text = adpPlaca.Text.ToUpper();
+				adpPlaca.SelectionStart = posicaoCursor;
+			}
 		}
 
 		private void dgItens_DoubleClick(object sender, EventArgs e)
