@@ -326,6 +326,8 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                         else
                             return null;
                     }
+                    else
+                        return null;
                 }
                 else if (lstPesquisa.Count == 1)
                 {
