@@ -1300,7 +1300,10 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 			}
 			else if (e.KeyCode == Keys.F10)
 			{
-				ToolSalvar_Click(null, null);
+				if (toolSalvar.Enabled)
+				{
+					ToolSalvar_Click(null, null);
+				}
 			}
 			else if (e.KeyCode == Keys.F11)
 			{
@@ -1510,7 +1513,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 
 		private void ToolItemVisualizar_Click(object sender, EventArgs e)
 		{
-			BtnItemVisualizar_Click(null, null);
+			BtnItensVisualizar_Click(null, null);
 		}
 
 		private void ToolItemExcluir_Click(object sender, EventArgs e)
