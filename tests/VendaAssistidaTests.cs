@@ -129,6 +129,15 @@ namespace Tests
         private static void Chama(object tela, string metodo) =>
             tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, EventArgs.Empty });
 
+        /// <summary>Enquanto o timer roda, cada diálogo modal que a tela abrir é fechado (Cancelar).</summary>
+        private static System.Windows.Forms.Timer FechaDialogos()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close(); };
+            timer.Start();
+            return timer;
+        }
+
         [Fact]
         public void PreVendaComDoisItensSalvaGanhaNumeroELinhas()
         {
@@ -187,6 +196,17 @@ namespace Tests
                 DadosPedido lido = Pesquisa.CarregarPedido(pedido.IdPedido, string.Empty, ETipoPedido.NaoSelecionado);
                 Assert.Equal(ESituacaoPedido.Confirmado, lido.Situacao);
                 Assert.Equal(Parametros.DadosUsuario.IdUsuario, lido.IdUsuarioConfirmacao);
+
+                // Aberta só para consulta, o F10 não grava a pré-venda de novo.
+                var consulta = new FormPrevendaDados(pedido.IdPedido) { TipoOperacao = ETipoOperacao.Visualizacao, TipoPrevenda = ETipoPedido.PreVenda };
+                consulta.DoCargaTela();
+                using (FechaDialogos())
+                {
+                    consulta.Show();
+                    consulta.GetType().GetMethod("FormPedidoDados_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(consulta, new object[] { null, new KeyEventArgs(Keys.F10) });
+                }
+                Assert.NotEqual(DialogResult.OK, consulta.DialogResult);
+                consulta.Close();
             }
         }
 
@@ -246,6 +266,18 @@ namespace Tests
                 Assert.Equal(2, producao.Count);
                 foreach (ListaItensProducao item in producao)
                     Processamento.ItemProducao(item, ETipoAcaoItem.FinalizarProducao);
+                Assert.Equal(ESituacaoPedido.ProducaoFinalizada, Pesquisa.CarregarPedido(pedido.IdPedido, string.Empty, ETipoPedido.NaoSelecionado).Situacao);
+
+                // Na tela de entregas, fechar a escolha do entregador não envia o pedido.
+                var entregas = new FormEntregaListagem();
+                using (FechaDialogos())
+                {
+                    entregas.Show();
+                    var grade = Campo<DataGridView>(entregas, "dgEntregas");
+                    grade.CurrentCell = grade.Rows.Cast<DataGridViewRow>().Single(r => ((ListaEntrega)r.DataBoundItem).IdPedido == pedido.IdPedido).Cells[0];
+                    Chama(entregas, "toolEnviar_Click");
+                }
+                entregas.Close();
                 Assert.Equal(ESituacaoPedido.ProducaoFinalizada, Pesquisa.CarregarPedido(pedido.IdPedido, string.Empty, ETipoPedido.NaoSelecionado).Situacao);
 
                 // Filtro da tela de entregas: pedidos a entregar, última entrega de cada um, previstos para hoje.
