@@ -81,6 +81,11 @@ namespace Devart.Data.PostgreSql
                         break;
                 }
             }
+            // SSL only when the string asks for it, as Devart connects; under Mono, Npgsql's SSL stream can hang on a write.
+            if (!destino.ContainsKey("SSL Mode") && !destino.ContainsKey("SslMode"))
+            {
+                destino["SSL Mode"] = "Disable";
+            }
             return destino.ConnectionString;
         }
 
