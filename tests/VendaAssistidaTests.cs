@@ -126,8 +126,8 @@ namespace Tests
         private static T Campo<T>(object tela, string nome) =>
             (T)tela.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
 
-        private static void Chama(object tela, string metodo) =>
-            tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, EventArgs.Empty });
+        private static void Chama(object tela, string metodo, EventArgs argumentos = null) =>
+            tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, argumentos ?? EventArgs.Empty });
 
         /// <summary>Enquanto o timer roda, cada diálogo modal que a tela abrir é fechado (Cancelar).</summary>
         private static System.Windows.Forms.Timer FechaDialogos()
@@ -203,7 +203,7 @@ namespace Tests
                 using (FechaDialogos())
                 {
                     consulta.Show();
-                    consulta.GetType().GetMethod("FormPedidoDados_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(consulta, new object[] { null, new KeyEventArgs(Keys.F10) });
+                    Chama(consulta, "FormPedidoDados_KeyDown", new KeyEventArgs(Keys.F10));
                 }
                 Assert.NotEqual(DialogResult.OK, consulta.DialogResult);
                 consulta.Close();
