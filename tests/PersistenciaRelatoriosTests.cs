@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Part 020, step 4: the queries of the sales report, the fuel pending/calibration grids and the pre-sale and tab lookups, over the local database.</summary>
+    /// <summary>The queries of the sales report, the fuel pending/calibration grids and the pre-sale and tab lookups, over the local database.</summary>
     [Collection(nameof(ConfiguradorTests))]
     public class PersistenciaRelatoriosTests
     {

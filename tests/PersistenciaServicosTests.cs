@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Part 020, passo 2: os adapters em que se apoiam os serviços de automação (004, 008) e o validador Sem Parar (010).</summary>
+    /// <summary>Os adapters em que se apoiam os serviços de automação (004, 008) e o validador Sem Parar (010).</summary>
     [Collection(nameof(ConfiguradorTests))]
     public class PersistenciaServicosTests
     {

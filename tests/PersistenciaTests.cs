@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Part 020: parâmetros, LISTEN/NOTIFY, CustomTransaction e os adapters ABASTECIMENTO e VENDA sobre o banco local.</summary>
+    /// <summary>Parâmetros, LISTEN/NOTIFY, CustomTransaction e os adapters ABASTECIMENTO e VENDA sobre o banco local.</summary>
     [Collection(nameof(ConfiguradorTests))]
     public class PersistenciaTests
     {

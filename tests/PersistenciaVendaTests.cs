@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Part 020: as consultas da venda, do recebimento e do movimento numerário do 015 sobre o banco local.</summary>
+    /// <summary>As consultas da venda, do recebimento e do movimento numerário do 015 sobre o banco local.</summary>
     public class PersistenciaVendaTests
     {
         public PersistenciaVendaTests()

@@ -86,7 +86,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                             foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                             {
-                                //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                                //frentecaixa: Backup pista Reiniciar processo
                                 if (!threadSalvarXMLEstaRodando) { break; }
 
                                 // Stops at the first sale with no archive, so idUltimaVendaBaixada
@@ -114,7 +114,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                         idUltimaVendaBaixada = id_ultima_xml_salvo;
                     }
 
-                    //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                    //frentecaixa: Backup pista Reiniciar processo
                     if (!threadSalvarXMLEstaRodando) { break; }
 
                     logger.Debug("IdUltimaVendaBaixada_Emitida=" + idUltimaVendaBaixada);
@@ -136,7 +136,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             // An archive that already exists is never overwritten. The file name
@@ -161,7 +161,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             if (!File.Exists(System.IO.Path.Combine(caminhoArquivos, r.data_cupom.ToString("ddMMyyyy") + "_" + r.chave_acesso_nfce + ".zip")))
@@ -178,7 +178,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                     PARAMETROTableAdapter.SalvaParametroComputador("frentecaixa.id_ultimo_xml_nfc_salvo", idUltimaVendaBaixada);
                     #endregion NFC-e Emitida
 
-                    //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                    //frentecaixa: Backup pista Reiniciar processo
                     if (!threadSalvarXMLEstaRodando) { return; }
 
                     #region NFC-e Cancelada
@@ -205,7 +205,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                             foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                             {
-                                //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                                //frentecaixa: Backup pista Reiniciar processo
                                 if (!threadSalvarXMLEstaRodando) { break; }
 
                                 if (!File.Exists(System.IO.Path.Combine(caminhoArquivos, r.data_cupom.ToString("ddMMyyyy") + "_" + r.chave_acesso_nfce + ".zip")))
@@ -229,7 +229,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                         idUltimaVendaBaixada = id_ultima_xml_salvo;
                     }
 
-                    //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                    //frentecaixa: Backup pista Reiniciar processo
                     if (!threadSalvarXMLEstaRodando) { break; }
 
                     logger.Debug("IdUltimaVendaBaixada_Cancelada=" + idUltimaVendaBaixada);
@@ -247,7 +247,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             if (!File.Exists(System.IO.Path.Combine(caminhoArquivos, r.data_cupom.ToString("ddMMyyyy") + "_" + r.chave_acesso_nfce + ".zip")))
@@ -273,7 +273,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             if (!File.Exists(System.IO.Path.Combine(caminhoArquivos, r.data_cupom.ToString("ddMMyyyy") + "_" + r.chave_acesso_nfce + ".zip")))
@@ -295,7 +295,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                     // position.
                     PARAMETROTableAdapter.SalvaParametroComputador("frentecaixa.id_ultimo_xml_nfc_cancelada_salvo", idUltimaVendaBaixada);
 
-                    //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                    //frentecaixa: Backup pista Reiniciar processo
                     if (!threadSalvarXMLEstaRodando) { return; }
 
                     #region SAT
@@ -311,7 +311,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                     {
                         while ((idUltimaVendaBaixada == 0) && (totalDiasConsultar < 90))
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             using (VENDA_BACKUPTableAdapter VENDA_BACKUPTableAdapter = new VENDA_BACKUPTableAdapter())
@@ -321,7 +321,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                             foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                             {
-                                //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                                //frentecaixa: Backup pista Reiniciar processo
                                 if (!threadSalvarXMLEstaRodando) { break; }
 
                                 // A SAT row can lack either payload. The position advances only
@@ -360,7 +360,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                         idUltimaVendaBaixada = id_ultima_xml_salvo;
                     }
 
-                    //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                    //frentecaixa: Backup pista Reiniciar processo
                     if (!threadSalvarXMLEstaRodando) { break; }
 
                     logger.Debug("IdUltimaVendaBaixada_SAT=" + idUltimaVendaBaixada);
@@ -378,7 +378,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             // Each payload is written only when its column is not null, because a
@@ -413,7 +413,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             if (!r.Isxml_nfceNull())
@@ -439,7 +439,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                     PARAMETROTableAdapter.SalvaParametroComputador("frentecaixa.id_ultimo_xml_sat_salvo", idUltimaVendaBaixada);
                     #endregion SAT
 
-                    //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                    //frentecaixa: Backup pista Reiniciar processo
                     if (!threadSalvarXMLEstaRodando) { return; }
 
                     // Runs at most once per calendar day: it checks the full 90-day range for all
@@ -456,7 +456,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             if (!File.Exists(System.IO.Path.Combine(caminhoArquivos, r.data_cupom.ToString("ddMMyyyy") + "_" + r.chave_acesso_nfce + ".zip")))
@@ -465,7 +465,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                             }
                         }
 
-                        //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                        //frentecaixa: Backup pista Reiniciar processo
                         if (!threadSalvarXMLEstaRodando) { return; }
 
                         using (VENDA_BACKUPTableAdapter VENDA_BACKUPTableAdapter = new VENDA_BACKUPTableAdapter())
@@ -475,7 +475,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             if (!File.Exists(System.IO.Path.Combine(caminhoArquivos, r.data_cupom.ToString("ddMMyyyy") + "_" + r.chave_acesso_nfce + ".zip")))
@@ -489,7 +489,7 @@ namespace EvnoLia.EvlaLio.Persistencia
                             }
                         }
 
-                        //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                        //frentecaixa: Backup pista Reiniciar processo
                         if (!threadSalvarXMLEstaRodando) { return; }
 
                         using (VENDA_BACKUPTableAdapter VENDA_BACKUPTableAdapter = new VENDA_BACKUPTableAdapter())
@@ -499,7 +499,7 @@ namespace EvnoLia.EvlaLio.Persistencia
 
                         foreach (Mapeamento.dsVenda.VENDA_BACKUPRow r in tblVendasEmitidas)
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             if (!r.Isxml_nfceNull())
@@ -519,13 +519,13 @@ namespace EvnoLia.EvlaLio.Persistencia
                             }
                         }
 
-                        //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                        //frentecaixa: Backup pista Reiniciar processo
                         if (!threadSalvarXMLEstaRodando) { return; }
 
                         DirectoryInfo di = new DirectoryInfo(caminhoArquivos);
                         foreach (FileInfo fi in di.GetFiles())
                         {
-                            //230602-311#: frentecaixa #019 Backup pista Reiniciar processo
+                            //frentecaixa: Backup pista Reiniciar processo
                             if (!threadSalvarXMLEstaRodando) { break; }
 
                             // TimeSpan.Days counts whole days, so a file is deleted only once it
