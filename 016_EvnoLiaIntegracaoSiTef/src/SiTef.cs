@@ -621,9 +621,9 @@ namespace EvnoLia.IntegracaoSiTef
             // Function 0 (all transactions) gets the extra sale parameters. The string-QR-code
             // request is added only when the pinpad is not the one showing the QR code. Every
             // other function sends only TipoTratamento.
-            if (Funcao == 0 && !qrCodePinpad)
+            if (Funcao == FUNCAO_TODAS && !qrCodePinpad)
                 ParametrosAdicionais.Append(@"{TipoTratamento=4}{VendaNPTC=3}{VendaValorDiferenteHabilitada=1}{DevolveStringQRCode=1}");
-            else if (Funcao == 0 && qrCodePinpad)
+            else if (Funcao == FUNCAO_TODAS && qrCodePinpad)
                 ParametrosAdicionais.Append(@"{TipoTratamento=4}{VendaNPTC=3}{VendaValorDiferenteHabilitada=1}");
             else
                 ParametrosAdicionais.Append(@"{TipoTratamento=4}");
