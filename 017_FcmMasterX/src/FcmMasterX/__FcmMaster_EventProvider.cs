@@ -24,14 +24,14 @@ namespace FcmMasterX
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid tmp0_rid;
+            global::System.Guid eventInterfaceId;
             // The interface identifier of the outgoing event interface to look up on the
             // container.
-            tmp0_rid = new global::System.Guid(new byte[] { 22, 86, 79, 64, 127, 112, 185, 65, 147, 229, 140, 11, 20, 214, 205, 104 });
+            eventInterfaceId = new global::System.Guid(new byte[] { 22, 86, 79, 64, 127, 112, 185, 65, 147, 229, 140, 11, 20, 214, 205, 104 });
             // If the container does not expose this interface, the call surfaces as an exception.
             // m_ConnectionPoint then stays null, so the next add retries Init.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp0_rid, out pCP);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out pCP);
+            m_ConnectionPoint = pCP;
             // The list is created only after the connection point was found, so a failed lookup
             // leaves both fields null together.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
