@@ -13,20 +13,20 @@ namespace EvnoLia.PDVCoreClient.Model
         /// </summary>
         public string ObterNumeroPedido()
         {
-            string r = string.Empty;
+            string numeroPedido = string.Empty;
 
             if (transacao != null && !string.IsNullOrEmpty(transacao.numeroPedido))
             {
-                r = transacao.numeroPedido;
-                if (r.Length == 9)
+                numeroPedido = transacao.numeroPedido;
+                if (numeroPedido.Length == 9)
                 {
                     // The second insert is at 7 because the first dot already shifted the text by
                     // one.
-                    r = r.Insert(3, ".").Insert(7, ".");
+                    numeroPedido = numeroPedido.Insert(3, ".").Insert(7, ".");
                 }
             }
 
-            return r;
+            return numeroPedido;
         }
 
         [JsonProperty("id")]

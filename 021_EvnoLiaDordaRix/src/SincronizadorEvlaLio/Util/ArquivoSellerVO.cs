@@ -255,18 +255,18 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// <summary>
         /// Essa função retorna o hash em string do array de bytes.
         /// </summary>
-        /// <param name="a">Array de bytes.</param>
+        /// <param name="bytes">Array de bytes.</param>
         /// <returns>Hash em string.</returns>
-        public static string ObtemHashString(byte[] a)
+        public static string ObtemHashString(byte[] bytes)
         {
-            string r = string.Empty;
+            string hash = string.Empty;
 
-            for (int i = 0; i < a.Length; i++)
+            for (int i = 0; i < bytes.Length; i++)
             {
-                r += string.Format("{0:x}", a[i]).ToUpper().PadLeft(2, '0');
+                hash += string.Format("{0:x}", bytes[i]).ToUpper().PadLeft(2, '0');
             }
 
-            return r;
+            return hash;
         }
 
         /// <summary>

@@ -84,18 +84,18 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// <summary>
         /// Converte o array de bytes em string hexadecimal.
         /// </summary>
-        /// <param name="a">Array de bytes a ser convertido.</param>
+        /// <param name="bytes">Array de bytes a ser convertido.</param>
         /// <returns>Retorna o valor em string.</returns>
-        private string ArrayBytesToHexadecimalString(byte[] a)
+        private string ArrayBytesToHexadecimalString(byte[] bytes)
         {
-            string r = string.Empty;
+            string hexadecimal = string.Empty;
 
-            for (int i = 0; i < a.Length; i++) 
+            for (int i = 0; i < bytes.Length; i++) 
             {
-                r += string.Format("{0:x}", a[i]).ToUpper().PadLeft(2, '0');
+                hexadecimal += string.Format("{0:x}", bytes[i]).ToUpper().PadLeft(2, '0');
             }
 
-            return r;
+            return hexadecimal;
         }
 
         /// <summary>
