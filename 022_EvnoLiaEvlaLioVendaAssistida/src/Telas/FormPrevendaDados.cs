@@ -962,21 +962,21 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 				return;
 			}
 			Sequencia = Convert.ToInt32(dgItens.SelectedRows[0].Cells["colSeq"].Value);
-			DadosItemPedido dadosItemPedidoqq;
+			DadosItemPedido itemSelecionado;
 			if (!idItemPre.Equals(string.Empty))
 			{
-				dadosItemPedidoqq = Pedido.ListaItens.Where((DadosItemPedido c) => c.IdItemPedido == idItemPre).FirstOrDefault();
+				itemSelecionado = Pedido.ListaItens.Where((DadosItemPedido c) => c.IdItemPedido == idItemPre).FirstOrDefault();
 			}
 			else
 			{
-				dadosItemPedidoqq = Pedido.ListaItens.Where((DadosItemPedido c) => c.Sequencia == (long)Sequencia).FirstOrDefault();
+				itemSelecionado = Pedido.ListaItens.Where((DadosItemPedido c) => c.Sequencia == (long)Sequencia).FirstOrDefault();
 			}
-			if (dadosItemPedidoqq.Combo.Equals("S") && MessageBox.Show("Este item faz parte de um COMBO, os demais itens do mesmo combo serão cancelados em conjunto.\nDeseja continuar?", "Excluir Item Combo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+			if (itemSelecionado.Combo.Equals("S") && MessageBox.Show("Este item faz parte de um COMBO, os demais itens do mesmo combo serão cancelados em conjunto.\nDeseja continuar?", "Excluir Item Combo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 			{
 				return;
 			}
-			int indiceItemAtual = Pedido.ListaItens.IndexOf(dadosItemPedidoqq);
-			if (dadosItemPedidoqq.Combo.Equals("N"))
+			int indiceItemAtual = Pedido.ListaItens.IndexOf(itemSelecionado);
+			if (itemSelecionado.Combo.Equals("N"))
 			{
 				DoMarcarExcluir(indiceItemAtual);
 			}
@@ -984,7 +984,7 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
 			{
 				foreach (DadosItemPedido item in Pedido.ListaItens)
 				{
-					if (item.IdCombo == dadosItemPedidoqq.IdCombo)
+					if (item.IdCombo == itemSelecionado.IdCombo)
 					{
 						DoMarcarExcluir(Pedido.ListaItens.IndexOf(item));
 					}
