@@ -1431,12 +1431,11 @@ ORDER BY
                                 {
                                     info = getInfosFromComandoIndex(comando);
                                 }
-                                string item = info;
-                                string[] partes = item.Split(new char[]
+                                string[] partes = info.Split(new char[]
                                 {
                                     '|'
                                 });
-                                if (definicoesExistentes[tipoScript].ContainsKey(partes[0]) && (definicoesExistentes[tipoScript][partes[0]].ContainsKey(partes[1]) && definicoesExistentes[tipoScript][partes[0]][partes[1]].Equals(item)))
+                                if (definicoesExistentes[tipoScript].ContainsKey(partes[0]) && (definicoesExistentes[tipoScript][partes[0]].ContainsKey(partes[1]) && definicoesExistentes[tipoScript][partes[0]][partes[1]].Equals(info)))
                                 {
                                     ignorados.Add(comando);
                                 }
