@@ -1,5 +1,5 @@
 // Stand-in for the Sem Parar web service (contract IServicoIntegracaoSTP, operation statusPagamento,
-// SOAP 1.1 as BasicHttpBinding sends it) that the Sem Parar validator service (part 010) calls.
+// SOAP 1.1 as BasicHttpBinding sends it) that the Sem Parar validator service (010) calls.
 // Usage: mono SemPararServidor.exe [porta=8733] [codigoEstabelecimento]
 // Listens on http://127.0.0.1:<porta>/ (any path). The answer is computed from the request: the
 // validador is recomputed from the fields with the same rule as 010 (lower-case MD5 of the UTF-8
