@@ -980,16 +980,16 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
             bool isCell = false;
             isCell = (e.RowIndex == -1 || e.ColumnIndex == -1) ? false : true;
 
-            bool btnNovo = isCell;
-            bool btnEditar = isCell;
-            bool btnExcluir = isCell;
+            bool novo = isCell;
+            bool editar = isCell;
+            bool excluir = isCell;
 
 
             if (isCell)
             {
                 if (TipoOperacao == ETipoOperacao.Visualizacao)
                 {
-                    btnExcluir = btnNovo = btnEditar = false;
+                    excluir = novo = editar = false;
                 }
                 else
                 {
@@ -997,14 +997,14 @@ namespace EvnoLia.EvlaLio.VendaAssistida.Telas
                     // Clicks outside a cell disable every entry.
                     if ((bool)dgItens.Rows[e.RowIndex].Cells["colEXCLUIR"].Value || (bool)dgItens.Rows[e.RowIndex].Cells["colCancelado"].Value)
                     {
-                        btnEditar = false;
+                        editar = false;
                     }
                 }
             }
 
-            toolItemNovo.Enabled = btnNovo;
-            toolItemEditar.Enabled = btnEditar;
-            toolItemExcluir.Enabled = btnExcluir;
+            toolItemNovo.Enabled = novo;
+            toolItemEditar.Enabled = editar;
+            toolItemExcluir.Enabled = excluir;
             toolItemVisualizar.Enabled = isCell;
         }
 
