@@ -183,7 +183,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             var resultado = PDVCoreUtils.ConsultarJornadaKmv(CpfCliente, out retorno);
             Sessao.LimpaMensagemRodape();
 
-            if (resultado.exception || resultado.devExcecao || retorno == null)
+            if (resultado.falhaRequisicao || resultado.devExcecao || retorno == null)
             {
                 Sessao.ExibeMensagemErro(retorno == null ? "Não foi possível consultar a jornada do cliente." : retorno.Erro());
                 return false;
@@ -214,7 +214,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             var resultado = PDVCoreUtils.ConsultarCampanhasKmv(dados, out retorno);
             Sessao.LimpaMensagemRodape();
 
-            if (resultado.exception || resultado.devExcecao || retorno == null)
+            if (resultado.falhaRequisicao || resultado.devExcecao || retorno == null)
             {
                 Sessao.ExibeMensagemErro(retorno == null ? "Não foi possível consultar as ofertas KMV." : retorno.Erro());
                 return false;

@@ -280,7 +280,7 @@ namespace EvnoLia.PDVCoreClient
 
         }
 
-        public static (bool exception, bool devExcecao) ConsultarJornadaKmv(string cpfCliente, out IppJornadaRetorno retorno)
+        public static (bool falhaRequisicao, bool devExcecao) ConsultarJornadaKmv(string cpfCliente, out IppJornadaRetorno retorno)
         {
             logger.Info(string.Empty);
             logger.Info("cpfCliente=" + cpfCliente);
@@ -313,7 +313,7 @@ namespace EvnoLia.PDVCoreClient
             }
         }
 
-        public static (bool exception, bool devExcecao) ConsultarCampanhasKmv(object dados, out IppCampanhasRetorno retorno)
+        public static (bool falhaRequisicao, bool devExcecao) ConsultarCampanhasKmv(object dados, out IppCampanhasRetorno retorno)
         {
             logger.Info(string.Empty);
             logger.Info("dados=" + dados?.ToString());
