@@ -23,8 +23,8 @@ namespace Adaptive.EvlaLio.EscPos
         private const byte SELECT_PRINT_MODE = 0x21;
         private const byte CHARACTER_ALIGN = 0x61;
         private const byte FEED_AND_PAPER_CUT = 0x56;
-        private const byte CR = 0x0A;
-        private const byte LF = 0x0D;
+        private const byte LF = 0x0A;
+        private const byte CR = 0x0D;
         private const byte PRINTER_BARCODE = 0x6b;
         private const byte CODE128 = 0x49;
         private const byte QRCODE = 0x51;
@@ -291,11 +291,11 @@ namespace Adaptive.EvlaLio.EscPos
             {
                 // ESC ! bit mask: 0x01 condensed font, 0x08 bold, 0x10 double height, 0x20 double
                 // width. All four flags give 0x39.
-                byte mode = (byte)0;
-                if (condensado) mode |= (byte)0x01;
-                if (negrito) mode |= (byte)0x08;
-                if (alturaDupla) mode |= (byte)0x10;
-                if (larguraDupla) mode |= (byte)0x20;
+                byte mode = 0;
+                if (condensado) mode |= 0x01;
+                if (negrito) mode |= 0x08;
+                if (alturaDupla) mode |= 0x10;
+                if (larguraDupla) mode |= 0x20;
                 Write(new byte[] { ESC, SELECT_PRINT_MODE, mode }, 0, 3);
 
                 // Code page 850 bytes, matching the code page chosen in Inicializa. Accented text
@@ -307,7 +307,7 @@ namespace Adaptive.EvlaLio.EscPos
                 if (CRLF)
                 {
                     // Sends 0x0A followed by 0x0D.
-                    Write(new byte[] { CR, LF }, 0, 2);
+                    Write(new byte[] { LF, CR }, 0, 2);
                 }
                 // Short pause after each block before the next command is sent.
                 Thread.Sleep(10);
@@ -483,23 +483,23 @@ namespace Adaptive.EvlaLio.EscPos
                 byte pH = Convert.ToByte(qrSize / 256);
 
                 // GS ( k function 65: selects the QR model before any other QR setting.
-                byte[] cmdQrGS40 = { 0x1d, 0x28, 0x6b, 0x04, 0x00, 0x31, 0x41, 0x32, 0x00 };
+                byte[] cmdQRModelo = { GS, 0x28, 0x6b, 0x04, 0x00, 0x31, 0x41, 0x32, 0x00 };
                 // GS ( k function 67 sets the module size in dots: 3 normally, 7 when QRCodeMaior
                 // is true.
-                byte[] cmdQRMaior = { 0x1d, 0x28, 0x6b, 0x03, 0x00, 0x31, 0x43, 0x03 };
+                byte[] cmdQRMaior = { GS, 0x28, 0x6b, 0x03, 0x00, 0x31, 0x43, 0x03 };
 
                 if (QRCodeMaior) cmdQRMaior[7] = 0x07;
                 // GS ( k function 69 sets the error-correction level.
-                byte[] cmdQRModelo = { 0x1d, 0x28, 0x6b, 0x03, 0x00, 0x31, 0x45, 0x31 };
-                byte[] cmdQRDado = { 0x1d, 0x28, 0x6b, pL, pH, 0x31, 0x50, 0x30 };
-                byte[] cmdQRPrint = { 0x1d, 0x28, 0x6b, 0x03, 0x00, 0x31, 0x51, 0x30 };
+                byte[] cmdQRNivelCorrecao = { GS, 0x28, 0x6b, 0x03, 0x00, 0x31, 0x45, 0x31 };
+                byte[] cmdQRDado = { GS, 0x28, 0x6b, pL, pH, 0x31, 0x50, 0x30 };
+                byte[] cmdQRPrint = { GS, 0x28, 0x6b, 0x03, 0x00, 0x31, 0x51, 0x30 };
 
 
                 // Order matters. Model, size and correction level must come before the data is
                 // stored, and printing (function 81) only after the data.
-                Write(cmdQrGS40, 0, cmdQrGS40.Length);
-                Write(cmdQRMaior, 0, cmdQRMaior.Length);
                 Write(cmdQRModelo, 0, cmdQRModelo.Length);
+                Write(cmdQRMaior, 0, cmdQRMaior.Length);
+                Write(cmdQRNivelCorrecao, 0, cmdQRNivelCorrecao.Length);
                 Write(cmdQRDado, 0, cmdQRDado.Length);
                 byte[] bytesBarCode = Encoding.ASCII.GetBytes(QRCode);
                 Write(bytesBarCode, 0, bytesBarCode.Length);
@@ -524,7 +524,7 @@ namespace Adaptive.EvlaLio.EscPos
             try
             {
                 // GS V 66 n: the printer feeds n and then cuts.
-                byte[] Cmd = new byte[] { GS, 0x56, 0x42, 0x01 };
+                byte[] Cmd = new byte[] { GS, FEED_AND_PAPER_CUT, 0x42, 0x01 };
                 Write(Cmd, 0, Cmd.Length);
             }
             catch (Exception ex)
@@ -544,7 +544,7 @@ namespace Adaptive.EvlaLio.EscPos
             try
             {
                 // ESC p pulses drawer pin 0 with the on and off times given in the last two bytes.
-                byte[] cashDrawerOpen = new byte[5] { 27, 112, 0, 25, 250 };
+                byte[] cashDrawerOpen = new byte[5] { ESC, 112, 0, 25, 250 };
                 Write(cashDrawerOpen, 0, cashDrawerOpen.Length);
             }
             catch (Exception ex)
@@ -588,7 +588,7 @@ namespace Adaptive.EvlaLio.EscPos
             logger.Trace(string.Empty);
             try
             {
-                byte[] printerStatus = new byte[2] { 27, 118 };
+                byte[] printerStatus = new byte[2] { ESC, 118 };
                 logger.Debug("Status da impressora.");
                 // Returns the raw status byte. It returns -1 when neither a serial port nor a
                 // socket is open, and 1000 on any exception, such as a read timeout. Both values
@@ -613,7 +613,7 @@ namespace Adaptive.EvlaLio.EscPos
             {
                 bool retorno = false;
                 // ESC u 0 asks for the drawer status and expects a one-byte reply.
-                byte[] gavetaStatus = new byte[] { 27, 117, 00 };
+                byte[] gavetaStatus = new byte[] { ESC, 117, 00 };
                 logger.Debug("Status da gaveta.");
                 int printerStatus = Write(gavetaStatus, true);
                 // True only for a reply of exactly 0 or 0x90. With no open connection Write
