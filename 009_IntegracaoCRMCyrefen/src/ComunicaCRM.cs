@@ -800,14 +800,14 @@ namespace IntegracaoCRMCyrefen
         {
             logger.Trace(string.Empty);
             AlgoSenha();
-            StringBuilder cSenhaClara = new StringBuilder();
+            StringBuilder cSenhaCriptografada = new StringBuilder();
             //Define o primeiro caracterem função do tamanho da senha
             //Pegando o dicionário 0
             foreach (KeyValuePair<string, int> item in ArraySenhaCodificada[0])
             {
                 if (item.Value == senha.Length)
                 {
-                    cSenhaClara.Append(item.Key);
+                    cSenhaCriptografada.Append(item.Key);
                     break;
                 }
             }
@@ -818,12 +818,12 @@ namespace IntegracaoCRMCyrefen
                 {
                     if (item.Value == Convert.ToInt32(senha.Substring(i, 1)))
                     {
-                        cSenhaClara.Append(item.Key);
+                        cSenhaCriptografada.Append(item.Key);
                         break;
                     }
                 }
             }
-            return cSenhaClara.ToString().PadRight(12, '2');
+            return cSenhaCriptografada.ToString().PadRight(12, '2');
         }
         private string EncriptarMD5(string text)
         {

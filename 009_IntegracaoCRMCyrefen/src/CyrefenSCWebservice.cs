@@ -86,7 +86,7 @@ namespace IntegracaoCRMCyrefen
         {
             get
             {
-                string i = string.Empty;
+                string cpf = string.Empty;
 
                 // The tax number stays empty unless the raw field has more than four characters. A
                 // value of four characters or fewer is treated as absent, not trimmed.
@@ -97,12 +97,12 @@ namespace IntegracaoCRMCyrefen
                     // character. For example, "000012345678901" gives "12345678901", and
                     // "912345678901" gives "12345678901".
                     if (RespCliNroCPF.Substring(0,4) == "0000")
-                        i = RespCliNroCPF.Substring(4);
+                        cpf = RespCliNroCPF.Substring(4);
                     else
-                        i = RespCliNroCPF.Substring(1);
+                        cpf = RespCliNroCPF.Substring(1);
                 }
 
-                return i;
+                return cpf;
             }
         }
 
