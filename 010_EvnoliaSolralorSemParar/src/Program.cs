@@ -32,13 +32,13 @@ namespace Evnolia.Solralor.SemParar
             bool iniciarServico = false;
             bool pararServico = false;
 
-            String s = String.Concat(args);
+            String argumentos = String.Concat(args);
 
-            logger.Debug("Args=" + s);
+            logger.Debug("Args=" + argumentos);
 
-            if (!s.Equals(String.Empty))
+            if (!argumentos.Equals(String.Empty))
             {
-                switch (s)
+                switch (argumentos)
                 {
                     // Permitir instalar, desinstalar o servico de forma automatica
                     case "--instalar":

@@ -59,14 +59,14 @@ namespace UpgradeBD_FrenteCaixa
         /// <summary>
         /// Converti um array de bytes (processamento de hash para uma string de caracteres hexadecimais)
         /// </summary>
-        public static string ArrayBytesToHexadecimalString(byte[] a)
+        public static string ArrayBytesToHexadecimalString(byte[] bytes)
         {
             string result = "";
-            for (int i = 0; i < a.Length; i++)
+            for (int i = 0; i < bytes.Length; i++)
             {
                 // Each byte becomes two uppercase hex digits, so 0x0A gives "0A" and a 16-byte MD5
                 // gives 32 characters.
-                result += string.Format("{0:x}", a[i]).ToUpper().PadLeft(2, '0');
+                result += string.Format("{0:x}", bytes[i]).ToUpper().PadLeft(2, '0');
             }
 
             return result;
@@ -145,35 +145,35 @@ namespace UpgradeBD_FrenteCaixa
             foreach (string resourceName in allFileNames)
             {
                 ndx++;
-                string[] temp = resourceName.Split(Convert.ToChar("."));
+                string[] partesNome = resourceName.Split(Convert.ToChar("."));
 
                 // Every .sql resource name needs at least three dot-separated parts, or the checks
-                // on temp.Length - 3 go out of range.
-                if (temp[temp.Length - 1] == "sql")
+                // on partesNome.Length - 3 go out of range.
+                if (partesNome[partesNome.Length - 1] == "sql")
                 {
                     // verifica se é um arquivo de impressao
-                    if (temp[temp.Length - 3] == "template_impressao")
+                    if (partesNome[partesNome.Length - 3] == "template_impressao")
                     {
                         indexImpressao--;
-                        listaArquivos.Add(indexImpressao, new ArquivoSQL(temp[temp.Length - 2], resourceName));
+                        listaArquivos.Add(indexImpressao, new ArquivoSQL(partesNome[partesNome.Length - 2], resourceName));
                         continue;
                     }
 
                     // verifica se é um arquivo do wizard
-                    if (temp[temp.Length - 3] == "template_wizard")
+                    if (partesNome[partesNome.Length - 3] == "template_wizard")
                     {
                         indexWizard--;
-                        listaArquivos.Add(indexWizard, new ArquivoSQL(temp[temp.Length - 2], resourceName));
+                        listaArquivos.Add(indexWizard, new ArquivoSQL(partesNome[partesNome.Length - 2], resourceName));
                         continue;
                     }
 
                     // verifica qual indice de upgrade bd deve ir para o arquivo atual
-                    int sourceLenLessOne = temp.Length == 4 ? 2 : 1; // numero deve ser o primeiro item do vetor (quatro partes) ou segundo item do vetor (3 partes)
+                    int indiceParteVersao = partesNome.Length == 4 ? 2 : 1; // numero deve ser o primeiro item do vetor (quatro partes) ou segundo item do vetor (3 partes)
                     // "fc_1_2_3_45_x" splits into six pieces, which gives "1.2.3" and key 45. With
                     // more than six pieces, the version has four numbers and the key sits at piece
                     // 5. Fixed-name scripts such as fc_index split into only two pieces and are
                     // skipped here, since they were already added above.
-                    string[] tmpVersao = temp[sourceLenLessOne].Split('_'); // o primeiro item do vetor sempre eh FC sendo retirado no split e comecar em 1
+                    string[] tmpVersao = partesNome[indiceParteVersao].Split('_'); // o primeiro item do vetor sempre eh FC sendo retirado no split e comecar em 1
 
                     if (tmpVersao.Length > 4)
                     {

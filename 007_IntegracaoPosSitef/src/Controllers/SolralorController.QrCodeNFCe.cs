@@ -85,17 +85,17 @@ namespace IntegracaoPosSitef.Controllers
         /// <summary>
         /// Converte em hexadecimal.
         /// </summary>
-        /// <param name="a"></param>
+        /// <param name="bytes"></param>
         /// <returns></returns>
-        public static string ArrayBytesToHexadecimalString(byte[] a)
+        public static string ArrayBytesToHexadecimalString(byte[] bytes)
         {
             string retorno = string.Empty;
 
-            for (int i = 0; i < a.Length; i++)
+            for (int i = 0; i < bytes.Length; i++)
             {
                 // "{0:x}" gives one digit for bytes below 16, so PadLeft keeps two per byte: 0x0A
                 // becomes "0A" and 0xFF becomes "FF".
-                retorno += string.Format("{0:x}", a[i]).ToUpper().PadLeft(2, '0');
+                retorno += string.Format("{0:x}", bytes[i]).ToUpper().PadLeft(2, '0');
             }
 
             return retorno;
