@@ -380,7 +380,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                     throw new Exception("O sequenciador de registros do banco de dados foi corrompido. Favor entrar em contato com o suporte.");
 
                                 abRowCorrecao.guid_abastecimento = Guid.NewGuid().ToString().Replace("-", "").ToUpper();
-                                abRowCorrecao.tipo_abastecimento = 5;
+                                abRowCorrecao.tipo_abastecimento = (int)dsAbastecimento.tipoAbastecimento.DescontinuidadeEncerrante;
                                 abRowCorrecao.data_abastecimento = dataHoraAbastecimento;
                                 abRowCorrecao.data_captura = dataHoraCaptura;
                                 abRowCorrecao.id_bico_combustivel = dtBico[0].id_bico_combustivel;
@@ -403,7 +403,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                 abRowCorrecao.retorno_automacao = string.Empty;
                                 abRowCorrecao.situacao = 0;
                                 abRowCorrecao.quebra_continuidade_verificada = "S";
-                                abRowCorrecao.situacao_transacao_semparar = 1;
+                                abRowCorrecao.situacao_transacao_semparar = (int)dsAbastecimento.statusSemparar.LiberacaoAutomatica;
                                 abRowCorrecao.ordem = 0;
                                 abRowCorrecao.marcador = "N";
                                 abRowCorrecao.sincronizacao = "N";
@@ -513,7 +513,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
 
                             abRow.data_captura = dataHoraCaptura;
                             abRow.quebra_continuidade_verificada = "N";
-                            abRow.situacao_transacao_semparar = 1;
+                            abRow.situacao_transacao_semparar = (int)dsAbastecimento.statusSemparar.LiberacaoAutomatica;
                             abRow.ordem = 0;
 
                             abRow.Setid_terminalNull();
