@@ -1124,7 +1124,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                     statusBico == TipoStatusBico.BombaOffLine ||
                                     statusBico == TipoStatusBico.Inicializacao ||
                                     (listaBicosEmAutorizacaoOuAbastecimento.ContainsKey(codigoAutomacaoTxt) &&
-                                      DateTime.Now.Subtract(listaBicosEmAutorizacaoOuAbastecimento[codigoAutomacaoTxt].DataPrimeiraCaptura).TotalSeconds > (double)30))
+                                      DateTime.Now.Subtract(listaBicosEmAutorizacaoOuAbastecimento[codigoAutomacaoTxt].DataPrimeiraCaptura).TotalSeconds > 30))
                                 {
                                     logger.Debug("Bico [" + bicoLanbeFen.CodigoBico + "] está " + statusBico);
                                     continue;

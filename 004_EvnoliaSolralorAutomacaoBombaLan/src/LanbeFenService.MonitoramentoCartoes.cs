@@ -146,7 +146,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                 bool aguardaAutorizacao = temBicoEmAutorizacao &&
                                     listaBicosEmAutorizacaoOuAbastecimento[codBicoSensor].UltimoStatusCapturado != TipoStatusBico.Abastecendo &&
                                     listaBicosEmAutorizacaoOuAbastecimento[codBicoSensor].UltimoStatusCapturado != TipoStatusBico.AbastecimentoConcluido &&
-                                    (((TimeSpan)(DateTime.Now.Subtract(listaBicosEmAutorizacaoOuAbastecimento[codBicoSensor].DataPrimeiraCaptura))).TotalSeconds <= 30 || listaBicosEmAutorizacaoOuAbastecimento[codBicoSensor].PrecoRestaurado);
+                                    ((DateTime.Now.Subtract(listaBicosEmAutorizacaoOuAbastecimento[codBicoSensor].DataPrimeiraCaptura)).TotalSeconds <= 30 || listaBicosEmAutorizacaoOuAbastecimento[codBicoSensor].PrecoRestaurado);
 
                                 if (!aguardaAutorizacao)
                                 {
@@ -301,7 +301,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                     // An attendant card pairs with a customer card only when both
                                     // arrive within 30 s on the same nozzle. After that, the
                                     // earlier customer is dropped.
-                                    if (((TimeSpan)(DateTime.Now.Subtract(listaBicosEmAutorizacaoOuAbastecimento[CodigoBico].DataPrimeiraCaptura))).TotalSeconds > 30)
+                                    if ((DateTime.Now.Subtract(listaBicosEmAutorizacaoOuAbastecimento[CodigoBico].DataPrimeiraCaptura)).TotalSeconds > 30)
                                     {
                                         listaBicosEmAutorizacaoOuAbastecimento[CodigoBico].IdentificadorCliente = string.Empty;
                                         listaBicosEmAutorizacaoOuAbastecimento[CodigoBico].IdCliente = string.Empty;
@@ -538,7 +538,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                     // A customer card more than 30 s after the last capture drops
                                     // the attendant seen earlier, mirroring the 30 s rule on the
                                     // attendant side.
-                                    if (((TimeSpan)(DateTime.Now.Subtract(listaBicosEmAutorizacaoOuAbastecimento[CodigoBico].DataPrimeiraCaptura))).TotalSeconds > 30)
+                                    if ((DateTime.Now.Subtract(listaBicosEmAutorizacaoOuAbastecimento[CodigoBico].DataPrimeiraCaptura)).TotalSeconds > 30)
                                     {
                                         listaBicosEmAutorizacaoOuAbastecimento[CodigoBico].IdentificadorAtendente = string.Empty;
                                     }

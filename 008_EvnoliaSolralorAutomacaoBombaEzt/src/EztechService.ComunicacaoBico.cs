@@ -180,7 +180,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                 rowAbastecimento.codigo_rede_tef = String.Empty;
                                 rowAbastecimento.codigo_tipo_transacao_tef = String.Empty;
                                 rowAbastecimento.odometro = Decimal.Zero;
-                                rowAbastecimento.encerrante = (Decimal)Encerrante;
+                                rowAbastecimento.encerrante = Encerrante;
                                 rowAbastecimento.encerrante_inicial = encerranteInicio;
                                 rowAbastecimento.duracao_abastecimento = 0;
                                 rowAbastecimento.retorno_automacao = String.Empty;

@@ -274,7 +274,7 @@ namespace EvnoLia.PelvaLio.Util
         /// <summary>
         /// Returns 0 for any id that is not a boxed long, including int and string values.
         /// </summary>
-        public long Idlong { get { if (id is long) { return (long)id; } else { return (long)0; } } }
+        public long Idlong { get { if (id is long) { return (long)id; } else { return 0; } } }
 
         public object Id { get { return id; } set { id = value; } }
    }
