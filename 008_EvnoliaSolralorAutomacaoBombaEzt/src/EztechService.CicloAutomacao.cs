@@ -247,7 +247,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                 // With identification type 0, a card is active if it is a contingency card or the
                 // attendant validates. With any other type, only contingency cards are active. A
                 // new identifier or a changed status marks the controller card list for rewriting.
-                bool ativo = ((row.contigencia.Equals("S")) || ((((int)tipoIdentificacaoOnline == 0) && (validaAtendente(row, out message)))));
+                bool ativo = ((row.contigencia.Equals("S")) || (((tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada) && (validaAtendente(row, out message)))));
                 if (!atendentes.ContainsKey(row.identificador_automacao))
                 {
                   // Assumes the attendant row exists. An identifier pointing to a missing
@@ -635,7 +635,7 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
               {
                 if ((!bico.BicoAtivo) && (bombaEZState != EzTech.TPumpState.NOT_RESPONDING_PUMP_STATE
                   && bombaEZState != EzTech.TPumpState.ERROR_PUMP_STATE
-                  && bombaEZState != EzTech.TPumpState.NOT_INSTALLED_PUMP_STATE && (short)bombaEZState != 0))
+                  && bombaEZState != EzTech.TPumpState.NOT_INSTALLED_PUMP_STATE && bombaEZState != EzTech.TPumpState.INVALID_PUMP_STATE))
                 {
                   bico.BicoAtivo = true;
                 }
@@ -900,7 +900,7 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
           }
 
           //consulta preço na bomba
-          if ((int)tipoIdentificacaoOnline == 0 || tipoIdentificacaoOnline == EztechService.TipoIdentificacaoOnline.Atendente)
+          if (tipoIdentificacaoOnline == EztechService.TipoIdentificacaoOnline.NaoHabilitada || tipoIdentificacaoOnline == EztechService.TipoIdentificacaoOnline.Atendente)
           {
             foreach (int idBomba in ListaBicos.Values.GroupBy(bico => bico.HoseID, bico => bico.Numero).Select(grp => grp.Key).ToList<int>())
             {
@@ -912,7 +912,7 @@ errosExecucaoPrecoProgramado[row.id_alteracao_preco_programado].UltimaTentativa)
                 {
                   // Prices are compared and changed only while the pump is idle-like: not
                   // delivering, not responding, in error, not installed or in state zero.
-                  if (bombaEZState != EzTech.TPumpState.DELIVERING_PUMP_STATE && bombaEZState != EzTech.TPumpState.NOT_RESPONDING_PUMP_STATE && bombaEZState != EzTech.TPumpState.ERROR_PUMP_STATE && bombaEZState != EzTech.TPumpState.NOT_INSTALLED_PUMP_STATE && (short)bombaEZState != 0)
+                  if (bombaEZState != EzTech.TPumpState.DELIVERING_PUMP_STATE && bombaEZState != EzTech.TPumpState.NOT_RESPONDING_PUMP_STATE && bombaEZState != EzTech.TPumpState.ERROR_PUMP_STATE && bombaEZState != EzTech.TPumpState.NOT_INSTALLED_PUMP_STATE && bombaEZState != EzTech.TPumpState.INVALID_PUMP_STATE)
                   {
                     logger.Debug("tipo_atualizacao_preco=" + dtAutomacao[0].tipo_atualizacao_preco);
                     logger.Debug("PrecoSistema=" + bico.PrecoSistema);
