@@ -168,7 +168,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                         // While the last discontinuity for this nozzle is still pending
                         // (tipo_decisao 0) and not linked to a delivery row, no delivery from this
                         // nozzle is captured. Returning false leaves it to be read again later.
-                        if (dtUltimaDescontinuidadeEncerrante.Count > 0 && (dtUltimaDescontinuidadeEncerrante[0].tipo_decisao == 0 && dtUltimaDescontinuidadeEncerrante[0].Isid_abastecimentoNull()))
+                        if (dtUltimaDescontinuidadeEncerrante.Count > 0 && (dtUltimaDescontinuidadeEncerrante[0].tipo_decisao == (int)EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerrante.tipoDescontinuidade.Nova && dtUltimaDescontinuidadeEncerrante[0].Isid_abastecimentoNull()))
                         {
                             string mensagem = "Não foi possível capturar o abastecimento [" + retornoAutomacao + "] pois existe uma Descontinuidade de Encerrante Pendente para este Bico.";
                             InsereMensagemPista("305", mensagem, String.Empty, DateTime.Now, TipoMensagemPista.Erro);
@@ -527,7 +527,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                 // method creates are always linked to a delivery (see
                                 // id_abastecimento below), so they do not trip the pending check
                                 // above.
-                                descontinuidadeEncerrante.tipo_decisao = 0;// Pendente
+                                descontinuidadeEncerrante.tipo_decisao = (int)EvnoLia.EvlaLio.Persistencia.Mapeamento.dsDescontinuidadeEncerrante.tipoDescontinuidade.Nova;// Pendente
                                 descontinuidadeEncerrante.sincronizacao = "N";
                                 descontinuidadeEncerrante.numero_lacre_aplicado = "";
                                 descontinuidadeEncerrante.numero_lacre_removido = "";

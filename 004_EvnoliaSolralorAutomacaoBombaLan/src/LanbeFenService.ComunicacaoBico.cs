@@ -301,8 +301,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                 dAbastecimento.codigo_tipo_transacao_tef = string.Empty;
                                 dAbastecimento.odometro = 0;
                                 dAbastecimento.duracao_abastecimento = 0;
-                                // Situacao is written as a raw 1 here rather than an enum member.
-                                dAbastecimento.situacao = 1;
+                                dAbastecimento.situacao = (int)SituacaoAbastecimento.Efetuada;
                                 dAbastecimento.tipo_abastecimento = (int)TipoAbastecimento.Automatico;
                                 dAbastecimento.data_captura = DataHistorico;
                                 // Unlike the drain sale, this recovered sale is left as not

@@ -177,7 +177,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                     dsDescontinuidadeEncerrante.DESCONTINUIDADE_ENCERRANTEDataTable dtDenc = taDescontinuidade.ObtemUltimaDescontinuidadeEncerrante(dtBico[0].id_bico_combustivel);
                     // An automatic gap (decision 0) with no dispense linked is still unresolved.
                     // Capture stops for this nozzle until it is handled.
-                    if (dtDenc.Count > 0 && dtDenc[0].tipo_decisao == 0 && dtDenc[0].Isid_abastecimentoNull())
+                    if (dtDenc.Count > 0 && dtDenc[0].tipo_decisao == (int)dsDescontinuidadeEncerrante.tipoDescontinuidade.Nova && dtDenc[0].Isid_abastecimentoNull())
                     {
                         string msg = "Não foi possível capturar o abastecimento [" + retornoAutomacao +
                             "] pois existe uma Descontinuidade de Encerrante Pendente para este Bico.";
@@ -446,7 +446,7 @@ namespace Evnolia.Solralor.AutomacaoBomba.Eztech
                                 // A zero decision with no linked dispense is what blocks later
                                 // captures for this nozzle (see the pending check above). Here the
                                 // dispense id is set, so this row doesn't block.
-                                destRow.tipo_decisao = 0; //Gravação Automática da Descontinuidade
+                                destRow.tipo_decisao = (int)dsDescontinuidadeEncerrante.tipoDescontinuidade.Nova; //Gravação Automática da Descontinuidade
                                 destRow.sincronizacao = "N";
                                 destRow.numero_lacre_aplicado = "";
                                 destRow.numero_lacre_removido = "";
