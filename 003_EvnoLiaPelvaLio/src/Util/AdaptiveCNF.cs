@@ -99,20 +99,20 @@ namespace EvnoLia.PelvaLio.Util
     public static Dictionary<string, Dictionary<string, string>> ReadINI(string pastaArquivo)
     {
 
-      string path = Path.Combine(pastaArquivo, "Solralor.ini");
-      string path2 = Path.Combine(pastaArquivo, "Adaptive.ini");
+      string pathSolralor = Path.Combine(pastaArquivo, "Solralor.ini");
+      string pathIni = Path.Combine(pastaArquivo, "Adaptive.ini");
 
-      if (!File.Exists(path2) && File.Exists(path))
+      if (!File.Exists(pathIni) && File.Exists(pathSolralor))
       {
-        path2 = path;
+        pathIni = pathSolralor;
       }
 
-      if (!File.Exists(path2))
+      if (!File.Exists(pathIni))
       {
         return new Dictionary<string, Dictionary<string, string>>();
       }
 
-      return ReadINI(File.ReadAllLines(path2));
+      return ReadINI(File.ReadAllLines(pathIni));
     }
 
     public static Dictionary<string, Dictionary<string, string>> ReadINI(string[] allLines)

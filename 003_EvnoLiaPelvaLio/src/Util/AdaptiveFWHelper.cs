@@ -631,7 +631,7 @@ namespace EvnoLia.PelvaLio.Util
             string tmpFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString().Replace("-", "") + ".tmp");
             String FileName = string.Empty;
 
-            using (MemoryStream ms1 = new MemoryStream())
+            using (MemoryStream msConteudo = new MemoryStream())
             {
                 using (var zipInStream = new SharpZip.ZipInputStream(new MemoryStream(bArquivoZipado)))
                 {
@@ -645,13 +645,13 @@ namespace EvnoLia.PelvaLio.Util
                         if (zipInStream.Available > 0)
                             if (FileName != String.Empty)
                             {
-                                zipInStream.CopyTo(ms1);
+                                zipInStream.CopyTo(msConteudo);
                                 zipInStream.CloseEntry();
                             }
                     }
                 }
 
-                bArquivo = ms1.ToArray();
+                bArquivo = msConteudo.ToArray();
             }
 
             if (!Diretorio.Equals(string.Empty))
