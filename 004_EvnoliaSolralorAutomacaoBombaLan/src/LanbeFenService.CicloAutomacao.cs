@@ -339,9 +339,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                                         }
                                         else if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada)
                                         {
-                                            using (dsAtendenteTableAdapters.ATENDENTETableAdapter tableAdp2 = new dsAtendenteTableAdapters.ATENDENTETableAdapter())
+                                            using (dsAtendenteTableAdapters.ATENDENTETableAdapter atendenteAdapter = new dsAtendenteTableAdapters.ATENDENTETableAdapter())
                                             {
-                                                var dtAtendente = tableAdp2.ObtemDadosAtendente(drIdentificador.id_atendente);
+                                                var dtAtendente = atendenteAdapter.ObtemDadosAtendente(drIdentificador.id_atendente);
 
                                                 int hini = 0;
                                                 int mini = 0;
@@ -481,9 +481,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                             foreach (var bicoLanbeFen in LanbeFen.ListaBicos.Values)
                             {
                                 dsItem.ITEMDataTable dtItens = new dsItem.ITEMDataTable();
-                                using (dsItemTableAdapters.ITEMTableAdapter dsAdp1 = new dsItemTableAdapters.ITEMTableAdapter())
+                                using (dsItemTableAdapters.ITEMTableAdapter itemAdapter = new dsItemTableAdapters.ITEMTableAdapter())
                                 {
-                                    dtItens = dsAdp1.ObtemDadosItemPk(bicoLanbeFen.IdItemTanque);
+                                    dtItens = itemAdapter.ObtemDadosItemPk(bicoLanbeFen.IdItemTanque);
                                 }
                                 if (dtItens.Count == 0)
                                 {
@@ -1072,8 +1072,8 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                             {
                                 if (bicoLanbeFen.ErroCapturaPreco)
                                 {
-                                    string msgErroConfig1 = "Não será possível alterar o preço do Bico [" + bicoLanbeFen.Numero + "] pois ocorreu um erro na captura do Preço.";
-                                    InsereMensagemPista("118", msgErroConfig1, string.Empty, DateTime.Now, TipoMensagemPista.Erro);
+                                    string msgErroConfig = "Não será possível alterar o preço do Bico [" + bicoLanbeFen.Numero + "] pois ocorreu um erro na captura do Preço.";
+                                    InsereMensagemPista("118", msgErroConfig, string.Empty, DateTime.Now, TipoMensagemPista.Erro);
                                     continue;
                                 }
                                 int numeroSensor = -1;
@@ -1270,9 +1270,9 @@ namespace Evnolia.Solralor.AutomacaoBomba.LanbeFen
                             if (tipoIdentificacaoOnline == TipoIdentificacaoOnline.NaoHabilitada && !drIdentificador.contigencia.Equals("S"))
                             {
                                 dsAtendente.ATENDENTEDataTable dtAtendente = new dsAtendente.ATENDENTEDataTable();
-                                using (dsAtendenteTableAdapters.ATENDENTETableAdapter tableAdp2 = new dsAtendenteTableAdapters.ATENDENTETableAdapter())
+                                using (dsAtendenteTableAdapters.ATENDENTETableAdapter atendenteAdapter = new dsAtendenteTableAdapters.ATENDENTETableAdapter())
                                 {
-                                    dtAtendente = tableAdp2.ObtemDadosAtendentePk(drIdentificador.id_atendente);
+                                    dtAtendente = atendenteAdapter.ObtemDadosAtendentePk(drIdentificador.id_atendente);
                                 }
 
                                 dsAbastecimento.ATENDENTE_BLOQUEIO_AUTOMACAODataTable dtBloqueio;
