@@ -1,6 +1,5 @@
 using System;
 using System.ServiceProcess;
-using DB = System.DateTime;
 using System.Timers;
 using Devart.Data.PostgreSql;
 using System.IO.Ports;
