@@ -258,7 +258,7 @@ namespace IntegracaoPosSitef.Controllers
 
             try
             {
-                if (ParametroInteiro("tipo_movimento_venda") == 1)
+                if (ParametroInteiro("tipo_movimento_venda") == Util.TipoMovimentoVenda.POR_TERMINAL)
                 {
                     logger.Debug("Verificando se existe movimento aberto.");
 

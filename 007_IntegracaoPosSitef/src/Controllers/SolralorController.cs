@@ -99,7 +99,7 @@ namespace IntegracaoPosSitef.Controllers
                     logger.Debug("Tentando obter lista de Usuarios.");
 
                     string txSelect = string.Empty;
-                    if (tipoMovimentacaoVenda == 1)
+                    if (tipoMovimentacaoVenda == Util.TipoMovimentoVenda.POR_TERMINAL)
                     {
                         txSelect = @"SELECT  id_usuario,
 	                                                nome,
@@ -274,7 +274,7 @@ namespace IntegracaoPosSitef.Controllers
                     int tipoFiltroAbastecimento = ParametroInteiro("tipo_filtro_abastecimento");
                     if (tipoFiltroAbastecimento == 1) //Exibe todos quem em algum lugar esta aberto
                     {
-                        if (tipoMovimentacaoVenda == 1) //Para uma movimentação ativa para cada usuario
+                        if (tipoMovimentacaoVenda == Util.TipoMovimentoVenda.POR_TERMINAL) //Para uma movimentação ativa para cada usuario
                         {
                             txSQL = @"SELECT
                                         ab.id_abastecimento,
