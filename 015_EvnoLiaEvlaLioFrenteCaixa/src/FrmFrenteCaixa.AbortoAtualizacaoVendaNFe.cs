@@ -387,7 +387,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 prevendaComanda = iForm.PrevendaComanda;
             }
 
-            if ((FormMenuComandaEletronica.OpcoesComanda)idOpcao == FormMenuComandaEletronica.OpcoesComanda.BaixaComanda)
+            if (idOpcao == FormMenuComandaEletronica.OpcoesComanda.BaixaComanda)
             {
                 baixaPrevendaComanda(prevendaComanda);
             }

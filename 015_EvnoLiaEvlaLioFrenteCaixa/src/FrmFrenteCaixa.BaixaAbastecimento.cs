@@ -1362,7 +1362,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // A sale that is already totalled with a payment form is passed on for handling
                 // before more items are added.
                 if (vendaDataTable.Count > 0
-                    && vendaDataTable[0].situacao == (int)SituacaoVenda.FINALIZADA
+                    && vendaDataTable[0].situacao == SituacaoVenda.FINALIZADA
                     && vendaDataTable[0].total_venda > 0
                     && !vendaDataTable[0].Isid_forma_recebimentoNull())
                 {

@@ -83,9 +83,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // or from the sales session, and the scope is the terminal for point-of-sale
                     // sessions or the sales session otherwise. Any other filter type falls back to
                     // the logged-in attendant's dispenses.
-                    if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)FiltroAbastecimento.GERAL)
+                    if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == FiltroAbastecimento.GERAL)
                     {
-                        if (Sessao.MovimentoVenda.tipo_movimento_venda == (int)TipoAberturaMovimentoVenda.PONTO_VENDA)
+                        if (Sessao.MovimentoVenda.tipo_movimento_venda == TipoAberturaMovimentoVenda.PONTO_VENDA)
                         {
                             dtAbastecimentosMarcados = adp.ObtemAbastecimentosMarcadosGeralTerminal(
                                 Sessao.Terminal.id_terminal,
@@ -102,9 +102,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 idGrupoFiltroAbastecimento, idGrupoFiltroAbastecimento);
                         }
                     }
-                    else if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)FiltroAbastecimento.GRUPO_BICO)
+                    else if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == FiltroAbastecimento.GRUPO_BICO)
                     {
-                        if (Sessao.MovimentoVenda.tipo_movimento_venda == (int)TipoAberturaMovimentoVenda.PONTO_VENDA)
+                        if (Sessao.MovimentoVenda.tipo_movimento_venda == TipoAberturaMovimentoVenda.PONTO_VENDA)
                         {
                             dtAbastecimentosMarcados = adp.ObtemAbastecimentosMarcadosGrupoTerminal(Sessao.Terminal.id_grupo_bico,
                                 Sessao.Terminal.id_terminal,
@@ -121,9 +121,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 idGrupoFiltroAbastecimento, idGrupoFiltroAbastecimento);
                         }
                     }
-                    else if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)FiltroAbastecimento.GRUPO_BICO_MOVIMENTO_VENDA)
+                    else if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == FiltroAbastecimento.GRUPO_BICO_MOVIMENTO_VENDA)
                     {
-                        if (Sessao.MovimentoVenda.tipo_movimento_venda == (int)TipoAberturaMovimentoVenda.PONTO_VENDA)
+                        if (Sessao.MovimentoVenda.tipo_movimento_venda == TipoAberturaMovimentoVenda.PONTO_VENDA)
                         {
                             dtAbastecimentosMarcados = adp.ObtemAbastecimentosMarcadosGrupoTerminal(Sessao.IdGrupoBicoMovimentoVenda,
                                 Sessao.Terminal.id_terminal,

@@ -62,7 +62,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (motivoCancelamento == null) motivoCancelamento = string.Empty;
                 if (motivoCancelamento.Length > 254) motivoCancelamento = motivoCancelamento.Substring(0, 254);
 
-                vendaRow.situacao = (int)SituacaoVenda.CANCELADA;
+                vendaRow.situacao = SituacaoVenda.CANCELADA;
                 vendaRow.motivo_cancelamento = motivoCancelamento.Trim();
                 vendaRow.data_cancelamento = dataCancelamento.HasValue ? dataCancelamento.Value : Sessao.ObtemDataHoraServidor();
                 vendaRow.id_usuario_cancelamento = idUsuario;
@@ -156,7 +156,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             dsVenda.VENDARow vendaRestaurada = vendaSubstituida[0];
             logger.Info("IdVendaCancelada=" + vendaCancelada.id_venda + "; IdVendaRestaurada=" + vendaRestaurada.id_venda);
 
-            vendaRestaurada.situacao = (int)SituacaoVenda.CUPOM;
+            vendaRestaurada.situacao = SituacaoVenda.CUPOM;
             vendaRestaurada.Setid_venda_substituicaoNull();
             vendaRestaurada.Setdata_cancelamentoNull();
             vendaRestaurada.motivo_cancelamento = string.Empty;
@@ -201,7 +201,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 + venda.total_venda.ToString("N2").Replace(".", "").Replace(",", "")
                 + venda.cliente_rodape
                 + venda.cnpj_cpf_rodape
-                + (venda.situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N")
+                + (venda.situacao == SituacaoVenda.CANCELADA ? "S" : "N")
                 + venda.chave_acesso_nfce
                 + venda.numero_protocolo_nfce
                 + venda.contingencia_offline

@@ -438,7 +438,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     dtVenda[0].checksum =
                         AdaptiveFWHelper.GeraMD5(
                             $"{dtVenda[0].tipo_venda}{dtVenda[0].id_cliente}{dtVenda[0].numero_serie_ecf}{dtVenda[0].numero_cupom}{dtVenda[0].data_cupom:yyyyMMddHHmmss}{dtVenda[0].numero_ccf}{dtVenda[0].total_item.ToString("N2").Replace(".", "").Replace(",", "")}{(dtVenda[0].desconto + dtVenda[0].desconto_ajuste + dtVenda[0].desconto_automatico + dtVenda[0].desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "")}{(dtVenda[0].acrescimo + dtVenda[0].acrescimo_ajuste + dtVenda[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "")}{dtVenda[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "")}{dtVenda[0].cliente_rodape}{dtVenda[0].cnpj_cpf_rodape}{(dtVenda[0].situacao == 4 ? "S" : "N")}{dtVenda[0].chave_acesso_nfce}{dtVenda[0].numero_protocolo_nfce}{dtVenda[0].contingencia_offline}{Sessao.MD5_CHECKSUM_PAF_ECF}");
-                    DalVenda.Update((DataRow)dtVenda[0]);
+                    DalVenda.Update(dtVenda[0]);
                     // Commit comes before the receipt tape update, so a failure while printing
                     // lands in the catch below, which then skips the rollback.
                     Tran.Commit();

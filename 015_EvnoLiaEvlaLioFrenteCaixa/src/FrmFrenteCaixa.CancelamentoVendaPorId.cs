@@ -146,7 +146,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     string idUsuario = Sessao.IdUsuarioMaster.Equals(string.Empty) ? Sessao.IdUsuarioLogado.Equals(string.Empty) ? taMovimentoVenda[0].id_usuario : Sessao.IdUsuarioLogado : Sessao.IdUsuarioMaster;
                     
                     //Cupons NÃO transmitidos NFCe/CFe SAT
-                    if ((!Sessao.IsCFeSAT && VendaDataTable[0].situacao == (int)SituacaoVenda.CUPOM && (VendaDataTable[0].contingencia_offline.Equals("N") || !VendaDataTable[0].numero_protocolo_nfce.Equals(string.Empty)))
+                    if ((!Sessao.IsCFeSAT && VendaDataTable[0].situacao == SituacaoVenda.CUPOM && (VendaDataTable[0].contingencia_offline.Equals("N") || !VendaDataTable[0].numero_protocolo_nfce.Equals(string.Empty)))
                         || (Sessao.IsCFeSAT && VendaDataTable[0].numero_protocolo_cancelamen_nfe.Equals(string.Empty))
                         || VendaDataTable[0].tipo_venda == (int)TipoVenda.SAT_FISCAL)
                     {
@@ -164,7 +164,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             {
                                 // Under CFe SAT the status is left unchanged here. Only the
                                 // reason, date and user are recorded.
-                                VendaDataTable[0].situacao = (int)SituacaoVenda.CANCELADA;
+                                VendaDataTable[0].situacao = SituacaoVenda.CANCELADA;
                             }
                             VendaDataTable[0].motivo_cancelamento = motivoCancelamento.Trim();
                             VendaDataTable[0].data_cancelamento = Sessao.ObtemDataHoraServidor();
@@ -264,7 +264,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // This is true only for a pending NFC-e, or any RPS, whose XML was
                             // never generated. Such a sale has no fiscal document to void, so only
                             // the database records are cancelled.
-                            bool cancelamentoVendaPorNFCeOK = ((VendaDataTable[0].tipo_venda == (int)TipoVenda.NFCE && VendaDataTable[0].situacao == (int)SituacaoVenda.NFCEPENDENTE) || VendaDataTable[0].tipo_venda == (int)TipoVenda.RPSFISCAL) && VendaDataTable[0].Isxml_nfceNull();
+                            bool cancelamentoVendaPorNFCeOK = ((VendaDataTable[0].tipo_venda == (int)TipoVenda.NFCE && VendaDataTable[0].situacao == SituacaoVenda.NFCEPENDENTE) || VendaDataTable[0].tipo_venda == (int)TipoVenda.RPSFISCAL) && VendaDataTable[0].Isxml_nfceNull();
 
                             logger.Info("cancelamentoVendaPorNFCeOK=" + cancelamentoVendaPorNFCeOK);
 
@@ -289,7 +289,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 dsVenda.VENDADataTable VendaSubstituida = taVenda.ObtemVendaSubstituida(VendaDataTable[0].id_venda);
 
                                 //Restaura a venda vinculadada
-                                if (VendaSubstituida.Count > 0 && VendaSubstituida[0].situacao == (int)SituacaoVenda.VENDA_SUBSTITUIDA)
+                                if (VendaSubstituida.Count > 0 && VendaSubstituida[0].situacao == SituacaoVenda.VENDA_SUBSTITUIDA)
                                 {
                                     restaurarVendaSubstituidaDataSet(VendaDataTable, VendaSubstituida, taQueries, taPrevida, taChequeTrocoRecebimento);
                                 }
@@ -322,7 +322,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     return false;
                                 }
 
-                                Sessao.RelatorioGerencialCancelamentoAbastecimento(VendaDataTable[0].id_venda, VendaDataTable[0].situacao == (int)SituacaoVenda.CUPOM);
+                                Sessao.RelatorioGerencialCancelamentoAbastecimento(VendaDataTable[0].id_venda, VendaDataTable[0].situacao == SituacaoVenda.CUPOM);
 
                                 ///Update na venda
                                 VendaDataTable = taVenda.ObtemDadosVenda(IdVenda);

@@ -69,13 +69,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                 // Quantities are summed by item type so the acknowledgement text can say "N LITROS
                 // DE COMBUSTIVEL" and so on. Any other type is printed but not counted.
-                if (itemDataTable[0].tipo_item == (int)TipoItem.PRODUTO) {
+                if (itemDataTable[0].tipo_item == TipoItem.PRODUTO) {
                     unidades += itemVendaRow.quantidade;
                 }
-                else if (itemDataTable[0].tipo_item == (int)TipoItem.SERVICO) {
+                else if (itemDataTable[0].tipo_item == TipoItem.SERVICO) {
                     servicos += itemVendaRow.quantidade;
                 }
-                else if (itemDataTable[0].tipo_item == (int)TipoItem.COMBUSTIVEL) {
+                else if (itemDataTable[0].tipo_item == TipoItem.COMBUSTIVEL) {
                     litros += itemVendaRow.quantidade;
                 }
 
@@ -216,7 +216,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 		                        // Attendant printing needs a back-office terminal or the
 		                        // any-terminal override, plus bit 512. Only the first item with an
 		                        // attendant is used, because of the break below.
-		                        if (Sessao.Parametros<int>("tipo_terminal") == (int)TipoTerminal.RETAGUARDA || Sessao.Parametros<string>("imprimir_informacoes_posto_pre_venda_em_qualquer_terminal").Equals("S")) {
+		                        if (Sessao.Parametros<int>("tipo_terminal") == TipoTerminal.RETAGUARDA || Sessao.Parametros<string>("imprimir_informacoes_posto_pre_venda_em_qualquer_terminal").Equals("S")) {
 			                        if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & 512) == 512) {
 				                        foreach (dsItemVenda.ITEM_VENDARow itemVendaRowAtendente in itemVendaDataTable) {
 					                        if (!itemVendaRowAtendente.Isid_atendenteNull()) {

@@ -38,8 +38,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 else if (cont.GetType() == typeof(BotaoSemFoco))
                 {
-                    Font fonte = new Font(((Button)(BotaoSemFoco)cont).Font.FontFamily, (float)Math.Round(((Button)(BotaoSemFoco)cont).Font.Size * n / o), ((Button)(BotaoSemFoco)cont).Font.Style);
-                    ((Button)(BotaoSemFoco)cont).Font = fonte;
+                    Font fonte = new Font(((BotaoSemFoco)cont).Font.FontFamily, (float)Math.Round(((BotaoSemFoco)cont).Font.Size * n / o), ((BotaoSemFoco)cont).Font.Style);
+                    ((BotaoSemFoco)cont).Font = fonte;
                 }
                 else if (cont.GetType() == typeof(ListBox))
                 {

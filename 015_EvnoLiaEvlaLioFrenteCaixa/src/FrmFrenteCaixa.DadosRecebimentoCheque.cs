@@ -644,41 +644,41 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             using (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters.BICO_COMBUSTIVELTableAdapter taBico = new EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBicoTableAdapters.BICO_COMBUSTIVELTableAdapter())
             {
                 EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBico.BICO_COMBUSTIVELDataTable dtBico = taBico.ObtemDadosBicoPk(drAbastecimento.id_bico_combustivel);
-                if (dtBico[0].permite_recebimento_especie.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.Dinheiro))
+                if (dtBico[0].permite_recebimento_especie.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.Dinheiro))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.Dinheiro);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.Dinheiro);
                 }
-                if (dtBico[0].permite_recebimento_cartao_credito.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.CartaoCredito))
+                if (dtBico[0].permite_recebimento_cartao_credito.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.CartaoCredito))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.CartaoCredito);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.CartaoCredito);
                 }
-                if (dtBico[0].permite_recebimento_cartao_debito.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.CartaoDebito))
+                if (dtBico[0].permite_recebimento_cartao_debito.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.CartaoDebito))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.CartaoDebito);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.CartaoDebito);
                 }
-                if (dtBico[0].permite_recebimento_cheque_a_vista.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.ChequeAVista))
+                if (dtBico[0].permite_recebimento_cheque_a_vista.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.ChequeAVista))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.ChequeAVista);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.ChequeAVista);
                 }
-                if (dtBico[0].permite_recebimento_cheque_a_prazo.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.ChequeAPrazo))
+                if (dtBico[0].permite_recebimento_cheque_a_prazo.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.ChequeAPrazo))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.ChequeAPrazo);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.ChequeAPrazo);
                 }
-                if (dtBico[0].permite_recebimento_nota_a_prazo.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.NotaAPrazo))
+                if (dtBico[0].permite_recebimento_nota_a_prazo.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.NotaAPrazo))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.NotaAPrazo);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.NotaAPrazo);
                 }
-                if (dtBico[0].permite_recebimento_vale_frete.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.ValeFrete))
+                if (dtBico[0].permite_recebimento_vale_frete.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.ValeFrete))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.ValeFrete);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.ValeFrete);
                 }
-                if (dtBico[0].permite_recebimento_ticket.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.Ticket))
+                if (dtBico[0].permite_recebimento_ticket.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.Ticket))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.Ticket);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.Ticket);
                 }
-                if (dtBico[0].permite_recebimento_pagamento_antecipado.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.PagamentoAntecipado))
+                if (dtBico[0].permite_recebimento_pagamento_antecipado.Equals("N") && !Sessao.ListaTipoRecebimentoBloqueado.Contains(Constantes.TipoRecebimento.PagamentoAntecipado))
                 {
-                    Sessao.ListaTipoRecebimentoBloqueado.Add((int)EvnoLia.EvlaLio.Persistencia.Constantes.TipoRecebimento.PagamentoAntecipado);
+                    Sessao.ListaTipoRecebimentoBloqueado.Add(Constantes.TipoRecebimento.PagamentoAntecipado);
                 }
             }
         }

@@ -87,7 +87,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // means item prices already carry external promotions, and a total discount
                     // would stack on them.
                     EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoVendaAplicadaItemVenda.CONDICAO_VENDA_APLICADA_ITEM_VENDADataTable dtCondicoesAplicadas =
-                        condicaoVendaAplicadaAdapter.ObterCondicoesAplicadasVendaOrigem((long)dt[0].id_venda, 1);
+                        condicaoVendaAplicadaAdapter.ObterCondicoesAplicadasVendaOrigem(dt[0].id_venda, 1);
                     if (dtCondicoesAplicadas != null && dtCondicoesAplicadas.Count > 0)
                     {
                         Sessao.ExibeMensagemAviso("A venda possui promoções da Scanntech aplicadas, não é possível aplicar novos descontos.", false, 5000);
@@ -254,7 +254,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     new dsCondicaoVendaAplicadaItemVendaTableAdapters.CONDICAO_VENDA_APLICADA_ITEM_VENDATableAdapter())
                 {
                     EvnoLia.EvlaLio.Persistencia.Mapeamento.dsCondicaoVendaAplicadaItemVenda.CONDICAO_VENDA_APLICADA_ITEM_VENDADataTable dtCondicoesAplicadas =
-                        condicaoVendaAplicadaAdapter.ObterCondicoesAplicadasVendaOrigem((long)dt[0].id_venda, 1);
+                        condicaoVendaAplicadaAdapter.ObterCondicoesAplicadasVendaOrigem(dt[0].id_venda, 1);
                     if (dtCondicoesAplicadas != null && dtCondicoesAplicadas.Count > 0)
                     {
                         Sessao.ExibeMensagemAviso("A venda possui promoções da Scanntech, não é possível aplicar novos acréscimos.", false, 5000);

@@ -343,7 +343,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             // One label serves two actions. On a Totem terminal it opens the totem start panel
             // under the Totem flag, and ConsultarAfericoes is not consulted.
-            if (Sessao.Parametros<int>("tipo_terminal") == (int)TipoTerminal.Totem)
+            if (Sessao.Parametros<int>("tipo_terminal") == TipoTerminal.Totem)
             {
                 if (!StatusObjetos.Totem) { return; }
                 logger.Trace(string.Empty);
@@ -622,7 +622,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
             // On a Totem terminal the DescontinuidadeEncerrantes flag is not checked.
-            if (Sessao.Parametros<int>("tipo_terminal") == (int)TipoTerminal.Totem)
+            if (Sessao.Parametros<int>("tipo_terminal") == TipoTerminal.Totem)
             {
                 logger.Trace(string.Empty);
                 doConsultaPrevendaComanda();

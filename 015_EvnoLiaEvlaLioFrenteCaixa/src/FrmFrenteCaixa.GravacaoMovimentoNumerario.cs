@@ -47,30 +47,30 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             // The failure text depends on the movement type and is shown on every error path. Any
             // type not listed keeps an empty message.
             string mensagem = string.Empty;
-            if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.SANGRIA) {
+            if (voMovimento.TipoMovimento == TipoMovimentoNumerario.SANGRIA) {
                 mensagem = "Não foi possível registrar a Sangria.";
-            } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.SUPRIMENTO) {
+            } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.SUPRIMENTO) {
                 mensagem = "Não foi possível registrar o Suprimento.";
-            } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.VALE_MOTORISTA) {
+            } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.VALE_MOTORISTA) {
                 mensagem = "Não foi possível registrar o Vale Motorista.";
-            } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE) {
+            } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE) {
                 mensagem = "Não foi possível registrar o Adiantamento de Cliente";
-            } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_FATURA) {
+            } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_FATURA) {
                 mensagem = "Não foi possível registrar o Pagamento de Fatura";
-            } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.DEPOSITO_DOCUMENTO) {
+            } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.DEPOSITO_DOCUMENTO) {
                 mensagem = "Não foi possível registrar o Depósito de Documentos";
-            } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_DESPESA) {
+            } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_DESPESA) {
                 mensagem = "Não foi possível registrar o Pagamento de Despesa";
-            } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO) {
+            } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO) {
                 mensagem = "Não foi possível registrar o Pagamento Antecipado";
-            } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PRE_PAGAMENTO) {
+            } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.PRE_PAGAMENTO) {
                 mensagem = "Não foi possível registrar o Pré-Pagamento";
             }
 
             // Driver vouchers keep the authorization GUID given by the caller, because that value
             // is later stored as guid_autorizacao_vale_motorista. Every other type gets a new id
             // when none was supplied, so the lookup below can find an existing row.
-            if (voMovimento.TipoMovimento != (int)TipoMovimentoNumerario.VALE_MOTORISTA) {
+            if (voMovimento.TipoMovimento != TipoMovimentoNumerario.VALE_MOTORISTA) {
                 if (string.IsNullOrEmpty(voMovimento.GuidMovimentoNumerario)) {
                     voMovimento.GuidMovimentoNumerario = Persistencia.Sequence.ObtemProximoId();
                 }
@@ -133,7 +133,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                         // This repeats the id assignment for the case where the GUID was still
                         // empty when the row was created.
-                        if (voMovimento.TipoMovimento != (int)TipoMovimentoNumerario.VALE_MOTORISTA) {
+                        if (voMovimento.TipoMovimento != TipoMovimentoNumerario.VALE_MOTORISTA) {
                             if (string.IsNullOrEmpty(voMovimento.GuidMovimentoNumerario)) {
                                 movimentoNumerarioRow.id_movimento_numerario = Persistencia.Sequence.ObtemProximoId();
                             }
@@ -147,13 +147,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                         // These types print a receipt that is looked up by GuidMovimentoNumerario
                         // after commit, so the VO must carry the row id.
-                        if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.SANGRIA
-                            || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.SUPRIMENTO
-                            || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_DESPESA
+                        if (voMovimento.TipoMovimento == TipoMovimentoNumerario.SANGRIA
+                            || voMovimento.TipoMovimento == TipoMovimentoNumerario.SUPRIMENTO
+                            || voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_DESPESA
                             || prevenda != null
-                            || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PRE_PAGAMENTO
-                            || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO
-                            || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE) {
+                            || voMovimento.TipoMovimento == TipoMovimentoNumerario.PRE_PAGAMENTO
+                            || voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO
+                            || voMovimento.TipoMovimento == TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE) {
                             voMovimento.GuidMovimentoNumerario = movimentoNumerarioRow.id_movimento_numerario;
                         }
 
@@ -187,7 +187,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                     // For vouchers the GUID is the authorization id and not the row id. This
                     // assumes GuidMovimentoNumerario is non-null for vouchers.
-                    if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.VALE_MOTORISTA && !voMovimento.GuidMovimentoNumerario.Equals(string.Empty)) {
+                    if (voMovimento.TipoMovimento == TipoMovimentoNumerario.VALE_MOTORISTA && !voMovimento.GuidMovimentoNumerario.Equals(string.Empty)) {
                         movimentoNumerarioRow.guid_autorizacao_vale_motorista = voMovimento.GuidMovimentoNumerario;
                     }
 
@@ -264,9 +264,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     // advance and prepaid payment are inflows. Deposit and pre-payment keep the
                     // enum default value.
                     EvnoLia.EvlaLio.DFe.TipoComprovanteSangriaSuprimento tipoMovimento = new DFe.TipoComprovanteSangriaSuprimento();
-                    if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.SANGRIA|| voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.VALE_MOTORISTA || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_DESPESA) {
+                    if (voMovimento.TipoMovimento == TipoMovimentoNumerario.SANGRIA || voMovimento.TipoMovimento == TipoMovimentoNumerario.VALE_MOTORISTA || voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_DESPESA) {
                         tipoMovimento = DFe.TipoComprovanteSangriaSuprimento.Sangria;
-                    } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.SUPRIMENTO || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_FATURA || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO) {
+                    } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.SUPRIMENTO || voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_FATURA || voMovimento.TipoMovimento == TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE || voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO) {
                         tipoMovimento = DFe.TipoComprovanteSangriaSuprimento.Suprimento;
                     }
 
@@ -279,7 +279,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     // A document deposit does not go through the fiscal printer. Its receipts are
                     // printed before anything is written, and the first failed via aborts the
                     // whole deposit.
-                    if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.DEPOSITO_DOCUMENTO) {
+                    if (voMovimento.TipoMovimento == TipoMovimentoNumerario.DEPOSITO_DOCUMENTO) {
                         foreach (var item in voMovimento.ViasComprovante) {
                             if (!ImprimeComprovanteMovimentoNumerario(item)) {
                                 movimentoNumerarioTransacao.Rollback();
@@ -446,7 +446,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                             #region Imprime Comprovante TEF;
                             // The TEF slip is printed as a linked non-fiscal receipt only for
                             // advances, bill payments and prepaid payments that carry slip text.
-                            if ((voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_FATURA || voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO)
+                            if ((voMovimento.TipoMovimento == TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE || voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_FATURA || voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO)
                                 && (voMovimento.Recebimento.IdTipoRecebimento == 4 || voMovimento.Recebimento.IdTipoRecebimento == 5) && !voMovimento.Recebimento.ComprovanteTEF.Equals(string.Empty)) {
                                 bool falhaImpressao = true;
 
@@ -717,43 +717,43 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         string textoMensagemSucesso = string.Empty;
 
                         //IMPRIME COMPROVANTE SANGRIA E SUPRIMENTO;
-                        if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.SANGRIA) {
+                        if (voMovimento.TipoMovimento == TipoMovimentoNumerario.SANGRIA) {
                             textoMensagemSucesso = "Sangria registrada com sucesso!";
                             foreach (var item in this.ObterComprovanteSangria(voMovimento.GuidMovimentoNumerario)) {
                                 ImprimeComprovanteMovimentoNumerario(item);
                             }
-                        } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.SUPRIMENTO) {
+                        } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.SUPRIMENTO) {
                             textoMensagemSucesso = "Suprimento registrado com sucesso!";
                             foreach (var item in this.ObterComprovanteSuprimento(voMovimento.GuidMovimentoNumerario)) {
                                 ImprimeComprovanteMovimentoNumerario(item);
                             }
-                        } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.VALE_MOTORISTA) {
+                        } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.VALE_MOTORISTA) {
                             textoMensagemSucesso = "Vale Motorista registrado com sucesso!";
-                        } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE) {
+                        } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.ADIANTAMENTO_DE_CLIENTE) {
                             textoMensagemSucesso = "Adiantamento de cliente registrado com sucesso!";
                             foreach (var item in this.ObterComprovanteAdiantamentoCliente(voMovimento.GuidMovimentoNumerario)) {
                                 ImprimeComprovanteMovimentoNumerario(item);
                             }
-                        } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_FATURA) {
+                        } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_FATURA) {
                             textoMensagemSucesso = "Pagamento de fatura/título de cliente registrado com sucesso!";
                             // Bill payments print the vias supplied by the caller, not ones
                             // rebuilt from the saved row.
                             foreach (var item in voMovimento.ViasComprovante) {
                                 ImprimeComprovanteMovimentoNumerario(item);
                             }
-                        } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_DESPESA) {
+                        } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_DESPESA) {
                             textoMensagemSucesso = "Pagamento de despesa registrado com sucesso!";
                             foreach (var item in this.ObterComprovantePagamentoDespesa(voMovimento.GuidMovimentoNumerario)) {
                                 ImprimeComprovanteMovimentoNumerario(item);
                             }
-                        } else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO) {
+                        } else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.PAGAMENTO_ANTECIPADO) {
                             textoMensagemSucesso = "Pagamento antecipado registrado com sucesso!";
                             foreach (var item in this.ObterComprovantePagamentoAntecipado(voMovimento.GuidMovimentoNumerario)) {
                                 ImprimeComprovanteMovimentoNumerario(item);
                             }
                         }
                         //IMPRIME COMPROVANTE NOVOS MODELOS (ANTECIPADO, PRE-PAG);
-                        else if (voMovimento.TipoMovimento == (int)TipoMovimentoNumerario.PRE_PAGAMENTO) {
+                        else if (voMovimento.TipoMovimento == TipoMovimentoNumerario.PRE_PAGAMENTO) {
                             textoMensagemSucesso = "Pré-Pagamento registrado com sucesso!";
                             foreach (var item in this.ObterComprovantePrePagamento(voMovimento.GuidMovimentoNumerario)) {
                                 ImprimeComprovanteMovimentoNumerario(item);

@@ -61,13 +61,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 					// left out of the quantity totals used in the debt text.
 					switch (dtItem[0].tipo_item)
 					{
-						case (int)TipoItem.COMBUSTIVEL:
+						case TipoItem.COMBUSTIVEL:
 							totalCombustivel += row.quantidade;
 							break;
-						case (int)TipoItem.PRODUTO:
+						case TipoItem.PRODUTO:
 							totalProduto += row.quantidade;
 							break;
-						case (int)TipoItem.SERVICO:
+						case TipoItem.SERVICO:
 							totalServico += row.quantidade;
 							break;
 					}
@@ -328,7 +328,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
 								// configuracao_impressao_rodape is a bit mask. Each footer block
 								// is printed only when its flag bit is set.
-								if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.CLIENTE) == (int)InformacoesRodapeCupom.CLIENTE) && !dtVenda[0].cliente_rodape.Replace(" ", "").Equals(string.Empty))
+								if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.CLIENTE) == InformacoesRodapeCupom.CLIENTE) && !dtVenda[0].cliente_rodape.Replace(" ", "").Equals(string.Empty))
 								{
 									// Long customer lines wrap the same way as the debt text.
 									string clienteApelido = "Cliente: " + dtCliente[0].codigo + "-" + dtVenda[0].cliente_rodape;
@@ -348,7 +348,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 										printStringsPrazo.Add(string.Format("CNPJ/CPF: [{0}]", dtVenda[0].cnpj_cpf_rodape));
 								}
 
-								if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.ENDERECO_CLIENTE) == (int)InformacoesRodapeCupom.ENDERECO_CLIENTE) && Sessao.EnderecoCliente.Length > 0)
+								if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.ENDERECO_CLIENTE) == InformacoesRodapeCupom.ENDERECO_CLIENTE) && Sessao.EnderecoCliente.Length > 0)
 								{
 									int linhas = 0;
 
@@ -403,7 +403,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 												TotalItem = dtPrevendaVinculada[0].total_item,
 												IDPrevenda = dtPrevendaVinculada[0].id_prevenda,
 												Numero = dtPrevendaVinculada[0].numero_prevenda,
-												Tipo = ((Int64)dtPrevendaVinculada[0].tipo_prevenda),
+												Tipo = dtPrevendaVinculada[0].tipo_prevenda,
 												TotalPreVenda = dtPrevendaVinculada[0].total_prevenda,
 												ItensPrevenda = new List<ItemPrevendaVO>(),
 												Itens = null,
@@ -479,7 +479,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 										}
 									}
 
-									if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.PLACA_ODOMETRO) == (int)InformacoesRodapeCupom.PLACA_ODOMETRO))
+									if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.PLACA_ODOMETRO) == InformacoesRodapeCupom.PLACA_ODOMETRO))
 									{
 										if (!dtVenda[0].placa.Replace(" ", "").Equals(string.Empty) || !dtVenda[0].unidade_consumidora.Replace(" ", "").Equals(string.Empty) || dtVenda[0].odometro != 0)
 										{
@@ -509,7 +509,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
 									string obs = string.Empty;
 
-									if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO))
+									if (((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == InformacoesRodapeCupom.MOTORISTA_REQUISICAO))
 									{
 										if (!dtVenda[0].motorista.Replace(" ", "").Equals(string.Empty) || !dtVenda[0].numero_autorizacao.Replace(" ", "").Equals(string.Empty))
 										{

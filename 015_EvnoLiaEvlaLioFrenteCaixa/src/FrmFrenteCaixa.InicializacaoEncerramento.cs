@@ -415,7 +415,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // Pump capture and the "abastecimento" notification run only on a Loja terminal.
                 // Other terminal types never receive fuel updates on this screen.
-                if (Sessao.Parametros<int>("tipo_terminal") == (int)TipoTerminal.Loja)
+                if (Sessao.Parametros<int>("tipo_terminal") == TipoTerminal.Loja)
                 {
                     Sessao.ExibeMensagemInformacao("Inicializando Captura de Abastecimentos...", false, -1);
                     // Inicia a Tarefa de Captura dos abastecimentos da Bomba
@@ -486,7 +486,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 Sessao.InicializaECF(new delCancelaVenda(cancelaVenda));
 
                 // Nozzle monitoring starts only when the ECF works and the terminal is Loja.
-                if (!Sessao.EcfInoperante && Sessao.Parametros<int>("tipo_terminal") == (int)TipoTerminal.Loja)
+                if (!Sessao.EcfInoperante && Sessao.Parametros<int>("tipo_terminal") == TipoTerminal.Loja)
                     IniciaMonitoramentoBicos();
             }
             catch (Exception erro)

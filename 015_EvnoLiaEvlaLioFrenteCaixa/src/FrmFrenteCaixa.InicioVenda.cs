@@ -59,13 +59,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // the lock can reuse the variable before reassigning it.
                 dsVendaTableAdapters.VENDATableAdapter taVenda = new dsVendaTableAdapters.VENDATableAdapter();
                 dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter taAbastecimento = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter();
-                ((DbConnection)taAbastecimento.Connection).Open();
+                taAbastecimento.Connection.Open();
 
                 // pg_advisory_lock blocks until no other session holds the same key, so two
                 // checkouts sharing NumeroSerieEcfSum cannot start sales at the same time. This
                 // lock is held by the session, not by a transaction, so it stays held until
                 // UnlockDB in the finally block below; that connection must stay open until then.
-                DbCommand selectForLock = (DbCommand)new Devart.Data.PostgreSql.PgSqlCommand("SELECT pg_advisory_lock(" + Sessao.NumeroSerieEcfSum.ToString() + ")", taAbastecimento.Connection);
+                DbCommand selectForLock = new Devart.Data.PostgreSql.PgSqlCommand("SELECT pg_advisory_lock(" + Sessao.NumeroSerieEcfSum.ToString() + ")", taAbastecimento.Connection);
                 selectForLock.CommandType = CommandType.Text;
                 selectForLock.ExecuteNonQuery();
                 try
@@ -585,7 +585,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter taMovimentoVenda = new dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter();
                         dsParametroTableAdapters.PARAMETROTableAdapter taParametro = new dsParametroTableAdapters.PARAMETROTableAdapter();
 
-                        ((DbConnection)taVenda.Connection).Open();
+                        taVenda.Connection.Open();
                         // This is set before the insert, so it stays set even if the transaction
                         // below rolls back.
                         Sessao.NumeroCupomAberto = numeroCupom;
@@ -805,7 +805,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                         finally
                         {
-                            ((DbConnection)taVenda.Connection).Close();
+                            taVenda.Connection.Close();
                         }
 
                         voItemVenda.IdVenda = idVenda;
@@ -824,7 +824,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     taAbastecimento.UnlockDB(Sessao.NumeroSerieEcfSum);
                     FrmFrenteCaixa.logger.Info("Lock Liberado.");
 
-                    ((DbConnection)taAbastecimento.Connection).Close();
+                    taAbastecimento.Connection.Close();
                 }
 
 
@@ -840,7 +840,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     taVenda = new dsVendaTableAdapters.VENDATableAdapter();
                     dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter taMovimentoVenda = new dsMovimentoVendaTableAdapters.MOVIMENTO_VENDATableAdapter();
 
-                    ((DbConnection)taVenda.Connection).Open();
+                    taVenda.Connection.Open();
                     try
                     {
                         Devart.Data.PostgreSql.PgSqlTransaction tr = taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
@@ -872,7 +872,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                     finally
                     {
-                        ((DbConnection)taVenda.Connection).Close();
+                        taVenda.Connection.Close();
                     }
                 }
 

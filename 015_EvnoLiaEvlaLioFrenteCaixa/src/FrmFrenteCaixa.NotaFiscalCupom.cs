@@ -84,11 +84,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // An NF-e sale that is already finalized or cancelled cannot be issued again.
             if (venda.TipoVenda == (long)TipoVenda.NotaFiscalEletronica)
             {
-                if (venda.Situacao == (long)SituacaoVenda.FINALIZADA || 
-                    venda.Situacao == (long)SituacaoVenda.CANCELADA)
+                if (venda.Situacao == SituacaoVenda.FINALIZADA || 
+                    venda.Situacao == SituacaoVenda.CANCELADA)
                 {
                     Sessao.ExibeMensagemErro("Não é permitido emitir uma Nota Fiscal Eletrônica de uma venda na situação " +
-                        (venda.Situacao == (long)SituacaoVenda.FINALIZADA?"Finalizada.":"Cancelada."), !automatico);
+                        (venda.Situacao == SituacaoVenda.FINALIZADA ? "Finalizada.":"Cancelada."), !automatico);
                     return false;
                 }
             }
@@ -185,7 +185,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     (dtVenda[0].acrescimo + dtVenda[0].acrescimo_ajuste + dtVenda[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
                                     dtVenda[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                                     dtVenda[0].cliente_rodape + (dtVenda[0].cnpj_cpf_rodape) +
-                                    (dtVenda[0].situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N") +
+                                    (dtVenda[0].situacao == SituacaoVenda.CANCELADA ? "S" : "N") +
                                     dtVenda[0].chave_acesso_nfce + dtVenda[0].numero_protocolo_nfce +
                                     dtVenda[0].contingencia_offline + Sessao.MD5PdvCore).GeraMD5();
 
@@ -485,7 +485,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         (dtVendaAtualizada[0].acrescimo + dtVendaAtualizada[0].acrescimo_ajuste + dtVendaAtualizada[0].acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") +
                                         dtVendaAtualizada[0].total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                                         dtVendaAtualizada[0].cliente_rodape + dtVendaAtualizada[0].cnpj_cpf_rodape +
-                                        (dtVendaAtualizada[0].situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N") +
+                                        (dtVendaAtualizada[0].situacao == SituacaoVenda.CANCELADA ? "S" : "N") +
                                         dtVendaAtualizada[0].chave_acesso_nfce + dtVendaAtualizada[0].numero_protocolo_nfce +
                                         dtVendaAtualizada[0].contingencia_offline + Sessao.MD5PdvCore).GeraMD5();
 

@@ -313,7 +313,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     // Must run before rowItem is replaced, because the pack size is read from the
                     // pack row. For example, 2 packs of 12 give 24.
-                    voItemVenda.Quantidade = voItemVenda.Quantidade * (decimal)rowItem.quantidade_embalagem;
+                    voItemVenda.Quantidade = voItemVenda.Quantidade * rowItem.quantidade_embalagem;
 
                     rowItem = dtItemEmbalado[0];
                     logger.Debug("IdItemEmbalagem=" + dtItem[0].id_item);

@@ -73,7 +73,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                            Sessao.NumeroSerieEcf);
                     // A receipt open on the device but with no sale row, or a sale already
                     // finalized, does not block logout.
-                    if (dtVenda.Count != 0 && dtVenda[0].situacao != (int)SituacaoVenda.FINALIZADA)
+                    if (dtVenda.Count != 0 && dtVenda[0].situacao != SituacaoVenda.FINALIZADA)
                     {
                         if (MessageBox.Show(this, "Existe venda em aberto, deseja cancelar essa venda?", "Aviso",
                                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)

@@ -829,7 +829,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         {
                             // On failure, the response body is read as an error object for the
                             // message.
-                            Sessao.ExibeMensagemErro(((EvnoLia.PDVCoreClient.Model.ErroFidelidade)Newtonsoft.Json.JsonConvert.DeserializeObject<EvnoLia.PDVCoreClient.Model.ErroFidelidade>(wtDataBody)).ToString());
+                            Sessao.ExibeMensagemErro(Newtonsoft.Json.JsonConvert.DeserializeObject<EvnoLia.PDVCoreClient.Model.ErroFidelidade>(wtDataBody).ToString());
                             if (!Sessao.QuestaoImportante(this, "Deseja tentar novamente?"))
                             {
                                 wtConsultarVoucher = false;

@@ -129,7 +129,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       this.RelatorioMesa.Add(str19);
       // The per-person amount is rounded to cents with banker's rounding, so the shares may not
       // add back up to the total. For example, 100,00 split among 3 people prints 33,33.
-      Decimal num5 = Math.Round(num2 / (Decimal) qntPessoas, 2, MidpointRounding.ToEven);
+      Decimal num5 = Math.Round(num2 / qntPessoas, 2, MidpointRounding.ToEven);
       string str20 = string.Format("TOTAL POR PESSOA: ").PadRight(length).Substring(0, length - 14);
       string str21 = str20 + "= R$" + string.Format("{0:n2}", (object) num5).PadLeft(10).Substring(0, 10);
       this.RelatorioMesa.Add(str21);
@@ -349,11 +349,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               // not filled a second time on a later run.
               int num2 = abastecimentoTableAdapter.MarcaQuebraContinuidadeVerificada(row1.id_bico_combustivel, dataProcedimentoPAF);
               FrmFrenteCaixa.logger.Info("Abastecimentos do Bico [" + row1.id_bico_combustivel + "] Marcados =" + num2.ToString());
-              ((DbTransaction) transaction).Commit();
+                            transaction.Commit();
             }
             catch (Exception ex)
             {
-              ((DbTransaction) transaction).Rollback();
+                            transaction.Rollback();
               FrmFrenteCaixa.logger.Info("Erro ao tentar atualizar ultimo calculo de bico sem diferença: " + ex.ToString());
               return false;
             }
@@ -404,12 +404,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         if (dataProcedimentoPAF != DateTime.MinValue)
           val1 += tableAdapter.LiberaAbastecimentoMovimentoProcedimentoPAFECF(dataProcedimentoPAF);
         FrmFrenteCaixa.logger.Info("Abastecimentos com situação inconsitente corrigidos= " + val1.ToString());
-        ((DbTransaction) transaction).Commit();
+                transaction.Commit();
       }
       catch (Exception ex)
       {
         FrmFrenteCaixa.logger.Error<Exception>(ex);
-        ((DbTransaction) transaction).Rollback();
+                transaction.Rollback();
         Sessao.ExibeMensagemErro("Erro ao executar o procedimento de reconciliação dos abastecimentos: " + ex.Message);
         return false;
       }
@@ -437,7 +437,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       tableAdapter.Connection.Open();
       using (FormAguardaLiberacaoLockDB liberacaoLockDb = new FormAguardaLiberacaoLockDB(tableAdapter, FormAguardaLiberacaoLockDB.TipoLockDB.Abastecimento, string.Empty))
       {
-        liberacaoLockDb.Owner = (Form) this;
+        liberacaoLockDb.Owner = this;
         ((FrmFrenteCaixa) Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nMENU FISCAL INACESSÍVEL NESTA TELA");
         // This dialog blocks until the database lock is obtained. Meanwhile the heading tells the
         // operator that the fiscal menu cannot be used.
@@ -465,7 +465,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             return false;
           }
         }
-        IDictionary<string, Decimal> dictionary = (IDictionary<string, Decimal>) new Dictionary<string, Decimal>();
+        IDictionary<string, Decimal> dictionary = new Dictionary<string, Decimal>();
         // DaysInMonth equals Day only on the last day of the month, for example 29 for February
         // 2024.
         if (Sessao.Parametros<int>("tipo_terminal") == 1 && DateTime.DaysInMonth(dataMovimento.Year, dataMovimento.Month) == dataMovimento.Day)
@@ -529,11 +529,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             reducaoZrow.situacao_envio_fisco = 2;
             reducaoZdataTable1.AddREDUCAO_ZRow(reducaoZrow);
             zTableAdapter.Update(reducaoZdataTable1);
-            ((DbTransaction) transaction).Commit();
+                        transaction.Commit();
           }
           catch (Exception ex)
           {
-            ((DbTransaction) transaction).Rollback();
+                        transaction.Rollback();
             FrmFrenteCaixa.logger.Error(ex.ToString());
             throw;
           }

@@ -612,7 +612,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 using (var vendaAdapter = new Persistencia.Mapeamento.dsVendaTableAdapters.VENDATableAdapter())
                 {
                     var vendaAtual = vendaAdapter.ObtemDadosVenda(vendaRow.id_venda);
-                    lLimpaTela = vendaAtual.Count == 0 || vendaAtual[0].situacao == (int)SituacaoVenda.CANCELADA;
+                    lLimpaTela = vendaAtual.Count == 0 || vendaAtual[0].situacao == SituacaoVenda.CANCELADA;
                 }
                 return false;
             }

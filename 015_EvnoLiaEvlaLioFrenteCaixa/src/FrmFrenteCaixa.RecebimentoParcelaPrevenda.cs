@@ -249,7 +249,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     // A pre-sale never has its own instalment group for AlneTra, so an
                     // AlneTra receipt is matched against the Especie group.
-                    int idRecebimento = IdTipoRecebimento == (int)TipoRecebimento.AlneTra ? (int)TipoRecebimento.Especie : IdTipoRecebimento;
+                    int idRecebimento = IdTipoRecebimento == TipoRecebimento.AlneTra ? TipoRecebimento.Especie : IdTipoRecebimento;
 
                     // FirstOrDefault returns null when nothing matches, and IndexOf(null) then
                     // gives -1. The first group with the matching type wins.
@@ -440,7 +440,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             for (var i = 0; i < Sessao.RecebimentosSessao.Count; i++)
             {
                 bool bErroRecebimento = true;
-                if (!RegistraRecebimento(((VoRecebimento)Sessao.RecebimentosSessao[i]), true, out bErroRecebimento))
+                if (!RegistraRecebimento(Sessao.RecebimentosSessao[i], true, out bErroRecebimento))
                 {
                     if (bErroRecebimento)
                         doCancelarVenda(false, false);
@@ -465,25 +465,25 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Instant transfer is checked against the Especie condition, matching the grouping in
             // BuscaIndexParcelaAgrupadaPorRecebimento.
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.ESPECIE_CAIXA) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.ESPECIE_CAIXA) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.AlneTra);
+            doRegistraRecebimento(TipoRecebimento.AlneTra);
         }
 
         private void doRecebimentoEspecieCaixa()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.ESPECIE_CAIXA) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.ESPECIE_CAIXA) == false) { return; }
             
-            doRegistraRecebimento((int)TipoRecebimento.ESPECIE_CAIXA);
+            doRegistraRecebimento(TipoRecebimento.ESPECIE_CAIXA);
         }
 
         private void doRecebimentoAbasteceAi()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CARTAO_CREDITO) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.CARTAO_CREDITO) == false) { return; }
 
             dsConcentradorTef.CONCENTRADOR_TEFDataTable concentradorTefs = null;
             using (dsConcentradorTefTableAdapters.CONCENTRADOR_TEFTableAdapter concentradorTef = new dsConcentradorTefTableAdapters.CONCENTRADOR_TEFTableAdapter())
@@ -503,14 +503,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            doRegistraRecebimento((int)TipoRecebimento.CARTAO_CREDITO, false, false, false, abastece.First());
+            doRegistraRecebimento(TipoRecebimento.CARTAO_CREDITO, false, false, false, abastece.First());
         }
 
         private void doRecebimentoPremmia()
         {
             logger.Info(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CARTAO_CREDITO) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.CARTAO_CREDITO) == false) { return; }
 
             dsConcentradorTef.CONCENTRADOR_TEFDataTable concentradorTefs = null;
             using (dsConcentradorTefTableAdapters.CONCENTRADOR_TEFTableAdapter concentradorTef = new dsConcentradorTefTableAdapters.CONCENTRADOR_TEFTableAdapter())
@@ -530,52 +530,52 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            doRegistraRecebimento((int)TipoRecebimento.CARTAO_CREDITO, false, false, false, premmia.First());
+            doRegistraRecebimento(TipoRecebimento.CARTAO_CREDITO, false, false, false, premmia.First());
         }
 
         private void doRecebimentoCartaoDebito()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CARTAO_DEBITO) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.CARTAO_DEBITO) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.CARTAO_DEBITO);
+            doRegistraRecebimento(TipoRecebimento.CARTAO_DEBITO);
         }
 
         private void doRecebimentoCartaoCredito()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CARTAO_CREDITO) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.CARTAO_CREDITO) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.CARTAO_CREDITO);
+            doRegistraRecebimento(TipoRecebimento.CARTAO_CREDITO);
         }
 
         private void doRecebimentoValeFrete()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.VALE_FRETE) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.VALE_FRETE) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.VALE_FRETE);
+            doRegistraRecebimento(TipoRecebimento.VALE_FRETE);
         }
 
         private void doRecebimentoChequeAVista()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CHEQUE) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.CHEQUE) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.CHEQUE);
+            doRegistraRecebimento(TipoRecebimento.CHEQUE);
         }
 
         private void doRecebimentoTicket()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.TICKET) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.TICKET) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.TICKET);
+            doRegistraRecebimento(TipoRecebimento.TICKET);
         }
 
         private void doRecebimentoCheque()
@@ -627,27 +627,27 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.CHEQUE_PRE) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.CHEQUE_PRE) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.CHEQUE_PRE);
+            doRegistraRecebimento(TipoRecebimento.CHEQUE_PRE);
         }
 
         private void doRecebimentoPrazo()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.APRAZO) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.APRAZO) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.APRAZO);
+            doRegistraRecebimento(TipoRecebimento.APRAZO);
         }
 
         private void doRecebimentoPagamentoAntecipado()
         {
             logger.Trace(string.Empty);
 
-            if (ValidaRecebimentoCondicaoPagamento((int)TipoRecebimento.PAGAMENTO_ANTECIPADO) == false) { return; }
+            if (ValidaRecebimentoCondicaoPagamento(TipoRecebimento.PAGAMENTO_ANTECIPADO) == false) { return; }
 
-            doRegistraRecebimento((int)TipoRecebimento.PAGAMENTO_ANTECIPADO);
+            doRegistraRecebimento(TipoRecebimento.PAGAMENTO_ANTECIPADO);
         }
 
         private void doRecebimentoPrePagamento()
@@ -655,7 +655,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             logger.Trace(string.Empty);
 
             // Prepaid payment skips the pre-sale payment-condition check.
-            doRegistraRecebimento((int)TipoRecebimento.PRE_PAGAMENTO);
+            doRegistraRecebimento(TipoRecebimento.PRE_PAGAMENTO);
         }
 
         #endregion

@@ -80,8 +80,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 {
                     // The && binds tighter than ||, so the contingency checks apply only to
                     // NaoFoiPossivelFinalizarVenda, not to the two finalized states.
-                    if (((_dtVenda[0].situacao == (int)SituacaoVenda.FINALIZADA) || (_dtVenda[0].situacao == (int)SituacaoVenda.FinalizadaContingencia))
-                        || (_dtVenda[0].situacao == (int)SituacaoVenda.NaoFoiPossivelFinalizarVenda) && _dtVenda[0].contingencia_offline.Equals(Sessao.NAO) && _dtVenda[0].Isid_contingencia_dfeNull())
+                    if (((_dtVenda[0].situacao == SituacaoVenda.FINALIZADA) || (_dtVenda[0].situacao == SituacaoVenda.FinalizadaContingencia))
+                        || (_dtVenda[0].situacao == SituacaoVenda.NaoFoiPossivelFinalizarVenda) && _dtVenda[0].contingencia_offline.Equals(Sessao.NAO) && _dtVenda[0].Isid_contingencia_dfeNull())
                     {
                         _numeroCupom = _dtVenda[0].numero_cupom;
 

@@ -60,7 +60,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
           using (FormVendaManualAbastecimentos f = new FormVendaManualAbastecimentos("Registrar Aferição", string.Empty))
           {
             f.marcarDesmarcar = new FrmFrenteCaixa.wMarcarDesmarcarAbastecimento(this.marcarDesmarcarAbastecimento);
-            f.Owner = (Form) this;
+            f.Owner = this;
             ((FrmFrenteCaixa) Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nmenu fiscal inacessível nesta tela");
             if (f.ShowDialog() != DialogResult.OK)
             {
@@ -84,7 +84,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 decimal num1 = afericao.Total;
                 string str2 = num1.ToString("n2");
                 string str3 = " do bico ";
-                num1 = (decimal) afericao.Numero;
+                num1 = afericao.Numero;
                 string str4 = num1.ToString();
                 string str5 = str1 + str2 + str3 + str4;
                 stringBuilder.AppendLine(str5);
@@ -97,7 +97,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 decimal num = afericao.Total;
                 string str7 = num.ToString("n2");
                 string str8 = " do bico ";
-                num = (decimal) afericao.Numero;
+                num = afericao.Numero;
                 string str9 = num.ToString();
                 string str10 = str6 + str7 + str8 + str9;
                 stringBuilder.AppendLine(str10);
@@ -115,8 +115,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               dsHistoricoComunicacaoBicoTableAdapters.HISTORICO_COMUNICACAO_BICOTableAdapter historicoBicoTa = new dsHistoricoComunicacaoBicoTableAdapters.HISTORICO_COMUNICACAO_BICOTableAdapter();
               if (Sessao.ContingenciaTotal)
               {
-                IDictionary<string, int> qtdeAfericao = (IDictionary<string, int>) new Dictionary<string, int>();
-                IDictionary<string, dsHistoricoComunicacaoBico.HISTORICO_COMUNICACAO_BICORow> historicoBicoList = (IDictionary<string, dsHistoricoComunicacaoBico.HISTORICO_COMUNICACAO_BICORow>) new Dictionary<string, dsHistoricoComunicacaoBico.HISTORICO_COMUNICACAO_BICORow>();
+                IDictionary<string, int> qtdeAfericao = new Dictionary<string, int>();
+                IDictionary<string, dsHistoricoComunicacaoBico.HISTORICO_COMUNICACAO_BICORow> historicoBicoList = new Dictionary<string, dsHistoricoComunicacaoBico.HISTORICO_COMUNICACAO_BICORow>();
                 foreach (AbastecimentoVO afericao in f.Afericoes)
                 {
                   string key = abastecimentoTa.ObtemDadosAbastecimentoPk(afericao.IdAbastecimento)[0].id_bico_combustivel;
@@ -170,11 +170,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
               }
             }
-            if (MessageBox.Show((IWin32Window) this, mensagemRegistrando.ToString(), "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+            if (MessageBox.Show(this, mensagemRegistrando.ToString(), "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
               return;
             using (FormObservacao formObs = new FormObservacao(true, "Observação da Aferição", true))
             {
-              formObs.Owner = (Form) this;
+              formObs.Owner = this;
               ((FrmFrenteCaixa) Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa") + "\nmenu fiscal inacessível nesta tela");
               if (formObs.ShowDialog() != DialogResult.OK)
               {
@@ -255,7 +255,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     afericaoTa.Update(afericaoT);
                     dsBombaCombustivel.BOMBA_COMBUSTIVELDataTable bomba;
                     using (dsBombaCombustivelTableAdapters.BOMBA_COMBUSTIVELTableAdapter bombaTa = new dsBombaCombustivelTableAdapters.BOMBA_COMBUSTIVELTableAdapter())
-                      bomba = bombaTa.ObtemDadosBombaPK(((dsBico.BICO_COMBUSTIVELRow) bico[0]).id_bomba_combustivel);
+                      bomba = bombaTa.ObtemDadosBombaPK(bico[0].id_bomba_combustivel);
                     if (bomba.Count == 0)
                       throw new Exception("Bomba de Combustível não encontrada no sistema.");
                     if (bico[0].Isid_tanqueNull())

@@ -194,7 +194,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     vendaDataTable = vendaTableAdapter.ObtemDadosVenda(recebimentoVo.IdVenda);
 
-                    string checksumRecebimentoVenda = (string)Sessao.Parametros<string>("checksum_recebimento_venda");
+                    string checksumRecebimentoVenda = Sessao.Parametros<string>("checksum_recebimento_venda");
 
                     bool atualizarChecksumRecebimentoVenda = checksumRecebimentoVenda == new Persistencia.Mapeamento.dsParametroTableAdapters.PARAMETROCkTableAdapter().GetChecksumRecebimentoVenda();
 

@@ -316,7 +316,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             // sold, is totalized, or is closed on the ECF but neither marked
                             // offline nor linked to a contingency, which means not yet authorized.
                             // Any of these makes this sale wait.
-                            if (y[0].situacao == (int)SituacaoVenda.ABERTA || y[0].situacao == (int)SituacaoVenda.TOTALIZADA || (y[0].situacao == (int)SituacaoVenda.FINALIZADA && y[0].contingencia_offline.Equals("N") && y[0].Isid_contingencia_dfeNull()))
+                            if (y[0].situacao == SituacaoVenda.ABERTA || y[0].situacao == SituacaoVenda.TOTALIZADA || (y[0].situacao == SituacaoVenda.FINALIZADA && y[0].contingencia_offline.Equals("N") && y[0].Isid_contingencia_dfeNull()))
                             {
                                 cupomAberto = true;
                             }
@@ -356,7 +356,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                      dtAbastecimento[0].id_bico_combustivel +
                                      dtAbastecimento[0].encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", "") +
                                      dtAbastecimento[0].encerrante.ToString("N3").Replace(".", "").Replace(",", "") +
-                                     (int)dtAbastecimento[0].situacao +
+                                     dtAbastecimento[0].situacao +
                                      dtAbastecimento[0].quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                                      dtAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", "") +
                                      dtAbastecimento[0].retorno_automacao +
@@ -490,7 +490,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 bool venda_ck = false;
                 // Comparing the session parameter with the stored checksum tells whether the sales
                 // table checksum should be regenerated at 1286 after the insert.
-                if (Sessao.Parametros<string>("checksum_venda") == ((dsParametroTableAdapters.PARAMETROCkTableAdapter)new dsParametroTableAdapters.PARAMETROCkTableAdapter()).GetChecksumVenda())
+                if (Sessao.Parametros<string>("checksum_venda") == new dsParametroTableAdapters.PARAMETROCkTableAdapter().GetChecksumVenda())
                     venda_ck = true;
 
                 dsVenda.VENDADataTable dtVenda = new dsVenda.VENDADataTable();
@@ -595,7 +595,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     vendaRow.total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                     vendaRow.cliente_rodape +
                     vendaRow.cnpj_cpf_rodape +
-                    (vendaRow.situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N") +
+                    (vendaRow.situacao == SituacaoVenda.CANCELADA ? "S" : "N") +
                     vendaRow.chave_acesso_nfce +
                     vendaRow.numero_protocolo_nfce +
                     vendaRow.contingencia_offline +
@@ -922,7 +922,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 //checksum item venda
                 bool item_ck = false;
-                if (Sessao.Parametros<string>("checksum_item_venda") == ((dsParametroTableAdapters.PARAMETROCkTableAdapter)new dsParametroTableAdapters.PARAMETROCkTableAdapter()).GetChecksumItemVenda())
+                if (Sessao.Parametros<string>("checksum_item_venda") == new dsParametroTableAdapters.PARAMETROCkTableAdapter().GetChecksumItemVenda())
                     item_ck = true;
 
                 // Itens de Venda
@@ -1075,7 +1075,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     dtAbastecimento[0].id_bico_combustivel +
                     dtAbastecimento[0].encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", "") +
                     dtAbastecimento[0].encerrante.ToString("N3").Replace(".", "").Replace(",", "") +
-                    (int)dtAbastecimento[0].situacao +
+                    dtAbastecimento[0].situacao +
                     dtAbastecimento[0].quantidade.ToString("N3").Replace(".", "").Replace(",", "") +
                     dtAbastecimento[0].preco.ToString("N3").Replace(".", "").Replace(",", "") +
                     dtAbastecimento[0].retorno_automacao +
@@ -1149,7 +1149,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         vendaRow.total_venda.ToString("N2").Replace(".", "").Replace(",", "") +
                         vendaRow.cliente_rodape +
                         vendaRow.cnpj_cpf_rodape +
-                        (vendaRow.situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N") +
+                        (vendaRow.situacao == SituacaoVenda.CANCELADA ? "S" : "N") +
                         vendaRow.chave_acesso_nfce +
                         vendaRow.numero_protocolo_nfce +
                         vendaRow.contingencia_offline +
@@ -1363,7 +1363,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // Checksum
                 bool recebimento_ck = false;
-                if (Sessao.Parametros<string>("checksum_recebimento_venda") == ((dsParametroTableAdapters.PARAMETROCkTableAdapter)new dsParametroTableAdapters.PARAMETROCkTableAdapter()).GetChecksumRecebimentoVenda())
+                if (Sessao.Parametros<string>("checksum_recebimento_venda") == new dsParametroTableAdapters.PARAMETROCkTableAdapter().GetChecksumRecebimentoVenda())
                     recebimento_ck = true;
 
                 // Recebimentos

@@ -226,7 +226,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // Blocked customers continue on, so that the block can be reported later as an
             // overridable error.
-            if (clienteTable[0].situacao != (int)SituacaoCliente.ATIVO && clienteTable[0].situacao != (int)SituacaoCliente.BLOQUEADO)
+            if (clienteTable[0].situacao != SituacaoCliente.ATIVO && clienteTable[0].situacao != SituacaoCliente.BLOQUEADO)
             {
                 mensagemErro = "O cliente [" + clienteTable[0].codigo + " - " + clienteTable[0].nome + "] não está ativo ou bloqueado.";
                 return false;
@@ -252,7 +252,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // The financial person must be strictly active. The customer, by contrast, may
                 // also be blocked and is handled below as an overridable error.
-                if (pfClienteTable[0].situacao != (int)SituacaoCliente.ATIVO)
+                if (pfClienteTable[0].situacao != SituacaoCliente.ATIVO)
                 {
                     mensagemErro = "A pessoa financeiro [" + pfClienteTable[0].codigo + " - " + pfClienteTable[0].nome + "] não está ativa.";
                     return false;
@@ -477,7 +477,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     funcionalidades.Add((int)Funcionalidades.LIBERAR_CREDITO);
                 }
 
-                if (clienteTable[0].situacao == (int)SituacaoCliente.BLOQUEADO)
+                if (clienteTable[0].situacao == SituacaoCliente.BLOQUEADO)
                 {
                     quantidadeErros++;
                     mensagemClienteErro.AppendLine("* Está Bloqueado.");
@@ -486,7 +486,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // A blocked financial person adds a message but does not increase the error count,
                 // and the block permission is added only once.
-                if (pfClienteTable.Count > 0 && pfClienteTable[0].situacao == (int)SituacaoCliente.BLOQUEADO)
+                if (pfClienteTable.Count > 0 && pfClienteTable[0].situacao == SituacaoCliente.BLOQUEADO)
                 {
                     mensagemPessoaFinanceiroErro.AppendLine("* Está Bloqueado.");
                     if (!funcionalidades.Contains((int)Funcionalidades.LIBERAR_CADASTRO_BLOQUEADO))
@@ -633,8 +633,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // release, and denied credit also requires the denied-credit release.
                     switch (situacaoCredito)
                     {
-                        case (int)SituacaoCredito.LIBERADO:
-                        case (int)SituacaoCredito.COM_RESTRICAO:
+                        case SituacaoCredito.LIBERADO:
+                        case SituacaoCredito.COM_RESTRICAO:
                             break;
                         default:
                             {
@@ -646,7 +646,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     mensagemClienteErro.AppendLine(erro);
                                 if (!funcionalidades.Contains((int)Funcionalidades.LIBERAR_CREDITO))
                                     funcionalidades.Add((int)Funcionalidades.LIBERAR_CREDITO);
-                                if (situacaoCredito == (int)SituacaoCredito.BLOQUEADO)
+                                if (situacaoCredito == SituacaoCredito.BLOQUEADO)
                                 {
                                     funcionalidades.Add((int)Funcionalidades.LIBERAR_CREDITO_NEGADO);
                                 }
@@ -657,7 +657,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 // This runs even when the type does not require credit. A restricted status blocks
                 // payment types that do not accept restriction.
-                if (situacaoCredito == (int)SituacaoCredito.COM_RESTRICAO && tipoRecebimentoTable[0].recebe_com_restricao.Equals("N"))
+                if (situacaoCredito == SituacaoCredito.COM_RESTRICAO && tipoRecebimentoTable[0].recebe_com_restricao.Equals("N"))
                 {
                     quantidadeErros++;
                     string erro = "* Forma de recebimento não permitida para pessoa com restrição de crédito.";

@@ -32,7 +32,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            if (venda[0].situacao == (int)SituacaoVenda.CANCELADA)
+            if (venda[0].situacao == SituacaoVenda.CANCELADA)
             {
                 Sessao.ExibeMensagemAviso("Não é permitido re-imprimir DANFE de venda cancelada.");
                 return;

@@ -115,7 +115,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                 // The delivery address is wrapped to the printer's detail width, and at most two
                 // wrapped lines are printed. Any text beyond that is dropped.
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.ENDERECO_CLIENTE) == (int)InformacoesRodapeCupom.ENDERECO_CLIENTE && Sessao.EnderecoCliente.Length > 0) {
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.ENDERECO_CLIENTE) == InformacoesRodapeCupom.ENDERECO_CLIENTE && Sessao.EnderecoCliente.Length > 0) {
                     int linhaEntrega = 0;
                     foreach (String linha in Sessao.ObtemLinhasECF(Sessao.EnderecoCliente, Sessao.InterfaceDFe.LarguraFitaDetalhe())) {
                         linhaEntrega++;
@@ -129,7 +129,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 // that must be counted has to be added above.
                 numeroLinhasIgnoradasComprovanteNotaPrazo = mensagemIF.Count;
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.CODIGO_CLIENTE_IE_RG) == (int)InformacoesRodapeCupom.CODIGO_CLIENTE_IE_RG)
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.CODIGO_CLIENTE_IE_RG) == InformacoesRodapeCupom.CODIGO_CLIENTE_IE_RG)
                 {
                     String rodapeIERGCliente = string.Empty;
 
@@ -191,7 +191,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.MENSAGEM_VENDA) == (int)InformacoesRodapeCupom.MENSAGEM_VENDA && !dtCliente[0].mensagem_venda.Replace(" ", "").Equals(String.Empty)) {
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.MENSAGEM_VENDA) == InformacoesRodapeCupom.MENSAGEM_VENDA && !dtCliente[0].mensagem_venda.Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(dtCliente[0].mensagem_venda);
                 }
 
@@ -245,7 +245,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         }
                     }
 
-                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.PLACA_ODOMETRO) == (int)InformacoesRodapeCupom.PLACA_ODOMETRO) {
+                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.PLACA_ODOMETRO) == InformacoesRodapeCupom.PLACA_ODOMETRO) {
                         // This block is reached when there is a plate, a consumer unit or an
                         // odometer value. The consumer unit takes priority over the plate and
                         // labels the reading as the hour meter (HORI). When only the odometer is
@@ -268,7 +268,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
 
                     String motoristaAutorizacao = string.Empty;
-                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO) {
+                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == InformacoesRodapeCupom.MOTORISTA_REQUISICAO) {
                         if (!vendaRow.motorista.Replace(" ", "").Equals(string.Empty) || !vendaRow.numero_autorizacao.Replace(" ", "").Equals(String.Empty)) {
 
                             // The driver name is padded or cut to exactly 22 characters so that
@@ -282,7 +282,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     }
 
                     String kmLitro = String.Empty;
-                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.MEDIA_CONSUMO) == (int)InformacoesRodapeCupom.MEDIA_CONSUMO)
+                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.MEDIA_CONSUMO) == InformacoesRodapeCupom.MEDIA_CONSUMO)
                     {
                         // Both guards avoid division by zero and negative averages. For example,
                         // 450 km over 30 litres gives "MEDIA: 15.00 Km/Litro".
@@ -301,7 +301,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                     // Only the attendant of the first non-cancelled item that has one is printed.
                     // The loop stops after that item even when the attendant record is not found.
-                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.ATENDENTE) == (int)InformacoesRodapeCupom.ATENDENTE) {
+                    if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.ATENDENTE) == InformacoesRodapeCupom.ATENDENTE) {
                         foreach (dsItemVenda.ITEM_VENDARow row in dtItemVenda) {
                             if (row.Isid_atendenteNull()) {
                                 continue;
@@ -322,31 +322,31 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                 // The five optional fields each need their own bit in the footer setting and a
                 // non-empty value. Their label comes from the matching configuration string.
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_1) == (int)InformacoesRodapeCupom.OPCIONAL_1 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.OPCIONAL_1) == InformacoesRodapeCupom.OPCIONAL_1 &&
                     !vendaRow.opcional_1.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_1")) + ": " + vendaRow.opcional_1);
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_2) == (int)InformacoesRodapeCupom.OPCIONAL_2 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.OPCIONAL_2) == InformacoesRodapeCupom.OPCIONAL_2 &&
                     !vendaRow.opcional_2.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_2")) + ": " + vendaRow.opcional_2);
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_3) == (int)InformacoesRodapeCupom.OPCIONAL_3 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.OPCIONAL_3) == InformacoesRodapeCupom.OPCIONAL_3 &&
                     !vendaRow.opcional_3.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_3")) + ": " + vendaRow.opcional_3);
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_4) == (int)InformacoesRodapeCupom.OPCIONAL_4 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.OPCIONAL_4) == InformacoesRodapeCupom.OPCIONAL_4 &&
                     !vendaRow.opcional_4.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_4")) + ": " + vendaRow.opcional_4);
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.OPCIONAL_5) == (int)InformacoesRodapeCupom.OPCIONAL_5 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.OPCIONAL_5) == InformacoesRodapeCupom.OPCIONAL_5 &&
                     !vendaRow.opcional_5.Equals(String.Empty))
                 {
                     mensagemIF.Add(labelCampoOpcional(Sessao.Parametros<String>("configuracao_campo_opcional_5")) + ": " + vendaRow.opcional_5);
@@ -354,27 +354,27 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                 // Custom footer lines are skipped when their text is only spaces, but when printed
                 // they keep their original spacing.
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_1) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_1 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.TEXTO_RODAPE_1) == InformacoesRodapeCupom.TEXTO_RODAPE_1 &&
                     !Sessao.Parametros<String>("texto_rodape_linha_1").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_1"));
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_2) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_2 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.TEXTO_RODAPE_2) == InformacoesRodapeCupom.TEXTO_RODAPE_2 &&
                     !Sessao.Parametros<String>("texto_rodape_linha_2").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_2"));
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_3) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_3 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.TEXTO_RODAPE_3) == InformacoesRodapeCupom.TEXTO_RODAPE_3 &&
                 !Sessao.Parametros<String>("texto_rodape_linha_3").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_3"));
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_4) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_4 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.TEXTO_RODAPE_4) == InformacoesRodapeCupom.TEXTO_RODAPE_4 &&
                 !Sessao.Parametros<String>("texto_rodape_linha_4").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_4"));
                 }
 
-                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & (int)InformacoesRodapeCupom.TEXTO_RODAPE_5) == (int)InformacoesRodapeCupom.TEXTO_RODAPE_5 &&
+                if ((Sessao.Parametros<int>("configuracao_impressao_rodape") & InformacoesRodapeCupom.TEXTO_RODAPE_5) == InformacoesRodapeCupom.TEXTO_RODAPE_5 &&
                 !Sessao.Parametros<String>("texto_rodape_linha_5").Replace(" ", "").Equals(String.Empty)) {
                     mensagemIF.Add(Sessao.Parametros<String>("texto_rodape_linha_5"));
                 }

@@ -204,17 +204,17 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // rounding. For example, 10.00 at 13.45% gives 1.345, which rounds to
                         // 1.34. The printed totals are therefore sums of rounded parts, not
                         // rounded sums.
-                        tribFederal += System.Math.Round((decimal)((row.total_item * itensPrinc[0].carga_tributaria_federal) / 100), 2, MidpointRounding.ToEven);
+                        tribFederal += System.Math.Round((row.total_item * itensPrinc[0].carga_tributaria_federal) / 100, 2, MidpointRounding.ToEven);
 
                         // Service items add to the municipal share and all other items add to the
                         // state share; every item adds to the federal share.
                         if (itensPrinc[0].tipo_item == TipoItem.SERVICO)
                         {
-                            tribMunicipal += System.Math.Round((decimal)((row.total_item * itensPrinc[0].carga_tributaria_municipal) / 100), 2, MidpointRounding.ToEven);
+                            tribMunicipal += System.Math.Round((row.total_item * itensPrinc[0].carga_tributaria_municipal) / 100, 2, MidpointRounding.ToEven);
                         }
                         else
                         {
-                            tribEstadual += System.Math.Round((decimal)((row.total_item * itensPrinc[0].carga_tributaria_estadual) / 100), 2, MidpointRounding.ToEven);
+                            tribEstadual += System.Math.Round((row.total_item * itensPrinc[0].carga_tributaria_estadual) / 100, 2, MidpointRounding.ToEven);
                         }
                     }
 
@@ -341,7 +341,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             mensagemIF.Add(linhaObtomeReciboPlaca3);
                         }
                     }
-                    else if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.PLACA_ODOMETRO) == ((int)InformacoesRodapeCupom.PLACA_ODOMETRO))
+                    else if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.PLACA_ODOMETRO) == InformacoesRodapeCupom.PLACA_ODOMETRO)
                     {
                         // When either the plate or the odometer is filled in, both labels are
                         // printed, even if the other value is blank or zero.
@@ -360,7 +360,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
 
                     string linhaObtomeMotReq = string.Empty;
-                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == ((int)InformacoesRodapeCupom.MOTORISTA_REQUISICAO))
+                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.MOTORISTA_REQUISICAO) == InformacoesRodapeCupom.MOTORISTA_REQUISICAO)
                     {
                         if (!dtVenda[0].motorista.Replace(" ", "").Equals(string.Empty) || !dtVenda[0].numero_autorizacao.Replace(" ", "").Equals(string.Empty))
                         {
@@ -374,7 +374,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     string linhaObtomeLitroKm = string.Empty;
 
-                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.MEDIA_CONSUMO) == ((int)InformacoesRodapeCupom.MEDIA_CONSUMO))
+                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.MEDIA_CONSUMO) == InformacoesRodapeCupom.MEDIA_CONSUMO)
                     {
                         // The average is printed only when both the distance and the litres are
                         // positive, which also avoids dividing by zero. For example, 420 km over
@@ -395,7 +395,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         dtItemVenda = itemVendaAdapter.ObtemDadosItemVendaNaoCancelado(idVenda);
                     }
 
-                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.ATENDENTE) == ((int)InformacoesRodapeCupom.ATENDENTE))
+                    if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.ATENDENTE) == InformacoesRodapeCupom.ATENDENTE)
                     {
                         foreach (dsItemVenda.ITEM_VENDARow row in dtItemVenda)
                         {
@@ -422,7 +422,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_1) == ((int)InformacoesRodapeCupom.OPCIONAL_1))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.OPCIONAL_1) == InformacoesRodapeCupom.OPCIONAL_1)
                 {
                     // Optional fields are skipped only when exactly empty; a value made only of
                     // spaces is still printed with its label.
@@ -432,7 +432,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_2) == ((int)InformacoesRodapeCupom.OPCIONAL_2))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.OPCIONAL_2) == InformacoesRodapeCupom.OPCIONAL_2)
                 {
                     if (!dtVenda[0].opcional_2.Equals(string.Empty))
                     {
@@ -440,7 +440,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_3) == ((int)InformacoesRodapeCupom.OPCIONAL_3))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.OPCIONAL_3) == InformacoesRodapeCupom.OPCIONAL_3)
                 {
                     if (!dtVenda[0].opcional_3.Equals(string.Empty))
                     {
@@ -448,7 +448,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_4) == ((int)InformacoesRodapeCupom.OPCIONAL_4))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.OPCIONAL_4) == InformacoesRodapeCupom.OPCIONAL_4)
                 {
                     if (!dtVenda[0].opcional_4.Equals(string.Empty))
                     {
@@ -456,7 +456,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.OPCIONAL_5) == ((int)InformacoesRodapeCupom.OPCIONAL_5))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.OPCIONAL_5) == InformacoesRodapeCupom.OPCIONAL_5)
                 {
                     if (!dtVenda[0].opcional_5.Equals(string.Empty))
                     {
@@ -464,7 +464,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_1) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_1))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.TEXTO_RODAPE_1) == InformacoesRodapeCupom.TEXTO_RODAPE_1)
                 {
                     // Free-text lines are skipped when they contain only spaces; a non-blank line
                     // is printed as configured, spaces included.
@@ -474,7 +474,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_2) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_2))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.TEXTO_RODAPE_2) == InformacoesRodapeCupom.TEXTO_RODAPE_2)
                 {
                     if (!Sessao.Parametros<string>(ParametroPDV.texto_rodape_linha_2).Replace(" ", "").Equals(string.Empty))
                     {
@@ -482,7 +482,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_3) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_3))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.TEXTO_RODAPE_3) == InformacoesRodapeCupom.TEXTO_RODAPE_3)
                 {
                     if (!Sessao.Parametros<string>(ParametroPDV.texto_rodape_linha_3).Replace(" ", "").Equals(string.Empty))
                     {
@@ -490,7 +490,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_4) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_4))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.TEXTO_RODAPE_4) == InformacoesRodapeCupom.TEXTO_RODAPE_4)
                 {
                     if (!Sessao.Parametros<string>(ParametroPDV.texto_rodape_linha_4).Replace(" ", "").Equals(string.Empty))
                     {
@@ -498,7 +498,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     }
                 }
 
-                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & (int)InformacoesRodapeCupom.TEXTO_RODAPE_5) == ((int)InformacoesRodapeCupom.TEXTO_RODAPE_5))
+                if ((Sessao.Parametros<int>(ParametroPDV.configuracao_impressao_rodape) & InformacoesRodapeCupom.TEXTO_RODAPE_5) == InformacoesRodapeCupom.TEXTO_RODAPE_5)
                 {
                     if (!Sessao.Parametros<string>(ParametroPDV.texto_rodape_linha_5).Replace(" ", "").Equals(string.Empty))
                     {

@@ -272,7 +272,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     {
                         if (Sessao.EhTotem)
                         {
-                            Sessao.ExibeMensagemErro((Form)owner, "Erro no totem procure um responsável ou o caixa.", false, 3000);
+                            Sessao.ExibeMensagemErro(owner, "Erro no totem procure um responsável ou o caixa.", false, 3000);
                             return false;
                         }
                         using (FormFormaRecebimento form = new FormFormaRecebimento(recebimentoVo.IdTipoRecebimento, true, false, false))
@@ -282,7 +282,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             if (form.ShowDialog() != DialogResult.OK)
                             {
                                 ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<String>(Constantes.NOME_EMPRESA));
-                                Sessao.ExibeMensagemAviso((Form)owner, "É obrigatório selecionar uma forma de recebimento.", true, 0);
+                                Sessao.ExibeMensagemAviso(owner, "É obrigatório selecionar uma forma de recebimento.", true, 0);
                             }
                             else
                             {
@@ -364,7 +364,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         new dsConversaoRegistradorEcfTableAdapters.CONVERSAO_REGISTRADOR_ECFTableAdapter())
                     {
                         dsConversaoRegistradorEcf.CONVERSAO_REGISTRADOR_ECFDataTable tblConversao =
-                            adapter.ObtemDadosConversaoRegistradorEcf((String)Sessao.NumeroSerieEcf, 2, tblFormaRecebimento[0].registrador_pagamento);
+                            adapter.ObtemDadosConversaoRegistradorEcf(Sessao.NumeroSerieEcf, 2, tblFormaRecebimento[0].registrador_pagamento);
                         // If a conversion row exists for this ECF serial number, it replaces the
                         // payment register and its name.
                         if (tblConversao.Count > 0)

@@ -176,16 +176,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             switch (buffer.ToString().Substring(0, 2))
                                             {
                                                 case @"98":
-                                                    recebimentoVo.IdTipoRecebimento = (int) TipoRecebimento.Especie;
+                                                    recebimentoVo.IdTipoRecebimento = TipoRecebimento.Especie;
                                                     break;
                                                 case @"01":
-                                                    recebimentoVo.IdTipoRecebimento = (int) TipoRecebimento.CartaoDebito;
+                                                    recebimentoVo.IdTipoRecebimento = TipoRecebimento.CartaoDebito;
                                                     break;
                                                 case @"02":
-                                                    recebimentoVo.IdTipoRecebimento = (int) TipoRecebimento.CartaoCredito;
+                                                    recebimentoVo.IdTipoRecebimento = TipoRecebimento.CartaoCredito;
                                                     break;
                                                 case @"00":
-                                                    recebimentoVo.IdTipoRecebimento = (int) TipoRecebimento.Cheque;
+                                                    recebimentoVo.IdTipoRecebimento = TipoRecebimento.Cheque;
                                                     break;
                                                 default:
                                                     break;
@@ -203,10 +203,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         switch (buffer.ToString().Substring(0, 2))
                                         {
                                             case @"01":
-                                                recebimentoVo.IdTipoRecebimento = (int) TipoRecebimento.CartaoCredito;
+                                                recebimentoVo.IdTipoRecebimento = TipoRecebimento.CartaoCredito;
                                                 break;
                                             case @"02":
-                                                recebimentoVo.IdTipoRecebimento = (int) TipoRecebimento.CartaoDebito;
+                                                recebimentoVo.IdTipoRecebimento = TipoRecebimento.CartaoDebito;
                                                 break;
                                             default:
                                                 break;
@@ -531,7 +531,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                             if (frmMenu.ValorSelecionado == 2)   // cartao de debito
                                             {
-                                                idTipoRecebimento = (int) TipoRecebimento.CartaoDebito;
+                                                idTipoRecebimento = TipoRecebimento.CartaoDebito;
                                             }
                                             else
                                             {
@@ -540,11 +540,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                 // the till.
                                                 if (frmMenu.ValorSelecionado == 3 || frmMenu.ValorSelecionado == 4 || frmMenu.ValorSelecionado == 5 || frmMenu.ValorSelecionado == 6)
                                                 {
-                                                    idTipoRecebimento = (int) TipoRecebimento.CartaoCredito;
+                                                    idTipoRecebimento = TipoRecebimento.CartaoCredito;
                                                 }
                                                 else
                                                 {
-                                                    idTipoRecebimento = (int) recebimentoVo.IdTipoRecebimento;
+                                                    idTipoRecebimento = recebimentoVo.IdTipoRecebimento;
                                                 }
                                             }
 
@@ -553,8 +553,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             // A card payment started at the till as credit cannot
                                             // become debit in the gateway menu, and the reverse is
                                             // also blocked.
-                                            if ((recebimentoVo.IdTipoRecebimento == (int) TipoRecebimento.CartaoCredito && idTipoRecebimento != (int) TipoRecebimento.CartaoCredito) ||
-                                            (recebimentoVo.IdTipoRecebimento == (int) TipoRecebimento.CartaoDebito && idTipoRecebimento != (int) TipoRecebimento.CartaoDebito))
+                                            if ((recebimentoVo.IdTipoRecebimento == TipoRecebimento.CartaoCredito && idTipoRecebimento != TipoRecebimento.CartaoCredito) ||
+                                            (recebimentoVo.IdTipoRecebimento == TipoRecebimento.CartaoDebito && idTipoRecebimento != TipoRecebimento.CartaoDebito))
                                             {
                                                 Sessao.ExibeMensagemAviso("Não é permitido selecionar um tipo de recebimento no PDV e outro tipo de recebimento no SiTef.");
                                                 bloquear = true;
@@ -684,7 +684,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     // containing a comma or semicolon would break the list format.
                                     buffer.Append(tlvItens[0].codigo + @"," + 
                                         tlvItens[0].descricao + @"," + 
-                                        Math.Round((decimal)item.Quantidade, 3, MidpointRounding.ToEven).ToString(@"N3").Replace(@".", "").Replace(",", "") + @"," + 
+                                        Math.Round(item.Quantidade, 3, MidpointRounding.ToEven).ToString(@"N3").Replace(@".", "").Replace(",", "") + @"," + 
                                         Math.Truncate(item.TotalItem * 100).ToString("N0").Replace(@".", "").Replace(",", "") + @";");
                                 }
 
@@ -1144,7 +1144,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     {
                         // A mobile top-up paid in cash or by cheque needs no card payment method,
                         // so it succeeds here without the lookup below.
-                        if (recebimentoVo.IdTipoRecebimento == (int) TipoRecebimento.Especie || recebimentoVo.IdTipoRecebimento == (int) TipoRecebimento.Cheque)
+                        if (recebimentoVo.IdTipoRecebimento == TipoRecebimento.Especie || recebimentoVo.IdTipoRecebimento == TipoRecebimento.Cheque)
                         {
                             return true;
                         }
@@ -1398,7 +1398,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         {
                             // A per-ECF conversion can replace the payment register and its name
                             // for this terminal's serial number.
-                            dsConversaoRegistradorEcf.CONVERSAO_REGISTRADOR_ECFDataTable dtConversaoRegistradorEcf = ta.ObtemDadosConversaoRegistradorEcf(Sessao.NumeroSerieEcf, (int)ModuloSistema.FrenteCaixa, dtFormaRecebimento[0].registrador_pagamento);
+                            dsConversaoRegistradorEcf.CONVERSAO_REGISTRADOR_ECFDataTable dtConversaoRegistradorEcf = ta.ObtemDadosConversaoRegistradorEcf(Sessao.NumeroSerieEcf, ModuloSistema.FrenteCaixa, dtFormaRecebimento[0].registrador_pagamento);
                             if (dtConversaoRegistradorEcf.Count > 0)
                             {
                                 recebimentoVo.RegistradorPagamento = dtConversaoRegistradorEcf[0].registrador_traduzido;

@@ -80,19 +80,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             // Cancelling a sale from an external ECF needs its own right, checked on its own
             // before the combined list.
             if (ecfExterno != "") {
-                if (!Sessao.ValidaAcessoUsuario((int)Sistema.ACESSO_CANCELA_VENDA_NO_EXTERNO, true, true)) {
+                if (!Sessao.ValidaAcessoUsuario(Sistema.ACESSO_CANCELA_VENDA_NO_EXTERNO, true, true)) {
                     return false;
                 }
             }
             
             // Cancelling an open sale always needs the item-cancel right, whatever the items are.
-            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_VENDIDO);
+            listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_VENDIDO);
 
             // atenção, não podemos tratar erro ao buscar prevenda aqui
             // pois para o caso de importar prevenda externa, precisamos que a venda seja cancelada mesmo sem nunca ter importado prevendas
             if (adapterPrevenda.ObtemPrevendaComandaIdVenda(dtVenda[0].id_venda).Count > 0) {
                 // A sale tied to a table tab (comanda) needs the extra table-bill cancel right.
-                listaAcesso.Add((int)Sistema.ACESSO_CANCELAR_VENDA_COM_CONTA_DE_MESA);
+                listaAcesso.Add(Sistema.ACESSO_CANCELAR_VENDA_COM_CONTA_DE_MESA);
             }
 
             // Only items not yet cancelled count toward the extra rights, and that includes the
@@ -126,21 +126,21 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                     // null id skips this right.
                     if ((!Sessao.Terminal.Isid_item_recarga_celularNull()) && (dtItem[0].id_item == Sessao.Terminal.id_item_recarga_celular)) {
                         cont--;
-                        listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_RECARGA);
+                        listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_RECARGA);
                     }
 
                     // tipo_item 1 (product), 2 (service) and 3 (fuel) each add one right; any other type adds none.
                     if (dtItem[0].tipo_item == 1) {
                         cont--;
-                        listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_ABASTECIDO);
+                        listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_ABASTECIDO);
 
                     } else if (dtItem[0].tipo_item == 2) {
                         cont--;
-                        listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_MENU_FISCAL);
+                        listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_MENU_FISCAL);
 
                     } else if (dtItem[0].tipo_item == 3) {
                         cont--;
-                        listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_CONTROLE_ESTOQUE);
+                        listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_CONTROLE_ESTOQUE);
                     }
                 }
                 #endregion
@@ -339,7 +339,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
             if (VerificarAcesso) {
                 // Every cash-movement cancel needs the general sale-cancel right. When
                 // VerificarAcesso is false this is skipped.
-                if (!Sessao.ValidaAcessoUsuario((int)Sistema.ACESSO_CANCELA_VENDA, true, true)) {
+                if (!Sessao.ValidaAcessoUsuario(Sistema.ACESSO_CANCELA_VENDA, true, true)) {
                     return false;
                 }
             }
@@ -408,7 +408,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 if (MessageBox.Show(this, "Deseja realmente cancelar o Pagamento de Fatura anterior?", "Confirmação", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) {
                     return false;
                 }
-            } else if ((Int64)dtMovimentoNumerario[0].tipo_movimento == (Int64)Sistema.TipoMovimentoNumerario.PagamentoAntecipado) {
+            } else if (dtMovimentoNumerario[0].tipo_movimento == (Int64)Sistema.TipoMovimentoNumerario.PagamentoAntecipado) {
                 if (dtMovimentoNumerario[0].situacao == (decimal)Sistema.SituacaoMovimentoNumerario.Cancelada) {
                     Sessao.ExibeMensagemErro("O Pagamento Antecipado já está cancelado.", true);
                     return false;
@@ -452,7 +452,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 if (!dr.Isid_abastecimentoNull()) {
                     // Fuellings paid on a wireless POS or in cash need the warning right.
                     if ((!clienteNotificado) && (VerificaAbastecimentoTerminalPosWireless(dr.id_abastecimento) || VerificaAbastecimentoPagoDinheiro(dr.id_abastecimento))) {
-                        if (!Sessao.ValidaAcessoUsuario((int)Sistema.ACESSO_AVISOS_CANCELA_VENDA_ABASTECIMENTO, true, true)) {
+                        if (!Sessao.ValidaAcessoUsuario(Sistema.ACESSO_AVISOS_CANCELA_VENDA_ABASTECIMENTO, true, true)) {
                             return false;
                         } else {
                             clienteNotificado = true;
@@ -545,7 +545,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
             if (VerificarAcesso) {
                 IList<int> listaAcesso = new List<int>();
-                listaAcesso.Add((int)Sistema.ACESSO_CANCELA_VENDA);
+                listaAcesso.Add(Sistema.ACESSO_CANCELA_VENDA);
                 // For an NFe contingency receipt with no batch number but a SEFAZ reply, the right
                 // needed depends on whether the sale belongs to the current shift or an older one.
                 // This does not apply under CFe-SAT.
@@ -555,9 +555,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         (dtVenda[0].numero_lote_nfe.Equals(string.Empty)) &&
                         (dtVenda[0].mensagem_sefaz.StartsWith("RETORNO SEFAZ:"))) {
                         if ((Sessao.MovimentoVenda != null) && (dtVenda[0].id_movimento_venda == Sessao.MovimentoVenda.id_movimento_venda)) {
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_VENDA_ABERTA);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_VENDA_ABERTA);
                         } else {
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_VENDA_ANTIGA);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_VENDA_ANTIGA);
                         }
                     }
                 }
@@ -586,18 +586,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
 
                     if ((!Sessao.Terminal.Isid_item_recarga_celularNull()) && (dtItem[0].id_item == Sessao.Terminal.id_item_recarga_celular)) {
                         cont--;
-                        listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_RECARGA);
+                        listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_RECARGA);
                     }
 
                     if (dtItem[0].tipo_item == 1) {
                         cont--;
-                        listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_ABASTECIDO);
+                        listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_ABASTECIDO);
                     } else if (dtItem[0].tipo_item == 2) {
                         cont--;
-                        listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_MENU_FISCAL);
+                        listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_MENU_FISCAL);
                     } else if (dtItem[0].tipo_item == 3) {
                         cont--;
-                        listaAcesso.Add((int)Sistema.ACESSO_CANCELA_ITEM_CONTROLE_ESTOQUE);
+                        listaAcesso.Add(Sistema.ACESSO_CANCELA_ITEM_CONTROLE_ESTOQUE);
                     }
                 }
                 #endregion
@@ -628,34 +628,34 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                         // listed add no right.
                         if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal)Sistema.TipoRecebimento.Outros) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_OUTROS);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_OUTROS);
                         } else if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal) Sistema.TipoRecebimento.IntegracaoDTef) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_DTEF);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_DTEF);
                         } else if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal)Sistema.TipoRecebimento.CartaoCredito) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_CARTAO_CREDITO);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_CARTAO_CREDITO);
                         } else if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal)Sistema.TipoRecebimento.CartaoDebito) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_CARTAO_DEBITO);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_CARTAO_DEBITO);
                         } else if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal)Sistema.TipoRecebimento.Cheque) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_CHEQUE);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_CHEQUE);
                         } else if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal)Sistema.TipoRecebimento.Ticket) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_TICKET);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_TICKET);
                         } else if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal)Sistema.TipoRecebimento.Dinheiro) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_DINHEIRO);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_DINHEIRO);
                             if (!dtFormaRecebimento[0].Isid_conta_financeiraNull()) {
-                                listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_CONTA_FINANCEIRA);
+                                listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_CONTA_FINANCEIRA);
                             }
                         } else if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal)Sistema.TipoRecebimento.Fatura) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_CONTA);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_CONTA);
                         } else if (dtFormaRecebimento[0].id_tipo_recebimento == (decimal)Sistema.TipoRecebimento.Fidelidade) {
                             cont--;
-                            listaAcesso.Add((int)Sistema.ACESSO_CANCELA_RECEB_FIDELIDADE);
+                            listaAcesso.Add(Sistema.ACESSO_CANCELA_RECEB_FIDELIDADE);
                         }
                     }
                 }

@@ -424,9 +424,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 if (abastecimento.situacao == (int)AbastecimentoVO.Situacao.Liberado || 
                     abastecimento.situacao == (int)AbastecimentoVO.Situacao.BaixaParcial)
                 {
-                    if (tipoFiltroAbastecimento == (int)FiltroAbastecimento.PorTerminal)
+                    if (tipoFiltroAbastecimento == FiltroAbastecimento.PorTerminal)
                     {
-                        if (tipoMovimentoVenda == (int)TipoMovimentoVenda.POR_TERMINAL)
+                        if (tipoMovimentoVenda == TipoMovimentoVenda.POR_TERMINAL)
                         {
                             // By-terminal sessions accept fuelings with no terminal or with this
                             // terminal. By-session mode below matches on the sales session
@@ -451,9 +451,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
 
-                    else if (tipoFiltroAbastecimento == (int)FiltroAbastecimento.PorGrupoBico)
+                    else if (tipoFiltroAbastecimento == FiltroAbastecimento.PorGrupoBico)
                     {
-                        if (tipoMovimentoVenda == (int)TipoMovimentoVenda.POR_TERMINAL)
+                        if (tipoMovimentoVenda == TipoMovimentoVenda.POR_TERMINAL)
                         {
                             // In pump-group mode the group must equal the terminal's own group,
                             // and the user's group filter is ignored. A fueling with no group
@@ -478,9 +478,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
                     }
 
-                    else if (tipoFiltroAbastecimento == (int)FiltroAbastecimento.PorMovimento)
+                    else if (tipoFiltroAbastecimento == FiltroAbastecimento.PorMovimento)
                     {
-                        if (tipoMovimentoVenda == (int)TipoMovimentoVenda.POR_TERMINAL)
+                        if (tipoMovimentoVenda == TipoMovimentoVenda.POR_TERMINAL)
                         {
                             // In sales-session mode the group comes from the open session's pump
                             // group, not the terminal's.

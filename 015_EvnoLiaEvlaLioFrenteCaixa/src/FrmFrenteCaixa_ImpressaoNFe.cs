@@ -297,8 +297,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     var denominacao_bandeira = string.Empty;
                     // The card brand is added to the label only for credit and debit cards, and
                     // only when it is not null.
-                    if (recebimento.id_tipo_recebimento == (int) TipoRecebimento.CARTAO_CREDITO ||
-                        recebimento.id_tipo_recebimento == (int) TipoRecebimento.CARTAO_DEBITO)
+                    if (recebimento.id_tipo_recebimento == TipoRecebimento.CARTAO_CREDITO ||
+                        recebimento.id_tipo_recebimento == TipoRecebimento.CARTAO_DEBITO)
                     {
                         if (!recebimento.Isdenominacao_bandeiraNull())
                         {
@@ -332,18 +332,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // type and get an "Outros-" label. Every other payment is labelled by its DF-e
                     // payment code, and unknown codes fall back to "Outros".
                     string tipoPagamentoDFE = "Outros";
-                    if (recebimento.id_tipo_recebimento == (int)TipoRecebimento.VALE_FRETE)
+                    if (recebimento.id_tipo_recebimento == TipoRecebimento.VALE_FRETE)
                     {
                         tipoPagamentoDFE += "-Vale Frete";
                         // For Vale Frete the payment form's own name is used in place of a card
                         // brand.
                         denominacao_bandeira = recebimento.denominacao_forma.ToUpper();
                     } 
-                    else if (recebimento.id_tipo_recebimento == (int)TipoRecebimento.TICKET)
+                    else if (recebimento.id_tipo_recebimento == TipoRecebimento.TICKET)
                     {
                         tipoPagamentoDFE += "-Ticket";
                     }
-                    else if (recebimento.id_tipo_recebimento == (int)TipoRecebimento.PAGAMENTO_ANTECIPADO)
+                    else if (recebimento.id_tipo_recebimento == TipoRecebimento.PAGAMENTO_ANTECIPADO)
                     {
                         tipoPagamentoDFE += "-Pagamento Antecipado";
                     }

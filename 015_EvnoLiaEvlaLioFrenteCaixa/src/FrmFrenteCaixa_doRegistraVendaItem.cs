@@ -1293,7 +1293,7 @@ logger.Debug(String.Format("voItemVenda.Quantidade={0}", voItemVenda.Quantidade)
                         (!Sessao.EmitirNotaFiscalUsoConsumo || Sessao.Parametros<string>("tipo_preco_nfe_uso_consumo").Equals(((int)DBConstantesAdaptive.TIPO_PRECO_NFE_CONSUMO.APLICAR_CONDICAO_VENDA).ToString())))
                     {
                         RetornoAplicaCondicoesvenda retorno;
-                        if (!PDVCoreUtils.ProcessaCondicaoVenda((long)itemVendaRegistro.IdVenda, TipoRecebimentoAtual, FormaRecebimentoAtual, String.Empty, out retorno))
+                        if (!PDVCoreUtils.ProcessaCondicaoVenda(itemVendaRegistro.IdVenda, TipoRecebimentoAtual, FormaRecebimentoAtual, String.Empty, out retorno))
                         {
                             Sessao.ExibeMensagemErro(retorno.mensagem);
                             return false;
