@@ -431,7 +431,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // anything else is touched.
                 if (vendaDataTable[0].tipo_venda == 3 && vendaDataTable[0].situacao == 3)
                 {
-                    PgSqlTransaction tranInicio = (PgSqlTransaction)taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                    PgSqlTransaction tranInicio = taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
                     try
                     {
                         taVenda.CustomTransaction = tranInicio;
@@ -498,7 +498,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // A single transaction is shared by every adapter below, so that all releases and
                 // the sale update either commit together or roll back together. All adapters use
                 // taVenda's connection, which was opened above.
-                PgSqlTransaction tran = (PgSqlTransaction)taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                PgSqlTransaction tran = taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
                 bool transacaoConfirmada = false;
                 try
                 {
@@ -762,7 +762,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 // because the in-memory row still holds the cancelled values.
                                 vendaDataTable = taVenda.ObtemDadosVenda(idVenda);
 
-                                PgSqlTransaction tx = (PgSqlTransaction)taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                                PgSqlTransaction tx = taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
                                 try
                                 {
                                     taVenda.CustomTransaction = tx;

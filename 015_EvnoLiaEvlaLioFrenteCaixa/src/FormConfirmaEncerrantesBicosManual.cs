@@ -143,7 +143,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // Carrega ultimo encerrante capturado se encontrar na tabela BICO_COMBUSTIVEL
                 if (ultimoEncerranteCapturado == 0)
                 {
-                    ultimoEncerranteCapturado = (decimal)bicoCompustivelDataTable[0].ultimo_encerrante_capturado;
+                    ultimoEncerranteCapturado = bicoCompustivelDataTable[0].ultimo_encerrante_capturado;
                 }
 
                 // Compara se o encerrante lido no check é igual ao informado pelo usuario
@@ -205,7 +205,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // The sale is recorded through the delegate first, outside the transaction
                     // below. Only a true return goes on to mark the nozzle reconciled; on false
                     // the nozzle stays unreconciled and can be retried.
-                    if (AdicionaAbastecimentoManual(bicoCompustivelDataTable[0].id_bico_combustivel, (decimal)qtdAbastecimentoAdicionar, bicoConciliar.Preco))
+                    if (AdicionaAbastecimentoManual(bicoCompustivelDataTable[0].id_bico_combustivel, qtdAbastecimentoAdicionar, bicoConciliar.Preco))
                     {
                         // Encerrante digitado acima do verificado no Mecanico, paga o comb. perdido e grava.
                         bico_combustivelTableAdapter.Connection.Open();

@@ -97,7 +97,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       {
         using (FormObservacao formObservacao = new FormObservacao(true, "Motivo do cancelamento", false))
         {
-          formObservacao.Owner = (Form)this;
+          formObservacao.Owner = this;
           if (formObservacao.ShowDialog() != DialogResult.OK)
             return;
 

@@ -365,7 +365,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     dtMovimentoVendaAtual[0].sincronizacao = "N";
                     //Usa o usuário logado caso não tenha usuario master, caso tenha usa o usuario master para gravar o usuario do fechamento
                     dtMovimentoVendaAtual[0].id_usuario_fechamento = Sessao.IdUsuarioMaster.Equals(string.Empty) ? Sessao.IdUsuarioLogado : Sessao.IdUsuarioMaster;
-                    dtMovimentoVendaAtual[0].situacao = (int)SituacaoMovimentoVenda.Fechado;
+                    dtMovimentoVendaAtual[0].situacao = SituacaoMovimentoVenda.Fechado;
 
                     // The master id is cleared before Update, so a failed save does not leave it
                     // set for a later operation. The refusal branch above clears it as well.

@@ -235,7 +235,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             // The Situacao value is compared as int here but assigned as short below. Both come
             // from the same enum.
-            if (troca.Situacao == (int)SituacaoTrocaNumerario.CANCELADA)
+            if (troca.Situacao == SituacaoTrocaNumerario.CANCELADA)
             {
                 Sessao.ExibeMensagemAviso(tipoText + " já foi cancelada.");
                 return;
@@ -266,7 +266,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // Only a confirmed record has cash movements to reverse. Any other state goes
                 // straight to being marked cancelled.
-                if (troca.Situacao == (int)SituacaoTrocaNumerario.CONFIRMADA)
+                if (troca.Situacao == SituacaoTrocaNumerario.CONFIRMADA)
                 {
                     var Lancamentos = PDVCoreUtils.ObterLancamentosTrocaNumerario(troca.IdTrocaNumerario, out erroConsulta);
                     if (!erroConsulta.IsNullOrEmpty())
@@ -309,7 +309,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         VoMovimentoNumerario numerarioSangriaCancelamento = new VoMovimentoNumerario()
                                         {
                                             GuidMovimentoNumerario = Sequence.ObtemProximoId(),
-                                            TipoMovimento = (short)TipoMovimentoNumerario.SANGRIA,
+                                            TipoMovimento = TipoMovimentoNumerario.SANGRIA,
                                             IdFormaRecebimento = lancamento.IdFormaRecebimento,
                                             DataMovimento = Sessao.MovimentoVenda.data_movimento,
                                             Observacao = string.Empty,
@@ -370,7 +370,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                         VoMovimentoNumerario numerarioSangriaCancelamento = new VoMovimentoNumerario()
                                         {
                                             GuidMovimentoNumerario = Sequence.ObtemProximoId(),
-                                            TipoMovimento = (short)TipoMovimentoNumerario.SUPRIMENTO,
+                                            TipoMovimento = TipoMovimentoNumerario.SUPRIMENTO,
                                             IdFormaRecebimento = lancamento.IdFormaRecebimento,
                                             DataMovimento = Sessao.MovimentoVenda.data_movimento,
                                             Observacao = string.Empty,
@@ -411,7 +411,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // The record is marked cancelled only after every entry has been handled. Any
                 // early return above leaves it in its old state, even if some reversals were
                 // already registered.
-                troca.Situacao = (short)SituacaoTrocaNumerario.CANCELADA;
+                troca.Situacao = SituacaoTrocaNumerario.CANCELADA;
                 troca.DataCancelamento = DateTime.Now;
                 troca.MotivoCancelamento = observacao;
                 troca.IdUsuarioCancelamento = Sessao.IdUsuarioLogado;
@@ -485,7 +485,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // Only negotiation records in the Rascunho or Confirmada state can be opened. Plain
             // exchanges (Negociacao "N") are rejected, because this shortcut also runs in exchange
             // mode.
-            if (troca.Negociacao.Equals("N") || (troca.Situacao != (int)SituacaoTrocaNumerario.RASCUNHO && troca.Situacao != (int)SituacaoTrocaNumerario.CONFIRMADA))
+            if (troca.Negociacao.Equals("N") || (troca.Situacao != SituacaoTrocaNumerario.RASCUNHO && troca.Situacao != SituacaoTrocaNumerario.CONFIRMADA))
             {
                 Sessao.ExibeMensagemAviso("Só é possível visualizar uma Negociação que esteja na situação Rascunho ou Confirmada.");
                 return;

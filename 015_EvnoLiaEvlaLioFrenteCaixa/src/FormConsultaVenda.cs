@@ -206,7 +206,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa {
                 }
 
                 FormConsultaVendaVO o = new FormConsultaVendaVO();
-                o.IdVenda = (int)vendas[0].id_venda;
+                o.IdVenda = vendas[0].id_venda;
                 o.Cliente = vendas[0].codigo_cliente + "-" + vendas[0].nome_cliente;
                 o.DataCupom = vendas[0].data_cupom;
                 o.NumeroCupom = vendas[0].numero_cupom.ToString();

@@ -49,7 +49,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
 			try
 			{
-				dsBico.BICO_DIFERENCA_ENCERRANTEDataTable diferencaEncerrante = (EvnoLia.EvlaLio.Persistencia.Mapeamento.dsBico.BICO_DIFERENCA_ENCERRANTEDataTable)(taBicoDiferencaEncerrante.ObtemConsultaEncerrantes());
+				dsBico.BICO_DIFERENCA_ENCERRANTEDataTable diferencaEncerrante = taBicoDiferencaEncerrante.ObtemConsultaEncerrantes();
 
 				foreach (dsBico.BICO_DIFERENCA_ENCERRANTERow row in diferencaEncerrante.Rows)
 				{

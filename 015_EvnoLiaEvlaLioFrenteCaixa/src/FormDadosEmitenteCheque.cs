@@ -83,34 +83,34 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             ArrayList dtcbUf = new ArrayList();
             // Entry 0 is the blank choice. doCarregarMunicipios skips loading cities for it, and
             // the required-state check treats it as missing.
-            dtcbUf.Add(new ComboBoxCliente((long)0, string.Empty));
-            dtcbUf.Add(new ComboBoxCliente((long)1, "AC"));
-            dtcbUf.Add(new ComboBoxCliente((long)2, "AL"));
-            dtcbUf.Add(new ComboBoxCliente((long)3, "AM"));
-            dtcbUf.Add(new ComboBoxCliente((long)4, "AP"));
-            dtcbUf.Add(new ComboBoxCliente((long)5, "BA"));
-            dtcbUf.Add(new ComboBoxCliente((long)6, "CE"));
-            dtcbUf.Add(new ComboBoxCliente((long)7, "DF"));
-            dtcbUf.Add(new ComboBoxCliente((long)8, "ES"));
-            dtcbUf.Add(new ComboBoxCliente((long)9, "GO"));
-            dtcbUf.Add(new ComboBoxCliente((long)10, "MA"));
-            dtcbUf.Add(new ComboBoxCliente((long)11, "MG"));
-            dtcbUf.Add(new ComboBoxCliente((long)12, "MS"));
-            dtcbUf.Add(new ComboBoxCliente((long)13, "MT"));
-            dtcbUf.Add(new ComboBoxCliente((long)14, "PA"));
-            dtcbUf.Add(new ComboBoxCliente((long)15, "PB"));
-            dtcbUf.Add(new ComboBoxCliente((long)16, "PE"));
-            dtcbUf.Add(new ComboBoxCliente((long)17, "PI"));
-            dtcbUf.Add(new ComboBoxCliente((long)18, "PR"));
-            dtcbUf.Add(new ComboBoxCliente((long)19, "RJ"));
-            dtcbUf.Add(new ComboBoxCliente((long)20, "RN"));
-            dtcbUf.Add(new ComboBoxCliente((long)21, "RO"));
-            dtcbUf.Add(new ComboBoxCliente((long)22, "RR"));
-            dtcbUf.Add(new ComboBoxCliente((long)23, "RS"));
-            dtcbUf.Add(new ComboBoxCliente((long)24, "SC"));
-            dtcbUf.Add(new ComboBoxCliente((long)25, "SE"));
-            dtcbUf.Add(new ComboBoxCliente((long)26, "SP"));
-            dtcbUf.Add(new ComboBoxCliente((long)27, "TO"));
+            dtcbUf.Add(new ComboBoxCliente(0, string.Empty));
+            dtcbUf.Add(new ComboBoxCliente(1, "AC"));
+            dtcbUf.Add(new ComboBoxCliente(2, "AL"));
+            dtcbUf.Add(new ComboBoxCliente(3, "AM"));
+            dtcbUf.Add(new ComboBoxCliente(4, "AP"));
+            dtcbUf.Add(new ComboBoxCliente(5, "BA"));
+            dtcbUf.Add(new ComboBoxCliente(6, "CE"));
+            dtcbUf.Add(new ComboBoxCliente(7, "DF"));
+            dtcbUf.Add(new ComboBoxCliente(8, "ES"));
+            dtcbUf.Add(new ComboBoxCliente(9, "GO"));
+            dtcbUf.Add(new ComboBoxCliente(10, "MA"));
+            dtcbUf.Add(new ComboBoxCliente(11, "MG"));
+            dtcbUf.Add(new ComboBoxCliente(12, "MS"));
+            dtcbUf.Add(new ComboBoxCliente(13, "MT"));
+            dtcbUf.Add(new ComboBoxCliente(14, "PA"));
+            dtcbUf.Add(new ComboBoxCliente(15, "PB"));
+            dtcbUf.Add(new ComboBoxCliente(16, "PE"));
+            dtcbUf.Add(new ComboBoxCliente(17, "PI"));
+            dtcbUf.Add(new ComboBoxCliente(18, "PR"));
+            dtcbUf.Add(new ComboBoxCliente(19, "RJ"));
+            dtcbUf.Add(new ComboBoxCliente(20, "RN"));
+            dtcbUf.Add(new ComboBoxCliente(21, "RO"));
+            dtcbUf.Add(new ComboBoxCliente(22, "RR"));
+            dtcbUf.Add(new ComboBoxCliente(23, "RS"));
+            dtcbUf.Add(new ComboBoxCliente(24, "SC"));
+            dtcbUf.Add(new ComboBoxCliente(25, "SE"));
+            dtcbUf.Add(new ComboBoxCliente(26, "SP"));
+            dtcbUf.Add(new ComboBoxCliente(27, "TO"));
 
             // Setting the DataSource fires SelectedIndexChanged, which loads cities for the first
             // entry. That is the blank entry, so nothing is loaded yet.

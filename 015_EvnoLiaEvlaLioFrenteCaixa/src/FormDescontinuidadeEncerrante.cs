@@ -367,7 +367,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 dsAutomacao.AUTOMACAO_BOMBADataTable tbAutomacaoBomba = taAutomacaoBomba.ObtemDadosAutomacaoBombaPk(dtBico[0].id_automacao_bomba);
 
                 int numeroMaximo = tbAutomacaoBomba[0].quantidad_max_abasteciment_auto < 2000 ? tbAutomacaoBomba[0].quantidad_max_abasteciment_auto : 2000;
-                decimal amplitudeDescontinuidade = (decimal)numeroMaximo;
+                decimal amplitudeDescontinuidade = numeroMaximo;
 
                 if (dtDescontinuidade[0].encerrante_atual > dtDescontinuidade[0].encerrante_anterior + amplitudeDescontinuidade)
                 {

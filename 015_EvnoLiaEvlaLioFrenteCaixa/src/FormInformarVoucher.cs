@@ -32,7 +32,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             using (CLIENTETableAdapter taCliente = new CLIENTETableAdapter())
             {
                 var dtCliente = taCliente.ObtemDadosClientePk(idCliente);
-                if (dtCliente.Count > 0 && !((DataRow)dtCliente[0]).IsNull("cartao_fidelidade"))
+                if (dtCliente.Count > 0 && !dtCliente[0].IsNull("cartao_fidelidade"))
                 {
                     textBoxVoucher.Text = dtCliente[0]["cartao_fidelidade"].ToString().Trim();
                     textBoxVoucher.SelectAll();

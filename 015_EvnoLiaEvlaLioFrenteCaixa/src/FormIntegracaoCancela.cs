@@ -198,7 +198,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 if (frmSelecionaModelo.ModeloCount > 1)
                 {
-                    frmSelecionaModelo.Owner = Visible ? (Form)this : Owner;
+                    frmSelecionaModelo.Owner = Visible ? this : Owner;
                     if (frmSelecionaModelo.ShowDialog() != DialogResult.OK)
                     {
                         return false;
@@ -219,7 +219,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     telaVendaNF.EmitirNotaFiscal = EmitirNotaFiscal;
                     telaVendaNF.CalcularDescontosAcrescimosRecebimento = CalcularDescontosAcrescimosRecebimento;
                     telaVendaNF.TrataSelecaoPercentualVenda = TrataSelecaoPercentualVenda;
-                    telaVendaNF.Owner = Visible ? (Form)this : Owner;
+                    telaVendaNF.Owner = Visible ? this : Owner;
                     telaVendaNF.ShowDialog();
 
                     // 0 means the operator left without confirming the sale.

@@ -64,7 +64,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 foreach (int origem in new[] { 0, 1 })
                 {
-                    var dtAplicadas = taAplicada.ObterCondicoesAplicadasVendaOrigem((long)idVenda, origem);
+                    var dtAplicadas = taAplicada.ObterCondicoesAplicadasVendaOrigem(idVenda, origem);
                     if (dtAplicadas == null) continue;
 
                     foreach (dsCondicaoVendaAplicadaItemVenda.CONDICAO_VENDA_APLICADA_ITEM_VENDARow row in dtAplicadas)

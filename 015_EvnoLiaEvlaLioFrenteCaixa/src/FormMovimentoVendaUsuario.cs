@@ -148,7 +148,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					// With order or quote movements and attendant filtering, a user without an
 					// attendant stops the batch. In other movement types such a user passes and
 					// skips the hour check below.
-					if (Sessao.Parametros<int>("tipo_filtro_abastecimento") == (int)TipoFiltroAbastecimento.ATENDENTE && getIdAtendente.Equals(string.Empty))
+					if (Sessao.Parametros<int>("tipo_filtro_abastecimento") == TipoFiltroAbastecimento.ATENDENTE && getIdAtendente.Equals(string.Empty))
 					{
 						Sessao.ExibeMensagemErro("Não foi encontrado nenhum atendente associado ao usuário [" + mov.NomeUsuario + "].", true);
 						return;

@@ -86,7 +86,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             if (e.KeyCode == Keys.F2)
             {
-                this.doAdd((int)Constantes.TipoRecebimento.Especie);
+                this.doAdd(Constantes.TipoRecebimento.Especie);
             }
             else
             {
@@ -104,19 +104,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     {
                         if (e.KeyCode == Keys.F5)
                         {
-                            this.doAdd((int)Constantes.TipoRecebimento.ValeFrete);
+                            this.doAdd(Constantes.TipoRecebimento.ValeFrete);
                         }
                         else
                         {
                             if (e.KeyCode == Keys.F6)
                             {
-                                this.doAdd((int)Constantes.TipoRecebimento.Cheque);
+                                this.doAdd(Constantes.TipoRecebimento.Cheque);
                             }
                             else
                             {
                                 if (e.KeyCode == Keys.F7)
                                 {
-                                    this.doAdd((int)Constantes.TipoRecebimento.TicketParaPagar);
+                                    this.doAdd(Constantes.TipoRecebimento.TicketParaPagar);
                                 }
                                 else
                                 {
@@ -128,7 +128,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     {
                                         if (e.KeyCode == Keys.F9)
                                         {
-                                            this.doAdd((int)Constantes.TipoRecebimento.ChequePre);
+                                            this.doAdd(Constantes.TipoRecebimento.ChequePre);
                                         }
                                         else
                                         {
@@ -238,7 +238,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// </summary>
         private void btnAdicionar_Click(object sender, EventArgs e)
         {
-            this.doAdd((int)Constantes.TipoRecebimento.ValeFrete);
+            this.doAdd(Constantes.TipoRecebimento.ValeFrete);
         }
 
         /// <summary>
@@ -444,7 +444,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 bool permiteValorTroco = false;
 
-                if (idTipoRecebimento == (int)Constantes.TipoRecebimento.Cheque)
+                if (idTipoRecebimento == Constantes.TipoRecebimento.Cheque)
                 {
                     // A cheque counts as a duplicate when bank, branch, account and number all
                     // match a payment already in the list. Cheques already recorded outside this
@@ -842,22 +842,22 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         private void btnEspecie_Click(object sender, EventArgs e)
         {
-            this.doAdd((int)Constantes.TipoRecebimento.Especie);
+            this.doAdd(Constantes.TipoRecebimento.Especie);
         }
 
         private void btnCheque_Click(object sender, EventArgs e)
         {
-            this.doAdd((int)Constantes.TipoRecebimento.Cheque);
+            this.doAdd(Constantes.TipoRecebimento.Cheque);
         }
 
         private void btnTicket_Click(object sender, EventArgs e)
         {
-            this.doAdd((int)Constantes.TipoRecebimento.TicketParaPagar);
+            this.doAdd(Constantes.TipoRecebimento.TicketParaPagar);
         }
 
         private void btnChequePre_Click(object sender, EventArgs e)
         {
-            this.doAdd((int)Constantes.TipoRecebimento.ChequePre);
+            this.doAdd(Constantes.TipoRecebimento.ChequePre);
         }
 
         private void FormRecebimentoNegociacao_Shown(object sender, EventArgs e)

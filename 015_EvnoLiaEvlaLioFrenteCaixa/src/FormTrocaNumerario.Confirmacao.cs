@@ -72,9 +72,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     {
                         // Cheques go through the hosted manager only if this TEF is allowed to
                         // query cheques.
-                        if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO || rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO ||
+                        if (rec.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO || rec.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO ||
                             (rec.SelecionouTef && rec.TefSelecionado.permite_consultar_cheque.Equals("S")
-                            && (rec.IdTipoRecebimento == (int)TipoRecebimento.CHEQUE || rec.IdTipoRecebimento == (int)TipoRecebimento.CHEQUE_TEF_DIGITADO)))
+                            && (rec.IdTipoRecebimento == TipoRecebimento.CHEQUE || rec.IdTipoRecebimento == TipoRecebimento.CHEQUE_TEF_DIGITADO)))
                         {
                             if (!Sessao.TefDiscadoConectado)
                             {
@@ -144,7 +144,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     else if (Sessao.Terminal.tef_ativado.Equals("S") && rec.SelecionouTef &&
                         rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope)
                     {
-                        if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO || rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO)
+                        if (rec.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO || rec.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO)
                         {
                             int qtdeCartoes = 0;
                             foreach (VoRecebimento r in this.ListaValorEntrada)
@@ -174,10 +174,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             int ret = 0;
                             switch (rec.IdTipoRecebimento)
                             {
-                                case (int)(TipoRecebimento.CARTAO_CREDITO):
+                                case TipoRecebimento.CARTAO_CREDITO:
                                     ret = ScopeAPI.ScopeCompraCartaoCredito(valor, new StringBuilder());
                                     break;
-                                case (int)(TipoRecebimento.CARTAO_DEBITO):
+                                case TipoRecebimento.CARTAO_DEBITO:
                                     ret = ScopeAPI.ScopeCompraCartaoDebito(valor);
                                     break;
                             }
@@ -231,10 +231,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     else if (Sessao.Terminal.tef_ativado.Equals("S") &&
                         rec.SelecionouTef && rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
                     {
-                        if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO ||
-                            rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO ||
-                            rec.IdTipoRecebimento == (int)TipoRecebimento.CHEQUE ||
-                            rec.IdTipoRecebimento == (int)TipoRecebimento.CHEQUE_TEF_DIGITADO)
+                        if (rec.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO ||
+                            rec.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO ||
+                            rec.IdTipoRecebimento == TipoRecebimento.CHEQUE ||
+                            rec.IdTipoRecebimento == TipoRecebimento.CHEQUE_TEF_DIGITADO)
                         {
                             // SiTef card and cheque transactions are skipped entirely while a
                             // SiTef mobile top-up is in progress.
@@ -245,22 +245,22 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                 string CONFIGURACAO_SITEF = Sessao.Parametros<string>("frentecaixa.configuracao_sitef");
 
-                                if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO)
+                                if (rec.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO)
                                 {
                                     retorno = SiTef.IniciaTransacaoCredito(rec.ValorRecebido, this.cooTroca,
                                         this.dataTroca, Sessao.NomeUsuarioLogado,
                                         CONFIGURACAO_SITEF, out msg);
                                     Sessao.MostrouMensagemSitef(false);
                                 }
-                                else if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO)
+                                else if (rec.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO)
                                 {
                                     retorno = SiTef.IniciaTransacaoDebito(rec.ValorRecebido, this.cooTroca,
                                        this.dataTroca, Sessao.NomeUsuarioLogado,
                                        CONFIGURACAO_SITEF, out msg);
                                     Sessao.MostrouMensagemSitef(false);
                                 }
-                                else if (rec.IdTipoRecebimento == (int)TipoRecebimento.CHEQUE ||
-                                    rec.IdTipoRecebimento == (int)TipoRecebimento.CHEQUE_TEF_DIGITADO)
+                                else if (rec.IdTipoRecebimento == TipoRecebimento.CHEQUE ||
+                                    rec.IdTipoRecebimento == TipoRecebimento.CHEQUE_TEF_DIGITADO)
                                 {
                                     retorno = SiTef.IniciaTransacaoCheque(rec.ValorRecebido, this.cooTroca,
                                       this.dataTroca, Sessao.NomeUsuarioLogado, out msg);
@@ -324,8 +324,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     else if (Sessao.Terminal.tef_ativado.Equals("S") && rec.SelecionouTef && rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef)
                     {
-                        if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO ||
-                            rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO)
+                        if (rec.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO ||
+                            rec.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO)
                         {
                             StringBuilder parValor, parCnf, parNsuDTef;
                             parValor = new StringBuilder();
@@ -341,11 +341,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             FuncionalidadeDTef tipoTransacao = FuncionalidadeDTef.Credito;
                             switch (rec.IdTipoRecebimento)
                             {
-                                case (int)(TipoRecebimento.CARTAO_CREDITO):
+                                case TipoRecebimento.CARTAO_CREDITO:
                                     ret = DTef.TransacaoCartaoCredito(parValor, parCnf, parNsuDTef);
                                     tipoTransacao = FuncionalidadeDTef.Credito;
                                     break;
-                                case (int)(TipoRecebimento.CARTAO_DEBITO):
+                                case TipoRecebimento.CARTAO_DEBITO:
                                     ret = DTef.TransacaoCartaoDebito(parValor, parCnf, parNsuDTef);
                                     tipoTransacao = FuncionalidadeDTef.Debito;
                                     break;
@@ -422,7 +422,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     // Only cash entries become a movement, typed 2 and using the terminal's supply
                     // register. Card and cheque entries were settled by the provider above.
-                    if (dtbFormaRecebimento[0].id_tipo_recebimento == (int)TipoRecebimento.DINHEIRO)
+                    if (dtbFormaRecebimento[0].id_tipo_recebimento == TipoRecebimento.DINHEIRO)
                     {
                         VoMovimentoNumerario m = new VoMovimentoNumerario();
                         m.TipoMovimento = 2;
@@ -462,7 +462,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (item.Tipo != "Item")
                     {
                         VoRecebimento rec = item.Recebimento;
-                        if (rec.IdTipoRecebimento == (int)TipoRecebimento.DINHEIRO)
+                        if (rec.IdTipoRecebimento == TipoRecebimento.DINHEIRO)
                         {
                             EvnoLia.EvlaLio.Persistencia.Mapeamento.dsFormaRecebimento.FORMA_RECEBIMENTODataTable dtbFormaRecebimento;
                             using (dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter a = new dsFormaRecebimentoTableAdapters.FORMA_RECEBIMENTOTableAdapter())
@@ -585,7 +585,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     foreach (VoRecebimento rec in this.ListaValorSaida.Where(l => l.Recebimento != null).Select(x => x.Recebimento))
                     {
-                        if (rec.IdTipoRecebimento == (int)TipoRecebimento.VALE_CREDITO)
+                        if (rec.IdTipoRecebimento == TipoRecebimento.VALE_CREDITO)
                         {
                             IList<string> cupom = new List<string>();
 
@@ -672,8 +672,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                     logger.Debug(">>>>>>>>>>>>>>>>>>>>>> DenominacaoFormaRecebimento = " + rec.DenominacaoRegistradorPagamento);
 
-                                    if (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO ||
-                                        rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO)
+                                    if (rec.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO ||
+                                        rec.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO)
                                     {
                                         List<string> comprovante = new List<string>();
                                         string[] linhas = rec.ComprovanteTEF.Split('\n');
@@ -769,7 +769,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                     if (rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.DTef || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Scope || rec.TefSelecionado.id_tipo_concentrador_tef == (int)TipoTef.Sitef)
                                     {
                                         // During a SiTef top-up, only card slips are printed.
-                                        if (!Sessao.RecargaCelularSitef || (Sessao.RecargaCelularSitef && (rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_DEBITO || rec.IdTipoRecebimento == (int)TipoRecebimento.CARTAO_CREDITO)))
+                                        if (!Sessao.RecargaCelularSitef || (Sessao.RecargaCelularSitef && (rec.IdTipoRecebimento == TipoRecebimento.CARTAO_DEBITO || rec.IdTipoRecebimento == TipoRecebimento.CARTAO_CREDITO)))
                                         {
                                             bool erroResult = true;
                                             logger.Info("Imprimindo comprovante [" + rec + "]");

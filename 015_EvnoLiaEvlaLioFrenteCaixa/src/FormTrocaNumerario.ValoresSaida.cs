@@ -28,7 +28,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
             // Only a new exchange or one still in draft may take new outgoing values; a confirmed
             // exchange is read-only.
-            if (IdTrocaNumerario.HasValue && Troca.Situacao != (int)SituacaoTrocaNumerario.RASCUNHO)
+            if (IdTrocaNumerario.HasValue && Troca.Situacao != SituacaoTrocaNumerario.RASCUNHO)
             {
                 Sessao.ExibeMensagemErro(this, "Não é possível alterar a troca de numerário pois já foi confirmada.");
                 return;

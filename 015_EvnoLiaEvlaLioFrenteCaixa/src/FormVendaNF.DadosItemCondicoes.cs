@@ -240,7 +240,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     return false;
                 }
                 //*****Calcula a quantidade
-                voItemVenda.Quantidade = voItemVenda.Quantidade * (decimal)rowItem.quantidade_embalagem;
+                voItemVenda.Quantidade = voItemVenda.Quantidade * rowItem.quantidade_embalagem;
                 rowItem = dtItemComponente[0];
             }
             voItemVenda.IdItem      = rowItem.id_item;

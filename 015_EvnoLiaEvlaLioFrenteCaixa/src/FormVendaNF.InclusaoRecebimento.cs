@@ -626,17 +626,17 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                             // The amount is passed with an explicit decimal cast.
                                             // SiTef also receives the coupon number, the
                                             // finalisation start time and the operator name.
-                                            resultado = IniciaTransacaoCredito((decimal)recebimento.ValorRecebido, voVenda.NumeroCupom, dataInicioFinalizacaoVenda.Value, Sessao.NomeUsuarioLogado, configSitef, out cupomTransacao, Sessao.TemServico);
+                                            resultado = IniciaTransacaoCredito(recebimento.ValorRecebido, voVenda.NumeroCupom, dataInicioFinalizacaoVenda.Value, Sessao.NomeUsuarioLogado, configSitef, out cupomTransacao, Sessao.TemServico);
                                             Sessao.MostrouMensagemSitef(false);
                                         }
                                         else if (frmRecebimento.IdTipoRecebimento == 5)
                                         {
-                                            resultado = IniciaTransacaoDebito((decimal)recebimento.ValorRecebido, voVenda.NumeroCupom, dataInicioFinalizacaoVenda.Value, Sessao.NomeUsuarioLogado, configSitef, out cupomTransacao, Sessao.TemServico);
+                                            resultado = IniciaTransacaoDebito(recebimento.ValorRecebido, voVenda.NumeroCupom, dataInicioFinalizacaoVenda.Value, Sessao.NomeUsuarioLogado, configSitef, out cupomTransacao, Sessao.TemServico);
                                             Sessao.MostrouMensagemSitef(false);
                                         }
                                         else if (frmRecebimento.IdTipoRecebimento == 2 || frmRecebimento.IdTipoRecebimento == 3)
                                         {
-                                            resultado = IniciaTransacaoCheque((decimal)recebimento.ValorRecebido, voVenda.NumeroCupom, dataInicioFinalizacaoVenda.Value, Sessao.NomeUsuarioLogado, out cupomTransacao, Sessao.TemServico);
+                                            resultado = IniciaTransacaoCheque(recebimento.ValorRecebido, voVenda.NumeroCupom, dataInicioFinalizacaoVenda.Value, Sessao.NomeUsuarioLogado, out cupomTransacao, Sessao.TemServico);
                                         }
 
                                         if (!resultado)

@@ -27,7 +27,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         {
             logger.Trace(string.Empty);
 
-            if ((bool)Sessao.EhBaixaTicket)
+            if (Sessao.EhBaixaTicket)
             {
                 Sessao.ExibeMensagemAviso(this, "Não é permitido incluir item combustível na baixa de um Ticket de estacionamento.");
                 return;
@@ -266,7 +266,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 return;
             }
 
-            if ((bool)Sessao.EhBaixaTicket)
+            if (Sessao.EhBaixaTicket)
             {
                 Sessao.ExibeMensagemAviso(this, "Não é permitido incluir itens na baixa de um Ticket de estacionamento.");
                 return;
@@ -367,7 +367,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 item.TotalBruto = itemPrevenda.TotalBruto;
                 item.Total = itemPrevenda.TotalItem;
             }
-            else if ((bool)Sessao.EhBaixaTicket)
+            else if (Sessao.EhBaixaTicket)
             {
                 //sobre a quantidade não importa, fica constante 1 unidade
                 item.Preco = this.valorServicoTicket;
@@ -827,7 +827,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private void doExcluirItemVenda()
         {
             logger.Trace(string.Empty);
-            if ((bool)Sessao.EhBaixaTicket)
+            if (Sessao.EhBaixaTicket)
             {
                 Sessao.ExibeMensagemAviso(this, "Não é permitido excluir itens na baixa de um Ticket de estacionamento.");
                 return;

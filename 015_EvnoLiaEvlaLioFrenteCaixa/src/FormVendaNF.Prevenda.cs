@@ -41,14 +41,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             if (Sessao.EhBaixaTicket)
             {
-                Sessao.ExibeMensagemAviso((Form)this, "Não é permitido incluir Pré-Vendas na baixa de um Ticket de estacionamento.", true, 0);
+                Sessao.ExibeMensagemAviso(this, "Não é permitido incluir Pré-Vendas na baixa de um Ticket de estacionamento.", true, 0);
                 return;
             }
 
             FormMenuPrevenda.OpcoesPrevenda opcao;
             using (FormMenuPrevenda frmMenuPre = new FormMenuPrevenda())
             {
-                frmMenuPre.Owner = (Form)this;
+                frmMenuPre.Owner = this;
                 if (frmMenuPre.ShowDialog() != DialogResult.OK)
                     return;
                 opcao = frmMenuPre.opcao;
@@ -57,13 +57,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             // ordinary pre-sales, though the JetOil branch below discards this list and queries
             // the service instead.
             TipoPrevenda tipo = opcao == FormMenuPrevenda.OpcoesPrevenda.BaixarDAV ? TipoPrevenda.DAV : TipoPrevenda.Prevenda;
-            IList<PrevendaGridVO> voLista = (IList<PrevendaGridVO>)new List<PrevendaGridVO>();
+            IList<PrevendaGridVO> voLista = new List<PrevendaGridVO>();
 
             using (PREVENDA_GRIDTableAdapter preVendaGridTableAdapter = new PREVENDA_GRIDTableAdapter())
             {
                 foreach (dsPrevenda.PREVENDA_GRIDRow row in (TypedTableBase<dsPrevenda.PREVENDA_GRIDRow>)preVendaGridTableAdapter.ObtemPreVendasDoDia((int)tipo, false))
                 {
-                    PrevendaGridVO prevendaGridVo = new PrevendaGridVO() { Cliente = row.cliente, DataHora = row.data_prevenda, GUIDCliente = row.id_cliente, IDPrevenda = row.id_prevenda, Numero = row.numero_prevenda, NumeroOrigem = (long)row.numero_origem, Observacao = row.observacao, Tipo = row.tipo, TotalPreVenda = row.total_prevenda };
+                    PrevendaGridVO prevendaGridVo = new PrevendaGridVO() { Cliente = row.cliente, DataHora = row.data_prevenda, GUIDCliente = row.id_cliente, IDPrevenda = row.id_prevenda, Numero = row.numero_prevenda, NumeroOrigem = row.numero_origem, Observacao = row.observacao, Tipo = row.tipo, TotalPreVenda = row.total_prevenda };
                     voLista.Add(prevendaGridVo);
                 }
             }
@@ -78,7 +78,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             using (FormListaPrevendaGrid formListaPrevenda = new FormListaPrevendaGrid(EvnoLia.DordaRix.Sincronizador.Server.TipoPrevenda.Prevenda, opcao))
             {
-                formListaPrevenda.Owner = (Form)this;
+                formListaPrevenda.Owner = this;
                 formListaPrevenda.ListaGrid = voLista;
                 if (formListaPrevenda.ShowDialog() != DialogResult.OK)
                     return;
@@ -119,7 +119,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     this.doBaixaPrevenda(atendimentos.Response.Parametros.Atendimentos[0].idPrevendaVinculada);
                     return;
                 }
-                IList<PrevendaGridVO> voLista = (IList<PrevendaGridVO>)new List<PrevendaGridVO>();
+                IList<PrevendaGridVO> voLista = new List<PrevendaGridVO>();
                 foreach (AtendimentoJetOil att in atendimentos.Response.Parametros.Atendimentos)
                 {
                     Prevenda prevenda;
@@ -153,7 +153,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 using (FormListaPrevendaGrid formListaPrevenda = new FormListaPrevendaGrid(EvnoLia.DordaRix.Sincronizador.Server.TipoPrevenda.DAV, opcao))
                 {
-                    formListaPrevenda.Owner = (Form)this;
+                    formListaPrevenda.Owner = this;
                     formListaPrevenda.ListaGrid = voLista;
                     if (formListaPrevenda.ShowDialog() != DialogResult.OK)
                         return;
@@ -181,7 +181,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     IDCliente = prevendaDataTable[0].id_cliente,
                     Acrescimo = prevendaDataTable[0].acrescimo,
                     AcrescimoAutomatico = prevendaDataTable[0].acrescimo_automatico,
-                    Ano = (long)prevendaDataTable[0].ano_fabricacao,
+                    Ano = prevendaDataTable[0].ano_fabricacao,
                     Desconto = prevendaDataTable[0].desconto,
                     DescontoAutomatico = prevendaDataTable[0].desconto_automatico,
                     IdVeiculoCliente = prevendaDataTable[0].Isid_veiculo_clienteNull() ? string.Empty : prevendaDataTable[0].id_veiculo_cliente.Trim(),
@@ -189,9 +189,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     NumeroFabricacao = prevendaDataTable[0].numero_fabricacao, Odometro = prevendaDataTable[0].odometro,
                     Placa = prevendaDataTable[0].placa, Renavam = prevendaDataTable[0].renavam,
                     TotalItem = prevendaDataTable[0].total_item, IDPrevenda = prevendaDataTable[0].id_prevenda,
-                    Numero = prevendaDataTable[0].numero_prevenda, Tipo = (long)prevendaDataTable[0].tipo_prevenda,
+                    Numero = prevendaDataTable[0].numero_prevenda, Tipo = prevendaDataTable[0].tipo_prevenda,
                     TotalPreVenda = prevendaDataTable[0].total_prevenda,
-                    ItensPrevenda = (IList<ItemPrevendaVO>)new List<ItemPrevendaVO>(),
+                    ItensPrevenda = new List<ItemPrevendaVO>(),
                     Itens = (List<ItemVO>)null,
                     Cliente = (List<ClienteVO>)null
                 };
@@ -277,13 +277,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 if (Sessao.EhBaixaTicket)
                 {
-                    Sessao.ExibeMensagemAviso((Form)this, "Não é permitido incluir comandas na baixa de um Ticket de estacionamento.", true, 0);
+                    Sessao.ExibeMensagemAviso(this, "Não é permitido incluir comandas na baixa de um Ticket de estacionamento.", true, 0);
                 }
                 else
                 {
                     using (FormPesquisaComandaEletronica pesquisaComandaEletronica = new FormPesquisaComandaEletronica())
                     {
-                        pesquisaComandaEletronica.Owner = (Form)this;
+                        pesquisaComandaEletronica.Owner = this;
                         pesquisaComandaEletronica.Text = "Baixar Comanda";
                         if (pesquisaComandaEletronica.ShowDialog() != DialogResult.OK)
                             return;
@@ -323,7 +323,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 // table stops the import.
                 if (atendenteTableAdapter.ObtemDadosAtendentePk(itemPrevendaVo.IdAtendente).Count == 0 && !itemPrevendaVo.IdAtendente.Equals(string.Empty))
                 {
-                    Sessao.ExibeMensagemAviso((Form)this, "O atendente [" + itemPrevendaVo.IdAtendente + "] não foi encontrado.", true, 0);
+                    Sessao.ExibeMensagemAviso(this, "O atendente [" + itemPrevendaVo.IdAtendente + "] não foi encontrado.", true, 0);
                     return false;
                 }
             }
@@ -332,7 +332,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 clienteDataTable = clienteTableAdapter.ObtemDadosClientePk(prevenda.IDCliente);
             if (clienteDataTable.Count == 0)
             {
-                Sessao.ExibeMensagemAviso((Form)this, "O cliente [" + prevenda.IDCliente + "] da Pré-venda não foi encontrado.", true, 0);
+                Sessao.ExibeMensagemAviso(this, "O cliente [" + prevenda.IDCliente + "] da Pré-venda não foi encontrado.", true, 0);
                 return false;
             }
             // The customer comes from the pre-sale and replaces whatever customer the sale had
@@ -345,7 +345,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // Automatic and manual discounts and surcharges are summed per item; for example,
                 // a discount of 1.50 plus an automatic 0.50 is passed as 2.00.
-                if (!this.incluiItem(itemPrevendaVo.IdItem, (decimal)Convert.ToInt32(itemPrevendaVo.Quantidade), itemPrevendaVo.Desconto + itemPrevendaVo.DescontoAutomatico, itemPrevendaVo.Acrescimo + itemPrevendaVo.AcrescimoAutomatico, itemPrevendaVo, string.Empty))
+                if (!this.incluiItem(itemPrevendaVo.IdItem, Convert.ToInt32(itemPrevendaVo.Quantidade), itemPrevendaVo.Desconto + itemPrevendaVo.DescontoAutomatico, itemPrevendaVo.Acrescimo + itemPrevendaVo.AcrescimoAutomatico, itemPrevendaVo, string.Empty))
                     return false;
             }
             // The pre-sale id is attached only after every item was added; on any failure the sale

@@ -370,7 +370,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     if (Sessao.MovimentoVenda.tipo_movimento_venda == TipoMovimentoVenda.POR_OPERADOR ||
                         Sessao.MovimentoVenda.tipo_movimento_venda == TipoMovimentoVenda.POR_OPERADOR_COM_CONTROLE_IDENTIFICADOR)
                     {
-                        if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == (int)TipoFiltroAbastecimento.ATENDENTE &&
+                        if (Sessao.MovimentoVenda.tipo_filtro_abastecimento == TipoFiltroAbastecimento.ATENDENTE &&
                         rowAbastecimento.Isid_atendenteNull() == false && !rowAbastecimento.id_atendente.Equals(Sessao.IdAtendenteUsuarioLogado))
                         {
                             Sessao.ExibeMensagemErro(this, "O atendente do movimento de venda é diferente do atendente do abastecimento. Não será permitido baixar este abastecimento neste movimento de venda.", true);

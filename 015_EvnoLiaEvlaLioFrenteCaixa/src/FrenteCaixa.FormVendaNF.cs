@@ -415,7 +415,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // The sale is first inserted as "in preparation". It is moved to 2 once
                     // payments are saved, and then to its final situation near the end. All of
                     // this happens inside the same transaction.
-                    rowVenda.situacao = (int)SituacaoVenda.EmElaboracao;
+                    rowVenda.situacao = SituacaoVenda.EmElaboracao;
                     rowVenda.automatica = "N";
                     rowVenda.id_usuario_desconto_acrescimo = voVenda.IdUsuarioDescontoAcrescimo;
                     // This is overwritten two lines below by Sessao.PercentualVenda.
@@ -454,7 +454,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // use "N2" with both separators removed, so 1,234.50 becomes "123450". Any
                     // change to these fields after this point needs this checksum recomputed, and
                     // the field list and order must stay the same.
-                    rowVenda.checksum = AdaptiveFWHelper.GeraMD5(rowVenda.tipo_venda.ToString() + rowVenda.id_cliente + (rowVenda.Isnumero_serie_ecfNull() ? "" : rowVenda.numero_serie_ecf) + rowVenda.numero_cupom.ToString() + rowVenda.data_cupom.ToString("yyyyMMddHHmmss") + rowVenda.numero_ccf.ToString() + rowVenda.total_item.ToString("N2").Replace(".", "").Replace(",", "") + (rowVenda.desconto + rowVenda.desconto_ajuste + rowVenda.desconto_automatico + rowVenda.desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") + (rowVenda.acrescimo + rowVenda.acrescimo_ajuste + rowVenda.acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") + rowVenda.total_venda.ToString("N2").Replace(".", "").Replace(",", "") + rowVenda.cliente_rodape + rowVenda.cnpj_cpf_rodape + (rowVenda.situacao == (int)SituacaoVenda.Cancelada ? "S" : "N") + rowVenda.chave_acesso_nfce + rowVenda.numero_protocolo_nfce + rowVenda.contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
+                    rowVenda.checksum = AdaptiveFWHelper.GeraMD5(rowVenda.tipo_venda.ToString() + rowVenda.id_cliente + (rowVenda.Isnumero_serie_ecfNull() ? "" : rowVenda.numero_serie_ecf) + rowVenda.numero_cupom.ToString() + rowVenda.data_cupom.ToString("yyyyMMddHHmmss") + rowVenda.numero_ccf.ToString() + rowVenda.total_item.ToString("N2").Replace(".", "").Replace(",", "") + (rowVenda.desconto + rowVenda.desconto_ajuste + rowVenda.desconto_automatico + rowVenda.desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") + (rowVenda.acrescimo + rowVenda.acrescimo_ajuste + rowVenda.acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") + rowVenda.total_venda.ToString("N2").Replace(".", "").Replace(",", "") + rowVenda.cliente_rodape + rowVenda.cnpj_cpf_rodape + (rowVenda.situacao == SituacaoVenda.Cancelada ? "S" : "N") + rowVenda.chave_acesso_nfce + rowVenda.numero_protocolo_nfce + rowVenda.contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
                     // Adiciona o id do usuario que liberou o ticket ou vale cerdito
                     if (!Sessao.IdUsuarioLiberacaoTicketValeCredito.Equals(string.Empty))
                     {
@@ -671,7 +671,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         if (itemVO.IdAbastecimento > 0)
                         {
                             var tblAbastecimento = AbastecimentoTableAdapter.ObtemDadosAbastecimentoPk(itemVO.IdAbastecimento);
-                            tblAbastecimento[0].situacao = (int)SituacaoAbastecimento.VendaBaixada;
+                            tblAbastecimento[0].situacao = SituacaoAbastecimento.VendaBaixada;
                             tblAbastecimento[0].sincronizacao = "N";
                             tblAbastecimento[0].versao_registro = Sequence.ObtemProximoIdVersao();
                             tblAbastecimento[0].id_movimento_venda = Sessao.MovimentoVenda.id_movimento_venda;
@@ -808,8 +808,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     foreach (var cheque in this.ChequesTroco)
                     {
                         var chequeTable = ChequeTrocoTableAdapter.ObtemChequeTrocoPk(cheque.IdTroco);
-                        chequeTable[0].situacao = (int)SituacaoChequeTroco.Finalizado;
-                        if (cheque.TipoValor == (int)TipoValorTroco.Manual)
+                        chequeTable[0].situacao = SituacaoChequeTroco.Finalizado;
+                        if (cheque.TipoValor == TipoValorTroco.Manual)
                         {
                             chequeTable[0].valor = cheque.Valor;
                         }
@@ -902,9 +902,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // Everything else is finished here. The sale checksum is not recomputed for
                     // these situation changes.
                     if (tipoVenda == TipoVenda.NotaFiscalEletronica || tipoVenda == TipoVenda.NFCe || (tipoVenda == TipoVenda.NotaFiscalDeServico && this.tipoModelo == TipoModeloDocumentoFiscal.NFSe))
-                        rowVenda.situacao = (int)SituacaoVenda.GeracaoNF;
+                        rowVenda.situacao = SituacaoVenda.GeracaoNF;
                     else
-                        rowVenda.situacao = (int)SituacaoVenda.Concluida;
+                        rowVenda.situacao = SituacaoVenda.Concluida;
 
                     VendaTableAdapter.Update(VENDATable);
 

@@ -247,7 +247,7 @@ public static partial class Sessao
         using (MOVIMENTO_VENDATableAdapter daMovimentoVenda = new MOVIMENTO_VENDATableAdapter())
         {
 
-            dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorOperador(IdUsuario, (int)SituacaoMovimentoVenda.ABERTO);
+            dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorOperador(IdUsuario, SituacaoMovimentoVenda.ABERTO);
 
         }
 
@@ -311,7 +311,7 @@ public static partial class Sessao
 
         using (MOVIMENTO_VENDATableAdapter daMovimentoVenda = new MOVIMENTO_VENDATableAdapter())
         {
-            dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorOperador(IdUsuario, (int)SituacaoMovimentoVenda.ABERTO);
+            dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorOperador(IdUsuario, SituacaoMovimentoVenda.ABERTO);
 
             // Any open shift for the operator blocks a new one, whatever its date or terminal.
             if (dtMovimentoAberto.Count > 0)
@@ -330,7 +330,7 @@ public static partial class Sessao
             {
                 dtMovimentoAberto.Clear();
 
-                dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorTerminal(Terminal.id_terminal, (int)SituacaoMovimentoVenda.ABERTO);
+                dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorTerminal(Terminal.id_terminal, SituacaoMovimentoVenda.ABERTO);
 
                 if (dtMovimentoAberto.Count > 0)
                 {
@@ -351,7 +351,7 @@ public static partial class Sessao
             {
                 dtMovimentoAberto.Clear();
 
-                dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorGrupoBico(idGrupoBico, (int)SituacaoMovimentoVenda.ABERTO);
+                dtMovimentoAberto = daMovimentoVenda.PesquisaMovimentoAbertoPorGrupoBico(idGrupoBico, SituacaoMovimentoVenda.ABERTO);
 
                 if (dtMovimentoAberto.Count > 0)
                 {
@@ -565,7 +565,7 @@ public static partial class Sessao
                 dsVenda.VENDADataTable dt = da.PesquisaVendaAbertaPorMovimentoVendaNumeroCupom(movimentoVendaRow.id_movimento_venda, NumeroCupomAberto, NumeroSerieEcf);
 
                 //se for diferente de aberto nem verificar...
-                if (dt.Count == 1 && dt[0].situacao != (int)SituacaoVenda.ABERTA)
+                if (dt.Count == 1 && dt[0].situacao != SituacaoVenda.ABERTA)
                 {
                     return false;
                 }
@@ -636,7 +636,7 @@ public static partial class Sessao
 
             dsVenda.VENDADataTable dt = da.PesquisaVendaPorNumeroCupomECF(numeroCupom, NumeroSerieEcf);
 
-            if (dt.Count > 0 && dt[0].situacao == (int)SituacaoVenda.FINALIZADA)
+            if (dt.Count > 0 && dt[0].situacao == SituacaoVenda.FINALIZADA)
             {
                 dsRecebimentoVenda.DADOS_RECEBIMENTO_VENDADataTable recebimento;
 
@@ -707,7 +707,7 @@ public static partial class Sessao
                                                             + vrow.total_venda.ToString("N2").Replace(".", "").Replace(",", "")
                                                             + vrow.cliente_rodape
                                                             + vrow.cnpj_cpf_rodape
-                                                            + (vrow.situacao == (int)SituacaoVenda.CANCELADA ? "S" : "N")
+                                                            + (vrow.situacao == SituacaoVenda.CANCELADA ? "S" : "N")
                                                             + vrow.chave_acesso_nfce
                                                             + vrow.numero_protocolo_nfce
                                                             + vrow.contingencia_offline
@@ -784,7 +784,7 @@ public static partial class Sessao
 
             // Payments are refused while the printer has a receipt open, unless the single
             // matching sale is already finalized. No match or several matches allow the payment.
-            if (dt.Count == 1 && dt[0].situacao != (int)SituacaoVenda.FINALIZADA)
+            if (dt.Count == 1 && dt[0].situacao != SituacaoVenda.FINALIZADA)
             {
                 ExibeMensagemErro("Não é permitido registrar recebimentos no cupom fiscal aberto", true);
                 return false;

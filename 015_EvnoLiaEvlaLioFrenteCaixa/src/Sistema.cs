@@ -10,9 +10,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     {
         public enum TipoVenda
         {
-            CupomFiscal = (int)FrenteCaixa.TipoVenda.Avista,
-            NFe = (int)FrenteCaixa.TipoVenda.NotaFiscalEletronica,
-            CFe = (int)FrenteCaixa.TipoVenda.CFeSAT
+            CupomFiscal = FrenteCaixa.TipoVenda.Avista,
+            NFe = FrenteCaixa.TipoVenda.NotaFiscalEletronica,
+            CFe = FrenteCaixa.TipoVenda.CFeSAT
         }
 
         public enum SituacaoVenda
@@ -66,7 +66,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
         public enum ConcentradorTef
         {
-            SCOPE = (int)FrenteCaixa.TipoTef.Scope
+            SCOPE = TipoTef.Scope
         }
 
         public static class Enumeradores
