@@ -519,10 +519,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					case "DevolucaoPendente":
 					{
 						Sessao.ExibeMensagemInformacao("Pedido de cancelamento realizado, porem pendente até o processamento.", popUp: false, -1);
-						bool flag = false;
+						bool estornoConcluido = false;
 						// Polls every 2 s, asking the cashier each round whether to keep waiting,
 						// until Situacao is 4 or 5. Situacao 3 closes with OK instead.
-						while (!flag)
+						while (!estornoConcluido)
 						{
 							ConsultaResponse consultaResponse = FrmFrenteCaixa.ConsultarStatusTransacaoPix(RetornoQRCode.IdTransacao, FormaRecebimento, out mensagemErroPix);
 							if (consultaResponse != null)
@@ -536,13 +536,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 								if (consultaResponse.Situacao == 4)
 								{
 									Sessao.ExibeMensagemInformacao("Pedido de pagamento cancelado/espirado.");
-									flag = true;
+									estornoConcluido = true;
 									break;
 								}
 								if (consultaResponse.Situacao == 5)
 								{
 									Sessao.ExibeMensagemInformacao("Pagamento estornado com sucesso.");
-									flag = true;
+									estornoConcluido = true;
 									break;
 								}
 							}
@@ -675,10 +675,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					continue;
 				}
 				// Takes the first approved payment of the first closed element. If none is found,
-				// num stays 0. In that case the check below passes only when valorRecebido is 0 or
+				// valorAprovado stays 0. In that case the check below passes only when valorRecebido is 0 or
 				// less.
-				decimal num = default(decimal);
-				bool flag = false;
+				decimal valorAprovado = default(decimal);
+				bool pagamentoAprovado = false;
 				foreach (Elements element in retornoMP.Elements)
 				{
 					if (!element.Status.Equals("closed"))
@@ -689,14 +689,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					{
 						if (payment.Status.Equals("approved"))
 						{
-							num = payment.TransactionAmount;
+							valorAprovado = payment.TransactionAmount;
 							// Keeps the approved payment's id as the NSU for the caller.
 							retornoMP.NSU = payment.Id;
-							flag = true;
+							pagamentoAprovado = true;
 							break;
 						}
 					}
-					if (!flag)
+					if (!pagamentoAprovado)
 					{
 						continue;
 					}
@@ -704,7 +704,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				}
 				// An approved amount at or above the expected value counts as paid, so overpayment
 				// also succeeds.
-				if (num >= valorRecebido)
+				if (valorAprovado >= valorRecebido)
 				{
 					cancelaThread = true;
 					Sessao.LimpaMensagemRodape();
@@ -734,8 +734,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				DialogResult = DialogResult.Cancel;
 				return;
 			}
-			decimal num = default(decimal);
-			bool flag = false;
+			decimal valorAprovado = default(decimal);
+			bool pagamentoAprovado = false;
 			foreach (Elements element in retornoMP.Elements)
 			{
 				if (!element.Status.Equals("closed"))
@@ -746,19 +746,19 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				{
 					if (payment.Status.Equals("approved"))
 					{
-						num = payment.TransactionAmount;
+						valorAprovado = payment.TransactionAmount;
 						retornoMP.NSU = payment.Id;
-						flag = true;
+						pagamentoAprovado = true;
 						break;
 					}
 				}
-				if (!flag)
+				if (!pagamentoAprovado)
 				{
 					continue;
 				}
 				break;
 			}
-			if (num >= valorRecebido)
+			if (valorAprovado >= valorRecebido)
 			{
 				DialogResult = DialogResult.OK;
 			}

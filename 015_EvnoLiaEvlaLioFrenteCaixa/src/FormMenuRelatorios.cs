@@ -69,12 +69,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			{
 				// The delegate passed to the constructor is handed on, so the sales report can use
 				// it.
-				using (FormRelatorioVendasPorPeriodo obj = new FormRelatorioVendasPorPeriodo(false, reconciliaAbastecimentos, string.Empty, true)
+				using (FormRelatorioVendasPorPeriodo formRelatorio = new FormRelatorioVendasPorPeriodo(false, reconciliaAbastecimentos, string.Empty, true)
 				{
 					Owner = this
 				})
 				{
-					obj.ShowDialog();
+					formRelatorio.ShowDialog();
 				}
 			}
 		}
@@ -85,12 +85,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			// Same order as for sales, with access code 5109.
 			if (Sessao.VerificaUsuarioLogado(true) && Sessao.ValidaAcessoUsuario(5109, true, true))
 			{
-				using (FormRelatorioSaldoEstoque obj = new FormRelatorioSaldoEstoque
+				using (FormRelatorioSaldoEstoque formRelatorio = new FormRelatorioSaldoEstoque
 				{
 					Owner = this
 				})
 				{
-					obj.ShowDialog();
+					formRelatorio.ShowDialog();
 				}
 			}
 		}

@@ -192,7 +192,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             logger.Trace(string.Empty);
 
             decimal valor = 0;
-            int num = 0;
+            int numeroCheque = 0;
 
             // Text made only of spaces counts as empty.
             if (txtNumero.Text.Replace(" ", "") == String.Empty)
@@ -205,7 +205,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // txtNumero allows ten characters, so a value like 9999999999 overflows Int32.
                 // That lands here as an invalid value, as letters do.
-                num = Convert.ToInt32(txtNumero.Text);
+                numeroCheque = Convert.ToInt32(txtNumero.Text);
             }
             catch (Exception)
             {
@@ -246,7 +246,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // Only the first returned row is used. The responsibility parameter and the
                 // logged-in user go to the query as they are.
-                dt = ta_c.ObtemChequeTrocoPorNumero(num, Sessao.Parametros<string>("controlar_responsavel_cheque_tr"), Sessao.IdUsuarioLogado);
+                dt = ta_c.ObtemChequeTrocoPorNumero(numeroCheque, Sessao.Parametros<string>("controlar_responsavel_cheque_tr"), Sessao.IdUsuarioLogado);
             }
 
             if (dt.Count == 0)

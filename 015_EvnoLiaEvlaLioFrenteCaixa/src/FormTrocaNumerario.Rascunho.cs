@@ -239,52 +239,52 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 dsFormaRecebimento.FORMA_RECEBIMENTODataTable dtForma = new dsFormaRecebimento.FORMA_RECEBIMENTODataTable();
                 List<ItemTrocaNumerario> novosItens = new List<ItemTrocaNumerario>();
 
-                foreach (VoRecebimento obj in ListaValorEntrada)
+                foreach (VoRecebimento entrada in ListaValorEntrada)
                 {
                     dtForma = new dsFormaRecebimento.FORMA_RECEBIMENTODataTable();
                     LancamentoTrocaNumerario LancamentoTroca;
 
                     // Rows that already have an entry number were saved by an earlier call and are
                     // skipped, so only new rows are inserted.
-                    if (obj.IdLancamentoTrocaNumerario == null)
+                    if (entrada.IdLancamentoTrocaNumerario == null)
                     {
                         LancamentoTroca = new LancamentoTrocaNumerario();
 
                         LancamentoTroca.IdTrocaNumerario = IdTrocaNumerario.ToString();
                         LancamentoTroca.RecebimentoPagamento = 1;
 
-                        if (!string.IsNullOrEmpty(obj.IdFormaRecebimento))
+                        if (!string.IsNullOrEmpty(entrada.IdFormaRecebimento))
                         {
-                            LancamentoTroca.IdFormaRecebimento = obj.IdFormaRecebimento;
+                            LancamentoTroca.IdFormaRecebimento = entrada.IdFormaRecebimento;
                         }
 
-                        LancamentoTroca.ValorTroca = obj.ValorRecebido;
-                        LancamentoTroca.QuantidadeParcela = obj.QuantidadeParcela;
+                        LancamentoTroca.ValorTroca = entrada.ValorRecebido;
+                        LancamentoTroca.QuantidadeParcela = entrada.QuantidadeParcela;
 
-                        LancamentoTroca.IdEmitenteCheque = !obj.IdEmitenteCheque.Equals(string.Empty) ? obj.IdEmitenteCheque : null;
-                        LancamentoTroca.CnpjCpfEmitenteCheque = obj.CnpjCpfEmitenteCheque;
-                        LancamentoTroca.IdBanco = !obj.IdBanco.Equals(string.Empty) ? obj.IdBanco : null;
-                        LancamentoTroca.NumeroCheque = obj.NumeroCheque;
-                        LancamentoTroca.AgenciaCheque = obj.AgenciaCheque;
-                        LancamentoTroca.ContaCorrenteCheque = obj.ContaCorrenteCheque;
-                        LancamentoTroca.DataCheque = obj.DataCheque;
-                        LancamentoTroca.PredatadoCheque = obj.PredatadoCheque;
-                        LancamentoTroca.ObservacaoCheque = obj.ObservacaoCheque;
-                        LancamentoTroca.Cmc7 = obj.Cmc7;
-                        LancamentoTroca.Nsu = obj.Nsu;
-                        LancamentoTroca.DocumentoValeFrete = obj.DocumentoValeFrete;
-                        if (!obj.IdTicket.Equals(string.Empty)) LancamentoTroca.IdTicket = obj.IdTicket;
+                        LancamentoTroca.IdEmitenteCheque = !entrada.IdEmitenteCheque.Equals(string.Empty) ? entrada.IdEmitenteCheque : null;
+                        LancamentoTroca.CnpjCpfEmitenteCheque = entrada.CnpjCpfEmitenteCheque;
+                        LancamentoTroca.IdBanco = !entrada.IdBanco.Equals(string.Empty) ? entrada.IdBanco : null;
+                        LancamentoTroca.NumeroCheque = entrada.NumeroCheque;
+                        LancamentoTroca.AgenciaCheque = entrada.AgenciaCheque;
+                        LancamentoTroca.ContaCorrenteCheque = entrada.ContaCorrenteCheque;
+                        LancamentoTroca.DataCheque = entrada.DataCheque;
+                        LancamentoTroca.PredatadoCheque = entrada.PredatadoCheque;
+                        LancamentoTroca.ObservacaoCheque = entrada.ObservacaoCheque;
+                        LancamentoTroca.Cmc7 = entrada.Cmc7;
+                        LancamentoTroca.Nsu = entrada.Nsu;
+                        LancamentoTroca.DocumentoValeFrete = entrada.DocumentoValeFrete;
+                        if (!entrada.IdTicket.Equals(string.Empty)) LancamentoTroca.IdTicket = entrada.IdTicket;
                         LancamentoTroca.StatusTransacaoTef = 1;
-                        LancamentoTroca.TipoValeFrete = obj.TipoValeFrete;
-                        LancamentoTroca.PesoChegada = obj.PesoChegada;
-                        LancamentoTroca.Observacao = obj.Observacao;
+                        LancamentoTroca.TipoValeFrete = entrada.TipoValeFrete;
+                        LancamentoTroca.PesoChegada = entrada.PesoChegada;
+                        LancamentoTroca.Observacao = entrada.Observacao;
                         LancamentoTroca.CooCdc = 0;
 
-                        if (!string.IsNullOrEmpty(obj.IdFormaRecebimento))
+                        if (!string.IsNullOrEmpty(entrada.IdFormaRecebimento))
                         {
                             using (FORMA_RECEBIMENTOTableAdapter formaRecebimentoTa = new FORMA_RECEBIMENTOTableAdapter())
                             {
-                                dtForma = formaRecebimentoTa.ObtemDadosFormaRecebimentoPk(obj.IdFormaRecebimento);
+                                dtForma = formaRecebimentoTa.ObtemDadosFormaRecebimentoPk(entrada.IdFormaRecebimento);
                             }
 
                             // Only cash-type payment forms (type id 1) in a plain exchange, not a
@@ -294,7 +294,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             if (Troca.Negociacao == "N" && dtForma[0].id_tipo_recebimento == 1)
                             {
                                 LancamentoTroca.IdSangriaSuprimento = Sequence.ObtemProximoId();
-                                obj.IdSangriaSuprimento = LancamentoTroca.IdSangriaSuprimento;
+                                entrada.IdSangriaSuprimento = LancamentoTroca.IdSangriaSuprimento;
                             }
                         }
 
@@ -305,25 +305,25 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         // matching with checksums already stored.
                         LancamentoTroca.Checksum = EvnoLia.PelvaLio.Util.AdaptiveFWHelper.GeraMD5(IdTrocaNumerario.ToString() + (dtForma.Count > 0 ? dtForma[0].id_tipo_recebimento : 0).ToString() + (dtForma.Count > 0 ? dtForma[0].id_forma_recebimento : string.Empty) + LancamentoTroca.RecebimentoPagamento.ToString() + LancamentoTroca.ValorTroca.ToString("N2").Replace(".", "").Replace(",", "") + ChecksumSalt);
 
-                        obj.IdLancamentoTrocaNumerario = AutoIncrementLancamentoTrocaNumerario++;
+                        entrada.IdLancamentoTrocaNumerario = AutoIncrementLancamentoTrocaNumerario++;
                         Lancamentos.Add(LancamentoTroca);
                         novosLancamentos.Add(LancamentoTroca);
-                        LancamentoTroca.IdLancamentoTrocaNumerario = (int)obj.IdLancamentoTrocaNumerario;
+                        LancamentoTroca.IdLancamentoTrocaNumerario = (int)entrada.IdLancamentoTrocaNumerario;
                         LancamentoTroca.UuidLancamentoTrocaNumerario = Guid.NewGuid().ToString();
                     }
                 }
 
                 dtForma = new dsFormaRecebimento.FORMA_RECEBIMENTODataTable();
-                foreach (LancamentoTrocaSaidaGrid obj in ListaValorSaida)
+                foreach (LancamentoTrocaSaidaGrid saida in ListaValorSaida)
                 {
                     dtForma = new dsFormaRecebimento.FORMA_RECEBIMENTODataTable();
-                    if (obj.Item != null)
+                    if (saida.Item != null)
                     {
-                        novosItens.Add(obj.Item);
+                        novosItens.Add(saida.Item);
                     }
                     else
                     {
-                        VoRecebimento recebimento = obj.Recebimento;
+                        VoRecebimento recebimento = saida.Recebimento;
 
                         if (recebimento.IdLancamentoTrocaNumerario == null)
                         {
@@ -573,18 +573,18 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// </summary>
         private void desmarcarLancamentosNaoGravados(List<LancamentoTrocaNumerario> novosLancamentos)
         {
-            foreach (VoRecebimento obj in ListaValorEntrada)
+            foreach (VoRecebimento entrada in ListaValorEntrada)
             {
-                if (obj.IdLancamentoTrocaNumerario != null && novosLancamentos.Any(l => l.IdLancamentoTrocaNumerario == obj.IdLancamentoTrocaNumerario))
+                if (entrada.IdLancamentoTrocaNumerario != null && novosLancamentos.Any(l => l.IdLancamentoTrocaNumerario == entrada.IdLancamentoTrocaNumerario))
                 {
-                    obj.IdLancamentoTrocaNumerario = null;
+                    entrada.IdLancamentoTrocaNumerario = null;
                 }
             }
-            foreach (LancamentoTrocaSaidaGrid obj in ListaValorSaida)
+            foreach (LancamentoTrocaSaidaGrid saida in ListaValorSaida)
             {
-                if (obj.Item == null && obj.Recebimento != null && obj.Recebimento.IdLancamentoTrocaNumerario != null && novosLancamentos.Any(l => l.IdLancamentoTrocaNumerario == obj.Recebimento.IdLancamentoTrocaNumerario))
+                if (saida.Item == null && saida.Recebimento != null && saida.Recebimento.IdLancamentoTrocaNumerario != null && novosLancamentos.Any(l => l.IdLancamentoTrocaNumerario == saida.Recebimento.IdLancamentoTrocaNumerario))
                 {
-                    obj.Recebimento.IdLancamentoTrocaNumerario = null;
+                    saida.Recebimento.IdLancamentoTrocaNumerario = null;
                 }
             }
             foreach (LancamentoTrocaNumerario l in novosLancamentos)

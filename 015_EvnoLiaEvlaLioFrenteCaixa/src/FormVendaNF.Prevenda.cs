@@ -205,15 +205,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     prevendaDataTable1 = prevendaTableAdapter1.ObtemItensIdPrevenda(idPrevenda);
                 // Counts only items not cancelled ("S"); a pre-sale made solely of cancelled items
                 // is rejected before anything is written.
-                int num = 0;
+                int itensValidos = 0;
                 foreach (dsItemPrevenda.ITEM_PREVENDARow row in (TypedTableBase<dsItemPrevenda.ITEM_PREVENDARow>)prevendaDataTable1)
                 {
                     ItemPrevendaVO itemPrevendaVo = new ItemPrevendaVO() { Acrescimo = row.acrescimo, AcrescimoAutomatico = row.acrescimo_automatico, Cancelado = row.cancelado.Equals("S"), Desconto = row.desconto, DescontoAutomatico = row.desconto_automatico, IdAtendente = row.Isid_atendenteNull() ? string.Empty : row.id_atendente, IdItem = row.id_item, Preco = row.preco, Quantidade = row.quantidade, TotalBruto = row.total_bruto, TotalItem = row.total_item };
                     prevendaVo.ItensPrevenda.Add(itemPrevendaVo);
                     if (!itemPrevendaVo.Cancelado)
-                        ++num;
+                        ++itensValidos;
                 }
-                if (num <= 0)
+                if (itensValidos <= 0)
                 {
                     Sessao.ExibeMensagemErro("Pré-venda não tem nenhum item válido para realizar a baixa");
                     return;

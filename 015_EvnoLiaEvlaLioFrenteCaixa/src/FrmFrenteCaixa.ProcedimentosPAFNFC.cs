@@ -44,33 +44,33 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       // The item description gets whatever width is left after the 22 characters taken by quantity
       // (7), unit price (5), total (7) and three separating spaces. For a 48-column tape that is
       // 26 + 1 + 7 + 1 + 5 + 1 + 7 = 48.
-      int num1 = length - 22;
-      string str1 = "".PadRight(Sessao.InterfaceDFe.LarguraFitaDetalhe(), '-');
+      int larguraDescricao = length - 22;
+      string linhaSeparadora = "".PadRight(Sessao.InterfaceDFe.LarguraFitaDetalhe(), '-');
       // PadRight followed by Substring keeps every column at a fixed width. Longer text is cut, so
       // a value such as 1.234,56 in the five-character unit price column loses its last
       // characters.
-      string str2 = "ITEM DE CONSUMO".PadRight(num1).Substring(0, num1) + " ";
-      string str3 = (str2 + "QTDE".PadLeft(7).Substring(0, 7)) + " ";
-      string str4 = (str3 + "V.UNI".PadLeft(5).Substring(0, 5)) + " ";
-      string str5 = (str4 + "TOTAL".PadLeft(7).Substring(0, 7));
+      string cabecalho = "ITEM DE CONSUMO".PadRight(larguraDescricao).Substring(0, larguraDescricao) + " ";
+      cabecalho = (cabecalho + "QTDE".PadLeft(7).Substring(0, 7)) + " ";
+      cabecalho = (cabecalho + "V.UNI".PadLeft(5).Substring(0, 5)) + " ";
+      cabecalho = (cabecalho + "TOTAL".PadLeft(7).Substring(0, 7));
       dsItemPrevenda.ITEM_PREVENDA_CONSULTA_COMANDADataTable playCdoComandaDataTable;
       using (ITEM_PREVENDA_CONSULTA_COMANDATableAdapter commandaTableAdapter = new ITEM_PREVENDA_CONSULTA_COMANDATableAdapter())
         playCdoComandaDataTable = commandaTableAdapter.ObtemItemPrevendaComandaDetalhes(idPrevenda);
       if (playCdoComandaDataTable.Count <= 0)
         return;
-      this.RelatorioMesa.Add(str5);
-      this.RelatorioMesa.Add(str1);
-      Decimal num2 = 0M;
-      int num3 = 1;
+      this.RelatorioMesa.Add(cabecalho);
+      this.RelatorioMesa.Add(linhaSeparadora);
+      Decimal totalMesa = 0M;
+      int numeroItem = 1;
       foreach (dsItemPrevenda.ITEM_PREVENDA_CONSULTA_COMANDARow row in playCdoComandaDataTable)
       {
-        string str6 = row.descricao.PadRight(num1).Substring(0, num1) + " ";
+        string linhaItem = row.descricao.PadRight(larguraDescricao).Substring(0, larguraDescricao) + " ";
         // The quantity uses the row's own number of decimal places, so "{0:n3}" shows 1,500 for a
         // weighed item and "{0:n0}" shows 2 for a counted one.
-        string str7 = (str6 + string.Format("{0:n" + row.decimais_quantidade.ToString() + "}", (object) row.quantidade).PadLeft(7).Substring(0, 7)) + " ";
-        string str8 = (str7 + string.Format("{0:n2}", (object) row.preco).PadLeft(5).Substring(0, 5)) + " ";
-        string str9 = str8 + string.Format("{0:n2}", (object) row.total_item).PadLeft(7).Substring(0, 7);
-        this.RelatorioMesa.Add(str9);
+        linhaItem = (linhaItem + string.Format("{0:n" + row.decimais_quantidade.ToString() + "}", (object) row.quantidade).PadLeft(7).Substring(0, 7)) + " ";
+        linhaItem = (linhaItem + string.Format("{0:n2}", (object) row.preco).PadLeft(5).Substring(0, 5)) + " ";
+        linhaItem = linhaItem + string.Format("{0:n2}", (object) row.total_item).PadLeft(7).Substring(0, 7);
+        this.RelatorioMesa.Add(linhaItem);
         // Cancelled items still print, followed by a marker line, but they are left out of the
         // subtotal.
         if (row.cancelado)
@@ -79,23 +79,21 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         }
         else
         {
-          num2 += row.total_item;
+          totalMesa += row.total_item;
         }
-        ++num3;
+        ++numeroItem;
       }
-      this.RelatorioMesa.Add(str1);
+      this.RelatorioMesa.Add(linhaSeparadora);
       // Every summary line has the form label + "= R$" + a 10-character right-aligned value. The
       // label is cut to length - 14 characters so the line fills the tape exactly: with 48 columns
       // that gives 34 + 4 + 10 = 48.
-      string str10 = string.Format("SubTotal: ").PadRight(length).Substring(0, length - 14);
-      string str11 = str10 + "= R$" + string.Format("{0:n2}", (object) num2).PadLeft(10).Substring(0, 10);
-      this.RelatorioMesa.Add(str11);
+      this.RelatorioMesa.Add(string.Format("SubTotal: ").PadRight(length).Substring(0, length - 14) + "= R$" + string.Format("{0:n2}", (object) totalMesa).PadLeft(10).Substring(0, 10));
       if (taxaServico > 0M)
       {
         // The service fee is a percentage of the subtotal of items that are not cancelled. For
         // example, 10 on a subtotal of 85,50 gives 8,55. It is added before the discount, so the
         // discount never reduces the fee.
-        Decimal num4 = num2 * taxaServico / 100M;
+        Decimal valorTaxaServico = totalMesa * taxaServico / 100M;
         if (!Sessao.Parametros<string>("id_item_taxa_servico").Equals(string.Empty))
         {
           dsItem.ITEMDataTable dataTable = new dsItem.ITEMDataTable();
@@ -104,36 +102,26 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
           // When the id_item_taxa_servico parameter is set, the fee is rounded to cents with
           // banker's rounding. Otherwise it keeps full precision, and only the printed value shows
           // two places.
-          num4 = Math.Round(num2 * taxaServico / 100M, 2, MidpointRounding.ToEven);
+          valorTaxaServico = Math.Round(totalMesa * taxaServico / 100M, 2, MidpointRounding.ToEven);
         }
-        string str12 = string.Format("Taxa de Servico: ").PadRight(length).Substring(0, length - 14);
-        string str13 = str12 + "= R$" + string.Format("{0:n2}", (object) num4).PadLeft(10).Substring(0, 10);
-        this.RelatorioMesa.Add(str13);
-        num2 += num4;
+        this.RelatorioMesa.Add(string.Format("Taxa de Servico: ").PadRight(length).Substring(0, length - 14) + "= R$" + string.Format("{0:n2}", (object) valorTaxaServico).PadLeft(10).Substring(0, 10));
+        totalMesa += valorTaxaServico;
       }
       if (desconto > 0M)
       {
-        string str14 = string.Format("Desconto: ").PadRight(length).Substring(0, length - 14);
-        string str15 = str14 + "= R$" + string.Format("{0:n2}", (object) desconto).PadLeft(10).Substring(0, 10);
-        this.RelatorioMesa.Add(str15);
+        this.RelatorioMesa.Add(string.Format("Desconto: ").PadRight(length).Substring(0, length - 14) + "= R$" + string.Format("{0:n2}", (object) desconto).PadLeft(10).Substring(0, 10));
         // The discount is an absolute amount, not a percentage. It is subtracted from subtotal
         // plus fee.
-        num2 -= desconto;
+        totalMesa -= desconto;
       }
-      string str16 = string.Format("TOTAL: ").PadRight(length).Substring(0, length - 14);
-      string str17 = str16 + "= R$" + string.Format("{0:n2}", (object) num2).PadLeft(10).Substring(0, 10);
-      this.RelatorioMesa.Add(str17);
-      this.RelatorioMesa.Add(str1);
-      string str18 = string.Format("Num. Pessoas: ").PadRight(length).Substring(0, length - 14);
-      string str19 = str18 + "=   " + qntPessoas.ToString().PadLeft(10).Substring(0, 10);
-      this.RelatorioMesa.Add(str19);
+      this.RelatorioMesa.Add(string.Format("TOTAL: ").PadRight(length).Substring(0, length - 14) + "= R$" + string.Format("{0:n2}", (object) totalMesa).PadLeft(10).Substring(0, 10));
+      this.RelatorioMesa.Add(linhaSeparadora);
+      this.RelatorioMesa.Add(string.Format("Num. Pessoas: ").PadRight(length).Substring(0, length - 14) + "=   " + qntPessoas.ToString().PadLeft(10).Substring(0, 10));
       // The per-person amount is rounded to cents with banker's rounding, so the shares may not
       // add back up to the total. For example, 100,00 split among 3 people prints 33,33.
-      Decimal num5 = Math.Round(num2 / qntPessoas, 2, MidpointRounding.ToEven);
-      string str20 = string.Format("TOTAL POR PESSOA: ").PadRight(length).Substring(0, length - 14);
-      string str21 = str20 + "= R$" + string.Format("{0:n2}", (object) num5).PadLeft(10).Substring(0, 10);
-      this.RelatorioMesa.Add(str21);
-      this.RelatorioMesa.Add(str1);
+      Decimal valorPorPessoa = Math.Round(totalMesa / qntPessoas, 2, MidpointRounding.ToEven);
+      this.RelatorioMesa.Add(string.Format("TOTAL POR PESSOA: ").PadRight(length).Substring(0, length - 14) + "= R$" + string.Format("{0:n2}", (object) valorPorPessoa).PadLeft(10).Substring(0, 10));
+      this.RelatorioMesa.Add(linhaSeparadora);
     }
 
     /// <summary>
@@ -143,13 +131,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     {
       FrmFrenteCaixa.logger.Trace(string.Empty);
       int length = Sessao.InterfaceDFe.LarguraFitaDetalhe();
-      string str = "".PadRight(Sessao.InterfaceDFe.LarguraFitaDetalhe(), '-');
+      string linhaSeparadora = "".PadRight(Sessao.InterfaceDFe.LarguraFitaDetalhe(), '-');
       this.RelatorioMesa.Add(string.Empty);
-      this.RelatorioMesa.Add(str);
+      this.RelatorioMesa.Add(linhaSeparadora);
       // Centres the 33-character message. On a 48-column tape the message is padded on the left to
       // 33 + 7 = 40 characters.
       this.RelatorioMesa.Add("AGUARDE A EMISSAO DO CUPOM FISCAL".PadLeft(33 + (length - 33) / 2));
-      this.RelatorioMesa.Add(str);
+      this.RelatorioMesa.Add(linhaSeparadora);
     }
 
     private bool baixaAutomaticaAbastecimentosPendentesPAFNFC(
@@ -267,7 +255,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         using (BICO_COMBUSTIVELTableAdapter combustivelTableAdapter = new BICO_COMBUSTIVELTableAdapter())
           combustivelDataTable = combustivelTableAdapter.ObtemBicosComAbastecimentoSemQuebraContinuidadeVerificada(dataProcedimentoPAF);
         FrmFrenteCaixa.logger.Info("ObtemBicosComAbastecimentoSemQuebraContinuidadeVerificada=" + combustivelDataTable.Count.ToString());
-        Decimal num1 = Sessao.Parametros<Decimal>("quantidade_maxima_item");
+        Decimal quantidadeMaximaItem = Sessao.Parametros<Decimal>("quantidade_maxima_item");
         ABASTECIMENTOTableAdapter abastecimentoTableAdapter = new ABASTECIMENTOTableAdapter();
         VERIFICACAO_QUEBRA_CONTINUIDADETableAdapter continuidadeTableAdapter = new VERIFICACAO_QUEBRA_CONTINUIDADETableAdapter();
         BICO_DIFERENCA_ENCERRANTETableAdapter encerranteTableAdapter = new BICO_DIFERENCA_ENCERRANTETableAdapter();
@@ -347,8 +335,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               abastecimentoTableAdapter.Update(abastecimentoDataTable);
               // The fuelings are marked inside the same transaction as the insert, so the gaps are
               // not filled a second time on a later run.
-              int num2 = abastecimentoTableAdapter.MarcaQuebraContinuidadeVerificada(row1.id_bico_combustivel, dataProcedimentoPAF);
-              FrmFrenteCaixa.logger.Info("Abastecimentos do Bico [" + row1.id_bico_combustivel + "] Marcados =" + num2.ToString());
+              int abastecimentosMarcados = abastecimentoTableAdapter.MarcaQuebraContinuidadeVerificada(row1.id_bico_combustivel, dataProcedimentoPAF);
+              FrmFrenteCaixa.logger.Info("Abastecimentos do Bico [" + row1.id_bico_combustivel + "] Marcados =" + abastecimentosMarcados.ToString());
                             transaction.Commit();
             }
             catch (Exception ex)
@@ -394,16 +382,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       try
       {
         tableAdapter.CustomTransaction = transaction;
-        int num = tableAdapter.LiberaAbastecimentosMovimento1();
-        int abastecimentosMovimento2 = num + tableAdapter.LiberaAbastecimentosMovimento2();
+        int abastecimentosMovimento1 = tableAdapter.LiberaAbastecimentosMovimento1();
+        int abastecimentosMovimento2 = abastecimentosMovimento1 + tableAdapter.LiberaAbastecimentosMovimento2();
         int abastecimentosMovimento3 = abastecimentosMovimento2 + tableAdapter.LiberaAbastecimentosMovimento3();
-        int val1 = abastecimentosMovimento3 + tableAdapter.LiberaAbastecimentosMovimento5();
+        int abastecimentosCorrigidos = abastecimentosMovimento3 + tableAdapter.LiberaAbastecimentosMovimento5();
         if (fechamento)
-          val1 += tableAdapter.LiberaAbastecimentosFechamentoMovimento(Sessao.MovimentoVenda.id_movimento_venda);
+          abastecimentosCorrigidos += tableAdapter.LiberaAbastecimentosFechamentoMovimento(Sessao.MovimentoVenda.id_movimento_venda);
         // DateTime.MinValue means no PAF procedure date was given, so that step is skipped.
         if (dataProcedimentoPAF != DateTime.MinValue)
-          val1 += tableAdapter.LiberaAbastecimentoMovimentoProcedimentoPAFECF(dataProcedimentoPAF);
-        FrmFrenteCaixa.logger.Info("Abastecimentos com situação inconsitente corrigidos= " + val1.ToString());
+          abastecimentosCorrigidos += tableAdapter.LiberaAbastecimentoMovimentoProcedimentoPAFECF(dataProcedimentoPAF);
+        FrmFrenteCaixa.logger.Info("Abastecimentos com situação inconsitente corrigidos= " + abastecimentosCorrigidos.ToString());
                 transaction.Commit();
       }
       catch (Exception ex)

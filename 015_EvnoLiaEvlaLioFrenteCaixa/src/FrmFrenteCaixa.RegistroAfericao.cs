@@ -70,7 +70,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             ((FrmFrenteCaixa) Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
             decimal litragemMinimaAfericao = Sessao.Parametros<decimal>("litragem_minima_afericao");
             decimal litragemMaximaAfericao = Sessao.Parametros<decimal>("litragem_maxima_afericao");
-            bool flag = true;
+            bool litragensDentroDoLimite = true;
             StringBuilder mensagemRegistrando = new StringBuilder();
             mensagemRegistrando.AppendLine("Deseja realmente registrar o(s) abastecimento(s):");
             StringBuilder messageErro = new StringBuilder();
@@ -79,32 +79,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
               if (afericao.Quantidade < litragemMinimaAfericao || afericao.Quantidade > litragemMaximaAfericao)
               {
-                StringBuilder stringBuilder = messageErro;
-                string str1 = "R$ ";
-                decimal num1 = afericao.Total;
-                string str2 = num1.ToString("n2");
-                string str3 = " do bico ";
-                num1 = afericao.Numero;
-                string str4 = num1.ToString();
-                string str5 = str1 + str2 + str3 + str4;
-                stringBuilder.AppendLine(str5);
-                flag = false;
+                messageErro.AppendLine("R$ " + afericao.Total.ToString("n2") + " do bico " + afericao.Numero.ToString());
+                litragensDentroDoLimite = false;
               }
               else
               {
-                StringBuilder stringBuilder = mensagemRegistrando;
-                string str6 = "R$ ";
-                decimal num = afericao.Total;
-                string str7 = num.ToString("n2");
-                string str8 = " do bico ";
-                num = afericao.Numero;
-                string str9 = num.ToString();
-                string str10 = str6 + str7 + str8 + str9;
-                stringBuilder.AppendLine(str10);
+                mensagemRegistrando.AppendLine("R$ " + afericao.Total.ToString("n2") + " do bico " + afericao.Numero.ToString());
               }
             }
             mensagemRegistrando.AppendLine("como aferição?");
-            if (!flag)
+            if (!litragensDentroDoLimite)
             {
               Sessao.ExibeMensagemErro(messageErro.ToString());
               if (!Sessao.ValidaAcessoUsuario(5116, true, Sessao.IdUsuarioLogado, true))
@@ -137,17 +121,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     else
                       historicoBicoRow = historicoBicoList[key];
                     qtdeAfericao.Add(key, (int) afericaoTa.QuantidadeAfericaoBicoData(key, historicoBicoRow.data_historico));
-                    IDictionary<string, int> dictionary = qtdeAfericao;
-                    string index = key;
-                    int num2 = dictionary[index] + 1;
-                    dictionary[index] = num2;
+                    ++qtdeAfericao[key];
                   }
                   else
                   {
-                    IDictionary<string, int> dictionary = qtdeAfericao;
-                    string index = key;
-                    int num2 = dictionary[index] + 1;
-                    dictionary[index] = num2;
+                    ++qtdeAfericao[key];
                   }
                   if (qtdeAfericao[key] > 3)
                   {
@@ -270,36 +248,20 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     toExec[0].versao_registro = EvnoLia.EvlaLio.Persistencia.Sequence.ObtemProximoIdVersao();
                     toExec[0].id_movimento_venda = Sessao.MovimentoVenda.id_movimento_venda;
                     dsAbastecimento.ABASTECIMENTORow abastecimentoRow = toExec[0];
-                    string[] strArray = new string[10]
+                    string[] camposChecksum = new string[10]
                     {
                       toExec[0].guid_abastecimento,
                       toExec[0].data_abastecimento.ToString("yyyyMMddHHmmss"),
                       toExec[0].id_bico_combustivel,
                       toExec[0].encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", ""),
                       toExec[0].encerrante.ToString("N3").Replace(".", "").Replace(",", ""),
-                      null,
-                      null,
-                      null,
-                      null,
-                      null
+                      toExec[0].situacao.ToString(),
+                      toExec[0].quantidade.ToString("N3").Replace(".", "").Replace(",", ""),
+                      toExec[0].preco.ToString("N3").Replace(".", "").Replace(",", ""),
+                      toExec[0].retorno_automacao,
+                      Sessao.MD5_CHECKSUM_PAF_ECF
                     };
-                    int index1 = 5;
-                    int situacao = toExec[0].situacao;
-                    string str1 = situacao.ToString();
-                    strArray[index1] = str1;
-                    int index2 = 6;
-                    string str2 = toExec[0].quantidade.ToString("N3").Replace(".", "").Replace(",", "");
-                    strArray[index2] = str2;
-                    int index3 = 7;
-                    string str3 = toExec[0].preco.ToString("N3").Replace(".", "").Replace(",", "");
-                    strArray[index3] = str3;
-                    int index4 = 8;
-                    string str4 = toExec[0].retorno_automacao;
-                    strArray[index4] = str4;
-                    int index5 = 9;
-                    string str5 = Sessao.MD5_CHECKSUM_PAF_ECF;
-                    strArray[index5] = str5;
-                    string input = string.Concat(strArray);
+                    string input = string.Concat(camposChecksum);
                     abastecimentoRow.checksum = AdaptiveFWHelper.GeraMD5(input);
                     abastecimentoTemp.Update(toExec);
                   }

@@ -134,12 +134,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                 if (e.KeyCode == Keys.Z)
                 {
-                    bool flag;
+                    bool cupomAberto;
                     // A new sale is started only when the fiscal interface reports success and no
                     // receipt is open. If a receipt is open, the current sale data is kept.
-                    if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.VerificaCupomAberto(out flag)))
+                    if (!Sessao.VerificaRetornoEcf(Sessao.InterfaceDFe.VerificaCupomAberto(out cupomAberto)))
                         return;
-                    if (flag)
+                    if (cupomAberto)
                         return;
                     Sessao.InicializaDadosVenda();
                     AtualizaTela();

@@ -25,7 +25,7 @@ public static class MensagemPistaUtil
 		hibernacaoAtiva = false;
 		suspensaoAtiva = false;
 		string json;
-		List<MensagemPista> list = new List<MensagemPista>();
+		List<MensagemPista> mensagens = new List<MensagemPista>();
 		// Origin 3 is the one the pump automation services write (004/008); kind 1 is the message for the operator.
 		if (PDVCoreUtils.ObterMensagemPistaPorOrigemCodigoTipo(OrigemMensagem.Automacao, "008", TipoMensagem.Mensagem, out json))
 		{
@@ -33,7 +33,7 @@ public static class MensagemPistaUtil
 			{
 				// A null deserialization result makes AddRange throw, and that is handled by the
 				// same catch.
-				list.AddRange(JsonConvert.DeserializeObject<List<MensagemPista>>(json));
+				mensagens.AddRange(JsonConvert.DeserializeObject<List<MensagemPista>>(json));
 			}
 			catch (Exception ex)
 			{
@@ -50,11 +50,11 @@ public static class MensagemPistaUtil
 		{
 			try
 			{
-				list.AddRange(JsonConvert.DeserializeObject<List<MensagemPista>>(json));
+				mensagens.AddRange(JsonConvert.DeserializeObject<List<MensagemPista>>(json));
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				logger.Error(ex2);
+				logger.Error(ex);
 				logger.Error("retorno=" + json);
 				return false;
 			}
@@ -65,23 +65,23 @@ public static class MensagemPistaUtil
 		}
 		// Keeps only the newest message per code. Two "008" entries leave just the one with the
 		// latest Horario.
-		list = (from g in list.GroupBy((MensagemPista m) => m.Codigo)
+		mensagens = (from g in mensagens.GroupBy((MensagemPista m) => m.Codigo)
 			select g.OrderByDescending((MensagemPista x) => x.Horario).First()).ToList();
 		// Distinct is redundant after grouping, but it does no harm; each code appears at most
 		// once.
-		List<string> list2 = list.Select((MensagemPista m) => m.Codigo).Distinct().ToList();
-		if (list2.Contains("008") && list2.Contains("009"))
+		List<string> codigos = mensagens.Select((MensagemPista m) => m.Codigo).Distinct().ToList();
+		if (codigos.Contains("008") && codigos.Contains("009"))
 		{
 			mensagem = "A hibernação/suspensão do computador responsável pelo serviço de automação está ativada.\r\nIsso pode interromper a comunicação com as bombas, causando falhas no funcionamento do sistema.\r\nDesative a hibernação e suspensão para evitar problemas.";
 			hibernacaoAtiva = true;
 			suspensaoAtiva = true;
 		}
-		else if (list2.Contains("008"))
+		else if (codigos.Contains("008"))
 		{
 			mensagem = "A hibernação do computador responsável pelo serviço de automação está ativada.\r\nIsso pode interromper a comunicação com as bombas, causando falhas no funcionamento do sistema.\r\nDesative a hibernação e suspensão para evitar problemas.";
 			hibernacaoAtiva = true;
 		}
-		else if (list2.Contains("009"))
+		else if (codigos.Contains("009"))
 		{
 			mensagem = "A suspensão do computador responsável pelo serviço de automação está ativada.\r\nIsso pode interromper a comunicação com as bombas, causando falhas no funcionamento do sistema.\r\nDesative a hibernação e suspensão para evitar problemas.";
 			suspensaoAtiva = true;
@@ -92,7 +92,7 @@ public static class MensagemPistaUtil
 		}
 		// GroupBy keeps first-seen order, so when "008" exists this is the newest "008" time, not
 		// necessarily the overall newest.
-		dataHoraMensagem = list[0].Horario;
+		dataHoraMensagem = mensagens[0].Horario;
 		return true;
 	}
 

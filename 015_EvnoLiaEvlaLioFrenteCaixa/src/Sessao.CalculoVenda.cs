@@ -179,12 +179,12 @@ public static partial class Sessao
 		{
 			dtContingencia = contingenciaAdapter.ObtemContingenciaDFeIniciada();
 		}
-		int num = 0;
+		int tipoContingencia = 0;
 		if (dtContingencia.Count > 0)
 		{
-			num = dtContingencia[0].tipo_contingencia;
+			tipoContingencia = dtContingencia[0].tipo_contingencia;
 		}
-		return (TipoContingenciaDFe)num;
+		return (TipoContingenciaDFe)tipoContingencia;
 	}
 
 	public static bool VerificaSeHaContingenciaNFCeAberta()
@@ -277,36 +277,36 @@ public static partial class Sessao
 	public static Color CorGridAbastecimento()
 	{
 		Color result = Color.Empty;
-		int num = Parametros<int>("cor_abastecimento_marcado_pdv");
-		if (num == 1)
+		int corAbastecimentoMarcado = Parametros<int>("cor_abastecimento_marcado_pdv");
+		if (corAbastecimentoMarcado == 1)
 		{
 			result = Color.LightBlue;
 		}
-		else if (num == 2)
+		else if (corAbastecimentoMarcado == 2)
 		{
 			result = Color.LightGreen;
 		}
-		else if (num == 3)
+		else if (corAbastecimentoMarcado == 3)
 		{
 			result = Color.Yellow;
 		}
-		else if (num == 4)
+		else if (corAbastecimentoMarcado == 4)
 		{
 			result = Color.LightCoral;
 		}
-		else if (num == 5)
+		else if (corAbastecimentoMarcado == 5)
 		{
 			result = Color.LightCyan;
 		}
-		else if (num == 6)
+		else if (corAbastecimentoMarcado == 6)
 		{
 			result = Color.LightSalmon;
 		}
-		else if (num == 7)
+		else if (corAbastecimentoMarcado == 7)
 		{
 			result = Color.Peru;
 		}
-		else if (num == 8)
+		else if (corAbastecimentoMarcado == 8)
 		{
 			result = Color.Orange;
 		}
@@ -856,21 +856,21 @@ public static partial class Sessao
 			}
 			else if ((decimal)rowItem["preco_" + nivel] == 0m)
 			{
-				string text = "Preço " + nivel + " do item [" + rowItem.codigo + " - " + rowItem.descricao + "] não definido.";
+				string mensagem = "Preço " + nivel + " do item [" + rowItem.codigo + " - " + rowItem.descricao + "] não definido.";
 				if (comportamento == 3)
 				{
-					text += " A Venda não pode ser realizada.";
-					ExibeMensagemErro(formulario, text);
+					mensagem += " A Venda não pode ser realizada.";
+					ExibeMensagemErro(formulario, mensagem);
 					return false;
 				}
 				if (comportamento == 2)
 				{
-					text += " Será utilizado o Preço Padrão.";
+					mensagem += " Será utilizado o Preço Padrão.";
 					preco = rowItem.preco;
 				}
 				else
 				{
-					text += " Será utilizado o próximo nível de preço.";
+					mensagem += " Será utilizado o próximo nível de preço.";
 					// The fallback walks downward from the requested level. For example, nivel 4
 					// with preco_4 = 0, preco_3 = 0 and preco_2 = 5.00 gives 5.00. If every level
 					// is 0, preco stays 0 and the check below rejects the item.
@@ -895,7 +895,7 @@ public static partial class Sessao
 						preco = rowItem.preco;
 					}
 				}
-				ExibeMensagemAviso(formulario, text, false, -1);
+				ExibeMensagemAviso(formulario, mensagem, false, -1);
 			}
 			else
 			{
@@ -927,28 +927,28 @@ public static partial class Sessao
 	public static IntegracaoCRMCyrefen.ComunicaCRM ObtemComunicacaoCRM(VoRecebimento recebimento)
 	{
 		logger.Trace(string.Empty);
-		string text = "IP_SERVIDOR";
-		string text2 = "PORTA";
-		string text3 = "AUTENTICA_MD5";
-		string text4 = "LOJA";
-		string text5 = "PDV";
-		if (!recebimento.TefSelecionado.configuracao.Contains(text + "=") || !recebimento.TefSelecionado.configuracao.Contains(text2 + "=") || !recebimento.TefSelecionado.configuracao.Contains(text3 + "=") || !recebimento.TefSelecionado.configuracao.Contains(text4 + "=") || !recebimento.TefSelecionado.configuracao.Contains(text5 + "="))
+		string chaveIpServidor = "IP_SERVIDOR";
+		string chavePorta = "PORTA";
+		string chaveAutenticaMd5 = "AUTENTICA_MD5";
+		string chaveLoja = "LOJA";
+		string chavePdv = "PDV";
+		if (!recebimento.TefSelecionado.configuracao.Contains(chaveIpServidor + "=") || !recebimento.TefSelecionado.configuracao.Contains(chavePorta + "=") || !recebimento.TefSelecionado.configuracao.Contains(chaveAutenticaMd5 + "=") || !recebimento.TefSelecionado.configuracao.Contains(chaveLoja + "=") || !recebimento.TefSelecionado.configuracao.Contains(chavePdv + "="))
 		{
 			throw new Exception("Configuração do TEF CRM Cyrefen inválida. É necessário configurar IP_SERVIDOR=0.0.0.0;PORTA=0000;AUTENTICA_MD5=(S OU N);LOJA=0000;PDV=001;");
 		}
 		Dictionary<string, string> dictionary = new Dictionary<string, string>();
-		string[] array = recebimento.TefSelecionado.configuracao.Split(new string[1] { ";" }, StringSplitOptions.RemoveEmptyEntries);
-		for (int i = 0; i < array.Length; i++)
+		string[] entradas = recebimento.TefSelecionado.configuracao.Split(new string[1] { ";" }, StringSplitOptions.RemoveEmptyEntries);
+		for (int i = 0; i < entradas.Length; i++)
 		{
 			// Entries with more than one '=' are skipped. A duplicate key makes Dictionary.Add
 			// throw, and a non-numeric PORTA makes Convert.ToInt32 throw.
-			string[] array2 = array[i].Split(Convert.ToChar("="));
-			if (array2.Length == 2)
+			string[] chaveValor = entradas[i].Split(Convert.ToChar("="));
+			if (chaveValor.Length == 2)
 			{
-				dictionary.Add(array2[0].Trim(), array2[1].Trim());
+				dictionary.Add(chaveValor[0].Trim(), chaveValor[1].Trim());
 			}
 		}
-		return new IntegracaoCRMCyrefen.ComunicaCRM(dictionary[text], Convert.ToInt32(dictionary[text2]), dictionary[text3].Equals("S"), dictionary[text4], dictionary[text5]);
+		return new IntegracaoCRMCyrefen.ComunicaCRM(dictionary[chaveIpServidor], Convert.ToInt32(dictionary[chavePorta]), dictionary[chaveAutenticaMd5].Equals("S"), dictionary[chaveLoja], dictionary[chavePdv]);
 	}
 
 	/// <summary>
@@ -990,40 +990,40 @@ public static partial class Sessao
 	{
 		logger.Trace(string.Empty);
 		numeroCartao = string.Empty;
-		int num = 0;
-		// IndexOf > 0 deliberately ignores a terminator at index 0. In that case num stays 0 and
-		// the full string is returned, so num is never negative here and the error branch below
+		int fimNumero = 0;
+		// IndexOf > 0 deliberately ignores a terminator at index 0. In that case fimNumero stays 0 and
+		// the full string is returned, so fimNumero is never negative here and the error branch below
 		// does not trigger.
 		if (trilha.IndexOf(']') > 0)
 		{
-			num = trilha.IndexOf(']');
+			fimNumero = trilha.IndexOf(']');
 		}
 		else if (trilha.IndexOf('=') > 0)
 		{
-			num = trilha.IndexOf('=');
+			fimNumero = trilha.IndexOf('=');
 		}
 		else if (trilha.IndexOf('\r') > 0)
 		{
-			num = trilha.IndexOf('\r');
+			fimNumero = trilha.IndexOf('\r');
 		}
-		int num2 = 0;
+		int inicioNumero = 0;
 		if (trilha.IndexOf('[') > 0)
 		{
-			num2 = trilha.IndexOf('[') + 1;
+			inicioNumero = trilha.IndexOf('[') + 1;
 		}
-		if (num < 0)
+		if (fimNumero < 0)
 		{
 			ExibeMensagemErro("Erro ao tentar ler cartão. Tente Novamente.");
 			return false;
 		}
-		if (num == 0)
+		if (fimNumero == 0)
 		{
 			numeroCartao = trilha;
 		}
 		else
 		{
-			// If '[' lies after the terminator, num - num2 is negative and Substring throws.
-			numeroCartao = trilha.Substring(num2, num - num2);
+			// If '[' lies after the terminator, fimNumero - inicioNumero is negative and Substring throws.
+			numeroCartao = trilha.Substring(inicioNumero, fimNumero - inicioNumero);
 		}
 		return true;
 	}
@@ -1177,10 +1177,10 @@ public static partial class Sessao
 		{
 			// In TEF mode track 2 is tried first. Track 1 is used only when track 2 yields a blank
 			// number, and a failure on either returns false.
-			int num = EvnoLia.IntegracaoSiTef.SiTef.LeCartao("PASSE O CARTAO", out var trilha1, out var trilha2);
-			if (num != 0)
+			int retornoLeitura = EvnoLia.IntegracaoSiTef.SiTef.LeCartao("PASSE O CARTAO", out var trilha1, out var trilha2);
+			if (retornoLeitura != 0)
 			{
-				ExibeMensagemErro("Erro ao tentar ler cartão: " + num);
+				ExibeMensagemErro("Erro ao tentar ler cartão: " + retornoLeitura);
 				return false;
 			}
 			if (!TrataTrilhaCartao(trilha2, out numeroCartao))
