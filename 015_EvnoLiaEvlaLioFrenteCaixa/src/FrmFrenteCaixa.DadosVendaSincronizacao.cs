@@ -36,52 +36,52 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
 
             List<EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO> list = new List<EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO>();
-            foreach (dsItemVenda.ITEM_VENDARow iTEMRow in dataTable)
+            foreach (dsItemVenda.ITEM_VENDARow itemVendaRow in dataTable)
             {
                 // Cancelled items are marked "S". Any other value, including an unexpected one, is
                 // still sent as a live item.
-                if (!iTEMRow.cancelado.Equals("S"))
+                if (!itemVendaRow.cancelado.Equals("S"))
                 {
-                    dsItem.ITEMDataTable dataTable2 = new dsItem.ITEMDataTable();
-                    using (dsItemTableAdapters.ITEMTableAdapter dataTable1 = new dsItemTableAdapters.ITEMTableAdapter())
+                    dsItem.ITEMDataTable itemTable = new dsItem.ITEMDataTable();
+                    using (dsItemTableAdapters.ITEMTableAdapter itemTableAdapter = new dsItemTableAdapters.ITEMTableAdapter())
                     {
                         // Code and description are read from row 0 of this result. An item id with
                         // no ITEM row throws while the transfer object is built, and that aborts
                         // the whole sale load.
-                        dataTable2 = dataTable1.ObtemDadosItemPk(iTEMRow.id_item);
+                        itemTable = itemTableAdapter.ObtemDadosItemPk(itemVendaRow.id_item);
                     }
 
 
                     dsBico.BICO_COMBUSTIVELDataTable bicoCombustivelTable = new dsBico.BICO_COMBUSTIVELDataTable();
                     dsNFCe.ItemNFCeDataTable itemNFCeDataTable = new dsNFCe.ItemNFCeDataTable();
-                    if (!iTEMRow.Isid_bico_combustivelNull())
+                    if (!itemVendaRow.Isid_bico_combustivelNull())
                     {
-                        using (dsBicoTableAdapters.BICO_COMBUSTIVELTableAdapter dataTable1 = new dsBicoTableAdapters.BICO_COMBUSTIVELTableAdapter())
+                        using (dsBicoTableAdapters.BICO_COMBUSTIVELTableAdapter bicoTableAdapter = new dsBicoTableAdapters.BICO_COMBUSTIVELTableAdapter())
                         {
                             // The nozzle row feeds IdLocalEstoqueAbastecimento (its tank),
                             // NumeroBico, DenominacaoBico and nBico. Every one of those reads row
                             // 0 and relies on the nozzle key existing.
-                            bicoCombustivelTable = dataTable1.ObtemDadosBicoPk(iTEMRow.id_bico_combustivel);
+                            bicoCombustivelTable = bicoTableAdapter.ObtemDadosBicoPk(itemVendaRow.id_bico_combustivel);
                         }
-                        using (dsNFCeTableAdapters.ItemNFCeTableAdapter dataTable1 = new dsNFCeTableAdapters.ItemNFCeTableAdapter())
+                        using (dsNFCeTableAdapters.ItemNFCeTableAdapter itemNFCeTableAdapter = new dsNFCeTableAdapters.ItemNFCeTableAdapter())
                         {
                             // Pump, tank and meter readings are fetched only for items with a fuel
                             // nozzle, and keyed by both sale and item. The nBomba, nTanque,
                             // vEncIni and vEncFin fields below index row 0 of this table, so a
                             // fuel item with no matching ItemNFCe row throws rather than falling
                             // back to 0.
-                            itemNFCeDataTable = dataTable1.ObtemItemNFCPorIdItemVenda(IdVenda, iTEMRow.id_item_venda);
+                            itemNFCeDataTable = itemNFCeTableAdapter.ObtemItemNFCPorIdItemVenda(IdVenda, itemVendaRow.id_item_venda);
                         }
                     }
 
                     dsAbastecimento.ABASTECIMENTODataTable abastecimentoTable = new dsAbastecimento.ABASTECIMENTODataTable();
-                    if (!iTEMRow.Isid_abastecimentoNull())
+                    if (!itemVendaRow.Isid_abastecimentoNull())
                     {
-                        using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter dataTable1 = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
+                        using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter abastecimentoTableAdapter = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
                         {
                             // Fills dataAbastecimento only. It is read from row 0 only when the
                             // item has a refuelling id.
-                            abastecimentoTable = dataTable1.ObtemDadosAbastecimentoPk(iTEMRow.id_abastecimento);
+                            abastecimentoTable = abastecimentoTableAdapter.ObtemDadosAbastecimentoPk(itemVendaRow.id_abastecimento);
                         }
                     }
 
@@ -93,107 +93,107 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     list.Add(new EvnoLia.DordaRix.SincronizadorEvlaLio.Util.ItemVendaVO
                     {
                         GuidVenda = guidVenda,
-                        IdItemVenda = Convert.ToInt64(iTEMRow.id_item_venda),
-                        IdItem = iTEMRow.id_item,
-                        CodigoItem = dataTable2[0].codigo,
-                        DescricaoItem = dataTable2[0].descricao,
-                        Quantidade = iTEMRow.quantidade,
-                        Preco = iTEMRow.preco,
-                        PrecoOriginal = iTEMRow.preco_original,
-                        TotalBruto = iTEMRow.total_bruto,
-                        Desconto = iTEMRow.desconto,
-                        Acrescimo = iTEMRow.acrescimo,
-                        DescontoAutomatico = iTEMRow.desconto_automatico,
-                        AcrescimoAutomatico = iTEMRow.acrescimo_automatico,
-                        TotalItem = iTEMRow.total_item,
-                        RegistradorOriginal = iTEMRow.registrador_original,
-                        RegistradorTraduzido = iTEMRow.registrador_traduzido,
-                        DataVenda = iTEMRow.data_venda,
-                        IdAtendente = iTEMRow.Isid_atendenteNull()
+                        IdItemVenda = Convert.ToInt64(itemVendaRow.id_item_venda),
+                        IdItem = itemVendaRow.id_item,
+                        CodigoItem = itemTable[0].codigo,
+                        DescricaoItem = itemTable[0].descricao,
+                        Quantidade = itemVendaRow.quantidade,
+                        Preco = itemVendaRow.preco,
+                        PrecoOriginal = itemVendaRow.preco_original,
+                        TotalBruto = itemVendaRow.total_bruto,
+                        Desconto = itemVendaRow.desconto,
+                        Acrescimo = itemVendaRow.acrescimo,
+                        DescontoAutomatico = itemVendaRow.desconto_automatico,
+                        AcrescimoAutomatico = itemVendaRow.acrescimo_automatico,
+                        TotalItem = itemVendaRow.total_item,
+                        RegistradorOriginal = itemVendaRow.registrador_original,
+                        RegistradorTraduzido = itemVendaRow.registrador_traduzido,
+                        DataVenda = itemVendaRow.data_venda,
+                        IdAtendente = itemVendaRow.Isid_atendenteNull()
                                             ? string.Empty
-                                            : iTEMRow.id_atendente,
+                                            : itemVendaRow.id_atendente,
                         IdAbastecimento = string.Empty,
-                        IsAbastecimento = !iTEMRow.Isid_abastecimentoNull(),
-                        IdLocalEstoqueAbastecimento = iTEMRow.Isid_bico_combustivelNull()
+                        IsAbastecimento = !itemVendaRow.Isid_abastecimentoNull(),
+                        IdLocalEstoqueAbastecimento = itemVendaRow.Isid_bico_combustivelNull()
                                             ? string.Empty
                                             : bicoCombustivelTable[0].id_tanque,
-                        Cancelado = iTEMRow.cancelado,
-                        IdBicoCombustivel = iTEMRow.Isid_bico_combustivelNull()
+                        Cancelado = itemVendaRow.cancelado,
+                        IdBicoCombustivel = itemVendaRow.Isid_bico_combustivelNull()
                                              ? string.Empty
-                                             : iTEMRow.id_bico_combustivel,
-                        NumeroBico = iTEMRow.Isid_bico_combustivelNull()
+                                             : itemVendaRow.id_bico_combustivel,
+                        NumeroBico = itemVendaRow.Isid_bico_combustivelNull()
                                          ? 0
                                          : bicoCombustivelTable[0].numero,
-                        DenominacaoBico = iTEMRow.Isid_bico_combustivelNull()
+                        DenominacaoBico = itemVendaRow.Isid_bico_combustivelNull()
                                              ? string.Empty
                                              : bicoCombustivelTable[0].denominacao,
-                        IdUsuarioCancelamento = iTEMRow.Isid_usuario_cancelamentoNull()
+                        IdUsuarioCancelamento = itemVendaRow.Isid_usuario_cancelamentoNull()
                                             ? string.Empty
-                                            : iTEMRow.id_usuario_cancelamento,
-                        SequenciaCombo = iTEMRow.sequencia_combo,
-                        IdCombo = iTEMRow.Isid_comboNull() ? string.Empty : iTEMRow.id_combo,
-                        Checksum = iTEMRow.checksum,
-                        CodigoCfop = iTEMRow.codigo_cfop,
-                        Cfop = iTEMRow.cfop,
-                        IdCstIcms = iTEMRow.Isid_cst_icmsNull()
+                                            : itemVendaRow.id_usuario_cancelamento,
+                        SequenciaCombo = itemVendaRow.sequencia_combo,
+                        IdCombo = itemVendaRow.Isid_comboNull() ? string.Empty : itemVendaRow.id_combo,
+                        Checksum = itemVendaRow.checksum,
+                        CodigoCfop = itemVendaRow.codigo_cfop,
+                        Cfop = itemVendaRow.cfop,
+                        IdCstIcms = itemVendaRow.Isid_cst_icmsNull()
                                         ? null
-                                        : iTEMRow.id_cst_icms,
-                        NaturezaOperacaoIss = iTEMRow.natureza_operacao_iss,
-                        IdTipoTributacao = iTEMRow.Isid_tipo_tributacao_icmsNull()
+                                        : itemVendaRow.id_cst_icms,
+                        NaturezaOperacaoIss = itemVendaRow.natureza_operacao_iss,
+                        IdTipoTributacao = itemVendaRow.Isid_tipo_tributacao_icmsNull()
                                                ? null
-                                               : iTEMRow.id_tipo_tributacao_icms,
-                        BaseIcms = iTEMRow.base_icms,
-                        BaseIcmsReduzida = iTEMRow.base_icms_reduzida,
-                        AliquotaIcms = iTEMRow.aliquota_icms,
-                        Icms = iTEMRow.icms,
-                        BaseIcmsSubstituicao = iTEMRow.base_icms_substituicao,
-                        IcmsSubstituicao = iTEMRow.icms_substituicao,
-                        BaseIcmsStRetido = iTEMRow.base_icms_st_retido,
-                        IcmsStRetido = iTEMRow.icms_st_retido,
-                        IdTipoTributacaoPis = iTEMRow.Isid_tipo_tributacao_pisNull()
+                                               : itemVendaRow.id_tipo_tributacao_icms,
+                        BaseIcms = itemVendaRow.base_icms,
+                        BaseIcmsReduzida = itemVendaRow.base_icms_reduzida,
+                        AliquotaIcms = itemVendaRow.aliquota_icms,
+                        Icms = itemVendaRow.icms,
+                        BaseIcmsSubstituicao = itemVendaRow.base_icms_substituicao,
+                        IcmsSubstituicao = itemVendaRow.icms_substituicao,
+                        BaseIcmsStRetido = itemVendaRow.base_icms_st_retido,
+                        IcmsStRetido = itemVendaRow.icms_st_retido,
+                        IdTipoTributacaoPis = itemVendaRow.Isid_tipo_tributacao_pisNull()
                                                   ? null
-                                                  : iTEMRow.id_tipo_tributacao_pis,
-                        IdCstPis = iTEMRow.Isid_cst_pisNull()
+                                                  : itemVendaRow.id_tipo_tributacao_pis,
+                        IdCstPis = itemVendaRow.Isid_cst_pisNull()
                                        ? null
-                                       : iTEMRow.id_cst_pis,
-                        BasePis = iTEMRow.base_pis,
-                        AliquotaPis = iTEMRow.aliquota_pis,
-                        Pis = iTEMRow.pis,
-                        IdTipoTributacaoCofins = iTEMRow.Isid_tipo_tributacao_cofinsNull()
+                                       : itemVendaRow.id_cst_pis,
+                        BasePis = itemVendaRow.base_pis,
+                        AliquotaPis = itemVendaRow.aliquota_pis,
+                        Pis = itemVendaRow.pis,
+                        IdTipoTributacaoCofins = itemVendaRow.Isid_tipo_tributacao_cofinsNull()
                                                      ? null
-                                                     : iTEMRow.id_tipo_tributacao_cofins,
-                        IdCstCofins = iTEMRow.Isid_cst_cofinsNull()
+                                                     : itemVendaRow.id_tipo_tributacao_cofins,
+                        IdCstCofins = itemVendaRow.Isid_cst_cofinsNull()
                                           ? null
-                                          : iTEMRow.id_cst_cofins,
-                        BaseCofins = iTEMRow.base_cofins,
-                        AliquotaCofins = iTEMRow.aliquota_cofins,
-                        Cofins = iTEMRow.cofins,
-                        BaseIss = iTEMRow.base_iss,
-                        AliquotaIss = iTEMRow.aliquota_iss,
-                        Iss = iTEMRow.iss,
+                                          : itemVendaRow.id_cst_cofins,
+                        BaseCofins = itemVendaRow.base_cofins,
+                        AliquotaCofins = itemVendaRow.aliquota_cofins,
+                        Cofins = itemVendaRow.cofins,
+                        BaseIss = itemVendaRow.base_iss,
+                        AliquotaIss = itemVendaRow.aliquota_iss,
+                        Iss = itemVendaRow.iss,
                         Utilizado = false,
-                        nBico = iTEMRow.Isid_bico_combustivelNull() ? 0 : bicoCombustivelTable[0].numero,
-                        nBomba = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IsbombaNull() ? 0 : itemNFCeDataTable[0].bomba),
-                        nTanque = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IstanqueNull() ? 0 : itemNFCeDataTable[0].tanque),
-                        vEncIni = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].Isencerrante_inicialNull() ? 0 : itemNFCeDataTable[0].encerrante_inicial),
-                        vEncFin = iTEMRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IsencerranteNull() ? 0 : itemNFCeDataTable[0].encerrante),
-                        dataAbastecimento = (iTEMRow.Isid_abastecimentoNull() ? new DateTime?() : abastecimentoTable[0].data_abastecimento),
-                        IdTipoTributacaoAliquotaVendaConsumidor = (iTEMRow.Isid_tipo_tributacao_aliquota_venda_consumidorNull()
+                        nBico = itemVendaRow.Isid_bico_combustivelNull() ? 0 : bicoCombustivelTable[0].numero,
+                        nBomba = itemVendaRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IsbombaNull() ? 0 : itemNFCeDataTable[0].bomba),
+                        nTanque = itemVendaRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IstanqueNull() ? 0 : itemNFCeDataTable[0].tanque),
+                        vEncIni = itemVendaRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].Isencerrante_inicialNull() ? 0 : itemNFCeDataTable[0].encerrante_inicial),
+                        vEncFin = itemVendaRow.Isid_bico_combustivelNull() ? 0 : (itemNFCeDataTable[0].IsencerranteNull() ? 0 : itemNFCeDataTable[0].encerrante),
+                        dataAbastecimento = (itemVendaRow.Isid_abastecimentoNull() ? new DateTime?() : abastecimentoTable[0].data_abastecimento),
+                        IdTipoTributacaoAliquotaVendaConsumidor = (itemVendaRow.Isid_tipo_tributacao_aliquota_venda_consumidorNull()
                                                                        ? null
-                                                                       : iTEMRow.
+                                                                       : itemVendaRow.
                                                                                      id_tipo_tributacao_aliquota_venda_consumidor),
-                        BaseIcmsEfet = iTEMRow.base_icms_efet,
-                        BaseIcmsEfetReduzida = iTEMRow.base_icms_efet_reduzida,
-                        AliquotaIcmsEfet = iTEMRow.aliquota_icms_efet,
-                        IcmsEfet = iTEMRow.icms_efet,
-                        IdTipoTributacaoAliquotaFCP = (iTEMRow.Isid_tipo_tributacao_aliquota_fcpNull()
+                        BaseIcmsEfet = itemVendaRow.base_icms_efet,
+                        BaseIcmsEfetReduzida = itemVendaRow.base_icms_efet_reduzida,
+                        AliquotaIcmsEfet = itemVendaRow.aliquota_icms_efet,
+                        IcmsEfet = itemVendaRow.icms_efet,
+                        IdTipoTributacaoAliquotaFCP = (itemVendaRow.Isid_tipo_tributacao_aliquota_fcpNull()
                                                                        ? null
-                                                                       : iTEMRow.
+                                                                       : itemVendaRow.
                                                                                      id_tipo_tributacao_aliquota_fcp),
-                        BaseFcp = iTEMRow.base_fcp,
-                        AliquotaFcp = iTEMRow.aliquota_fcp,
-                        Fcp = iTEMRow.fcp,
-                        PedidoCompra = iTEMRow.Ispedido_compraNull() ? string.Empty : iTEMRow.pedido_compra
+                        BaseFcp = itemVendaRow.base_fcp,
+                        AliquotaFcp = itemVendaRow.aliquota_fcp,
+                        Fcp = itemVendaRow.fcp,
+                        PedidoCompra = itemVendaRow.Ispedido_compraNull() ? string.Empty : itemVendaRow.pedido_compra
                     });
                 }
             }

@@ -261,7 +261,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         BICO_DIFERENCA_ENCERRANTETableAdapter encerranteTableAdapter = new BICO_DIFERENCA_ENCERRANTETableAdapter();
         // Each nozzle has its own transaction. A failure rolls back only that nozzle, and the
         // method returns false without handling the remaining nozzles.
-        foreach (dsBico.BICO_COMBUSTIVELRow row1 in (TypedTableBase<dsBico.BICO_COMBUSTIVELRow>) combustivelDataTable)
+        foreach (dsBico.BICO_COMBUSTIVELRow bicoRow in (TypedTableBase<dsBico.BICO_COMBUSTIVELRow>) combustivelDataTable)
         {
           abastecimentoTableAdapter.Connection.Open();
           try
@@ -271,7 +271,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
               abastecimentoTableAdapter.CustomTransaction = transaction;
               encerranteTableAdapter.CustomTransaction = transaction;
-              dsAbastecimento.VERIFICACAO_QUEBRA_CONTINUIDADEDataTable continuidadeDataTable = continuidadeTableAdapter.ObtemAbastecimentosSemQuebraContinuidadeVerificada(row1.id_bico_combustivel, dataProcedimentoPAF);
+              dsAbastecimento.VERIFICACAO_QUEBRA_CONTINUIDADEDataTable continuidadeDataTable = continuidadeTableAdapter.ObtemAbastecimentosSemQuebraContinuidadeVerificada(bicoRow.id_bico_combustivel, dataProcedimentoPAF);
               dsAbastecimento.ABASTECIMENTODataTable abastecimentoDataTable = new dsAbastecimento.ABASTECIMENTODataTable();
               // The loop compares consecutive pairs, so a nozzle with zero or one unchecked
               // fueling gets no new rows. It is still marked as checked.
@@ -286,7 +286,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                   abastecimentoRow.id_abastecimento = Sequence.ObtemProximoIdChavePrimaria();
                   abastecimentoRow.guid_abastecimento = Guid.NewGuid().ToString().Replace("-", "").ToUpper();
                   abastecimentoRow.data_abastecimento = continuidadeRow1.data_abastecimento;
-                  abastecimentoRow.id_bico_combustivel = row1.id_bico_combustivel;
+                  abastecimentoRow.id_bico_combustivel = bicoRow.id_bico_combustivel;
                   // The volume of the gap. For example, a closing reading of 1000,000 followed by
                   // an opening reading of 1000,120 gives 0,120. At a price of 5,89 that is 0,7068,
                   // stored as 0,71.
@@ -300,7 +300,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                   // become continuous again.
                   abastecimentoRow.encerrante = continuidadeRow2.encerrante_inicial;
                   abastecimentoRow.encerrante_inicial = continuidadeRow1.encerrante;
-                  abastecimentoRow.id_automacao_bomba = row1.id_automacao_bomba;
+                  abastecimentoRow.id_automacao_bomba = bicoRow.id_automacao_bomba;
                   abastecimentoRow.retorno_automacao = string.Empty;
                   abastecimentoRow.placa = string.Empty;
                   abastecimentoRow.cnpj_cpf = string.Empty;
@@ -323,7 +323,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                   // The checksum joins the fields in this order, with N3 numbers stripped of
                   // separators and the date written as yyyyMMddHHmmss. Any change to these fields,
                   // to their format or to their order produces a different hash.
-                  abastecimentoRow.checksum = AdaptiveFWHelper.GeraMD5(abastecimentoRow.guid_abastecimento + abastecimentoRow.data_abastecimento.ToString("yyyyMMddHHmmss") + row1.id_bico_combustivel + abastecimentoRow.encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", "") + abastecimentoRow.encerrante.ToString("N3").Replace(".", "").Replace(",", "") + abastecimentoRow.situacao.ToString() + abastecimentoRow.quantidade.ToString("N3").Replace(".", "").Replace(",", "") + abastecimentoRow.preco.ToString("N3").Replace(".", "").Replace(",", "") + abastecimentoRow.retorno_automacao + Sessao.MD5_CHECKSUM_PAF_ECF);
+                  abastecimentoRow.checksum = AdaptiveFWHelper.GeraMD5(abastecimentoRow.guid_abastecimento + abastecimentoRow.data_abastecimento.ToString("yyyyMMddHHmmss") + bicoRow.id_bico_combustivel + abastecimentoRow.encerrante_inicial.ToString("N3").Replace(".", "").Replace(",", "") + abastecimentoRow.encerrante.ToString("N3").Replace(".", "").Replace(",", "") + abastecimentoRow.situacao.ToString() + abastecimentoRow.quantidade.ToString("N3").Replace(".", "").Replace(",", "") + abastecimentoRow.preco.ToString("N3").Replace(".", "").Replace(",", "") + abastecimentoRow.retorno_automacao + Sessao.MD5_CHECKSUM_PAF_ECF);
                   abastecimentoRow.Setid_terminal_pos_wirelessNull();
                   abastecimentoRow.nsu = "";
                   abastecimentoRow.quantidade_parcela = 0;
@@ -335,8 +335,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
               abastecimentoTableAdapter.Update(abastecimentoDataTable);
               // The fuelings are marked inside the same transaction as the insert, so the gaps are
               // not filled a second time on a later run.
-              int abastecimentosMarcados = abastecimentoTableAdapter.MarcaQuebraContinuidadeVerificada(row1.id_bico_combustivel, dataProcedimentoPAF);
-              FrmFrenteCaixa.logger.Info("Abastecimentos do Bico [" + row1.id_bico_combustivel + "] Marcados =" + abastecimentosMarcados.ToString());
+              int abastecimentosMarcados = abastecimentoTableAdapter.MarcaQuebraContinuidadeVerificada(bicoRow.id_bico_combustivel, dataProcedimentoPAF);
+              FrmFrenteCaixa.logger.Info("Abastecimentos do Bico [" + bicoRow.id_bico_combustivel + "] Marcados =" + abastecimentosMarcados.ToString());
                             transaction.Commit();
             }
             catch (Exception ex)

@@ -632,11 +632,11 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             string retorno = String.Empty;
 
-            int retorno1 = tefDiscado.FuncaoAdministrativaTEF(out retorno);
+            int codigoRetorno = tefDiscado.FuncaoAdministrativaTEF(out retorno);
 
             // A return value of 1 together with a message means the administrative function did
             // not go ahead. The message is shown and no response files are read.
-            if (retorno1 == 1 && !retorno.Equals(string.Empty))
+            if (codigoRetorno == 1 && !retorno.Equals(string.Empty))
             {
                 Sessao.ExibeMensagemAviso(retorno);
                 return;
@@ -731,13 +731,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 try
                                 {
                                     string ret = String.Empty;
-                                    retorno1 = 1;
+                                    codigoRetorno = 1;
                                     // When the cashier gives up on printing, the transaction is
                                     // left unconfirmed. The call repeats for as long as it returns
                                     // 1, and each message it returns is shown.
-                                    while (retorno1 == 1)
+                                    while (codigoRetorno == 1)
                                     {
-                                        retorno1 = tefDiscado.NaoConfirmaTransacao(out ret);
+                                        codigoRetorno = tefDiscado.NaoConfirmaTransacao(out ret);
 
                                         if (!ret.Equals(String.Empty))
                                         {
@@ -767,14 +767,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         }
 
                         string retornoVia = String.Empty;
-                        retorno1 = 1;
+                        codigoRetorno = 1;
 
                         // The transaction is confirmed only after a full successful print. The
                         // call repeats while it returns 1, and any message returned with it is
                         // shown.
-                        while (retorno1 == 1)
+                        while (codigoRetorno == 1)
                         {
-                            retorno1 = tefDiscado.ConfirmaTransacao(out retornoVia);
+                            codigoRetorno = tefDiscado.ConfirmaTransacao(out retornoVia);
 
                             if (!retornoVia.Equals(String.Empty))
                             {
