@@ -77,7 +77,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             listaAbastecimentosAtuais = new List<AbastecimentoVO>();
             dsAbastecimentoTableAdapters.ABASTECIMENTO_GRIDTableAdapter abastecimento_GRIDTableAdapter = new dsAbastecimentoTableAdapters.ABASTECIMENTO_GRIDTableAdapter();
-            dsUsuarioTableAdapters.USUARIOTableAdapter uSUARIOTableAdapter = new dsUsuarioTableAdapters.USUARIOTableAdapter();
+            dsUsuarioTableAdapters.USUARIOTableAdapter usuarioTableAdapter = new dsUsuarioTableAdapters.USUARIOTableAdapter();
             // Without an open sales movement the list is left as the empty list just created, and
             // neither the binding source nor btnOK is touched.
             if (Sessao.MovimentoVenda == null)
@@ -133,22 +133,22 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // This branch has no attendant filter pair, because the attendant is fixed to the
                 // logged-in user.
-                abastecimento_GRIDDataTable = abastecimento_GRIDTableAdapter.PesquisaAbastecimentoPorAtendente((string)uSUARIOTableAdapter.ObtemIdAtendente(Sessao.IdUsuarioLogado), idBicoFiltroAbastecimento, idBicoFiltroAbastecimento, idGrupoFiltroAbastecimento, idGrupoFiltroAbastecimento);
+                abastecimento_GRIDDataTable = abastecimento_GRIDTableAdapter.PesquisaAbastecimentoPorAtendente((string)usuarioTableAdapter.ObtemIdAtendente(Sessao.IdUsuarioLogado), idBicoFiltroAbastecimento, idBicoFiltroAbastecimento, idGrupoFiltroAbastecimento, idGrupoFiltroAbastecimento);
             }
             foreach (dsAbastecimento.ABASTECIMENTO_GRIDRow item in (TypedTableBase<dsAbastecimento.ABASTECIMENTO_GRIDRow>)abastecimento_GRIDDataTable)
             {
-                using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter aBASTECIMENTOTableAdapter = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
+                using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter abastecimentoAdapter = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
                 {
                     // Only row [0] is read, so this assumes the primary-key lookup returns exactly
                     // one row; an empty result would throw here.
-                    dsAbastecimento.ABASTECIMENTODataTable aBASTECIMENTODataTable = aBASTECIMENTOTableAdapter.ObtemDadosAbastecimentoPk(item.id_abastecimento);
+                    dsAbastecimento.ABASTECIMENTODataTable abastecimentoDataTable = abastecimentoAdapter.ObtemDadosAbastecimentoPk(item.id_abastecimento);
                     // A fueling is skipped when its full row shows it is already tied to a payment
                     // or sale: a wireless POS terminal with complete card data (brand, transaction
                     // type, NSU and network), an NSU with situacao_transacao_semparar equal to 0,
                     // a wireless terminal with a card receipt form, or simply any wireless
                     // terminal or pre-sale id. The last clause alone covers the first and third,
                     // so any row with id_terminal_pos_wireless or id_prevenda set is left out.
-                    if (!aBASTECIMENTODataTable[0].Isid_terminal_pos_wirelessNull() && !aBASTECIMENTODataTable[0].codigo_bandeira_tef.Equals(string.Empty) && !aBASTECIMENTODataTable[0].codigo_tipo_transacao_tef.Equals(string.Empty) && !aBASTECIMENTODataTable[0].nsu.Equals(string.Empty) && !aBASTECIMENTODataTable[0].codigo_rede_tef.Equals(string.Empty) || (aBASTECIMENTODataTable[0].situacao_transacao_semparar == 0 && !aBASTECIMENTODataTable[0].nsu.Equals(string.Empty)) || (!aBASTECIMENTODataTable[0].Isid_terminal_pos_wirelessNull() && !aBASTECIMENTODataTable[0].Isid_forma_recebimento_tefNull()) || (!aBASTECIMENTODataTable[0].Isid_terminal_pos_wirelessNull() || !aBASTECIMENTODataTable[0].Isid_prevendaNull()))
+                    if (!abastecimentoDataTable[0].Isid_terminal_pos_wirelessNull() && !abastecimentoDataTable[0].codigo_bandeira_tef.Equals(string.Empty) && !abastecimentoDataTable[0].codigo_tipo_transacao_tef.Equals(string.Empty) && !abastecimentoDataTable[0].nsu.Equals(string.Empty) && !abastecimentoDataTable[0].codigo_rede_tef.Equals(string.Empty) || (abastecimentoDataTable[0].situacao_transacao_semparar == 0 && !abastecimentoDataTable[0].nsu.Equals(string.Empty)) || (!abastecimentoDataTable[0].Isid_terminal_pos_wirelessNull() && !abastecimentoDataTable[0].Isid_forma_recebimento_tefNull()) || (!abastecimentoDataTable[0].Isid_terminal_pos_wirelessNull() || !abastecimentoDataTable[0].Isid_prevendaNull()))
                     {
                         continue;
                     }
@@ -299,8 +299,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 AbastecimentoVO abastecimentoVO = (AbastecimentoVO)gridAbastecimentos.Rows[i].DataBoundItem;
                 if (abastecimentoVO.Marcador)
                 {
-                    dsAbastecimento.ABASTECIMENTORow aBASTECIMENTORow = abastecimentoTableAdapter.ObtemDadosAbastecimentoPk(abastecimentoVO.IdAbastecimento)[0];
-                    abastecimentos.Add(aBASTECIMENTORow);
+                    dsAbastecimento.ABASTECIMENTORow abastecimentoRow = abastecimentoTableAdapter.ObtemDadosAbastecimentoPk(abastecimentoVO.IdAbastecimento)[0];
+                    abastecimentos.Add(abastecimentoRow);
                 }
             }
 
@@ -329,13 +329,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     AbastecimentoVO abastecimentoVO = (AbastecimentoVO)gridAbastecimentos.Rows[i].DataBoundItem;
                     if (!abastecimentoVO.Marcador)
                     {
-                        using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter aBASTECIMENTOTableAdapter = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
+                        using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter abastecimentoAdapter = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
                         {
                             // A return value of 0 means no database row was updated, meaning
                             // another terminal took the fueling first; the loop stops there, so
                             // rows before it stay marked in the database and rows after it stay
                             // unmarked.
-                            if (aBASTECIMENTOTableAdapter.MarcarAbastecimentoPrevendaComanda(abastecimentoVO.IdAbastecimento, IdPrevenda) == 0)
+                            if (abastecimentoAdapter.MarcarAbastecimentoPrevendaComanda(abastecimentoVO.IdAbastecimento, IdPrevenda) == 0)
                             {
                                 Sessao.ExibeMensagemErro("Não foi possível marcar o abastecimento, pois ele pode ter sido marcado ou sua baixa pode ter sido iniciada em outro terminal.", true);
                                 break;
@@ -357,9 +357,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     AbastecimentoVO abastecimentoVO2 = (AbastecimentoVO)gridAbastecimentos.Rows[j].DataBoundItem;
                     if (abastecimentoVO2.Marcador)
                     {
-                        using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter aBASTECIMENTOTableAdapter2 = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
+                        using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter abastecimentoTableAdapter2 = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
                         {
-                            if (aBASTECIMENTOTableAdapter2.DesmarcarAbastecimentoPrevendaComanda(abastecimentoVO2.IdAbastecimento, IdPrevenda) == 0)
+                            if (abastecimentoTableAdapter2.DesmarcarAbastecimentoPrevendaComanda(abastecimentoVO2.IdAbastecimento, IdPrevenda) == 0)
                             {
                                 Sessao.ExibeMensagemErro("Não foi possível desmarcar o abastecimento.", true);
                                 break;
@@ -463,9 +463,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 if (!abastecimentoVO.Marcador)
                 {
-                    using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter aBASTECIMENTOTableAdapter = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
+                    using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter abastecimentoAdapter = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
                     {
-                        if (aBASTECIMENTOTableAdapter.MarcarAbastecimentoPrevendaComanda(abastecimentoVO.IdAbastecimento, IdPrevenda) == 0)
+                        if (abastecimentoAdapter.MarcarAbastecimentoPrevendaComanda(abastecimentoVO.IdAbastecimento, IdPrevenda) == 0)
                         {
                             Sessao.ExibeMensagemErro("Não foi possível marcar o abastecimento, pois ele pode ter sido marcado ou sua baixa pode ter sido iniciada em outro terminal.", true);
                             return;
@@ -474,9 +474,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 else
                 {
-                    using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter aBASTECIMENTOTableAdapter2 = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
+                    using (dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter abastecimentoTableAdapter2 = new dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter())
                     {
-                        if (aBASTECIMENTOTableAdapter2.DesmarcarAbastecimentoPrevendaComanda(abastecimentoVO.IdAbastecimento, IdPrevenda) == 0)
+                        if (abastecimentoTableAdapter2.DesmarcarAbastecimentoPrevendaComanda(abastecimentoVO.IdAbastecimento, IdPrevenda) == 0)
                         {
                             Sessao.ExibeMensagemErro("Não foi possível desmarcar o abastecimento.", true);
                             return;

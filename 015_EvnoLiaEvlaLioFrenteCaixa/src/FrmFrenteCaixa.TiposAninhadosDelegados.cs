@@ -290,32 +290,32 @@ public partial class FrmFrenteCaixa : Form
             // after the operator confirms. Every other case drops through to the final false.
             if (dtVenda.Count > 0 && dtVenda[0].situacao == 1 && doValidaRecuperarVenda(dtVenda, Sessao.NumeroCupomAberto, true) && MessageBox.Show("Ao retornar todos recebimentos feitos serão apagados e a venda destotalizada, tem certeza que deseja voltar?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                VENDATableAdapter vENDATableAdapter = new VENDATableAdapter();
-                ITEM_VENDATableAdapter iTEM_VENDATableAdapter = new ITEM_VENDATableAdapter();
-                vENDATableAdapter.Connection.Open();
+                VENDATableAdapter vendaTableAdapter = new VENDATableAdapter();
+                ITEM_VENDATableAdapter itemVendaTableAdapter = new ITEM_VENDATableAdapter();
+                vendaTableAdapter.Connection.Open();
                 try
                 {
                     // The sale header and its items are saved under one ReadCommitted transaction,
                     // so a failure in either update rolls both back and the sale is never left
                     // half cleared.
-                    Devart.Data.PostgreSql.PgSqlTransaction customTransaction = vENDATableAdapter.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                    Devart.Data.PostgreSql.PgSqlTransaction customTransaction = vendaTableAdapter.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
                     try
                     {
-                        vENDATableAdapter.CustomTransaction = customTransaction;
-                        iTEM_VENDATableAdapter.CustomTransaction = customTransaction;
-                        dsVenda.VENDARow vENDARow = dtVenda[0];
-                        vENDARow.total_item = 0m;
-                        vENDARow.acrescimo = 0m;
-                        vENDARow.acrescimo_automatico = 0m;
-                        vENDARow.desconto = 0m;
-                        vENDARow.desconto_automatico = 0m;
-                        vENDARow.total_venda = 0m;
-                        vENDARow.motivo_cancelamento = string.Empty;
+                        vendaTableAdapter.CustomTransaction = customTransaction;
+                        itemVendaTableAdapter.CustomTransaction = customTransaction;
+                        dsVenda.VENDARow vendaRow = dtVenda[0];
+                        vendaRow.total_item = 0m;
+                        vendaRow.acrescimo = 0m;
+                        vendaRow.acrescimo_automatico = 0m;
+                        vendaRow.desconto = 0m;
+                        vendaRow.desconto_automatico = 0m;
+                        vendaRow.total_venda = 0m;
+                        vendaRow.motivo_cancelamento = string.Empty;
                         // The checksum is rebuilt after the totals are zeroed, so it covers the
                         // cleared values; money fields enter as "N2" with dots and commas removed,
                         // so 12.50 adds "1250". Any field changed after this line and before the
                         // update leaves the stored checksum out of step with the row.
-                        vENDARow.checksum = AdaptiveFWHelper.GeraMD5(vENDARow.tipo_venda + vENDARow.id_cliente + vENDARow.numero_serie_ecf + vENDARow.numero_cupom + vENDARow.data_cupom.ToString("yyyyMMddHHmmss") + vENDARow.numero_ccf + vENDARow.total_item.ToString("N2").Replace(".", "").Replace(",", "") + (vENDARow.desconto + vENDARow.desconto_ajuste + vENDARow.desconto_automatico + vENDARow.desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") + (vENDARow.acrescimo + vENDARow.acrescimo_ajuste + vENDARow.acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") + vENDARow.total_venda.ToString("N2").Replace(".", "").Replace(",", "") + vENDARow.cliente_rodape + vENDARow.cnpj_cpf_rodape + ((vENDARow.situacao == 4) ? "S" : "N") + vENDARow.chave_acesso_nfce + vENDARow.numero_protocolo_nfce + vENDARow.contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
+                        vendaRow.checksum = AdaptiveFWHelper.GeraMD5(vendaRow.tipo_venda + vendaRow.id_cliente + vendaRow.numero_serie_ecf + vendaRow.numero_cupom + vendaRow.data_cupom.ToString("yyyyMMddHHmmss") + vendaRow.numero_ccf + vendaRow.total_item.ToString("N2").Replace(".", "").Replace(",", "") + (vendaRow.desconto + vendaRow.desconto_ajuste + vendaRow.desconto_automatico + vendaRow.desconto_fidelidade).ToString("N2").Replace(".", "").Replace(",", "") + (vendaRow.acrescimo + vendaRow.acrescimo_ajuste + vendaRow.acrescimo_automatico).ToString("N2").Replace(".", "").Replace(",", "") + vendaRow.total_venda.ToString("N2").Replace(".", "").Replace(",", "") + vendaRow.cliente_rodape + vendaRow.cnpj_cpf_rodape + ((vendaRow.situacao == 4) ? "S" : "N") + vendaRow.chave_acesso_nfce + vendaRow.numero_protocolo_nfce + vendaRow.contingencia_offline + Sessao.MD5_CHECKSUM_PAF_ECF);
                         // When the session holds no voucher, the loyalty reply stored on the sale
                         // is read back so the loyalty type below still reflects what was applied.
                         if (Sessao.DadosVoucher == null && !dtVenda[0].Isretorno_fidelidadeNull() && !string.IsNullOrEmpty(dtVenda[0].retorno_fidelidade.Trim()))
@@ -336,11 +336,11 @@ public partial class FrmFrenteCaixa : Form
                         {
                             // The stored loyalty reply and voucher code are cleared on the row,
                             // but the session voucher read above stays set.
-                            vENDARow.retorno_fidelidade = null;
-                            vENDARow.voucher_fidelidade = string.Empty;
-                            dsItemVenda.ITEM_VENDADataTable iTEM_VENDADataTable = iTEM_VENDATableAdapter.ObtemDadosItemVendaNaoCancelado(dtVenda[0].id_venda);
+                            vendaRow.retorno_fidelidade = null;
+                            vendaRow.voucher_fidelidade = string.Empty;
+                            dsItemVenda.ITEM_VENDADataTable itemVendaDataTable = itemVendaTableAdapter.ObtemDadosItemVendaNaoCancelado(dtVenda[0].id_venda);
                             logger.Info("Removendo benefícios Oferta é Sua.");
-                            foreach (dsItemVenda.ITEM_VENDARow item in iTEM_VENDADataTable)
+                            foreach (dsItemVenda.ITEM_VENDARow item in itemVendaDataTable)
                             {
                                 // The item values are logged before they are changed, so the
                                 // discount that was removed can be traced afterwards.
@@ -357,10 +357,10 @@ public partial class FrmFrenteCaixa : Form
 
                             // The items are saved before the sale header so that both writes
                             // happen inside the same transaction.
-                            iTEM_VENDATableAdapter.Update(iTEM_VENDADataTable);
+                            itemVendaTableAdapter.Update(itemVendaDataTable);
                         }
 
-                        vENDATableAdapter.Update(vENDARow);
+                        vendaTableAdapter.Update(vendaRow);
                         customTransaction.Commit();
                         // Session state is reset and the open sale is loaded again only after the
                         // commit, so the screen shows what was actually stored.
@@ -382,7 +382,7 @@ public partial class FrmFrenteCaixa : Form
                 {
                     // The connection is closed on every path, including success, a rollback and an
                     // error thrown while starting the transaction.
-                    vENDATableAdapter.Connection.Close();
+                    vendaTableAdapter.Connection.Close();
                 }
             }
 

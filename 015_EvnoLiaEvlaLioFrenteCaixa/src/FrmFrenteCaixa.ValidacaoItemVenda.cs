@@ -39,9 +39,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				}
 				return false;
 			}
-			using (PREVENDATableAdapter pREVENDATableAdapter = new PREVENDATableAdapter())
+			using (PREVENDATableAdapter prevendaTableAdapter = new PREVENDATableAdapter())
 			{
-				long? quantidadePrevenda = pREVENDATableAdapter.ObtemQntPrevendaIdVenda(dtVenda[0].id_venda);
+				long? quantidadePrevenda = prevendaTableAdapter.ObtemQntPrevendaIdVenda(dtVenda[0].id_venda);
 				long minimoPrevenda = 0L;
 				// A null count from the query is treated like zero, so only a positive count
 				// blocks recovery.
@@ -57,13 +57,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					return false;
 				}
 			}
-			dsVenda.TIPO_RECEBIMENTO_VENDA_ABERTADataTable tIPO_RECEBIMENTO_VENDA_ABERTADataTable;
-			using (TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter tIPO_RECEBIMENTO_VENDA_ABERTATableAdapter = new TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter())
+			dsVenda.TIPO_RECEBIMENTO_VENDA_ABERTADataTable tipoRecebimentoVendaAbertaDataTable;
+			using (TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter tipoRecebimentoVendaAbertaTableAdapter = new TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter())
 			{
-				tIPO_RECEBIMENTO_VENDA_ABERTADataTable = tIPO_RECEBIMENTO_VENDA_ABERTATableAdapter.ObtemRecebimentoValeFrete(numeroCupom, Sessao.NumeroSerieEcf, Sessao.MovimentoVenda.id_movimento_venda);
+				tipoRecebimentoVendaAbertaDataTable = tipoRecebimentoVendaAbertaTableAdapter.ObtemRecebimentoValeFrete(numeroCupom, Sessao.NumeroSerieEcf, Sessao.MovimentoVenda.id_movimento_venda);
 			}
 			// Any freight-voucher receipt on the open coupon blocks recovery, whatever its amount.
-			if (tIPO_RECEBIMENTO_VENDA_ABERTADataTable.Count > 0)
+			if (tipoRecebimentoVendaAbertaDataTable.Count > 0)
 			{
 				if (!retornoVenda)
 				{
@@ -76,12 +76,12 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 			// true, leaving cancellation to be tried after the sale is resumed.
 			if (Sessao.Terminal.tef_ativado.Equals("S"))
 			{
-				dsVenda.TIPO_RECEBIMENTO_VENDA_ABERTADataTable tIPO_RECEBIMENTO_VENDA_ABERTADataTable2;
-				using (TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter tIPO_RECEBIMENTO_VENDA_ABERTATableAdapter2 = new TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter())
+				dsVenda.TIPO_RECEBIMENTO_VENDA_ABERTADataTable tipoRecebimentoVendaAbertaDataTable2;
+				using (TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter tipoRecebimentoVendaAbertaTableAdapter2 = new TIPO_RECEBIMENTO_VENDA_ABERTATableAdapter())
 				{
-					tIPO_RECEBIMENTO_VENDA_ABERTADataTable2 = tIPO_RECEBIMENTO_VENDA_ABERTATableAdapter2.ObtemRecebimentoTEF(numeroCupom, Sessao.NumeroSerieEcf, Sessao.MovimentoVenda.id_movimento_venda);
+					tipoRecebimentoVendaAbertaDataTable2 = tipoRecebimentoVendaAbertaTableAdapter2.ObtemRecebimentoTEF(numeroCupom, Sessao.NumeroSerieEcf, Sessao.MovimentoVenda.id_movimento_venda);
 				}
-				if (tIPO_RECEBIMENTO_VENDA_ABERTADataTable2.Count > 0 && !retornoVenda)
+				if (tipoRecebimentoVendaAbertaDataTable2.Count > 0 && !retornoVenda)
 				{
 					Sessao.ExibeMensagemAviso("O Recebimento do tipo TEF foi cancelado com a venda em Processo de Emissão. O Solralor irá tentar recuperar a venda, tente realizar o cancelamento após a recuperação.");
 				}
@@ -150,24 +150,24 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				// checked first and a withdrawal can be required before selling.
 				if (!cupomAberto)
 				{
-					TOTAL_MOVIMENTO_NUMERARIOTableAdapter tOTAL_MOVIMENTO_NUMERARIOTableAdapter = new TOTAL_MOVIMENTO_NUMERARIOTableAdapter();
-					TOTAL_RECEBIMENTO_ACUMULA_SANGRIATableAdapter tOTAL_RECEBIMENTO_ACUMULA_SANGRIATableAdapter = new TOTAL_RECEBIMENTO_ACUMULA_SANGRIATableAdapter();
-					DETALHES_MOVIMENTO_VENDATableAdapter dETALHES_MOVIMENTO_VENDATableAdapter = new DETALHES_MOVIMENTO_VENDATableAdapter();
-					dsRecebimentoVenda.TOTAL_MOVIMENTO_NUMERARIODataTable tOTAL_MOVIMENTO_NUMERARIODataTable = tOTAL_MOVIMENTO_NUMERARIOTableAdapter.ObtemValorSangria(Sessao.MovimentoVenda.id_movimento_venda);
-					dsRecebimentoVenda.TOTAL_MOVIMENTO_NUMERARIODataTable tOTAL_MOVIMENTO_NUMERARIODataTable2 = tOTAL_MOVIMENTO_NUMERARIOTableAdapter.ObtemValorPagamentoDespesa(Sessao.MovimentoVenda.id_movimento_venda);
-					dsRecebimentoVenda.TOTAL_MOVIMENTO_NUMERARIODataTable tOTAL_MOVIMENTO_NUMERARIODataTable3 = tOTAL_MOVIMENTO_NUMERARIOTableAdapter.ObtemValorSuprimento(Sessao.MovimentoVenda.id_movimento_venda);
-					dsRecebimentoVenda.TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable tOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable = tOTAL_RECEBIMENTO_ACUMULA_SANGRIATableAdapter.ObtemTotalRecebimentoAcumulaSangria(Sessao.MovimentoVenda.id_movimento_venda);
-					decimal depositoAutomatico = (decimal)dETALHES_MOVIMENTO_VENDATableAdapter.ObtemSomaDepositoAutomaticoPorIdMovimentoVenda(Sessao.MovimentoVenda.id_movimento_venda);
-					dsRecebimentoVenda.VALOR_TROCO_RECEBIMENTODataTable vALOR_TROCO_RECEBIMENTODataTable;
-					using (VALOR_TROCO_RECEBIMENTOTableAdapter vALOR_TROCO_RECEBIMENTOTableAdapter = new VALOR_TROCO_RECEBIMENTOTableAdapter())
+					TOTAL_MOVIMENTO_NUMERARIOTableAdapter totalMovimentoNumerarioTableAdapter = new TOTAL_MOVIMENTO_NUMERARIOTableAdapter();
+					TOTAL_RECEBIMENTO_ACUMULA_SANGRIATableAdapter totalRecebimentoAcumulaSangriaTableAdapter = new TOTAL_RECEBIMENTO_ACUMULA_SANGRIATableAdapter();
+					DETALHES_MOVIMENTO_VENDATableAdapter detalhesMovimentoVendaTableAdapter = new DETALHES_MOVIMENTO_VENDATableAdapter();
+					dsRecebimentoVenda.TOTAL_MOVIMENTO_NUMERARIODataTable totalMovimentoNumerarioDataTable = totalMovimentoNumerarioTableAdapter.ObtemValorSangria(Sessao.MovimentoVenda.id_movimento_venda);
+					dsRecebimentoVenda.TOTAL_MOVIMENTO_NUMERARIODataTable totalMovimentoNumerarioDataTable2 = totalMovimentoNumerarioTableAdapter.ObtemValorPagamentoDespesa(Sessao.MovimentoVenda.id_movimento_venda);
+					dsRecebimentoVenda.TOTAL_MOVIMENTO_NUMERARIODataTable totalMovimentoNumerarioDataTable3 = totalMovimentoNumerarioTableAdapter.ObtemValorSuprimento(Sessao.MovimentoVenda.id_movimento_venda);
+					dsRecebimentoVenda.TOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable totalRecebimentoAcumulaSangriaDataTable = totalRecebimentoAcumulaSangriaTableAdapter.ObtemTotalRecebimentoAcumulaSangria(Sessao.MovimentoVenda.id_movimento_venda);
+					decimal depositoAutomatico = (decimal)detalhesMovimentoVendaTableAdapter.ObtemSomaDepositoAutomaticoPorIdMovimentoVenda(Sessao.MovimentoVenda.id_movimento_venda);
+					dsRecebimentoVenda.VALOR_TROCO_RECEBIMENTODataTable valorTrocoRecebimentoDataTable;
+					using (VALOR_TROCO_RECEBIMENTOTableAdapter valorTrocoRecebimentoTableAdapter = new VALOR_TROCO_RECEBIMENTOTableAdapter())
 					{
-						vALOR_TROCO_RECEBIMENTODataTable = vALOR_TROCO_RECEBIMENTOTableAdapter.ObtemValorTotalTroco(Sessao.MovimentoVenda.id_movimento_venda);
+						valorTrocoRecebimentoDataTable = valorTrocoRecebimentoTableAdapter.ObtemValorTotalTroco(Sessao.MovimentoVenda.id_movimento_venda);
 					}
 					// Cash balance = received amounts that count toward withdrawal − automatic
 					// deposits − withdrawals − expense payments − change given + cash supplies.
 					// Each query is assumed to return one row. Example: 1000 received, 50
 					// deposited, 300 withdrawn, 20 expenses, 30 change and 100 supplied give 700.
-					decimal saldoCaixa = tOTAL_RECEBIMENTO_ACUMULA_SANGRIADataTable[0].total_recebido - depositoAutomatico - tOTAL_MOVIMENTO_NUMERARIODataTable[0].valor - tOTAL_MOVIMENTO_NUMERARIODataTable2[0].valor - vALOR_TROCO_RECEBIMENTODataTable[0].total_troco + tOTAL_MOVIMENTO_NUMERARIODataTable3[0].valor;
+					decimal saldoCaixa = totalRecebimentoAcumulaSangriaDataTable[0].total_recebido - depositoAutomatico - totalMovimentoNumerarioDataTable[0].valor - totalMovimentoNumerarioDataTable2[0].valor - valorTrocoRecebimentoDataTable[0].total_troco + totalMovimentoNumerarioDataTable3[0].valor;
 					// Reaching the required-withdrawal threshold blocks sales; the test is >=, so
 					// a balance equal to the limit already blocks.
 					if (saldoCaixa >= Sessao.Parametros<decimal>("saldo_exige_sangria"))
@@ -186,36 +186,36 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				{
 					// With a coupon already open, the limits apply to the sale stored for that
 					// coupon.
-					dsVenda.VENDADataTable vENDADataTable;
-					using (VENDATableAdapter vENDATableAdapter = new VENDATableAdapter())
+					dsVenda.VENDADataTable vendaDataTable;
+					using (VENDATableAdapter vendaTableAdapter = new VENDATableAdapter())
 					{
-						vENDADataTable = vENDATableAdapter.ObtemDadosVendaAberta(Sessao.NumeroCupomAberto, Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
+						vendaDataTable = vendaTableAdapter.ObtemDadosVendaAberta(Sessao.NumeroCupomAberto, Sessao.MovimentoVenda.id_movimento_venda, Sessao.NumeroSerieEcf);
 					}
-					if (vENDADataTable == null || vENDADataTable.Count == 0)
+					if (vendaDataTable == null || vendaDataTable.Count == 0)
 					{
 						Sessao.ExibeMensagemErro("Existe uma venda em aberto cujo os dados não foram recuperados. Consulte a tela de Consulta de Vendas.");
 						return false;
 					}
-					dsItemVenda.QUANTIDADE_ITENS_VENDADataTable qUANTIDADE_ITENS_VENDADataTable;
-					using (QUANTIDADE_ITENS_VENDATableAdapter qUANTIDADE_ITENS_VENDATableAdapter = new QUANTIDADE_ITENS_VENDATableAdapter())
+					dsItemVenda.QUANTIDADE_ITENS_VENDADataTable quantidadeItensVendaDataTable;
+					using (QUANTIDADE_ITENS_VENDATableAdapter quantidadeItensVendaTableAdapter = new QUANTIDADE_ITENS_VENDATableAdapter())
 					{
-						qUANTIDADE_ITENS_VENDADataTable = qUANTIDADE_ITENS_VENDATableAdapter.ObtemQuantidadeItensVendaValidos(vENDADataTable[0].id_venda);
+						quantidadeItensVendaDataTable = quantidadeItensVendaTableAdapter.ObtemQuantidadeItensVendaValidos(vendaDataTable[0].id_venda);
 					}
-					dsItemVenda.QUANTIDADE_ABASTECIMENTOS_VENDADataTable qUANTIDADE_ABASTECIMENTOS_VENDADataTable;
-					using (QUANTIDADE_ABASTECIMENTOS_VENDATableAdapter qUANTIDADE_ABASTECIMENTOS_VENDATableAdapter = new QUANTIDADE_ABASTECIMENTOS_VENDATableAdapter())
+					dsItemVenda.QUANTIDADE_ABASTECIMENTOS_VENDADataTable quantidadeAbastecimentosVendaDataTable;
+					using (QUANTIDADE_ABASTECIMENTOS_VENDATableAdapter quantidadeAbastecimentosVendaTableAdapter = new QUANTIDADE_ABASTECIMENTOS_VENDATableAdapter())
 					{
-						qUANTIDADE_ABASTECIMENTOS_VENDADataTable = qUANTIDADE_ABASTECIMENTOS_VENDATableAdapter.ObtemQuantidadeAbastecimentosVenda(vENDADataTable[0].id_venda);
+						quantidadeAbastecimentosVendaDataTable = quantidadeAbastecimentosVendaTableAdapter.ObtemQuantidadeAbastecimentosVenda(vendaDataTable[0].id_venda);
 					}
 					// A sale that is already totalled (situacao 1 with a positive total) accepts
 					// no more items.
-					if (vENDADataTable[0].situacao == 1 && vENDADataTable[0].total_venda > 0m)
+					if (vendaDataTable[0].situacao == 1 && vendaDataTable[0].total_venda > 0m)
 					{
 						Sessao.ExibeMensagemErro("Não é permitido vender mais itens pois a venda já foi totalizada no Solralor.");
 						return false;
 					}
 					// The item count counts only valid items; adding one is refused once the count
 					// reaches the maximum.
-					if (qUANTIDADE_ITENS_VENDADataTable[0].quantidade >= Sessao.Parametros<int>("numero_maximo_item_venda"))
+					if (quantidadeItensVendaDataTable[0].quantidade >= Sessao.Parametros<int>("numero_maximo_item_venda"))
 					{
 						Sessao.ExibeMensagemErro("Não é permitido vender mais itens.");
 						return false;
@@ -223,14 +223,14 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 					// Fuel limits apply only to items that come from a dispenser fuelling.
 					if (voItemVenda.IdAbastecimento > 0)
 					{
-						using (ITEM_VENDATableAdapter iTEM_VENDATableAdapter = new ITEM_VENDATableAdapter())
+						using (ITEM_VENDATableAdapter itemVendaTableAdapter = new ITEM_VENDATableAdapter())
 						{
-							iTEM_VENDATableAdapter.ObtemItemVendaAbastecimentoContingencia(vENDADataTable[0].id_venda);
+							itemVendaTableAdapter.ObtemItemVendaAbastecimentoContingencia(vendaDataTable[0].id_venda);
 						}
 						int numeroMaximoCombustiveisCupom = Sessao.NumeroMaximoCombustiveisCupom;
-						using (PREVENDATableAdapter pREVENDATableAdapter = new PREVENDATableAdapter())
+						using (PREVENDATableAdapter prevendaTableAdapter = new PREVENDATableAdapter())
 						{
-							long? quantidadePrevenda = pREVENDATableAdapter.ObtemQntPrevendaIdVenda(vENDADataTable[0].id_venda);
+							long? quantidadePrevenda = prevendaTableAdapter.ObtemQntPrevendaIdVenda(vendaDataTable[0].id_venda);
 							long minimoPrevenda = 0L;
 							if (quantidadePrevenda.GetValueOrDefault() > minimoPrevenda && quantidadePrevenda.HasValue)
 							{
@@ -240,7 +240,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 								numeroMaximoCombustiveisCupom--;
 							}
 						}
-						if (qUANTIDADE_ABASTECIMENTOS_VENDADataTable[0].quantidade >= numeroMaximoCombustiveisCupom)
+						if (quantidadeAbastecimentosVendaDataTable[0].quantidade >= numeroMaximoCombustiveisCupom)
 						{
 							Sessao.ExibeMensagemErro("Não é permitido vender mais combustíveis.");
 							return false;
