@@ -53,16 +53,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
       cabecalho = (cabecalho + "QTDE".PadLeft(7).Substring(0, 7)) + " ";
       cabecalho = (cabecalho + "V.UNI".PadLeft(5).Substring(0, 5)) + " ";
       cabecalho = (cabecalho + "TOTAL".PadLeft(7).Substring(0, 7));
-      dsItemPrevenda.ITEM_PREVENDA_CONSULTA_COMANDADataTable playCdoComandaDataTable;
+      dsItemPrevenda.ITEM_PREVENDA_CONSULTA_COMANDADataTable itensComandaDataTable;
       using (ITEM_PREVENDA_CONSULTA_COMANDATableAdapter commandaTableAdapter = new ITEM_PREVENDA_CONSULTA_COMANDATableAdapter())
-        playCdoComandaDataTable = commandaTableAdapter.ObtemItemPrevendaComandaDetalhes(idPrevenda);
-      if (playCdoComandaDataTable.Count <= 0)
+        itensComandaDataTable = commandaTableAdapter.ObtemItemPrevendaComandaDetalhes(idPrevenda);
+      if (itensComandaDataTable.Count <= 0)
         return;
       this.RelatorioMesa.Add(cabecalho);
       this.RelatorioMesa.Add(linhaSeparadora);
       Decimal totalMesa = 0M;
       int numeroItem = 1;
-      foreach (dsItemPrevenda.ITEM_PREVENDA_CONSULTA_COMANDARow row in playCdoComandaDataTable)
+      foreach (dsItemPrevenda.ITEM_PREVENDA_CONSULTA_COMANDARow row in itensComandaDataTable)
       {
         string linhaItem = row.descricao.PadRight(larguraDescricao).Substring(0, larguraDescricao) + " ";
         // The quantity uses the row's own number of decimal places, so "{0:n3}" shows 1,500 for a
