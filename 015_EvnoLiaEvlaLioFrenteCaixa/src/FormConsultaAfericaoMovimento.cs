@@ -171,7 +171,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
           // Returns the fuelling to the pending pool: detached from the shift and terminal and
           // unmarked, so another sale can pick it up.
-          _dtAbastecimento[0].situacao = 1;
+          _dtAbastecimento[0].situacao = SituacaoAbastecimento.PENDENTE;
           _dtAbastecimento[0].sincronizacao = "N";
           _dtAbastecimento[0].versao_registro = EvnoLia.EvlaLio.Persistencia.Sequence.ObtemProximoIdVersao();
           _dtAbastecimento[0].Setid_movimento_vendaNull();

@@ -284,7 +284,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     rowAbastecimento.encerrante_inicial = encerranteAntes;
                     rowAbastecimento.duracao_abastecimento = 0;
                     rowAbastecimento.retorno_automacao = String.Empty;
-                    rowAbastecimento.situacao = 0;
+                    rowAbastecimento.situacao = SituacaoAbastecimento.DESCONTINUIDADE_PENDENTE;
                     rowAbastecimento.quebra_continuidade_verificada = "S";
                     rowAbastecimento.situacao_transacao_semparar = 1; // 1-Liberar, mas não neccessita de nenhuma ação especial.
                     rowAbastecimento.ordem = 0;

@@ -578,7 +578,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             rowABASTECIMENTO.codigo_tipo_transacao_tef = string.Empty;
                             rowABASTECIMENTO.odometro = decimal.Zero;
                             rowABASTECIMENTO.retorno_automacao = string.Empty;
-                            rowABASTECIMENTO.situacao = 2;
+                            rowABASTECIMENTO.situacao = SituacaoAbastecimento.VendaBaixada;
                             rowABASTECIMENTO.quebra_continuidade_verificada = "N";
                             rowABASTECIMENTO.Setid_terminalNull();
                             rowABASTECIMENTO.Setid_movimento_vendaNull();

@@ -309,7 +309,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                   abastecimentoRow.codigo_tipo_transacao_tef = string.Empty;
                   abastecimentoRow.odometro = 0M;
                   abastecimentoRow.duracao_abastecimento = 0;
-                  abastecimentoRow.situacao = 1;
+                  abastecimentoRow.situacao = SituacaoAbastecimento.PENDENTE;
                   abastecimentoRow.tipo_abastecimento = 2;
                   abastecimentoRow.data_captura = DateTime.Now;
                   abastecimentoRow.quebra_continuidade_verificada = "N";

@@ -243,7 +243,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                       tanque = tanqueTa.ObtemDadosLocalEstoquePk(bico[0].id_tanque);
                     if (tanque.Count == 0)
                       throw new Exception("Tanque não encontrado no sistema.");
-                    toExec[0].situacao = 4;
+                    toExec[0].situacao = SituacaoAbastecimento.AFERICAO;
                     toExec[0].sincronizacao = "N";
                     toExec[0].versao_registro = EvnoLia.EvlaLio.Persistencia.Sequence.ObtemProximoIdVersao();
                     toExec[0].id_movimento_venda = Sessao.MovimentoVenda.id_movimento_venda;
