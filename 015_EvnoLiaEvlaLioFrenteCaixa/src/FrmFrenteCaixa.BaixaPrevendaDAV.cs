@@ -450,21 +450,21 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                     using (dsParcelaPrevendaTableAdapters.PARCELA_PREVENDATableAdapter parcelaPrevendaTA = new dsParcelaPrevendaTableAdapters.PARCELA_PREVENDATableAdapter())
                     {
-                        foreach (dsParcelaPrevenda.PARCELA_PREVENDARow dspPPRow in parcelaPrevendaTA.ObtemParcelaPrevendaID(idPrevenda))
+                        foreach (dsParcelaPrevenda.PARCELA_PREVENDARow parcelaPrevendaRow in parcelaPrevendaTA.ObtemParcelaPrevendaID(idPrevenda))
                         {
                             // Installment rows with no receipt type are skipped, so they never
                             // reach the sale.
-                            if (!dspPPRow.Isid_tipo_recebimentoNull())
+                            if (!parcelaPrevendaRow.Isid_tipo_recebimentoNull())
                             {
                                 SincronizadorAdaptivePOS.Util.ParcelaPrevendaVO parcelaPrevendaVO = new SincronizadorAdaptivePOS.Util.ParcelaPrevendaVO
                                 {
-                                    IDParcelaPrevenda = dspPPRow.id_parcela_prevenda,
-                                    IDPrevenda = dspPPRow.id_prevenda,
-                                    Valor = dspPPRow.valor,
-                                    Juros = dspPPRow.juros,
-                                    IDMovimentoNumerarioAdiantamento = dspPPRow.Isid_movimento_numerario_adiantamentoNull() ? string.Empty : dspPPRow.id_movimento_numerario_adiantamento,
-                                    IDTipoRecebimento = dspPPRow.id_tipo_recebimento,
-                                    DataVencimento = dspPPRow.Isdata_vencimentoNull() ? (DateTime?)null : dspPPRow.data_vencimento
+                                    IDParcelaPrevenda = parcelaPrevendaRow.id_parcela_prevenda,
+                                    IDPrevenda = parcelaPrevendaRow.id_prevenda,
+                                    Valor = parcelaPrevendaRow.valor,
+                                    Juros = parcelaPrevendaRow.juros,
+                                    IDMovimentoNumerarioAdiantamento = parcelaPrevendaRow.Isid_movimento_numerario_adiantamentoNull() ? string.Empty : parcelaPrevendaRow.id_movimento_numerario_adiantamento,
+                                    IDTipoRecebimento = parcelaPrevendaRow.id_tipo_recebimento,
+                                    DataVencimento = parcelaPrevendaRow.Isdata_vencimentoNull() ? (DateTime?)null : parcelaPrevendaRow.data_vencimento
                                 };
 
                                 prevendaVO.Parcelas.Add(parcelaPrevendaVO);
