@@ -2,7 +2,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 {
 	/// <summary>
 	/// condicao_venda.origem_condicao: 0 a condition of the back office, 1 a Scanntech promotion
-	/// (FormListaCondicoesAplicadas.cs, FrmFrenteCaixa.14.cs).
+	/// (FormListaCondicoesAplicadas.cs, FrmFrenteCaixa.DescontoAcrescimoTotal.cs).
 	/// </summary>
 	public enum CondicaoVendaOrigem
 	{

@@ -4,10 +4,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	/// Codes of back-office parameters and item columns named by the item registration
 	/// (FrmFrenteCaixa_doRegistraVendaItem.cs), with the values the other sale screens test as
 	/// literals: tratamento_local_estoque 1 takes the parameter location and 3 asks per sale
-	/// (FormVendaNF.2.cs, FrmFrenteCaixa.Metodos.cs), tipo_informacao 2 reads the quantity from the
-	/// scale label (FrmFrenteCaixa.17.cs), tipo_preco_nfe_uso_consumo "1" applies the sale
-	/// conditions (FrmFrenteCaixa.54.cs), item tipo_controle_estoque 1 is the serial control
-	/// (FrmFrenteCaixa.17.cs).
+	/// (FormVendaNF.Itens.cs, FrmFrenteCaixa.Metodos.cs), tipo_informacao 2 reads the quantity from the
+	/// scale label (FrmFrenteCaixa.ObtencaoDadosItem.cs), tipo_preco_nfe_uso_consumo "1" applies the sale
+	/// conditions (FrmFrenteCaixa.BaixaAbastecimento.cs), item tipo_controle_estoque 1 is the serial control
+	/// (FrmFrenteCaixa.ObtencaoDadosItem.cs).
 	/// </summary>
 	public static class DBConstantesAdaptive
 	{

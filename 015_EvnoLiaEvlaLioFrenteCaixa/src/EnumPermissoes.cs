@@ -1,7 +1,7 @@
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     /// <summary>
-    /// id_funcionalidade codes of the quick settlement of dispenses (FrmFrenteCaixa.53.cs).
+    /// id_funcionalidade codes of the quick settlement of dispenses (FrmFrenteCaixa.BaixaRapidaAbastecimentos.cs).
     /// </summary>
     public enum EnumPermissoes
     {

@@ -2,7 +2,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 {
 	/// <summary>
 	/// movimento_venda.tipo_filtro_abastecimento as the fuel grid (FrmFrenteCaixa.Uso.cs) and the
-	/// quick settlement (FrmFrenteCaixa.53.cs) name it; the codes of TipoFiltroAbastecimento. The
+	/// quick settlement (FrmFrenteCaixa.BaixaRapidaAbastecimentos.cs) name it; the codes of TipoFiltroAbastecimento. The
 	/// general filter shows every dispense, the nozzle-group filter takes the terminal's group
 	/// (Terminal.id_grupo_bico) and the sale-movement filter the group chosen for the movement
 	/// (Sessao.IdGrupoBicoMovimentoVenda); any other code shows the attendant's dispenses.

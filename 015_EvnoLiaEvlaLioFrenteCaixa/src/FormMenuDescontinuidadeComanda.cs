@@ -12,8 +12,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
         /// <summary>
-        /// The menu-button handler (FrmFrenteCaixa.19.cs) names the options through this holder;
-        /// the keyboard handler (71.cs) through OpcoesMenuDescontinuidadeComanda. Both read the
+        /// The menu-button handler (FrmFrenteCaixa.EventosCliqueBotoes.cs) names the options through this holder;
+        /// the keyboard handler (FrmFrenteCaixa.TeclasPainelInicial.cs) through OpcoesMenuDescontinuidadeComanda. Both read the
         /// same opcao.
         /// </summary>
         public static class TipoConsultaMenuPosto

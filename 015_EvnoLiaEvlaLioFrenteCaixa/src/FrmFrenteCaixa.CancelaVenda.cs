@@ -184,7 +184,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         }
 
         /// <summary>
-        /// Checksum da venda com os mesmos campos, ordem e formato de FrmFrenteCaixa.33.cs/49.cs e a chave das vendas (MD5_CHECKSUM_PAF_ECF).
+        /// Checksum da venda com os mesmos campos, ordem e formato de FrmFrenteCaixa.RecebimentoTotem.cs/FrmFrenteCaixa.AbortoAtualizacaoVendaNFe.cs e a chave das vendas (MD5_CHECKSUM_PAF_ECF).
         /// </summary>
         private static string calculaChecksumVendaCancelamento(dsVenda.VENDARow venda)
         {

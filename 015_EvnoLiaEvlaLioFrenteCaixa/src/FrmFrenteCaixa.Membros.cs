@@ -32,7 +32,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         // The branch of this type runs the D-TEF transactions.
         private const int TEF_DEDICADO = (int)TipoTef.DTef;
 
-        // Movement types passed by the menu buttons (34.cs).
+        // Movement types passed by the menu buttons (FrmFrenteCaixa.TotemECancelamentoNumerario.cs).
         private const int MOVIMENTO_SANGRIA = TipoMovimentoNumerario.SANGRIA;
         private const int MOVIMENTO_SUPRIMENTO = TipoMovimentoNumerario.SUPRIMENTO;
         private const int MOVIMENTO_SUPRIMENTO_VALE_MOTORISTA = TipoMovimentoNumerario.VALE_MOTORISTA;
@@ -51,7 +51,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         private const int FUNCIONALIDADE_RECEBIMENTO_PRE_PAGAMENTO = 5176;
         private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA_PERMITE_CRIAR_NOVO_TITULO_COM_SALDO_RESTANTE = 5170;
         private const int FUNCIONALIDADE_RECEMENTO_FATURA_ALTERA_VENCIMENTO_DO_NOVO_TITULO_GERADO = 5171;
-        // The invoice receipt on the lane and its rights by the title's origin (35.cs): no code
+        // The invoice receipt on the lane and its rights by the title's origin (FrmFrenteCaixa.RegistroMovimentoNumerario.cs): no code
         // shown for these; the next free ids after 5190.
         private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA = 5191;
         private const int FUNCIONALIDADE_RECEBIMENTO_DE_FATURA_NOTA_PRODUTO = 5192;

@@ -1,7 +1,7 @@
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
     /// <summary>
-    /// id_funcionalidade codes of the releases asked while receiving a sale (FrmFrenteCaixa.60.cs),
+    /// id_funcionalidade codes of the releases asked while receiving a sale (FrmFrenteCaixa.RegrasTipoRecebimento.cs),
     /// matched by their descriptions in Sessao.inicializaDescricaoFuncionalidade.
     /// </summary>
     public enum Funcionalidades

@@ -19,7 +19,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		// Other names of the start panel, the one that shows the options grid (layGridOpcoesSistema).
 		Normal = PainelInicial,
 		PainelInicioVenda = PainelInicial,
-		// doRegistrarVendas (12.cs) opens the sale screen when called from this panel.
+		// doRegistrarVendas (FrmFrenteCaixa.AcoesMenuPrincipal.cs) opens the sale screen when called from this panel.
 		ListaPendencias = PainelInicial
 	}
 }

@@ -1,7 +1,7 @@
 namespace EvnoLia.EvlaLio.FrenteCaixa
 {
 	/// <summary>
-	/// Kinds of the change values chosen with a receipt (FormVendaNF.5.cs).
+	/// Kinds of the change values chosen with a receipt (FormVendaNF.RecebimentosDescontos.cs).
 	/// </summary>
 	public static class Recebimento
 	{

@@ -4,7 +4,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
     {
         /// <summary>
         /// Cash movements asked for when a sales movement is closed: the same request for a supply
-        /// or withdrawal as at the opening (FrmFrenteCaixa.40.cs).
+        /// or withdrawal as at the opening (FrmFrenteCaixa.AberturaMovimento.cs).
         /// </summary>
         public enum TipoMovimentoNumerario
         {

@@ -11,7 +11,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 	{
 		ATIVA = 1,
 		// Tied to the sale that took it in (numero_serie_ecf_baixa, numero_ccf, id_venda), as
-		// FrmFrenteCaixa.50.cs writes it: 2 Baixada.
+		// FrmFrenteCaixa.BaixaPrevendaComanda.cs writes it: 2 Baixada.
 		Finalizada = 2,
 		Concluida = Finalizada,
 

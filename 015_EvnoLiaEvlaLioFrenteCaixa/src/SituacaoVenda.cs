@@ -35,7 +35,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int FechadaContingenciaOffline = FINALIZADA;
 		// Totalized: payments are being taken.
 		public const int PagamentoParcial = TOTALIZADA;
-		// The totem sale stays open, and unsaved, until its receipt is opened (FrmFrenteCaixa.33.cs).
+		// The totem sale stays open, and unsaved, until its receipt is opened (FrmFrenteCaixa.RecebimentoTotem.cs).
 		public const int NaoConfirmada = ABERTA;
 	}
 }

@@ -23,13 +23,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		FIDELIDADE_SISVENDA = CresceVendas,
 		CERCA = Taxi99,
 		// Voucher accrual/redeem (type 1), authentication key (type 2, as ALIVVIA), discount
-		// voucher (type 4, FrmFrenteCaixa.75.cs), benefit code discount (type 5).
+		// voucher (type 4, FrmFrenteCaixa.TiposAninhadosDelegados.cs), benefit code discount (type 5).
 		GOURMET_KMV = Cibus,
 		AUTH_KMV = PostoAki,
 		SALDO_VELDANO = CresceVendas,
 		WALLET = Taxi99,
 		MIDWAY = 7, // no value shown in the code; distinct from the others
-		// Voucher that is the customer's CPF (type 4 takes the CPF/CNPJ as voucher, FrmFrenteCaixa.11.cs).
+		// Voucher that is the customer's CPF (type 4 takes the CPF/CNPJ as voucher, FrmFrenteCaixa.PreTotalizacaoVenda.cs).
 		McQrCode = CresceVendas
 	}
 }

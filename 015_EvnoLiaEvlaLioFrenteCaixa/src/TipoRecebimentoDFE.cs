@@ -2,7 +2,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 {
 	/// <summary>
 	/// Payment codes of the NF-e/NFC-e layout (tPag), stored in tipo_pagamento_dfe; the same
-	/// codes and labels as the table in FrmFrenteCaixa.46.cs.
+	/// codes and labels as the table in FrmFrenteCaixa.GeracaoDanfe.cs.
 	/// </summary>
 	public enum TipoRecebimentoDFE
 	{

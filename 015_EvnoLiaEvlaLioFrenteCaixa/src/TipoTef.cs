@@ -13,7 +13,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		DTef,
 		CRMCyrefen,
 		// 6: the wireless POS whose fuelings may carry the receipt form id as a 32-character
-		// brand code; the same check names it 6 (54.cs), SemParar (28.cs) and ClearSalePayGo (15.cs).
+		// brand code; the same check names it 6 (FrmFrenteCaixa.BaixaAbastecimento.cs), SemParar (FrmFrenteCaixa.RegistroVendaTEF.cs) and ClearSalePayGo (FrmFrenteCaixa.RecuperacaoVendaAberta.cs).
 		SDK,
 		AME,
 		MercadoPago,

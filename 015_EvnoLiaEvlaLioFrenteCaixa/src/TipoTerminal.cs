@@ -16,7 +16,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		public const int Totem = RESTAURANTE;
 		// The terminal that prints the forecourt lines by default, the parameter
 		// imprimir_informacoes_posto_pre_venda_em_qualquer_terminal widening it to any terminal
-		// (FrmFrenteCaixa.9.cs prints the same lines on type 1).
+		// (FrmFrenteCaixa.RodapeCupomFiscal.cs prints the same lines on type 1).
 		public const int RETAGUARDA = POSTO;
 		// No value shown in the code; distinct from the others.
 		public const int OFFICE = 0x8;

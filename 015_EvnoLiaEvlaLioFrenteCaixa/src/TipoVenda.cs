@@ -27,7 +27,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 		// A parking sale is an 11 carrying the parking integration data (FormCancelaVendaManual.cs
 		// tests tipo_venda == 11 with retorno_integracao_estacionamento and ticket_integracao_cancela).
 		ESTACIONAMENTO = NotaFiscalDeServico,
-		// "Apenas as vendas do tipo NF-e(3) finalizadas, NFC-e (11)" (FrmFrenteCaixa.42.cs).
+		// "Apenas as vendas do tipo NF-e(3) finalizadas, NFC-e (11)" (FrmFrenteCaixa.FechamentoMovimento.cs).
 		NFCPaulista = NotaFiscalDeServico,
 
 		// No value shown in the code for these; distinct from the others.

@@ -41,7 +41,7 @@ namespace AdaptiveNFCe
         private const string ARQUIVO_IMPRESSAO = "fiscal_impressao.txt";
         private const string ARQUIVO_CONTADORES = "fiscal_contadores.txt";
         private const string ARQUIVO_ESTADO = "fiscal_estado.txt";
-        // venda.situacao of a sale the checkout issues in the background (FrmFrenteCaixa.28.cs registraVendaTEF)
+        // venda.situacao of a sale the checkout issues in the background (FrmFrenteCaixa.RegistroVendaTEF.cs registraVendaTEF)
         private const int SITUACAO_FINALIZACAO_TEF = 7;
 
         // 80 mm paper, font A.

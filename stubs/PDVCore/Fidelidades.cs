@@ -1,4 +1,4 @@
-// Stand-in for PDVCore (not part of this repository): the loyalty routes of 019 PDVCoreUtils.4.cs for the
+// Stand-in for PDVCore (not part of this repository): the loyalty routes of 019 PDVCoreUtils.Fidelidade.cs for the
 // programme types 1-5 (015 TipoFidelidade: 1 Cibus, 2 Posto Aki, 3 FidelityClub, 4 Cresce Vendas, 5 99 Táxi; type 6,
 // Oferta é Sua, is listed here and served by Ipiranga.cs), called by the checkout's start (ConfiguraFidelidades), the sale's totalisation
 // (doSelecionarFidelidade, ConsultaVoucherFidelidade), its close (ProcessaAcumulo/ProcessaResgateFidelidade), the

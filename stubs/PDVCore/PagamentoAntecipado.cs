@@ -1,7 +1,7 @@
 // Stand-in for PDVCore (not part of this repository): the advance payment's route, POST
 // /api/v2/validaSaldoPagamentoAntecipadoNaoSincronizado {dados: {idVenda}}, called by 019
 // PDVCoreUtils.ValidaSaldoPagamentoAntecipadoNaoSincronizado when a sale is paid by PAGAMENTO ANTECIPADO (015
-// FrmFrenteCaixa.60.cs). The customer's advance balance the checkout reads came from the back office, which still
+// FrmFrenteCaixa.RegrasTipoRecebimento.cs). The customer's advance balance the checkout reads came from the back office, which still
 // counts an advance payment (Ctrl+M, movimento_numerario tipo_movimento 10) cancelled here until it receives the
 // cancellation: PDVCore answers the total of the sale customer's advance payments cancelled (situacao 3) and not yet
 // synchronized (sincronizacao 'N'), ValorMovimentoNumerarioCanceladoNaoSincronizado, which the checkout takes off

@@ -1,7 +1,7 @@
 // Stand-in for PDVCore (not part of this repository): PIX charges (pixadaptive) that PDVCore hands on to the payment
 // provider of the payment form's account. The provider is outside: this stand-in records each charge it is asked for
 // in transacao_pix and never sees one paid (situacao 2 GERADO); only a test's own update of the row marks it paid
-// (3 RECEBIDO, with its end-to-end id e2eid). Routes (015 FrmFrenteCaixa.23.cs, 019 PDVCoreUtils.3.cs), errors as {"codigo", "descricao"}:
+// (3 RECEBIDO, with its end-to-end id e2eid). Routes (015 FrmFrenteCaixa.IntegracaoPixEJornadaKmv.cs, 019 PDVCoreUtils.CondicoesVenda.cs), errors as {"codigo", "descricao"}:
 //   POST /api/v1/pixadaptive/gerarqrcodepagamento      {formaRecebimento, pagamentoRequest}: the charge and its BR Code
 //   POST /api/v1/pixadaptive/consultarstatustransacao  {formaRecebimento, idTransacao}
 //   POST /api/v1/pixadaptive/cancelarqrcodepagamento   {formaRecebimento, idTransacao}: an unpaid charge cancelled (5)

@@ -1,10 +1,10 @@
 // Stand-in for PDVCore (not part of this repository): the sale restriction checks of 019 PDVCoreUtils,
 // each answering the list of restriction messages (empty: allowed):
 //   POST /api/v1/itemvenda/validarrestricaovendaitemvenda  (ValidarRestricaoItemVenda, before an item is
-//        stored, FrmFrenteCaixa.4.cs; body ItemVendaRestricao, json_item_venda = the checkout's ItemVendaVO)
+//        stored, FrmFrenteCaixa.GravacaoItemVenda.cs; body ItemVendaRestricao, json_item_venda = the checkout's ItemVendaVO)
 //   POST /api/v1/recebimentovenda/validarrestricaovendarecebimentovenda  (ValidarRestricaoRecebimentoVenda,
-//        before a payment, 61.cs; body RecebimentoVendaRestricao, json_recebimento_venda = VoRecebimento)
-//   GET  /api/v1/venda/validarrestricaovenda/<id_venda>  (ValidarRestricaoVenda, when the sale is closed, 10.cs)
+//        before a payment, FrmFrenteCaixa.RegistroRecebimentoVenda.cs; body RecebimentoVendaRestricao, json_recebimento_venda = VoRecebimento)
+//   GET  /api/v1/venda/validarrestricaovenda/<id_venda>  (ValidarRestricaoVenda, when the sale is closed, FrmFrenteCaixa.TotalizacaoVenda.cs)
 // The restrictions this database holds are the customer's: restringir_item 'S' allows only the items
 // paired in restricao_item_cliente, restringir_forma_recebimento 'S' only the payment forms in
 // restricao_cliente_forma_recebimento, restringir_tipo_recebimento 'S' only the payment types in

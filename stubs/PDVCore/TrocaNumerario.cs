@@ -1,5 +1,5 @@
 // Stand-in for PDVCore (not part of this repository): cash exchange (troca de numerário, Ctrl+Alt+T) and negotiation
-// (Ctrl+Alt+N), the POST /api/v2/<ação> routes of 019 PDVCoreUtils.TrocaNumerario.cs and PDVCoreUtils.2.cs, kept in
+// (Ctrl+Alt+N), the POST /api/v2/<ação> routes of 019 PDVCoreUtils.TrocaNumerario.cs and PDVCoreUtils.TrocaNumerarioDocumentos.cs, kept in
 // troca_numerario (header), lancamento_troca_numerario (entries), item_troca_numerario (items of a negotiation) and
 // troco_negociacao_venda; lists answer {"Registros": [...]}, errors {"mensagem": ...}. Also
 // obtemTotalTrocoNegociacao (PDVCoreUtils.FrenteCaixa.cs, the sales report): [{"total_troco_negociacao": n}].
@@ -159,7 +159,7 @@ namespace PDVCore
 
         /// <summary>
         /// As trocas ou negociações do movimento e as ainda sem movimento (o rascunho só é ligado ao movimento ao ser confirmado,
-        /// FormTrocaNumerario.3.cs).
+        /// FormTrocaNumerario.Confirmacao.cs).
         /// </summary>
         private static List<JObject> View(NpgsqlConnection conn, JObject filtro)
         {

@@ -1,5 +1,5 @@
 // Stand-in for the back-office synchronizer server (not part of this repository): the invoice payment on the
-// forecourt (015 FrmFrenteCaixa.35.cs, Ctrl+H), the back-office function f_frente_caixa_entidade_liquidar_fatura_titulo_cliente
+// forecourt (015 FrmFrenteCaixa.RegistroMovimentoNumerario.cs, Ctrl+H), the back-office function f_frente_caixa_entidade_liquidar_fatura_titulo_cliente
 // run through ExecucaoFuncaoGenerica. The request is 015's RequisicaoExecucaoGenerica (atributos: Base64 of the JSON of
 // TituloFinanceiro), the answer its RetornoExecucaoGenerica (Json: a list of 021's TituloFinanceiroVO, or MensagemErro).
 // The back office's titles are the rows of titulo_financeiro_retaguarda (stubs/BackOffice/dados.sql), situacao 1 open,

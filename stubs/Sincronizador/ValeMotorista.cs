@@ -1,5 +1,5 @@
 // Stand-in for the back-office synchronizer server (not part of this repository): the driver voucher
-// (ObtemAutorizacaoValeMotorista, 015 FrmFrenteCaixa.35.cs through SincronizadorUtil), kept in vale_motorista.
+// (ObtemAutorizacaoValeMotorista, 015 FrmFrenteCaixa.RegistroMovimentoNumerario.cs through SincronizadorUtil), kept in vale_motorista.
 // The request and the answer are 015's AutorizacaoValeMotorista (LoginDTO.cs); a refusal is the request sent back
 // with MensagemErro. The customer must take vouchers (cliente.tipo_controle_vale_motorista) and the driver be his:
 //   tipo 3 (without prior authorization, FormValeMotorista F3): allowed when the customer's control is 3; the voucher

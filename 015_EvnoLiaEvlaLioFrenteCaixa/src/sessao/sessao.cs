@@ -7,7 +7,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa.sessao
 {
     /// <summary>
     /// Acesso por instância aos membros estáticos de <see cref="FrenteCaixa.Sessao"/>
-    /// (usado pelas rotinas de TEF Discado em FrmFrenteCaixa.63.cs).
+    /// (usado pelas rotinas de TEF Discado em FrmFrenteCaixa.RealizacaoTransacaoTEF.cs).
     /// </summary>
     public sealed class sessao
     {

@@ -1,8 +1,8 @@
 namespace EvnoLia.EvlaLio.Persistencia.Enumeracao
 {
 	/// <summary>
-	/// tipo_recebimento codes as the fuel settlement (FrmFrenteCaixa.54.cs) and the cash exchange
-	/// outputs (FormTrocaNumerario.5.cs) name them; the same codes as TipoRecebimento: 1 cash, 2
+	/// tipo_recebimento codes as the fuel settlement (FrmFrenteCaixa.BaixaAbastecimento.cs) and the cash exchange
+	/// outputs (FormTrocaNumerario.ValoresSaida.cs) name them; the same codes as TipoRecebimento: 1 cash, 2
 	/// cheque, 8 ticket. The outputs of FormTipoSaidaTrocaNumerario are these codes (F2 cash 1,
 	/// F3 change cheque 2, F4 ticket 8).
 	/// </summary>

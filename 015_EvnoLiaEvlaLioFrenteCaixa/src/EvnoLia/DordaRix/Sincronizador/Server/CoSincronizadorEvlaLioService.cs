@@ -197,7 +197,7 @@ namespace EvnoLia.DordaRix.Sincronizador.Server
     {
         Prevenda = 2,
         DAV = 1,
-        // prevenda.tipo_prevenda is 1 DAV to 6 comanda (FrmFrenteCaixa.68.cs, 022 ETipoPedido);
+        // prevenda.tipo_prevenda is 1 DAV to 6 comanda (FrmFrenteCaixa.ImpressaoDAV.cs, 022 ETipoPedido);
         // no value shown in the code for these; distinct from the others.
         DEVOLUCAO = 7,
         PreVendaCombustivel = 8,
