@@ -130,9 +130,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     // the transaction below does not include the lock statement. The lock is still
                     // held by the other session until the finally block releases it.
                     Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter tableAdapterAbastecimento = new Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter();
-                    tableAdapterAbastecimento.Connection.Open();
                     try
                     {
+                        tableAdapterAbastecimento.Connection.Open();
                         // The row is read again after the lock is taken. The dialog may have been
                         // open for a long time, and another process could have sold or changed the
                         // dispense in that time.
@@ -280,8 +280,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         catch (Exception exTransacao)
                         {
                             // Only failures inside the transaction are rolled back and shown to
-                            // the operator. Errors from the re-read above reach exBanco and are
-                            // only logged.
+                            // the operator. Errors from opening the connection or the re-read
+                            // above reach exBanco and are only logged.
                             transaction.Rollback();
                             Sessao.ExibeMensagemErro("Erro ao Dividir Abastecimento " + descricaoTipoAbastecimento + ": " + exTransacao.Message);
                             logger.Error(exTransacao.ToString());
@@ -409,9 +409,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 logger.Info("Encerrante Inicial= " + dataTableAbastecimento[0].encerrante_inicial.ToString() + ", Encerrante Final= " + dataTableAbastecimento[0].encerrante.ToString());
 
                 Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter tableAdapterAbastecimento = new Persistencia.Mapeamento.dsAbastecimentoTableAdapters.ABASTECIMENTOTableAdapter();
-                tableAdapterAbastecimento.Connection.Open();
                 try
                 {
+                    tableAdapterAbastecimento.Connection.Open();
                     // The check runs after the lock is taken, so no sale or second split of a part
                     // can slip in between this check and the deletes. A null result is treated as
                     // "nothing found".
