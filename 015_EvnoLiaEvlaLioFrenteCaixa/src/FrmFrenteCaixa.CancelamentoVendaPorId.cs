@@ -90,6 +90,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             bool retorno = false;
             int tentativa = 0;
             bool fechaConnection = true;
+            // The sale row as it was before the short transaction below marked it cancelled, kept
+            // until the fiscal void is done: a cancellation that stops before then puts it back.
+            dsVenda.VENDADataTable vendaAntesCancelamento = null;
             while (true)
             {
                 try
@@ -151,13 +154,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         || VendaDataTable[0].tipo_venda == (int)TipoVenda.SAT_FISCAL)
                     {
                         // This short transaction commits the cancelled state before the fiscal
-                        // steps run. A later failure therefore leaves this update in place,
-                        // because the second transaction below does not cover it.
+                        // steps run. The second transaction below does not cover it, so a
+                        // cancellation that stops before the fiscal void puts the row back
+                        // (restauraVendaNaoCancelada).
                         Devart.Data.PostgreSql.PgSqlTransaction trans = taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
 
                         try
                         {
                             taVenda.CustomTransaction = trans; //Define a atualização para a Transação Virtual
+                            vendaAntesCancelamento = (dsVenda.VENDADataTable)VendaDataTable.Copy();
 
                             //Atualiza campos da venda
                             if (!Sessao.IsCFeSAT)
@@ -214,6 +219,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                             if (dlg.ShowDialog() != DialogResult.OK)
                             {
                                 ((FrmFrenteCaixa)Sessao.Formulario).AtualizaNomeEmpresa(Sessao.Parametros<string>("nome_empresa"));
+                                restauraVendaNaoCancelada(taVenda, vendaAntesCancelamento);
                                 return false;
                             }
 
@@ -281,6 +287,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                 {
                                     logger.Info("cancelaVendaDataSet=false");
                                     transaction.Rollback();
+                                    restauraVendaNaoCancelada(taVenda, vendaAntesCancelamento);
                                     return false;
                                 }
 
@@ -315,12 +322,16 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                                                   : VendaDataTable[0].numero_cupom), out mensagemRetornoECF)))
                                 {
                                     // If the void fails, the transaction is rolled back and
-                                    // nothing in this transaction is kept. The short transaction
-                                    // above may already have committed, though.
+                                    // nothing in this transaction is kept. What the short
+                                    // transaction above committed is put back.
                                     logger.Info("CancelaCupom=false");
                                     transaction.Rollback();
+                                    restauraVendaNaoCancelada(taVenda, vendaAntesCancelamento);
                                     return false;
                                 }
+
+                                // The document is void now, so the cancelled row stays.
+                                vendaAntesCancelamento = null;
 
                                 Sessao.RelatorioGerencialCancelamentoAbastecimento(VendaDataTable[0].id_venda, VendaDataTable[0].situacao == SituacaoVenda.CUPOM);
 
@@ -592,6 +603,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
                                 if (resposta == DialogResult.No)
                                 {
+                                    restauraVendaNaoCancelada(taVenda, vendaAntesCancelamento);
                                     retorno = false;
                                     fechaConnection = true;
                                     break;
@@ -644,6 +656,43 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             }
 
             return retorno;
+        }
+
+        /// <summary>
+        /// Puts back the columns that cancelaVenda's short transaction committed (status, reason,
+        /// date and user of the cancellation) when the cancellation stops before the fiscal void:
+        /// the sale stays valid and can be cancelled again. Nothing to do when the short
+        /// transaction did not run. A failure is only logged; the cancellation returns false.
+        /// </summary>
+        private void restauraVendaNaoCancelada(dsVendaTableAdapters.VENDATableAdapter taVenda, dsVenda.VENDADataTable vendaAntesCancelamento)
+        {
+            if (vendaAntesCancelamento == null)
+            {
+                return;
+            }
+
+            Devart.Data.PostgreSql.PgSqlTransaction trans = null;
+            try
+            {
+                trans = taVenda.Connection.BeginTransaction(IsolationLevel.ReadCommitted);
+                taVenda.CustomTransaction = trans;
+
+                dsVenda.VENDADataTable vendaDataTable = taVenda.ObtemDadosVenda(vendaAntesCancelamento[0].id_venda);
+                foreach (string coluna in new[] { "situacao", "motivo_cancelamento", "data_cancelamento", "id_usuario_cancelamento" })
+                {
+                    vendaDataTable[0][coluna] = vendaAntesCancelamento[0][coluna];
+                }
+                taVenda.Update(vendaDataTable);
+                trans.Commit();
+            }
+            catch (Exception ex)
+            {
+                logger.Error("Erro ao voltar a situação da venda " + vendaAntesCancelamento[0].id_venda + ". " + ex.ToString());
+                if (trans != null)
+                {
+                    trans.Rollback();
+                }
+            }
         }
 
         private bool cancelaVendaDataSet(
