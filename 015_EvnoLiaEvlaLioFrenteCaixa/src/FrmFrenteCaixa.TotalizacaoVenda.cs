@@ -405,12 +405,13 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     SqlTransaction.Commit();
 
                     // This message keeps the first failure reported by validaImpostosItemVenda
-                    // for any item.
+                    // for any item, or the error of the register mapping.
                     string message = string.Empty;
                     try
                     {
                         // The register mapping runs in a new transaction on a new adapter, after
-                        // the commit. A failure here does not undo the finished status.
+                        // the commit. A failure here reopens the sale below, like a failed item
+                        // validation.
                         ItemVendaTable = ItemVendaTableAdapter.ObtemDadosItemVendaNaoCancelado(VendaTable[0].id_venda);
                         ItemVendaTableAdapter = new dsItemVendaTableAdapters.ITEM_VENDATableAdapter();
 
@@ -462,8 +463,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                     catch (Exception ex)
                     {
                         logger.Debug(ex.ToString());
-                        // At this point the sale is already committed as finished.
-                        return false;
+                        // The sale is already committed as finished: the block below puts its
+                        // prior status back and shows the error.
+                        message = "Não foi possível gravar os registradores dos itens da venda. [" + ex.Message + "]";
                     }
                     finally
                     {
