@@ -357,14 +357,14 @@ public static partial class Sessao
 
 						foreach (dsRecebimentoVenda.RECEBIMENTO_VENDARow vendas in dr)
 						{
-							// transacaoPendente is overwritten on every non-cancelled receipt, so
-							// only the last of those receipts decides the result.
+							// Once a non-cancelled receipt finds a pending transaction,
+							// transacaoPendente stays set for the later receipts.
 							if (vendas.cancelado.Equals("N"))
 							{
 								//Verifica se existe transação pendente 
 								//Caso exista transação pendente retorna o valor da transação pendente, para finalizar a transação
-								if (vendas.status_transacao_tef == 1 &&
-									SiTef.VerificaTransacaoPendente(dtVendaAberta[0].data_cupom, dtVendaAberta[0].numero_cupom) > 0)
+								if (transacaoPendente || (vendas.status_transacao_tef == 1 &&
+									SiTef.VerificaTransacaoPendente(dtVendaAberta[0].data_cupom, dtVendaAberta[0].numero_cupom) > 0))
 									transacaoPendente = true;
 								else
 									transacaoPendente = false;
