@@ -41,5 +41,14 @@ namespace Tests
             if (valido)
                 Assert.Equal(new[] { "341", "1234", "000123", "0000567890" }, new[] { banco, agencia, cheque, conta });
         }
+
+        [Theory]
+        [InlineData("29.022.783-6", true)]
+        [InlineData("29.022.783-7", false)]  // wrong digit
+        [InlineData("2902278306", false)]    // 10 digits
+        public void ValidaInscricaoEstadualTO(string inscricao, bool valida)
+        {
+            Assert.Equal(valida, AdaptiveERPHelper.validaInscricaoEstadual(inscricao, "TO", out string mensagem));
+        }
     }
 }

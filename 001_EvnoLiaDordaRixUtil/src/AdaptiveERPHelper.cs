@@ -1807,8 +1807,7 @@ namespace EvnoLia.DordaRix.Util
         }
 
         /// <summary>
-        /// Tocantins: the check uses the first 8 digits and the last character. A wrong length only
-        /// sets the message. A remainder of 0 or 1 gives 0.
+        /// Tocantins: 9 digits, the first 8 checked against the last. A remainder of 0 or 1 gives 0.
         /// </summary>
         private static bool validaTO(string inscricao, out string mensagem)
         {
@@ -1819,6 +1818,7 @@ namespace EvnoLia.DordaRix.Util
             if (inscricao.Length != 9)
             {
                 mensagem = "Tamanho inválido. Tamanho requerido = 9";
+                return false;
             }
             try
             {
