@@ -800,7 +800,6 @@ WHERE	p.proname = 'f_atualiza_sis_objeto_customizado';";
                         throw new Exception("Erro ao tentar executar " + tipoScript.ToString());
                     }
 
-                    cmd.ExecuteNonQuery();
                     index--;
                 }
 
