@@ -1,4 +1,7 @@
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Tests
@@ -47,6 +50,14 @@ namespace Tests
         {
             var venda = new VendaVO { Item = new[] { Item(1, 10m) }, Recebimento = new RecebimentoVendaVO[0] };
             Assert.False(venda.verificaConsistenciaVenda());
+        }
+
+        [Fact]
+        public void GeraGUIDEmParaleloNaoRepete()
+        {
+            var guids = new ConcurrentBag<string>();
+            Parallel.For(0, 10000, i => { guids.Add(PelsadexUtilSincronizador.geraGUID()); guids.Add(SellerUtilSincronizador.geraGUID()); });
+            Assert.Equal(guids.Count, guids.Distinct().Count());
         }
     }
 }

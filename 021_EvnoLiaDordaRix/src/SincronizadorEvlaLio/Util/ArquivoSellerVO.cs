@@ -117,6 +117,11 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         private static string novoGUID;
 
         /// <summary>
+        /// Field travaGUID.
+        /// </summary>
+        private static readonly object travaGUID = new object();
+
+        /// <summary>
         /// Essa função compacta um array de bytes.
         /// </summary>
         /// <param name="data">Array que será compactado.</param>
@@ -215,13 +220,16 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// <returns>Retorna um novo Guid.</returns>
         public static string geraGUID()
         {
-            novoGUID = ""; //Variável que contém o novo GUID
+            lock (travaGUID)
+            {
+                novoGUID = ""; //Variável que contém o novo GUID
 
-            guid = System.Guid.NewGuid();
+                guid = System.Guid.NewGuid();
 
-            novoGUID = eliminaCaracteres(guid.ToString());
+                novoGUID = eliminaCaracteres(guid.ToString());
 
-            return novoGUID.ToUpper();
+                return novoGUID.ToUpper();
+            }
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 
         static Guid guid;
         static String novoGUID;
+        static readonly Object travaGUID = new Object();
 
         #endregion
 
@@ -87,14 +88,17 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
 
         /// <summary>
         /// Returns 32 upper-case hex characters with no dashes. The static fields are shared, so
-        /// concurrent calls can overwrite each other's intermediate value.
+        /// concurrent calls take turns on a lock.
         /// </summary>
         public static String geraGUID()
         {
-            novoGUID = "";
-            guid = System.Guid.NewGuid();
-            novoGUID = eliminaCaracteres(guid.ToString());
-            return novoGUID.ToUpper();
+            lock (travaGUID)
+            {
+                novoGUID = "";
+                guid = System.Guid.NewGuid();
+                novoGUID = eliminaCaracteres(guid.ToString());
+                return novoGUID.ToUpper();
+            }
         }
         #endregion
     }
