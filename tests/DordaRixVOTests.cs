@@ -1,6 +1,8 @@
 using EvnoLia.DordaRix.SincronizadorEvlaLio.Util;
 using System.Collections.Concurrent;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -50,6 +52,29 @@ namespace Tests
         {
             var venda = new VendaVO { Item = new[] { Item(1, 10m) }, Recebimento = new RecebimentoVendaVO[0] };
             Assert.False(venda.verificaConsistenciaVenda());
+        }
+
+        /// <summary>A Binary message as the synchronizer writes it (BinaryFormatter).</summary>
+        static RemObjects.SDK.Types.Binary Mensagem(object objeto)
+        {
+            var bin = new RemObjects.SDK.Types.Binary();
+            new BinaryFormatter().Serialize(bin, objeto);
+            bin.Position = 0;
+            return bin;
+        }
+
+        [Fact]
+        public void SincronizadorLeOsTiposQueTrocaERecusaOutros()
+        {
+            var venda = new VendaVO { FimVenda = new System.DateTime(2024, 3, 5), Item = new[] { Item(1, 30m) }, Recebimento = new RecebimentoVendaVO[0] };
+            var lida = (VendaVO)BinaryUtilSincronizador.DeserializaObjeto(Mensagem(venda));
+            Assert.Equal(30m, lida.Item[0].TotalItem);
+            Assert.Equal(venda.FimVenda, lida.FimVenda);
+            Assert.Equal(7L, ((DadosNFeEmitida)BinaryUtilSincronizador.DeserializaObjeto(Mensagem(new DadosNFeEmitida { Numero = 7 }))).Numero);
+            Assert.Equal("{}", BinaryUtilSincronizador.DeserializaObjeto(Mensagem("{}")));
+            Assert.Equal(new byte[] { 1, 2 }, BinaryUtilSincronizador.DeserializaObjeto(Mensagem(new byte[] { 1, 2 })));
+
+            Assert.Throws<SerializationException>(() => BinaryUtilSincronizador.DeserializaObjeto(Mensagem(new System.Collections.Hashtable())));
         }
 
         [Fact]

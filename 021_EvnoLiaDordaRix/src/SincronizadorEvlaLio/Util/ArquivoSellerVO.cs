@@ -71,7 +71,7 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
         /// Field bformatter.
         /// </summary>
         private static System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bformatter =
-            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter() { Binder = new SincronizadorSerializationBinder() };
 
         /// <summary>
         /// Serializa objeto.
@@ -98,6 +98,40 @@ namespace EvnoLia.DordaRix.SincronizadorEvlaLio.Util
             }
 
             return bformatter.Deserialize(bin);
+        }
+
+        /// <summary>
+        /// Limits deserialization to what the synchronizer exchanges: the value objects of this
+        /// assembly, simple value types, and arrays, lists and nullables of them; anything else
+        /// throws before it is built.
+        /// </summary>
+        private sealed class SincronizadorSerializationBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override System.Type BindToType(string assemblyName, string typeName)
+            {
+                // Tries the full assembly-qualified name first, then this assembly by type name
+                // alone, so messages still load if the assembly name differs.
+                System.Type tipo = System.Type.GetType(typeName + ", " + assemblyName);
+                if (tipo == null)
+                    tipo = typeof(ArquivoSellerVO).Assembly.GetType(typeName);
+
+                if (tipo != null && Permitido(tipo))
+                    return tipo;
+
+                throw new System.Runtime.Serialization.SerializationException("Tipo não permitido: " + typeName);
+            }
+
+            private static bool Permitido(System.Type tipo)
+            {
+                if (tipo.IsArray)
+                    return Permitido(tipo.GetElementType());
+                if (tipo.IsGenericType)
+                    return (tipo.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>)
+                        || tipo.GetGenericTypeDefinition() == typeof(System.Nullable<>))
+                        && System.Array.TrueForAll(tipo.GetGenericArguments(), Permitido);
+                return tipo.Assembly == typeof(ArquivoSellerVO).Assembly || tipo.IsPrimitive || tipo == typeof(string)
+                    || tipo == typeof(decimal) || tipo == typeof(System.DateTime) || tipo == typeof(System.Guid);
+            }
         }
     }
 
