@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Web;
 using System.Web.Hosting;
 using System.Web.Mvc;
+using System.Web.SessionState;
 using Xunit;
 
 namespace Tests
@@ -30,10 +31,12 @@ namespace Tests
             return BancoDados.Consulta(BancoDados.Nome, sql);
         }
 
-        /// <summary>The controller for a request of the POS terminal's browser (its address is 127.0.0.1).</summary>
+        /// <summary>The controller for a request of the POS terminal's browser (its address is 127.0.0.1), in a new session.</summary>
         private static SolralorController Terminal()
         {
             HttpContext.Current = new HttpContext(new SimpleWorkerRequest("/", Path.GetTempPath(), "Solralor", string.Empty, TextWriter.Null));
+            SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer("POS", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             return new SolralorController();
         }
 
@@ -79,8 +82,14 @@ namespace Tests
         public void ListaOsAbastecimentosLivres()
         {
             int id = NovoAbastecimento();
+            var usuario = new Usuario { idUsuarioLogado = IdAdmin, idAtendenteLogado = IdAtendente };
 
-            var r = Assert.IsType<ViewResult>(Terminal().ListaAbastecimentos(new Usuario { idUsuarioLogado = IdAdmin, idAtendenteLogado = IdAtendente }, null));
+            // without the login, the user the request names is not taken
+            Assert.Equal("Index", Assert.IsType<RedirectToRouteResult>(Terminal().ListaAbastecimentos(usuario, null)).RouteValues["action"]);
+
+            SolralorController terminal = Terminal();
+            terminal.LoginInicio(new Usuario { IdUsuario = IdAdmin, Senha = "1234" });
+            var r = Assert.IsType<ViewResult>(terminal.ListaAbastecimentos(usuario, null));
 
             Assert.Contains(Assert.IsAssignableFrom<IPagedList<Abastecimento>>(r.Model), a => a.idAbastecimento == id && a.numeroBico == 1 && a.total == 29.95m);
         }

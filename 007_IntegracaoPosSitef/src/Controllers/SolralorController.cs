@@ -198,6 +198,9 @@ namespace IntegracaoPosSitef.Controllers
                             logger.Debug("idAtendenteLogado=" + usuario.idAtendenteLogado);
 
                             usuario.Senha = null;
+                            // O usuário e o atendente do login ficam na sessão do terminal, de onde a lista os lê.
+                            System.Web.HttpContext.Current.Session["idUsuarioLogado"] = usuario.idUsuarioLogado;
+                            System.Web.HttpContext.Current.Session["idAtendenteLogado"] = usuario.idAtendenteLogado;
                             return RedirectToAction("ListaAbastecimentos", usuario);
                         }
                         logger.Debug("Login invalido.");
@@ -249,6 +252,9 @@ namespace IntegracaoPosSitef.Controllers
                     return View("TrataErrosGenerico", usuario);
                 }
 
+                // O usuário logado é o que o login gravou na sessão, não o que a requisição informa.
+                usuario.idUsuarioLogado = System.Web.HttpContext.Current.Session["idUsuarioLogado"] as string ?? string.Empty;
+                usuario.idAtendenteLogado = System.Web.HttpContext.Current.Session["idAtendenteLogado"] as string;
                 if (usuario.idUsuarioLogado.Equals(string.Empty))
                 {
                     logger.Debug("Usuario não identificado voltar para login.");
