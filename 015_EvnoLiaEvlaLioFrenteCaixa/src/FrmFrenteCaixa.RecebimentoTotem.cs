@@ -133,7 +133,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 				{
 					// A fuel receipt issued in contingency overrides the tipo_venda chosen above
 					// (5 normal, 6 SAT/CF-e).
-					tipoVenda = MINUTOS_PERDA_COMUNICACAO_BICO;
+					tipoVenda = (int)TipoVenda.EcfContingencia;
 				}
 
 				#endregion
