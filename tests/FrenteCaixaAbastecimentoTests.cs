@@ -431,5 +431,42 @@ namespace Tests
             // o QR code leva à consulta da NFC-e da SEFAZ do estado da empresa (PR)
             Assert.StartsWith("http://www.fazenda.pr.gov.br/nfce/qrcode?chNFe=", ((Danfe)pagina.Model).TextQRCode);
         }
+
+        [Fact]
+        public void F18_VendaDoPosRecusadaLiberaOAbastecimento()
+        {
+            string banco = BancoDados.Nome + "_abast";
+            BancoDados.Cria(banco);
+            string pasta = Path.Combine(Path.GetTempPath(), "lanbefen-" + Guid.NewGuid().ToString("N"));
+            string id = string.Empty, travado = "?";
+            DateTime recusada = DateTime.MaxValue;
+            Caixa(banco, true, janelas =>
+            {
+                if (id.Length == 0)
+                {
+                    File.AppendAllLines(Path.Combine(pasta, "lanbefen_abastecimentos.txt"), new[] { "05;10.000;6.190;61.90;10.000" });
+                    id = "?";
+                }
+                else if (id == "?" && (id = BancoDados.Consulta(banco, "SELECT COALESCE(MAX(id_abastecimento)::text, '?') FROM abastecimento")) != "?")
+                {
+                    // o ECF do caixa excluído na retaguarda; a venda do abastecimento pago no POS (PV) é recusada depois do lock
+                    BancoDados.Consulta(banco, "UPDATE ecf SET registro_excluido = 'S'; " +
+                        $"SELECT pg_notify('abastecimento', 'PV;' || id_movimento_venda || ';{id}') FROM movimento_venda WHERE situacao = 1");
+                }
+                else if (recusada == DateTime.MaxValue && BancoDados.Consulta(banco, "SELECT count(*) FROM mensagem_pista WHERE codigo = 'ProcessaVenda'") != "0")
+                {
+                    recusada = DateTime.Now;
+                }
+                else if (recusada != DateTime.MaxValue)
+                {
+                    // o lock do abastecimento, de sessão, não pode ficar com o caixa depois da recusa
+                    travado = BancoDados.Consulta(banco, $"SELECT count(*) FROM pg_locks WHERE locktype = 'advisory' AND objid = {id}");
+                    return travado == "0" || DateTime.Now > recusada.AddSeconds(10);
+                }
+                return false;
+            }, IniciaLanbeFen(banco, pasta));
+
+            Assert.Equal("0", travado);
+        }
     }
 }

@@ -116,6 +116,8 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             #endregion
 
             #region Código
+            try
+            {
             // isCFeSAT was set to false above and is only worked out later from the terminal
             // driver, so this contingency check runs on every call.
             if (!isCFeSAT)
@@ -346,7 +348,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", "Abastecimento não encontrado.", string.Empty, (int)TipoMensagemPista.Erro);
                 // This throw, and the one at 294, happen before the transaction block, so the
-                // exception goes straight to the caller.
+                // exception goes to the caller once the finally at the end has released the lock.
                 throw new Exception("Abastecimento não encontrado.");
             }
 
@@ -1557,12 +1559,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 }
                 return false;
             }
+            }
             finally
             {
                 logger.Info("Liberando Lock...");
 
-                // This finally runs for every exit from the transaction block: commit, return, and
-                // both catch paths. The unlock runs on the connection that took the lock at 129.
+                // This finally runs for every exit once the connection is open: the early returns
+                // and throws before the transaction, commit, return, and both catch paths. The
+                // unlock runs on the connection that took the lock at 129; where the lock was not
+                // taken, it only returns false.
                 PgSqlCommand lockIdVenda = new PgSqlCommand("select pg_advisory_unlock(:id_abastecimento)", vendaAdapter.Connection);
                 lockIdVenda.Parameters.AddWithValue("id_abastecimento", idAbastecimento);
                 lockIdVenda.CommandType = CommandType.Text;
