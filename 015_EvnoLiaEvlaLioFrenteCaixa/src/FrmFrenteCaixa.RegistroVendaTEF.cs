@@ -1491,8 +1491,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 this.SalvarMensagemPista(IdMensagemProcessaVendaTEF, "ProcessaVenda", ex.Message, string.Empty, (int)TipoMensagemPista.Informacao);
 
                 // numeroCupom is nonzero once a number has been reserved, so the model counter is
-                // restored only in that case.
-                if (numeroCupom != 0)
+                // restored only in that case. A SAT number comes from the last sale, not from the
+                // NFC-e model, so it leaves the model counter alone.
+                if (numeroCupom != 0 && !isCFeSAT)
                 {
                     dsVendaTableAdapters.VENDATableAdapter vendaLockAdapter = new dsVendaTableAdapters.VENDATableAdapter();
                     vendaLockAdapter.Connection.Open();
