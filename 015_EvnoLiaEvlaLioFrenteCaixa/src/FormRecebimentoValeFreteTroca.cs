@@ -229,7 +229,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
 
             novaLista.Add(novoRecebimento);
 
-            decimal restaRecebimento = valorTotalTroca - (valorTotalTroca + totalValeFrete);
+            // The exchange value grows by each voucher added, so the amount the vouchers cover is
+            // that value with the new voucher in it, less the other receipts.
+            decimal restaRecebimento = valorTotalTroca + novoRecebimento.ValorRecebido - valorRecebido;
 
             if (totalValeFrete >= restaRecebimento)
             {
