@@ -247,10 +247,10 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                 totalRecebimentoPorTipo += decimal.Parse(limite.CreditoDisponivel, NumberStyles.Number | NumberStyles.AllowParentheses);
             }
 
-            // Caps the overall available credit at the sum of the per-type values. If the client
-            // has no per-type limit rows, the sum stays 0, so any positive credit is shown as
-            // 0.00. Example: credit 900.00 with per-type values 300.00 and 400.00 shows 700.00.
-            if (voForm.CreditoDisponivel > totalRecebimentoPorTipo)
+            // Caps the overall available credit at the sum of the per-type values; a client with
+            // no per-type limit rows keeps the overall credit. Example: credit 900.00 with per-type
+            // values 300.00 and 400.00 shows 700.00.
+            if (listaLimitesPorTipoRecebimento.Count > 0 && voForm.CreditoDisponivel > totalRecebimentoPorTipo)
             {
                 voForm.CreditoDisponivel = totalRecebimentoPorTipo;
             }
