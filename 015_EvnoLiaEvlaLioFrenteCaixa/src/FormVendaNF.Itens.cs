@@ -602,7 +602,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
         /// This is the comanda counterpart of incluiItem. It always uses the default location logic
         /// and only attendant modes 2 and 4, and it has no three-decimal price check.
         /// </summary>
-        private bool incluiItemPrevendaComanda(string idItem, int quantidade, ItemPrevendaComandaVO itemPrevendaComanda)
+        private bool incluiItemPrevendaComanda(string idItem, decimal quantidade, ItemPrevendaComandaVO itemPrevendaComanda)
         {
             logger.Trace(string.Empty);
 

@@ -287,11 +287,9 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         pesquisaComandaEletronica.Text = "Baixar Comanda";
                         if (pesquisaComandaEletronica.ShowDialog() != DialogResult.OK)
                             return;
-                        // Quantities are truncated to whole numbers by Convert.ToInt32, which
-                        // rounds half to even, so 2.5 becomes 2 and 3.5 becomes 4.
                         foreach (ItemPrevendaComandaVO voItem in pesquisaComandaEletronica.PrevendaComanda.Itens)
                         {
-                            if (!this.incluiItemPrevendaComanda(voItem.IdItem, Convert.ToInt32(voItem.Quantidade), voItem))
+                            if (!this.incluiItemPrevendaComanda(voItem.IdItem, voItem.Quantidade, voItem))
                             {
                                 Sessao.ExibeMensagemAviso("Erro ao incluir item.");
                                 // A failed item closes the whole form, leaving any items already
@@ -345,7 +343,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
             {
                 // Automatic and manual discounts and surcharges are summed per item; for example,
                 // a discount of 1.50 plus an automatic 0.50 is passed as 2.00.
-                if (!this.incluiItem(itemPrevendaVo.IdItem, Convert.ToInt32(itemPrevendaVo.Quantidade), itemPrevendaVo.Desconto + itemPrevendaVo.DescontoAutomatico, itemPrevendaVo.Acrescimo + itemPrevendaVo.AcrescimoAutomatico, itemPrevendaVo, string.Empty))
+                if (!this.incluiItem(itemPrevendaVo.IdItem, itemPrevendaVo.Quantidade, itemPrevendaVo.Desconto + itemPrevendaVo.DescontoAutomatico, itemPrevendaVo.Acrescimo + itemPrevendaVo.AcrescimoAutomatico, itemPrevendaVo, string.Empty))
                     return false;
             }
             // The pre-sale id is attached only after every item was added; on any failure the sale
