@@ -616,7 +616,7 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         logger.Trace(string.Empty);
                 logger.Debug("registro: " + dados);
                 codigo = dados.Substring(2, 3);
-                indicador = (dados.Substring(5, 1).Equals("") ? "Banco participa do Recheque Online" : "Banco não participa do Recheque Online");
+                indicador = (dados.Substring(5, 1).Equals(" ") ? "Banco participa do Recheque Online" : "Banco não participa do Recheque Online");
                 mensagem = dados.Substring(6, 36);
             }
 
