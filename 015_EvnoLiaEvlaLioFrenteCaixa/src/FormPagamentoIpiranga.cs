@@ -381,7 +381,15 @@ namespace EvnoLia.EvlaLio.FrenteCaixa
                         if (aai != Ipiranga.TipoAai.Pix)
                         {
                             Ipiranga.RetornoDetalhe detalhe = null;
-                            Ipiranga.IpirangaWS.AbasteceAiConfirm(aai, idVenda, out detalhe, out string mensagemErro);
+                            // An unconfirmed payment is not approved: the error is shown and the
+                            // dialog ends as cancelled.
+                            if (!Ipiranga.IpirangaWS.AbasteceAiConfirm(aai, idVenda, out detalhe, out string mensagemErro))
+                            {
+                                labelStatus.Invoke(wsetLabelText, new object[] { labelStatus, "NÃO FOI POSSÍVEL CONFIRMAR O PAGAMENTO: " + mensagemErro });
+                                Thread.Sleep(1000);
+                                this.Invoke(new MethodInvoker(() => DialogResult = System.Windows.Forms.DialogResult.Cancel));
+                                break;
+                            }
                         }
                     }
 
