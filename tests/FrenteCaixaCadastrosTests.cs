@@ -101,6 +101,51 @@ namespace Tests
             });
         }
 
+        /// <summary>Nota fiscal de serviço com a pré-venda baixada (F11, F2, F2): o serviço de 1,5 hora vendido com 1,5.</summary>
+        [Fact]
+        public void NotaFiscalDeServicoBaixaPreVendaComQuantidadeFracionada()
+        {
+            var tcp = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            tcp.Start();
+            int porta = ((System.Net.IPEndPoint)tcp.LocalEndpoint).Port;
+            tcp.Stop();
+            Executa(BancoDados.Nome + "_nfse_prevenda", true, avisos =>
+            {
+                Consulta("INSERT INTO prevenda (id_prevenda, tipo_prevenda, id_cliente, numero_prevenda, total_item, desconto, acrescimo, desconto_automatico, acrescimo_automatico, " +
+                    "total_prevenda, situacao, observacao, sincronizacao, data_prevenda, numero_ccf, numero_fabricacao, numero_coo_impressao, marca, modelo, ano_fabricacao, placa, renavam, " +
+                    "odometro, data_inclusao) SELECT upper(md5('PV15')), 2, valor_alfanumerico, 15, 12, 0, 0, 0, 0, 12, 1, '', 'N', CURRENT_TIMESTAMP, 0, '', 0, '', '', 0, '', '', 0, CURRENT_TIMESTAMP " +
+                    "FROM sis_parametro WHERE id_parametro = 'id_consumidor_padrao'; INSERT INTO item_prevenda (id_item_prevenda, id_prevenda, id_item, quantidade, quantidade_original, " +
+                    "recalculo_quantidade_realizado, tipo_entrega, preco, total_bruto, desconto, acrescimo, desconto_automatico, acrescimo_automatico, total_item, cancelado, checksum, " +
+                    "observacao, reimpressao) VALUES (upper(md5('IPV15')), upper(md5('PV15')), upper(md5('ITEMESTACIONAMENTO')), 1.5, 1.5, 'N', 0, 8, 12, 0, 0, 0, 0, 12, 'N', '', '', 'N'); " +
+                    "UPDATE item SET decimais_quantidade = 2 WHERE id_item = upper(md5('ITEMESTACIONAMENTO'))");
+                Clica("VENDER POR NOTA FISCAL");
+                Espera("Registro de Vendas");
+                Clica("F11 - Menu Pré-Venda");
+                Tecla(Espera("Opções de Pré-Venda"), "F2");
+                Tecla(Espera("Baixar Pré-Venda"), "F2");
+                Thread.Sleep(3000);
+                Confirma(avisos);
+                Clica("F8 - Incluir Recebimento");
+                Thread.Sleep(4000);
+                if (Janelas(true).ContainsValue("Dados da Venda"))
+                {
+                    Clica("F2 - Ok");
+                    Thread.Sleep(4000);
+                }
+                Clica("F2 - Espécie");
+                Clique(Espera("Valor a Receber"), 200, 60);
+                Xdotool("key F2");
+                Thread.Sleep(4000);
+                Clica("F2 - Confirmar");
+                Thread.Sleep(3000);
+                Confirma(avisos);
+                Tecla(Espera("DANFE"), "Escape");
+                Thread.Sleep(4000);
+                Confirma(avisos);
+            }, porta);
+            Assert.Equal("11|3|1.5", Consulta("SELECT v.tipo_venda || '|' || v.situacao || '|' || round(i.quantidade, 3)::float FROM venda v JOIN item_venda i USING (id_venda)"));
+        }
+
         [Fact]
         public void NotaFiscalDeServicoEmitidaPeloSincronizador()
         {
@@ -187,7 +232,7 @@ namespace Tests
         /// <summary>
         /// Consulta Serasa (Ctrl+X) pelo cliente do checkout (Serasa de FrenteCaixa.exe, no processo do csharp do Mono), com
         /// o logon e a senha de url_conexao_serasa dos dados da retaguarda, ao Serasa substituto (stubs/Serasa) com o
-        /// certificado que gera-certificado.sh faz: o CPF com pendências e o sem.
+        /// certificado que gera-certificado.sh faz: o CPF com pendências e o sem; o registro 46 com o indicador em branco.
         /// </summary>
         [Fact]
         public void ConsultaSerasaDeCpfComESemPendencias()
@@ -207,7 +252,9 @@ namespace Tests
                     File.WriteAllText(script, $@"var serasa = new EvnoLia.EvlaLio.FrenteCaixa.Serasa(""127.0.0.1"", {porta}, ""POSTO001"", ""SENHA001"");
                         foreach (var cpf in new[] {{ ""11144477735"", ""52998224725"" }})
                             print(string.Join(""|"", serasa.ObtemRegistrosConsulta(""11222333000181"", EvnoLia.EvlaLio.FrenteCaixa.Serasa.TipoPessoa.Fisica, cpf,
-                                ""237123400012345678901234567890"", false, ""PR"", 100m, null)).Replace(""\n"", "" ""));");
+                                ""237123400012345678901234567890"", false, ""PR"", 100m, null)).Replace(""\n"", "" ""));
+                        var registro46 = typeof(EvnoLia.EvlaLio.FrenteCaixa.Serasa).GetNestedType(""REGISTRO_46"", System.Reflection.BindingFlags.NonPublic);
+                        print(System.Activator.CreateInstance(registro46, ""46237 "" + """".PadRight(36)).ToString().Replace(""\n"", "" ""));");
                     var r = Roda("csharp", $"-r:FrenteCaixa.exe \"{script}\"", config);
                     string[] respostas = r.Saida.Split('\n').Where(l => l.StartsWith("CONFIRMEI")).ToArray();
                     Assert.True(respostas.Length == 2, r.Saida);
@@ -215,6 +262,8 @@ namespace Tests
                     Assert.Contains("002 - 2 PENDENCIA(S) FINANCEIRA(S)", respostas[0]);
                     Assert.Contains("MARIA DA SILVA", respostas[1]);
                     Assert.Contains("000 - NADA CONSTA PARA O DOCUMENTO", respostas[1]);
+                    // o registro 46 com o indicador em branco: o banco participa do Recheque Online
+                    Assert.Contains("Recheque Online: Banco participa do Recheque Online", r.Saida);
                 }
                 finally
                 {
