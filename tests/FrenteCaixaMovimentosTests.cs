@@ -119,6 +119,76 @@ namespace Tests
         }
 
         /// <summary>
+        /// F07, troca numerária com dois vales-frete de registradores diferentes na entrada (F5 - Vale Frete): o segundo
+        /// entra também, e a troca confirmada grava os dois.
+        /// </summary>
+        [Fact]
+        public void TrocaNumerariaComValesFreteDeDoisRegistradores()
+        {
+            string banco = BancoDados.Nome + "_troca_vale_frete";
+            BancoDados.Cria(banco);
+            // uma segunda forma de vale-frete, noutro registrador
+            BancoDados.Consulta(banco, TurnoAberto + "CREATE TEMP TABLE forma AS SELECT * FROM forma_recebimento WHERE id_forma_recebimento = upper(md5('FORMAVALEFRETE')); " +
+                "UPDATE forma SET id_forma_recebimento = upper(md5('FORMAVALEFRETE2')), codigo = '10', denominacao = 'VALE FRETE 2', registrador_pagamento = '06'; " +
+                "INSERT INTO forma_recebimento SELECT * FROM forma");
+            Executa(banco, (frenteCaixa, avisos, impressao) =>
+            {
+                Clica(Espera(frenteCaixa, "TROCA NUMERÁRIA", true));
+                Espera(frenteCaixa, "Troca de Numerário");
+                Clica(Espera(frenteCaixa, "F3 - Pesquisar Cliente"));
+                string cliente = Espera(frenteCaixa, "Pesquisar Cliente");
+                Xdotool($"windowfocus {cliente}");
+                Xdotool("type FROTA");
+                Xdotool("key Return");
+                Thread.Sleep(2000);
+                Tecla(cliente, "F2");
+                Tecla(Espera(frenteCaixa, "Motoristas do Cliente"), "F2");
+                string dados = Espera(frenteCaixa, "Dados da Negociação");
+                Xdotool($"windowfocus {dados}");
+                Xdotool("type ABC1234");
+                Xdotool("key F2");
+                Clica(Espera(frenteCaixa, "F4 - Incluir"));
+                Clica(Espera(frenteCaixa, "F5 - Vale Frete"));
+                Espera(frenteCaixa, "Vale Frete");
+                // cada vale (F3): a forma pelo código no seletor, então valor, documento, tipo (Alt+S, saldo de frete) e observação
+                foreach (var (codigo, documento) in new[] { ("7", "VF1"), ("10", "VF2") })
+                {
+                    Clica(Espera(frenteCaixa, "F3 - Adicionar Vale Frete"));
+                    Xdotool($"windowfocus {Espera(frenteCaixa, "Forma de Recebimento")}");
+                    Xdotool("type " + codigo);
+                    Xdotool("key Return");
+                    Thread.Sleep(2000);
+                    Xdotool("key F2");
+                    Thread.Sleep(2000);
+                    Xdotool($"windowfocus {Espera(frenteCaixa, "Forma de Recebimento")}");
+                    Xdotool("key ctrl+a BackSpace");
+                    Xdotool("type 50,00");
+                    Xdotool("key Tab");
+                    Xdotool("type " + documento);
+                    Xdotool("key Tab Tab Tab");
+                    Xdotool("type FRETE");
+                    Xdotool("key alt+s");
+                    Xdotool("key F2");
+                    Thread.Sleep(3000);
+                }
+                Clica(Espera(frenteCaixa, "F2 - OK"));
+                Espera(frenteCaixa, () => Janelas(true).ContainsValue("Vale Frete"), aberta => !aberta, "fechar Vale Frete");
+                Clica(Espera(frenteCaixa, "F6 - Incluir"));
+                Clica(Espera(frenteCaixa, "F2 - Espécie"));
+                string especie = Espera(frenteCaixa, "Forma de Recebimento");
+                Xdotool($"windowfocus {especie}");
+                Xdotool("key ctrl+a BackSpace");
+                Xdotool("type 100,00");
+                Xdotool("key F2");
+                Espera(frenteCaixa, () => Janelas(true).ContainsValue("Forma de Recebimento"), aberta => !aberta, "fechar Forma de Recebimento");
+                Clica(Espera(frenteCaixa, "F2 - Confirmar"));
+                Responde(Espera(frenteCaixa, "Informação"));
+                Assert.Equal("10:50.00,7:50.00", BancoDados.Consulta(banco, "SELECT string_agg(trim(f.codigo) || ':' || round(l.valor_troca, 2), ',' ORDER BY f.codigo) " +
+                    "FROM lancamento_troca_numerario l JOIN forma_recebimento f USING (id_forma_recebimento) WHERE l.recebimento_pagamento = 1"));
+            });
+        }
+
+        /// <summary>
         /// F07, vale motorista (Ctrl+V) sem prévia autorização: o cliente frotista, o seu motorista e o veículo, 80,00; o
         /// sincronizador substituto autoriza e grava o vale, a frente de caixa o movimento de numerário e o comprovante.
         /// </summary>
