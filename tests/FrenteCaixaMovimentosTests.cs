@@ -80,20 +80,7 @@ namespace Tests
             BancoDados.Consulta(banco, TurnoAberto);
             Executa(banco, (frenteCaixa, avisos, impressao) =>
             {
-                Clica(Espera(frenteCaixa, "TROCA NUMERÁRIA", true));
-                Espera(frenteCaixa, "Troca de Numerário");
-                Clica(Espera(frenteCaixa, "F3 - Pesquisar Cliente"));
-                string cliente = Espera(frenteCaixa, "Pesquisar Cliente");
-                Xdotool($"windowfocus {cliente}");
-                Xdotool("type FROTA");
-                Xdotool("key Return");
-                Thread.Sleep(2000);
-                Tecla(cliente, "F2");
-                Tecla(Espera(frenteCaixa, "Motoristas do Cliente"), "F2");
-                string dados = Espera(frenteCaixa, "Dados da Negociação");
-                Xdotool($"windowfocus {dados}");
-                Xdotool("type ABC1234");
-                Xdotool("key F2");
+                AbreTrocaDoFrotista(frenteCaixa);
                 foreach (string incluir in new[] { "F4 - Incluir", "F6 - Incluir" })
                 {
                     Clica(Espera(frenteCaixa, incluir));
@@ -133,20 +120,7 @@ namespace Tests
                 "INSERT INTO forma_recebimento SELECT * FROM forma");
             Executa(banco, (frenteCaixa, avisos, impressao) =>
             {
-                Clica(Espera(frenteCaixa, "TROCA NUMERÁRIA", true));
-                Espera(frenteCaixa, "Troca de Numerário");
-                Clica(Espera(frenteCaixa, "F3 - Pesquisar Cliente"));
-                string cliente = Espera(frenteCaixa, "Pesquisar Cliente");
-                Xdotool($"windowfocus {cliente}");
-                Xdotool("type FROTA");
-                Xdotool("key Return");
-                Thread.Sleep(2000);
-                Tecla(cliente, "F2");
-                Tecla(Espera(frenteCaixa, "Motoristas do Cliente"), "F2");
-                string dados = Espera(frenteCaixa, "Dados da Negociação");
-                Xdotool($"windowfocus {dados}");
-                Xdotool("type ABC1234");
-                Xdotool("key F2");
+                AbreTrocaDoFrotista(frenteCaixa);
                 Clica(Espera(frenteCaixa, "F4 - Incluir"));
                 Clica(Espera(frenteCaixa, "F5 - Vale Frete"));
                 Espera(frenteCaixa, "Vale Frete");
@@ -449,6 +423,25 @@ namespace Tests
         }
 
         /// <summary>A primeira janela visível com esse nome (inicio: que comece por ele), esperada por até 60 s.</summary>
+        /// <summary>A troca numerária (Ctrl+Alt+T) do cliente frotista, com o seu motorista e a placa ABC1234.</summary>
+        static void AbreTrocaDoFrotista(Process frenteCaixa)
+        {
+            Clica(Espera(frenteCaixa, "TROCA NUMERÁRIA", true));
+            Espera(frenteCaixa, "Troca de Numerário");
+            Clica(Espera(frenteCaixa, "F3 - Pesquisar Cliente"));
+            string cliente = Espera(frenteCaixa, "Pesquisar Cliente");
+            Xdotool($"windowfocus {cliente}");
+            Xdotool("type FROTA");
+            Xdotool("key Return");
+            Thread.Sleep(2000);
+            Tecla(cliente, "F2");
+            Tecla(Espera(frenteCaixa, "Motoristas do Cliente"), "F2");
+            string dados = Espera(frenteCaixa, "Dados da Negociação");
+            Xdotool($"windowfocus {dados}");
+            Xdotool("type ABC1234");
+            Xdotool("key F2");
+        }
+
         static string Espera(Process frenteCaixa, string nome, bool inicio = false)
         {
             return Espera(frenteCaixa, () => Janelas(true).FirstOrDefault(j => inicio ? j.Value.StartsWith(nome) : j.Value == nome).Key, id => id != null, nome);
